@@ -1,0 +1,30 @@
+#pragma warning disable 105
+#pragma warning disable 162
+#pragma warning disable CS1591
+#pragma warning disable CS0108
+#pragma warning disable CS0649 
+using Microsoft.Extensions.Logging;
+using Uno.Extensions;
+using Uno.UI.DataBinding;
+using Uno.UI;
+using Windows.UI.Xaml;
+namespace Calculator.Skia.Gtk
+{
+	internal static class MetadataBuilder_556
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build()
+			=> Build(null);
+
+		internal static global::Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
+		{
+			var props = parent ?? new Uno.UI.DataBinding.BindableType(6, typeof (Windows.UI.Xaml.Media.Animation.DoubleKeyFrame));
+			props.AddProperty("Dispatcher", typeof (global::Windows.UI.Core.CoreDispatcher), (instance, precedence) => ((global::Windows.UI.Xaml.Media.Animation.DoubleKeyFrame)instance).Dispatcher);
+			props.AddProperty("IsStoreInitialized", typeof (bool), (instance, precedence) => ((global::Windows.UI.Xaml.Media.Animation.DoubleKeyFrame)instance).IsStoreInitialized);
+			props.AddProperty(global::Windows.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty);
+			props.AddProperty(global::Windows.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty);
+			props.AddProperty(global::Windows.UI.Xaml.Media.Animation.DoubleKeyFrame.DataContextProperty);
+			props.AddProperty(global::Windows.UI.Xaml.Media.Animation.DoubleKeyFrame.TemplatedParentProperty);
+			return props;
+		}
+	}
+}

@@ -1,0 +1,40 @@
+#pragma warning disable 105
+#pragma warning disable 162
+#pragma warning disable CS1591
+#pragma warning disable CS0108
+#pragma warning disable CS0649 
+using Microsoft.Extensions.Logging;
+using Uno.Extensions;
+using Uno.UI.DataBinding;
+using Uno.UI;
+using Windows.UI.Xaml;
+namespace Calculator.Skia.Gtk
+{
+	internal static class MetadataBuilder_545
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build()
+			=> Build(null);
+
+		internal static global::Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
+		{
+			var props = parent ?? new Uno.UI.DataBinding.BindableType(10, typeof (Windows.UI.Xaml.Media.Animation.Timeline));
+			if (parent == null)
+			{
+				props.AddActivator(() => CreateInstance());
+			}
+			props.AddProperty("Dispatcher", typeof (global::Windows.UI.Core.CoreDispatcher), (instance, precedence) => ((global::Windows.UI.Xaml.Media.Animation.Timeline)instance).Dispatcher);
+			props.AddProperty("IsStoreInitialized", typeof (bool), (instance, precedence) => ((global::Windows.UI.Xaml.Media.Animation.Timeline)instance).IsStoreInitialized);
+			props.AddProperty(global::Windows.UI.Xaml.Media.Animation.Timeline.AutoReverseProperty);
+			props.AddProperty(global::Windows.UI.Xaml.Media.Animation.Timeline.SpeedRatioProperty);
+			props.AddProperty(global::Windows.UI.Xaml.Media.Animation.Timeline.BeginTimeProperty);
+			props.AddProperty(global::Windows.UI.Xaml.Media.Animation.Timeline.DurationProperty);
+			props.AddProperty(global::Windows.UI.Xaml.Media.Animation.Timeline.FillBehaviorProperty);
+			props.AddProperty(global::Windows.UI.Xaml.Media.Animation.Timeline.RepeatBehaviorProperty);
+			props.AddProperty(global::Windows.UI.Xaml.Media.Animation.Timeline.DataContextProperty);
+			props.AddProperty(global::Windows.UI.Xaml.Media.Animation.Timeline.TemplatedParentProperty);
+			return props;
+		}
+		private static object CreateInstance()
+			=> new global::Windows.UI.Xaml.Media.Animation.Timeline();
+	}
+}

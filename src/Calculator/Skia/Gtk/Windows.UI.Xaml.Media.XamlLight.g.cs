@@ -1,0 +1,35 @@
+#pragma warning disable 105
+#pragma warning disable 162
+#pragma warning disable CS1591
+#pragma warning disable CS0108
+#pragma warning disable CS0649 
+using Microsoft.Extensions.Logging;
+using Uno.Extensions;
+using Uno.UI.DataBinding;
+using Uno.UI;
+using Windows.UI.Xaml;
+namespace Calculator.Skia.Gtk
+{
+	internal static class MetadataBuilder_536
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build()
+			=> Build(null);
+
+		internal static global::Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
+		{
+			var props = parent ?? new Uno.UI.DataBinding.BindableType(5, typeof (Windows.UI.Xaml.Media.XamlLight));
+			if (parent == null)
+			{
+				props.AddActivator(() => CreateInstance());
+			}
+			props.AddProperty("CompositionLight", typeof (global::Windows.UI.Composition.CompositionLight), (instance, precedence) => ((global::Windows.UI.Xaml.Media.XamlLight)instance).CompositionLight, (instance, value, precedence) => ((global::Windows.UI.Xaml.Media.XamlLight)instance).CompositionLight = (global::Windows.UI.Composition.CompositionLight)value);
+			props.AddProperty("Dispatcher", typeof (global::Windows.UI.Core.CoreDispatcher), (instance, precedence) => ((global::Windows.UI.Xaml.Media.XamlLight)instance).Dispatcher);
+			props.AddProperty("IsStoreInitialized", typeof (bool), (instance, precedence) => ((global::Windows.UI.Xaml.Media.XamlLight)instance).IsStoreInitialized);
+			props.AddProperty(global::Windows.UI.Xaml.Media.XamlLight.DataContextProperty);
+			props.AddProperty(global::Windows.UI.Xaml.Media.XamlLight.TemplatedParentProperty);
+			return props;
+		}
+		private static object CreateInstance()
+			=> new global::Windows.UI.Xaml.Media.XamlLight();
+	}
+}

@@ -1,0 +1,250 @@
+using System;
+using Uno.Extensions;
+using Windows.Foundation;
+using Windows.Foundation.Collections;
+using Windows.ApplicationModel.Core;
+using Windows.System;
+using Windows.UI.Core;
+using Windows.UI.Text;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Controls.Primitives;
+using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Media;
+using Windows.UI.Xaml.Media.Animation;
+using Windows.UI.Xaml.Media.Imaging;
+using Windows.UI.Xaml.Input;
+using Windows.UI.Xaml.Navigation;
+using CalculatorApp;
+using CalculatorApp.Converters;
+using CalculatorApp.Common;
+
+
+
+namespace CalculatorApp
+{
+	public sealed partial class Calculator : global::Windows.UI.Xaml.Controls.UserControl
+	{
+		private partial class _Calculator_260092c4bc314459b65effad8a90e729_CalculatorAppCalculatorSC12
+		{
+			/// <summary>
+			/// Names the state before its storyboard is attached, so the state can be found by name
+			/// when the group changes layout.
+			/// </summary>
+			private void BuildPortraitStoryboard(global::Windows.UI.Xaml.VisualState state)
+			{
+				state.Name = "Portrait";
+				global::Windows.UI.Xaml.VisualState parentobject0 = state;
+				global::Windows.UI.Xaml.Media.Animation.Storyboard portraitStoryboard1 = new global::Windows.UI.Xaml.Media.Animation.Storyboard();
+				global::Windows.UI.Xaml.Media.Animation.TimelineCollection __timelines_3 = portraitStoryboard1.Children;
+				global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames objectanimationusingkeyframes4 = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>)objectanimationusingkeyframes4.KeyFrames).Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() { KeyTime = global::Windows.UI.Xaml.Media.Animation.KeyTime.FromTimeSpan(global::System.TimeSpan.FromTicks(0L)) }, ApplyPortraitKeyFrame));
+				__timelines_3.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(objectanimationusingkeyframes4, ApplyPortraitAnimation));
+				parentobject0.Storyboard = portraitStoryboard1;
+			}
+
+			private void BuildLandscapeStoryboard(global::Windows.UI.Xaml.VisualState state)
+			{
+				state.Name = "Landscape";
+				global::Windows.UI.Xaml.VisualState parentobject0 = state;
+				global::Windows.UI.Xaml.Media.Animation.Storyboard landscapeStoryboard1 = new global::Windows.UI.Xaml.Media.Animation.Storyboard();
+				global::Windows.UI.Xaml.Media.Animation.TimelineCollection __timelines_3 = landscapeStoryboard1.Children;
+				global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames objectanimationusingkeyframes4 = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>)objectanimationusingkeyframes4.KeyFrames).Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() { KeyTime = global::Windows.UI.Xaml.Media.Animation.KeyTime.FromTimeSpan(global::System.TimeSpan.FromTicks(0L)) }, ApplyLandscapeKeyFrame));
+				__timelines_3.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(objectanimationusingkeyframes4, ApplyLandscapeAnimation));
+				parentobject0.Storyboard = landscapeStoryboard1;
+			}
+
+			/// <summary>
+			/// Shows and enables both navigation buttons together: four timelines, Opacity and
+			/// IsEnabled for NextButton and for PreviousButton, all at time zero.
+			/// </summary>
+			private void BuildNavigationButtonsVisibleStoryboard(global::Windows.UI.Xaml.VisualState state)
+			{
+				state.Name = "NavigationButtonsVisible";
+				global::Windows.UI.Xaml.VisualState parentobject0 = state;
+				global::Windows.UI.Xaml.Media.Animation.Storyboard navigationButtonsVisibleStoryboard1 = new global::Windows.UI.Xaml.Media.Animation.Storyboard();
+				global::Windows.UI.Xaml.Media.Animation.TimelineCollection __timelines_3 = navigationButtonsVisibleStoryboard1.Children;
+				global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames objectanimationusingkeyframes4 = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>)objectanimationusingkeyframes4.KeyFrames).Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() { KeyTime = global::Windows.UI.Xaml.Media.Animation.KeyTime.FromTimeSpan(global::System.TimeSpan.FromTicks(0L)), Value = "1" });
+				// Each timeline names its target by string and also binds the subject object
+				// directly; the string must match the name used elsewhere in the layout, so the
+				// two have to be kept in step when an element is renamed.
+				__timelines_3.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(objectanimationusingkeyframes4, animation => {
+					/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "NextButton");
+					/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _NextButtonSubject);/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Opacity");
+					;return ;}
+				));
+				global::Windows.UI.Xaml.Media.Animation.TimelineCollection __timelines_8 = navigationButtonsVisibleStoryboard1.Children;
+				global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames objectanimationusingkeyframes9 = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>)objectanimationusingkeyframes9.KeyFrames).Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() { KeyTime = global::Windows.UI.Xaml.Media.Animation.KeyTime.FromTimeSpan(global::System.TimeSpan.FromTicks(0L)), Value = "True" });
+				__timelines_8.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(objectanimationusingkeyframes9, animation => {
+					/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "NextButton");
+					/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _NextButtonSubject);/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "IsEnabled");
+					;return ;}
+				));
+				global::Windows.UI.Xaml.Media.Animation.TimelineCollection __timelines_13 = navigationButtonsVisibleStoryboard1.Children;
+				global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames objectanimationusingkeyframes14 = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>)objectanimationusingkeyframes14.KeyFrames).Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() { KeyTime = global::Windows.UI.Xaml.Media.Animation.KeyTime.FromTimeSpan(global::System.TimeSpan.FromTicks(0L)), Value = "1" });
+				__timelines_13.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(objectanimationusingkeyframes14, animation => {
+					/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "PreviousButton");
+					/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _PreviousButtonSubject);/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Opacity");
+					;return ;}
+				));
+				global::Windows.UI.Xaml.Media.Animation.TimelineCollection __timelines_18 = navigationButtonsVisibleStoryboard1.Children;
+				global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames objectanimationusingkeyframes19 = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>)objectanimationusingkeyframes19.KeyFrames).Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() { KeyTime = global::Windows.UI.Xaml.Media.Animation.KeyTime.FromTimeSpan(global::System.TimeSpan.FromTicks(0L)), Value = "True" });
+				__timelines_18.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(objectanimationusingkeyframes19, animation => {
+					/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "PreviousButton");
+					/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _PreviousButtonSubject);/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "IsEnabled");
+					;return ;}
+				));
+				parentobject0.Storyboard = navigationButtonsVisibleStoryboard1;
+			}
+
+			/// <summary>
+			/// Shows and enables PreviousButton only; NextButton is not targeted, so it keeps
+			/// whatever its base values are while this state is active.
+			/// </summary>
+			private void BuildPreviousButtonVisibleStoryboard(global::Windows.UI.Xaml.VisualState state)
+			{
+				state.Name = "PreviousButtonVisible";
+				global::Windows.UI.Xaml.VisualState parentobject0 = state;
+				global::Windows.UI.Xaml.Media.Animation.Storyboard previousButtonVisibleStoryboard1 = new global::Windows.UI.Xaml.Media.Animation.Storyboard();
+				global::Windows.UI.Xaml.Media.Animation.TimelineCollection __timelines_3 = previousButtonVisibleStoryboard1.Children;
+				global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames objectanimationusingkeyframes4 = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>)objectanimationusingkeyframes4.KeyFrames).Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() { KeyTime = global::Windows.UI.Xaml.Media.Animation.KeyTime.FromTimeSpan(global::System.TimeSpan.FromTicks(0L)), Value = "1" });
+				__timelines_3.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(objectanimationusingkeyframes4, animation => {
+					/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "PreviousButton");
+					/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _PreviousButtonSubject);/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Opacity");
+					;return ;}
+				));
+				global::Windows.UI.Xaml.Media.Animation.TimelineCollection __timelines_8 = previousButtonVisibleStoryboard1.Children;
+				global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames objectanimationusingkeyframes9 = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>)objectanimationusingkeyframes9.KeyFrames).Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() { KeyTime = global::Windows.UI.Xaml.Media.Animation.KeyTime.FromTimeSpan(global::System.TimeSpan.FromTicks(0L)), Value = "True" });
+				__timelines_8.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(objectanimationusingkeyframes9, animation => {
+					/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "PreviousButton");
+					/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _PreviousButtonSubject);/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "IsEnabled");
+					;return ;}
+				));
+				parentobject0.Storyboard = previousButtonVisibleStoryboard1;
+			}
+
+			private void RegisterNextButtonVisible(global::Windows.UI.Xaml.NameScope nameScope, global::Windows.UI.Xaml.VisualState state)
+			{
+				// Registering in the name scope and assigning the field do different jobs: the
+				// name scope serves string lookups such as those done by the visual state manager,
+				// and the field serves direct code access. Both must name the same object.
+				nameScope.RegisterName("NextButtonVisible", state);
+				NextButtonVisible = state;
+				// The storyboard is built only when the state is first needed, so the Opacity and
+				// IsEnabled animations for NextButton do not exist until then; the name is still
+				// registered eagerly so lookups by name succeed before that.
+				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
+				{
+					state.Name = "NextButtonVisible";
+					global::Windows.UI.Xaml.VisualState parentobject0 = state;
+					global::Windows.UI.Xaml.Media.Animation.Storyboard nextButtonVisibleStoryboard1 = new global::Windows.UI.Xaml.Media.Animation.Storyboard();
+					global::Windows.UI.Xaml.Media.Animation.TimelineCollection __timelines_3 = nextButtonVisibleStoryboard1.Children;
+					global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames objectanimationusingkeyframes4 = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+					((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>)objectanimationusingkeyframes4.KeyFrames).Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() { KeyTime = global::Windows.UI.Xaml.Media.Animation.KeyTime.FromTimeSpan(global::System.TimeSpan.FromTicks(0L)), Value = "1" });
+					__timelines_3.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(objectanimationusingkeyframes4, animation => {
+						/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "NextButton");
+						/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _NextButtonSubject);/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Opacity");
+						;return ;}
+					));
+					global::Windows.UI.Xaml.Media.Animation.TimelineCollection __timelines_8 = nextButtonVisibleStoryboard1.Children;
+					global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames objectanimationusingkeyframes9 = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+					((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>)objectanimationusingkeyframes9.KeyFrames).Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() { KeyTime = global::Windows.UI.Xaml.Media.Animation.KeyTime.FromTimeSpan(global::System.TimeSpan.FromTicks(0L)), Value = "True" });
+					__timelines_8.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(objectanimationusingkeyframes9, animation => {
+						/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "NextButton");
+						/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _NextButtonSubject);/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "IsEnabled");
+						;return ;}
+					));
+					parentobject0.Storyboard = nextButtonVisibleStoryboard1;
+				});
+			}
+
+			private void RegisterNavigationButtonsVisibility(global::Windows.UI.Xaml.NameScope nameScope, global::Windows.UI.Xaml.VisualStateGroup group)
+			{
+				// The group is exposed under the same name it is registered with; a renamed field
+				// or string would break lookups made by name.
+				nameScope.RegisterName("NavigationButtonsVisibility", group);
+				NavigationButtonsVisibility = group;
+			}
+
+			private void RegisterHeaderDynamic(global::Windows.UI.Xaml.NameScope nameScope, global::Windows.UI.Xaml.VisualState state)
+			{
+				// HeaderDynamic is only registered here and gets no storyboard of its own, so
+				// entering it just removes the setters applied by HeaderStatic and Header and
+				// StaticHeader fall back to their base values.
+				nameScope.RegisterName("HeaderDynamic", state);
+				HeaderDynamic = state;
+			}
+
+			private void RegisterHeaderStatic(global::Windows.UI.Xaml.NameScope nameScope, global::Windows.UI.Xaml.VisualState state)
+			{
+				nameScope.RegisterName("HeaderStatic", state);
+				HeaderStatic = state;
+				// As with NextButtonVisible, the storyboard is deferred; HeaderStates can refer to
+				// HeaderStatic by name before the animations are created.
+				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
+				{
+					state.Name = "HeaderStatic";
+					global::Windows.UI.Xaml.VisualState parentobject10 = state;
+					global::Windows.UI.Xaml.Media.Animation.Storyboard headerStaticStoryboard11 = new global::Windows.UI.Xaml.Media.Animation.Storyboard();
+					global::Windows.UI.Xaml.Media.Animation.TimelineCollection __timelines_13 = headerStaticStoryboard11.Children;
+					// A KeyTime of zero ticks makes each discrete key frame apply at once, so
+					// entering the state switches values instantly and never tweens them.
+					global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames objectanimationusingkeyframes14 = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+					((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>)objectanimationusingkeyframes14.KeyFrames).Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() { KeyTime = global::Windows.UI.Xaml.Media.Animation.KeyTime.FromTimeSpan(global::System.TimeSpan.FromTicks(0L)), Value = "Collapsed" });
+					// Header and StaticHeader are toggled as a pair in this one storyboard: Header
+					// goes to Collapsed while StaticHeader goes to Visible, so only one header
+					// shows at a time while this state is active.
+					__timelines_13.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(objectanimationusingkeyframes14, animation => {
+						/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "Header");
+						/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _HeaderSubject);/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Visibility");
+						;return ;}
+					));
+					global::Windows.UI.Xaml.Media.Animation.TimelineCollection __timelines_18 = headerStaticStoryboard11.Children;
+					global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames objectanimationusingkeyframes19 = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+					((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>)objectanimationusingkeyframes19.KeyFrames).Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() { KeyTime = global::Windows.UI.Xaml.Media.Animation.KeyTime.FromTimeSpan(global::System.TimeSpan.FromTicks(0L)), Value = "Visible" });
+					__timelines_18.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(objectanimationusingkeyframes19, animation => {
+						/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "StaticHeader");
+						/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _StaticHeaderSubject);/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Visibility");
+						;return ;}
+					));
+					// Assigning the storyboard last means the state holds a fully populated
+					// timeline collection whenever it is read.
+					parentobject10.Storyboard = headerStaticStoryboard11;
+				});
+			}
+
+			/// <summary>
+			/// HeaderStates is the group that holds HeaderDynamic and HeaderStatic, so the header
+			/// follows whichever of the two is current.
+			/// </summary>
+			private void RegisterHeaderStates(global::Windows.UI.Xaml.NameScope nameScope, global::Windows.UI.Xaml.VisualStateGroup group)
+			{
+				nameScope.RegisterName("HeaderStates", group);
+				HeaderStates = group;
+			}
+
+			/// <summary>
+			/// Resource bindings on these seven components are re-evaluated here, when the root
+			/// starts loading, so theme or resource lookups that could not resolve at construction
+			/// time are applied before first display.
+			/// </summary>
+			private void OnTemplateRootLoading(global::Windows.UI.Xaml.FrameworkElement sender, object args)
+			{
+				/* ApplyXamlMember */global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_0);
+				/* ApplyXamlMember */global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_1);
+				/* ApplyXamlMember */global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_2);
+				/* ApplyXamlMember */global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_3);
+				/* ApplyXamlMember */global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_4);
+				/* ApplyXamlMember */global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_5);
+				/* ApplyXamlMember */global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_6);
+			}
+		}
+	}
+}

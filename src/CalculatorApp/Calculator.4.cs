@@ -1,0 +1,143 @@
+using CalculatorApp.Common;
+using CalculatorApp.Converters;
+using CalculatorApp.Helpers;
+using CalculatorApp.Utils;
+using System;
+using Uno.Foundation.Logging;
+using Uno.UI.Converters;
+using Uno.Xaml.Bindings;
+using Windows.Foundation;
+using Windows.System;
+using Windows.System.Profile;
+using Windows.UI.Text;
+using Windows.UI.ViewManagement;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Automation.Peers;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Controls.Primitives;
+using Windows.UI.Xaml.Media;
+using Windows.UI.Xaml.Media.Animation;
+namespace CalculatorApp
+{
+public sealed partial class Calculator : global::Windows.UI.Xaml.Controls.UserControl
+{
+private sealed partial class bm
+{
+/// <summary>
+/// Fills the default layout state: the memory row gets a minimum height of 24, the memory buttons
+/// take CaptionButtonStyle, and the memory button's minimum height drops to 0. Each call adds its
+/// setters again, so the state should be filled only once.
+/// </summary>
+internal void ApplyDefaultLayoutState()
+{
+// Visual state changes look the state up by this name, so renaming it breaks every switch to the
+// default layout.
+c95.Name = "DefaultLayout";
+((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)c95.Setters).Add((global::Windows.UI.Xaml.SetterBase)new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)akj.act._RowMemoryControlsSubject, (global::Windows.UI.Xaml.PropertyPath)"MinHeight"), (object)"24"));
+((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)c95.Setters).Add((global::Windows.UI.Xaml.SetterBase)new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)akj.act._ClearMemoryButtonSubject, (global::Windows.UI.Xaml.PropertyPath)"Style"), (object)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"CaptionButtonStyle", typeof(object), (object)global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)));
+((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)c95.Setters).Add((global::Windows.UI.Xaml.SetterBase)new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)akj.act._MemRecallSubject, (global::Windows.UI.Xaml.PropertyPath)"Style"), (object)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"CaptionButtonStyle", typeof(object), (object)global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)));
+((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)c95.Setters).Add((global::Windows.UI.Xaml.SetterBase)new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)akj.act._MemPlusSubject, (global::Windows.UI.Xaml.PropertyPath)"Style"), (object)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"CaptionButtonStyle", typeof(object), (object)global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)));
+((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)c95.Setters).Add((global::Windows.UI.Xaml.SetterBase)new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)akj.act._MemMinusSubject, (global::Windows.UI.Xaml.PropertyPath)"Style"), (object)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"CaptionButtonStyle", typeof(object), (object)global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)));
+((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)c95.Setters).Add((global::Windows.UI.Xaml.SetterBase)new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)akj.act._memButtonSubject, (global::Windows.UI.Xaml.PropertyPath)"Style"), (object)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"CaptionButtonStyle", typeof(object), (object)global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)));
+((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>)c95.Setters).Add((global::Windows.UI.Xaml.SetterBase)new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)akj.act._MemoryButtonSubject, (global::Windows.UI.Xaml.PropertyPath)"MinHeight"), (object)"0"));
+// The storyboard has no animations; it exists only so that its Completed event can report the
+// layout change to the control.
+global::Windows.UI.Xaml.VisualState defaultState = c95;
+global::Windows.UI.Xaml.Media.Animation.Storyboard defaultStoryboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard();
+// The handler is built once and cached, so every later call reuses the same delegate instead of
+// building a new one.
+global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler24 applyHandler = akj.aer;
+if (applyHandler == null)
+{
+applyHandler = akj.aer = new global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler24((global::Windows.UI.Xaml.Media.Animation.Storyboard storyboard) =>
+{
+// The control is held weakly so that the subscription does not keep it alive; once it is
+// collected, the callback does nothing.
+global::Uno.UI.DataBinding.ManagedWeakReference Completed_OnLayoutStateChanged_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)akj.act).WeakReference;
+((global::Windows.UI.Xaml.Media.Animation.Timeline)storyboard).Completed += new global::System.EventHandler<object>((OnLayoutStateChanged_sender, OnLayoutStateChanged_e) =>
+{
+(Completed_OnLayoutStateChanged_That.Target as global::CalculatorApp.Calculator)?.OnLayoutStateChanged(OnLayoutStateChanged_sender, OnLayoutStateChanged_e);
+return;
+});
+return;
+});
+}
+// The state takes the storyboard returned from applying the handler, so the Completed subscription
+// comes with it.
+defaultState.Storyboard = global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(defaultStoryboard, applyHandler);
+}
+}
+/// <summary>
+/// Builds an empty results state: only its name matters, since the storyboard changes no
+/// properties. Set visualState before calling Build, or Build throws on the null field.
+/// </summary>
+private sealed class ResultsLStateBuilder
+{
+public global::Windows.UI.Xaml.VisualState visualState;
+public ResultsLStateBuilder()
+{
+}
+internal void Build()
+{
+visualState.Name = "ResultsL";
+visualState.Storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard()
+;
+}
+}
+/// <summary>
+/// Same rule as the builder above: visualState must be set before Build.
+/// </summary>
+private sealed class ResultsProgMStateBuilder
+{
+public global::Windows.UI.Xaml.VisualState visualState;
+public ResultsProgMStateBuilder()
+{
+}
+internal void Build()
+{
+visualState.Name = "ResultsProgM";
+visualState.Storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard()
+;
+}
+}
+/// <summary>
+/// Same rule as the builder above: visualState must be set before Build.
+/// </summary>
+private sealed class ResultsSciMStateBuilder
+{
+public global::Windows.UI.Xaml.VisualState visualState;
+public ResultsSciMStateBuilder()
+{
+}
+internal void Build()
+{
+visualState.Name = "ResultsSciM";
+visualState.Storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard()
+;
+}
+}
+/// <summary>
+/// Same rule as the builder above: visualState must be set before Build.
+/// </summary>
+private sealed class ResultsSStateBuilder
+{
+public global::Windows.UI.Xaml.VisualState visualState;
+public ResultsSStateBuilder()
+{
+}
+internal void Build()
+{
+visualState.Name = "ResultsS";
+visualState.Storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard()
+;
+}
+}
+private interface ICalculator_Bindings
+{
+void Initialize();
+void Update();
+void UpdateResources();
+void StopTracking();
+}
+}
+}

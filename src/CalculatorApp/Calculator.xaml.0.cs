@@ -1,0 +1,412 @@
+using System;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Automation;
+using Windows.UI.Xaml;
+using Windows.UI.Text;
+using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Documents;
+using Windows.UI.Xaml.Input;
+using Windows.UI.Xaml.Media;
+using Windows.UI.Xaml.Media.Animation;
+using Windows.UI.Xaml.Navigation;
+using Windows.UI.Xaml.Shapes;
+
+namespace CalculatorApp
+{
+	public sealed partial class Calculator : Windows.UI.Xaml.Controls.UserControl
+	{
+		private class _Calculator_260092c4bc314459b65effad8a90e729_CalculatorAppCalculatorSC2
+		{
+			/// <summary>
+			/// The subject lets the element be looked up by name once created; it holds null before
+			/// Build runs.
+			/// </summary>
+			private Windows.UI.Xaml.Data.ElementNameSubject _MainTextSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+
+			public Windows.UI.Xaml.UIElement Build(global::System.Object __ResourceOwner_73)
+			{
+				global::Windows.UI.Xaml.NameScope nameScope = new global::Windows.UI.Xaml.NameScope();
+				global::Windows.UI.Xaml.Controls.TextBlock __rootInstance;
+				global::System.Object __this = this;
+				// Builds the single-token template: one TextBlock named MainText showing Token one
+				// way, so edits never flow back into the data. Text scaling is off, so its size
+				// does not follow the system text scale.
+				__rootInstance = global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock { IsParsing = true, Name = @"MainText", IsTextScaleFactorEnabled = false }, local_c109 => 
+				{
+					nameScope.RegisterName(@"MainText", local_c109);
+					MainText = local_c109;
+					// With no source set, Token is read from the data context the template item
+					// inherits.
+					local_c109.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = @"Token", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay });
+					local_c109.CreationComplete();
+				}
+				);
+
+				global::Windows.UI.Xaml.DependencyObject nameScopeOwner = __rootInstance;
+				if (nameScopeOwner != null)
+				{
+					if (global::Windows.UI.Xaml.NameScope.GetNameScope(nameScopeOwner) == null)
+					{
+						// The scope is only attached if the TextBlock has none, so an existing
+						// scope keeps precedence.
+						Windows.UI.Xaml.NameScope.SetNameScope(nameScopeOwner, nameScope);
+						nameScope.Owner = nameScopeOwner;
+					}
+					// Keeps this builder alive with the TextBlock, because MainText lives in a
+					// subject owned by the builder.
+					global::Uno.UI.FrameworkElementHelper.AddObjectReference(nameScopeOwner, __this);
+				}
+				return __rootInstance;
+
+			}
+
+			private global::Windows.UI.Xaml.Controls.TextBlock MainText
+			{
+				get => (global::Windows.UI.Xaml.Controls.TextBlock)_MainTextSubject.ElementInstance;
+				set => _MainTextSubject.ElementInstance = value;
+			}
+
+		}
+
+		private class _Calculator_260092c4bc314459b65effad8a90e729_CalculatorAppCalculatorSC3
+		{
+			/// <summary>
+			/// Held weakly so this builder does not keep the grid alive on its own; the grid's
+			/// lifetime is governed by the visual tree.
+			/// </summary>
+			private Windows.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new Windows.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private Windows.UI.Xaml.Data.ElementNameSubject _ContentElementSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+			private Windows.UI.Xaml.Data.ElementNameSubject _BackgroundElementSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+			private Windows.UI.Xaml.Data.ElementNameSubject _DisabledSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+			private Windows.UI.Xaml.Data.ElementNameSubject _NormalSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+			private Windows.UI.Xaml.Data.ElementNameSubject _PointerOverSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+			private Windows.UI.Xaml.Data.ElementNameSubject _FocusedSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+			private Windows.UI.Xaml.Data.ElementNameSubject _CommonStatesSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+
+			public Windows.UI.Xaml.UIElement Build(global::System.Object __ResourceOwner_74)
+			{
+				global::Windows.UI.Xaml.NameScope nameScope = new global::Windows.UI.Xaml.NameScope();
+				global::Windows.UI.Xaml.Controls.Grid __rootInstance;
+				global::System.Object __this = this;
+				// Builds the text area template: a grid named BackgroundElement holding a
+				// vertically centred ScrollViewer named ContentElement, plus a CommonStates group
+				// whose states recolour them on hover and focus. Each call creates a fresh tree
+				// and a fresh name scope, so one builder instance should back one template
+				// instance.
+				__rootInstance = global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.Grid
+				{
+					// IsParsing is held true while children and properties are set and ended by
+					// CreationComplete in the callback, so the element treats the whole setup as
+					// one build step.
+					IsParsing = true,
+					Name = @"BackgroundElement",
+					Children = {global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.ScrollViewer { IsParsing = true, Name = @"ContentElement", VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Center, IsTabStop = false }, local_c110 => 
+					{
+						nameScope.RegisterName(@"ContentElement", local_c110);
+						ContentElement = local_c110;
+						// Padding comes from the templated control, so callers set spacing on the
+						// control rather than on this inner scroller.
+						local_c110.SetBinding(global::Windows.UI.Xaml.Controls.Control.PaddingProperty, new global::Windows.UI.Xaml.Data.Binding { Path = @"Padding", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+						// Raw view keeps the scroller out of the automation tree, so screen
+						// readers see the control itself, not its inner parts.
+						global::Windows.UI.Xaml.Automation.AutomationProperties.SetAccessibilityView(local_c110, global::Windows.UI.Xaml.Automation.Peers.AccessibilityView.Raw);
+						global::Windows.UI.Xaml.Controls.ScrollViewer.SetHorizontalScrollBarVisibility(local_c110, global::Windows.UI.Xaml.Controls.ScrollBarVisibility.Hidden);
+						// Both scroll modes are disabled, so the user cannot pan the content; the
+						// vertical bar is still set to Auto, so it can appear without scrolling
+						// being possible.
+						global::Windows.UI.Xaml.Controls.ScrollViewer.SetHorizontalScrollMode(local_c110, global::Windows.UI.Xaml.Controls.ScrollMode.Disabled);
+						global::Windows.UI.Xaml.Controls.ScrollViewer.SetIsDeferredScrollingEnabled(local_c110, false);
+						global::Windows.UI.Xaml.Controls.ScrollViewer.SetIsHorizontalRailEnabled(local_c110, true);
+						global::Windows.UI.Xaml.Controls.ScrollViewer.SetIsVerticalRailEnabled(local_c110, false);
+						global::Windows.UI.Xaml.Controls.ScrollViewer.SetVerticalScrollBarVisibility(local_c110, global::Windows.UI.Xaml.Controls.ScrollBarVisibility.Auto);
+						global::Windows.UI.Xaml.Controls.ScrollViewer.SetVerticalScrollMode(local_c110, global::Windows.UI.Xaml.Controls.ScrollMode.Disabled);
+						global::Windows.UI.Xaml.Controls.ScrollViewer.SetZoomMode(local_c110, global::Windows.UI.Xaml.Controls.ZoomMode.Disabled);
+						local_c110.CreationComplete();
+					}
+					)}
+				}, local_c111 => 
+				{
+					nameScope.RegisterName(@"BackgroundElement", local_c111);
+					BackgroundElement = local_c111;
+					Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(local_c111, global::Windows.UI.Xaml.Controls.Grid.BackgroundProperty, "SystemControlBackgroundAltHighBrush", isThemeResourceExtension: true, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+					// State order within the group carries no meaning, but the names must match
+					// what the control asks the visual state manager for; a renamed state is
+					// silently never entered.
+					global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(local_c111, new global::Windows.UI.Xaml.VisualStateGroup[] { global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualStateGroup { Name = @"CommonStates", States = { global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualState { Name = @"Disabled" }, local_c112 => 
+					{
+						nameScope.RegisterName(@"Disabled", local_c112);
+						// Disabled has no setters, so entering it drops the hover or focus colours
+						// and leaves the base brush set on the grid.
+						Disabled = local_c112;
+					}
+					), global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualState { Name = @"Normal" }, local_c113 => 
+					{
+						nameScope.RegisterName(@"Normal", local_c113);
+						Normal = local_c113;
+						// The setters are created only the first time the state is used, and the
+						// brush is resolved at that moment rather than when the template is built.
+						Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(local_c113, () => 
+						{
+							local_c113.Name = @"Normal";
+							// The setter targets the ContentElement subject, not the element
+							// itself, so it resolves to whatever element the subject holds when
+							// the state is applied. ApplyThemeResourceUpdateValues lets the brush
+							// be re-resolved under a new theme.
+							local_c113.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_ContentElementSubject, "Foreground"), Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlForegroundAccentBrush", typeof(object), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "SystemControlForegroundAccentBrush", context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_));
+						}
+						);
+					}
+					), global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualState { Name = @"PointerOver" }, local_c114 => 
+					{
+						nameScope.RegisterName(@"PointerOver", local_c114);
+						PointerOver = local_c114;
+						Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(local_c114, () => 
+						{
+							local_c114.Name = @"PointerOver";
+							local_c114.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_BackgroundElementSubject, "Background"), Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightListAccentLowBrush", typeof(object), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "SystemControlHighlightListAccentLowBrush", context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_));
+						}
+						);
+					}
+					), global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualState { Name = @"Focused" }, local_c115 => 
+					{
+						nameScope.RegisterName(@"Focused", local_c115);
+						Focused = local_c115;
+						Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(local_c115, () => 
+						{
+							local_c115.Name = @"Focused";
+							// Focused changes background and foreground together so the text
+							// colour is paired with the focus background; changing only one of
+							// them can leave text matching its background.
+							local_c115.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_BackgroundElementSubject, "Background"), Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlForegroundChromeWhiteBrush", typeof(object), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "SystemControlForegroundChromeWhiteBrush", context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_));
+							local_c115.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_ContentElementSubject, "Foreground"), Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlBackgroundChromeBlackHighBrush", typeof(object), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "SystemControlBackgroundChromeBlackHighBrush", context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_));
+						}
+						);
+					}
+					)}
+				}, local_c116 => 
+				{
+					nameScope.RegisterName(@"CommonStates", local_c116);
+					CommonStates = local_c116;
+				}
+				) });
+				// Stored through the weak holder so that the loading handler below can reach the
+				// grid without this builder keeping it alive on its own.
+				_component_0 = local_c111;
+				local_c111.CreationComplete();
+			}
+			);
+			if (__rootInstance is global::Windows.UI.Xaml.FrameworkElement frmkelt)
+			{
+				// The grid is held only through a weak holder, so the theme resource bindings are
+				// refreshed from that holder each time the root starts loading. This keeps the
+				// background brush in step with a theme change made while the element was out of
+				// the tree.
+				frmkelt.Loading += (s, e) => global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_0);
+			}
+			global::Windows.UI.Xaml.DependencyObject nameScopeOwner = __rootInstance;
+			if (nameScopeOwner != null)
+			{
+				// A name scope is attached only when the root has none yet, so an existing scope
+				// is never replaced and the names registered above stay unreachable in that case.
+				if (global::Windows.UI.Xaml.NameScope.GetNameScope(nameScopeOwner) == null)
+				{
+					Windows.UI.Xaml.NameScope.SetNameScope(nameScopeOwner, nameScope);
+					nameScope.Owner = nameScopeOwner;
+				}
+				// Ties this builder to the root element's lifetime. The state setters point at the
+				// element subjects stored in these fields, so the builder must stay alive as long
+				// as the tree does or those setters lose their targets.
+				global::Uno.UI.FrameworkElementHelper.AddObjectReference(nameScopeOwner, __this);
+			}
+			return __rootInstance;
+
+			}
+
+			private global::Windows.UI.Xaml.Controls.Grid _component_0
+			{
+				get => (global::Windows.UI.Xaml.Controls.Grid)_component_0_Holder.Instance;
+				set => _component_0_Holder.Instance = value;
+			}
+			private global::Windows.UI.Xaml.Controls.ScrollViewer ContentElement
+			{
+				get => (global::Windows.UI.Xaml.Controls.ScrollViewer)_ContentElementSubject.ElementInstance;
+				set => _ContentElementSubject.ElementInstance = value;
+			}
+			private global::Windows.UI.Xaml.Controls.Grid BackgroundElement
+			{
+				get => (global::Windows.UI.Xaml.Controls.Grid)_BackgroundElementSubject.ElementInstance;
+				set => _BackgroundElementSubject.ElementInstance = value;
+			}
+			private global::Windows.UI.Xaml.VisualState Disabled
+			{
+				get => (global::Windows.UI.Xaml.VisualState)_DisabledSubject.ElementInstance;
+				set => _DisabledSubject.ElementInstance = value;
+			}
+			private global::Windows.UI.Xaml.VisualState Normal
+			{
+				get => (global::Windows.UI.Xaml.VisualState)_NormalSubject.ElementInstance;
+				set => _NormalSubject.ElementInstance = value;
+			}
+			private global::Windows.UI.Xaml.VisualState PointerOver
+			{
+				get => (global::Windows.UI.Xaml.VisualState)_PointerOverSubject.ElementInstance;
+				set => _PointerOverSubject.ElementInstance = value;
+			}
+			private global::Windows.UI.Xaml.VisualState Focused
+			{
+				get => (global::Windows.UI.Xaml.VisualState)_FocusedSubject.ElementInstance;
+				set => _FocusedSubject.ElementInstance = value;
+			}
+			private global::Windows.UI.Xaml.VisualStateGroup CommonStates
+			{
+				get => (global::Windows.UI.Xaml.VisualStateGroup)_CommonStatesSubject.ElementInstance;
+				set => _CommonStatesSubject.ElementInstance = value;
+			}
+		}
+
+		private partial class _Calculator_260092c4bc314459b65effad8a90e729_CalculatorAppCalculatorSC4
+		{
+			public Windows.UI.Xaml.UIElement Build(global::System.Object __ResourceOwner_75)
+			{
+				global::Windows.UI.Xaml.NameScope nameScope = new global::Windows.UI.Xaml.NameScope();
+				global::Windows.UI.Xaml.Controls.Grid __rootInstance;
+				global::System.Object __this = this;
+				// Builds the centred token label template: a grid named BackgroundElement with one
+				// TextBlock named textElement and the same CommonStates names as the text area,
+				// differing in the brushes used.
+				__rootInstance = global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.Grid
+				{
+					IsParsing = true,
+					Name = @"BackgroundElement",
+					Children = {global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock { IsParsing = true, Name = @"textElement", Margin = new global::Windows.UI.Xaml.Thickness(0,-2,0,2), HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Center, VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Center, FontSize = 16, IsHitTestVisible = true, IsTextScaleFactorEnabled = false, TextAlignment = global::Windows.UI.Xaml.TextAlignment.Center }, local_c117 => 
+					{
+						nameScope.RegisterName(@"textElement", local_c117);
+						textElement = local_c117;
+						// Foreground follows the templated control, but a state setter on
+						// textElement's Foreground takes priority while that state is active.
+						local_c117.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.ForegroundProperty, new global::Windows.UI.Xaml.Data.Binding { Path = @"Foreground", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+						// The binding uses no explicit mode and no source, so Token is read from
+						// the inherited data context.
+						local_c117.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = @"Token" });
+						local_c117.CreationComplete();
+					}
+					)}
+				}, local_c118 => 
+				{
+					nameScope.RegisterName(@"BackgroundElement", local_c118);
+					BackgroundElement = local_c118;
+					Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(local_c118, global::Windows.UI.Xaml.Controls.Grid.BackgroundProperty, "SystemControlBackgroundAltHighBrush", isThemeResourceExtension: true, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+					global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(local_c118, new global::Windows.UI.Xaml.VisualStateGroup[] { global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualStateGroup { Name = @"CommonStates", States = { global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualState { Name = @"Disabled" }, local_c119 => 
+					{
+						nameScope.RegisterName(@"Disabled", local_c119);
+						Disabled = local_c119;
+					}
+					), global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualState { Name = @"Normal" }, local_c120 => 
+					{
+						nameScope.RegisterName(@"Normal", local_c120);
+						Normal = local_c120;
+						Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(local_c120, () => 
+						{
+							local_c120.Name = @"Normal";
+							// Normal sets the text colour explicitly, so leaving a focused state
+							// restores this brush rather than keeping the focus colour.
+							local_c120.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_textElementSubject, "Foreground"), Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlPageTextBaseMediumBrush", typeof(object), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "SystemControlPageTextBaseMediumBrush", context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_));
+						}
+						);
+					}
+					), global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualState { Name = @"PointerOver" }, local_c121 => 
+					{
+						nameScope.RegisterName(@"PointerOver", local_c121);
+						PointerOver = local_c121;
+						Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(local_c121, () => 
+						{
+							local_c121.Name = @"PointerOver";
+							// Hover changes only the background, so text keeps the colour from
+							// Normal or from the templated control.
+							local_c121.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_BackgroundElementSubject, "Background"), Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightListAccentLowBrush", typeof(object), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "SystemControlHighlightListAccentLowBrush", context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_));
+						}
+						);
+					}
+					), global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualState { Name = @"Focused" }, local_c122 => 
+					{
+						nameScope.RegisterName(@"Focused", local_c122);
+						Focused = local_c122;
+						Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(local_c122, () => 
+						{
+							local_c122.Name = @"Focused";
+							// Focus puts an accent background behind light text, which is why both
+							// setters have to change together.
+							local_c122.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_BackgroundElementSubject, "Background"), Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlBackgroundAccentBrush", typeof(object), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "SystemControlBackgroundAccentBrush", context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_));
+							local_c122.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_textElementSubject, "Foreground"), Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlForegroundChromeWhiteBrush", typeof(object), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "SystemControlForegroundChromeWhiteBrush", context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_));
+						}
+						);
+					}
+					)}
+				}, local_c123 => 
+				{
+					nameScope.RegisterName(@"CommonStates", local_c123);
+					CommonStates = local_c123;
+				}
+				) });
+				_component_0 = local_c118;
+				local_c118.CreationComplete();
+			}
+			);
+			if (__rootInstance is global::Windows.UI.Xaml.FrameworkElement frmkelt)
+			{
+				// As in the text area template, the weakly held grid has its theme bindings
+				// refreshed on each load so the background follows theme changes.
+				frmkelt.Loading += (s, e) => global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_0);
+			}
+			global::Windows.UI.Xaml.DependencyObject nameScopeOwner = __rootInstance;
+			if (nameScopeOwner != null)
+			{
+				if (global::Windows.UI.Xaml.NameScope.GetNameScope(nameScopeOwner) == null)
+				{
+					Windows.UI.Xaml.NameScope.SetNameScope(nameScopeOwner, nameScope);
+					nameScope.Owner = nameScopeOwner;
+				}
+				global::Uno.UI.FrameworkElementHelper.AddObjectReference(nameScopeOwner, __this);
+			}
+			return __rootInstance;
+
+			}
+
+			private global::Windows.UI.Xaml.Controls.Grid _component_0
+			{
+				get => (global::Windows.UI.Xaml.Controls.Grid)_component_0_Holder.Instance;
+				set => _component_0_Holder.Instance = value;
+			}
+			private global::Windows.UI.Xaml.Controls.TextBlock textElement
+			{
+				get => (global::Windows.UI.Xaml.Controls.TextBlock)_textElementSubject.ElementInstance;
+				set => _textElementSubject.ElementInstance = value;
+			}
+			private global::Windows.UI.Xaml.Controls.Grid BackgroundElement
+			{
+				get => (global::Windows.UI.Xaml.Controls.Grid)_BackgroundElementSubject.ElementInstance;
+				set => _BackgroundElementSubject.ElementInstance = value;
+			}
+			private global::Windows.UI.Xaml.VisualState Disabled
+			{
+				get => (global::Windows.UI.Xaml.VisualState)_DisabledSubject.ElementInstance;
+				set => _DisabledSubject.ElementInstance = value;
+			}
+			private global::Windows.UI.Xaml.VisualState Normal
+			{
+				get => (global::Windows.UI.Xaml.VisualState)_NormalSubject.ElementInstance;
+				set => _NormalSubject.ElementInstance = value;
+			}
+			private global::Windows.UI.Xaml.VisualState PointerOver
+			{
+				get => (global::Windows.UI.Xaml.VisualState)_PointerOverSubject.ElementInstance;
+				set => _PointerOverSubject.ElementInstance = value;
+			}
+			private global::Windows.UI.Xaml.VisualState Focused
+			{
+				get => (global::Windows.UI.Xaml.VisualState)_FocusedSubject.ElementInstance;
+				set => _FocusedSubject.ElementInstance = value;
+			}
+		}
+	}
+}

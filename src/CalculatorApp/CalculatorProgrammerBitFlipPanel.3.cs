@@ -1,0 +1,334 @@
+using System;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Controls.Primitives;
+using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Input;
+using Windows.UI.Xaml.Media;
+using Windows.UI.Xaml.Navigation;
+using Uno.UI;
+using Uno.UI.Xaml;
+using Calculator.Localization.Strings;
+
+
+#pragma warning disable 8019
+
+
+#pragma warning disable 105
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Markup;
+using Windows.UI.Xaml.Media;
+using Windows.UI.Xaml.Media.Animation;
+using Windows.UI.Xaml.Shapes;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls.Primitives;
+using CalculatorApp;
+using CalculatorApp.Controls;
+using PositionsChangedEventArgs = CalculatorApp.Controls.PositionsChangedEventArgs;
+using CalculatorApp.ViewModel;
+#pragma warning restore 105
+
+namespace CalculatorApp
+{
+	public sealed partial class CalculatorProgrammerBitFlipPanel : global::Windows.UI.Xaml.Controls.UserControl
+	{
+		private sealed partial class BitFlipButtonsBuilder
+		{
+			internal global::Windows.UI.Xaml.Data.Binding ApplyBit50NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+			{
+				// Bit 50's spoken name is re-evaluated from Model.BinaryDisplayValue. The string
+				// array names that path so the name updates when it raises a change. The lambda
+				// yields null when the context is not this panel, so a foreign context gives no
+				// value rather than a cast exception.
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.BinaryDisplayValue : null, null, new string[] { "Model.BinaryDisplayValue" });
+			}
+
+			internal global::Windows.UI.Xaml.Data.Binding ApplyBit50IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+			{
+				// Bit 50's enabled state follows Model.IsQwordEnabled alone, with the same null
+				// fallback for a context that is not this panel.
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.IsQwordEnabled : null, null, new string[] { "Model.IsQwordEnabled" });
+			}
+
+			/// <summary>
+			/// Builds the bit 49 button. It goes in column 18 with no row set, so it uses the
+			/// default row 0, next to bit 48 in column 19. From bit 47 on, the buttons move to row
+			/// 2 starting at column 1.
+			/// </summary>
+			internal void BuildBit49(global::CalculatorApp.Controls.FlipButtons c59)
+			{
+				// The name is registered before any binding is attached, so anything that looks up
+				// "Bit49" by name during setup already finds this instance.
+				nameScope.RegisterName("Bit49", c59);
+				aks.Bit49 = c59;
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c59, 18);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c59, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isDelayable: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				(c59 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
+				{
+					// The converter turns the binary display string into this button's spoken
+					// name. ConverterParameter "49" tells it which bit to describe, so each
+					// button's parameter must match its own bit number.
+					Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_),
+					ConverterParameter = "49",
+					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
+				}, alv ?? (alv = ApplyBit49NameBinding)));
+				// Each button gets its own handler holder type. Its Checked and Unchecked handlers
+				// both route to the panel's OnBitToggled, so checking and unchecking both report
+				// the flip.
+				var @__that = new __Class_1();
+				// Only a weak reference to the panel is stored, so the event subscription on the
+				// button does not by itself keep the panel alive. Once the panel is collected, the
+				// toggle has nothing to report to.
+				__that.Checked_OnBitToggled_That = (aks as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
+				c59.Checked += @__that.Checked_OnBitToggled;
+				(c59 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
+				{
+					// There is no converter, so IsEnabled takes Model.IsQwordEnabled directly. A
+					// false value disables this button along with the other upper bits shown here.
+					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
+				}, alw ?? (alw = ApplyBit49IsEnabledBinding)));
+				// The Unchecked reference is set only after the IsEnabled binding, but before the
+				// handler is attached. Attaching first would let an early Unchecked event run
+				// without a target.
+				__that.Unchecked_OnBitToggled_That = (aks as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
+				c59.Unchecked += __that.Unchecked_OnBitToggled;
+				// Assigning the same instance to _component_30 exposes it under a second field.
+				// _component_30 to _component_35 follow bits 49 to 44 in order.
+				aks._component_30 = c59;
+				// CreationComplete is the last step, after name, grid position, style, bindings
+				// and handlers are all set.
+				c59.CreationComplete();
+			}
+
+			/// <summary>
+			/// The binding provider is created once and cached in alv by the caller through ??=.
+			/// Later builds reuse the same delegate.
+			/// </summary>
+			internal global::Windows.UI.Xaml.Data.Binding ApplyBit49NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+			{
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.BinaryDisplayValue : null, null, new string[] { "Model.BinaryDisplayValue" });
+			}
+
+			internal global::Windows.UI.Xaml.Data.Binding ApplyBit49IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+			{
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.IsQwordEnabled : null, null, new string[] { "Model.IsQwordEnabled" });
+			}
+
+			/// <summary>
+			/// Builds bit 48 the same way as bit 49, in row 0, column 19. This is the last column
+			/// used in the first row shown.
+			/// </summary>
+			internal void BuildBit48(global::CalculatorApp.Controls.FlipButtons c60)
+			{
+				nameScope.RegisterName("Bit48", c60);
+				aks.Bit48 = c60;
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c60, 19);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c60, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isDelayable: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				(c60 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
+				{
+					// The parameter "48" selects bit 48 in the automation name.
+					Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_),
+					ConverterParameter = "48",
+					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
+				}, alx ?? (alx = ApplyBit48NameBinding)));
+				var @__that = new __Class_2();
+				__that.Checked_OnBitToggled_That = (aks as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
+				c60.Checked += @__that.Checked_OnBitToggled;
+				(c60 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
+				{
+					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
+				}, aly ?? (aly = ApplyBit48IsEnabledBinding)));
+				__that.Unchecked_OnBitToggled_That = (aks as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
+				c60.Unchecked += __that.Unchecked_OnBitToggled;
+				// _component_31 holds bit 48.
+				aks._component_31 = c60;
+				c60.CreationComplete();
+			}
+
+			internal global::Windows.UI.Xaml.Data.Binding ApplyBit48NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+			{
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.BinaryDisplayValue : null, null, new string[] { "Model.BinaryDisplayValue" });
+			}
+
+			internal global::Windows.UI.Xaml.Data.Binding ApplyBit48IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+			{
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.IsQwordEnabled : null, null, new string[] { "Model.IsQwordEnabled" });
+			}
+
+			/// <summary>
+			/// Builds bit 47. It starts row 2 at column 1, so bits 47 to 44 fill columns 1 to 4
+			/// from left to right, with the higher bit on the left.
+			/// </summary>
+			internal void BuildBit47(global::CalculatorApp.Controls.FlipButtons c61)
+			{
+				nameScope.RegisterName("Bit47", c61);
+				aks.Bit47 = c61;
+				global::Windows.UI.Xaml.Controls.Grid.SetRow(c61, 2);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c61, 1);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c61, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isDelayable: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				(c61 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
+				{
+					// The parameter "47" selects bit 47.
+					Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_),
+					ConverterParameter = "47",
+					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
+				}, alz ?? (alz = ApplyBit47NameBinding)));
+				var @__that = new __Class_3();
+				__that.Checked_OnBitToggled_That = (aks as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
+				c61.Checked += @__that.Checked_OnBitToggled;
+				(c61 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
+				{
+					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
+				}, ama ?? (ama = ApplyBit47IsEnabledBinding)));
+				__that.Unchecked_OnBitToggled_That = (aks as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
+				c61.Unchecked += __that.Unchecked_OnBitToggled;
+				// _component_32 holds bit 47.
+				aks._component_32 = c61;
+				c61.CreationComplete();
+			}
+
+			internal global::Windows.UI.Xaml.Data.Binding ApplyBit47NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+			{
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.BinaryDisplayValue : null, null, new string[] { "Model.BinaryDisplayValue" });
+			}
+
+			internal global::Windows.UI.Xaml.Data.Binding ApplyBit47IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+			{
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.IsQwordEnabled : null, null, new string[] { "Model.IsQwordEnabled" });
+			}
+
+			/// <summary>
+			/// Builds bit 46 in row 2, column 2.
+			/// </summary>
+			internal void BuildBit46(global::CalculatorApp.Controls.FlipButtons c62)
+			{
+				nameScope.RegisterName("Bit46", c62);
+				aks.Bit46 = c62;
+				global::Windows.UI.Xaml.Controls.Grid.SetRow(c62, 2);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c62, 2);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c62, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isDelayable: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				(c62 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
+				{
+					// The parameter "46" selects bit 46.
+					Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_),
+					ConverterParameter = "46",
+					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
+				}, amb ?? (amb = ApplyBit46NameBinding)));
+				var @__that = new __Class_4();
+				__that.Checked_OnBitToggled_That = (aks as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
+				c62.Checked += @__that.Checked_OnBitToggled;
+				(c62 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
+				{
+					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
+				}, amc ?? (amc = ApplyBit46IsEnabledBinding)));
+				__that.Unchecked_OnBitToggled_That = (aks as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
+				c62.Unchecked += __that.Unchecked_OnBitToggled;
+				// _component_33 holds bit 46.
+				aks._component_33 = c62;
+				c62.CreationComplete();
+			}
+
+			internal global::Windows.UI.Xaml.Data.Binding ApplyBit46NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+			{
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.BinaryDisplayValue : null, null, new string[] { "Model.BinaryDisplayValue" });
+			}
+
+			internal global::Windows.UI.Xaml.Data.Binding ApplyBit46IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+			{
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.IsQwordEnabled : null, null, new string[] { "Model.IsQwordEnabled" });
+			}
+
+			/// <summary>
+			/// Builds bit 45 in row 2, column 3.
+			/// </summary>
+			internal void BuildBit45(global::CalculatorApp.Controls.FlipButtons c63)
+			{
+				nameScope.RegisterName("Bit45", c63);
+				aks.Bit45 = c63;
+				global::Windows.UI.Xaml.Controls.Grid.SetRow(c63, 2);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c63, 3);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c63, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isDelayable: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				(c63 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
+				{
+					// The parameter "45" selects bit 45.
+					Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_),
+					ConverterParameter = "45",
+					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
+				}, amd ?? (amd = ApplyBit45NameBinding)));
+				var @__that = new __Class_5();
+				__that.Checked_OnBitToggled_That = (aks as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
+				c63.Checked += @__that.Checked_OnBitToggled;
+				(c63 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
+				{
+					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
+				}, ame ?? (ame = ApplyBit45IsEnabledBinding)));
+				__that.Unchecked_OnBitToggled_That = (aks as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
+				c63.Unchecked += __that.Unchecked_OnBitToggled;
+				// _component_34 holds bit 45.
+				aks._component_34 = c63;
+				c63.CreationComplete();
+			}
+
+			internal global::Windows.UI.Xaml.Data.Binding ApplyBit45NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+			{
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.BinaryDisplayValue : null, null, new string[] { "Model.BinaryDisplayValue" });
+			}
+
+			internal global::Windows.UI.Xaml.Data.Binding ApplyBit45IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+			{
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.IsQwordEnabled : null, null, new string[] { "Model.IsQwordEnabled" });
+			}
+
+			/// <summary>
+			/// Builds bit 44 in row 2, column 4. The column is always the bit's distance below 48,
+			/// for example 48 - 44 = 4.
+			/// </summary>
+			internal void BuildBit44(global::CalculatorApp.Controls.FlipButtons c64)
+			{
+				nameScope.RegisterName("Bit44", c64);
+				aks.Bit44 = c64;
+				global::Windows.UI.Xaml.Controls.Grid.SetRow(c64, 2);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c64, 4);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c64, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isDelayable: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				(c64 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
+				{
+					// The parameter "44" selects bit 44.
+					Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_),
+					ConverterParameter = "44",
+					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
+				}, amf ?? (amf = ApplyBit44NameBinding)));
+				var @__that = new __Class_6();
+				__that.Checked_OnBitToggled_That = (aks as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
+				c64.Checked += @__that.Checked_OnBitToggled;
+				(c64 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
+				{
+					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
+				}, amg ?? (amg = ApplyBit44IsEnabledBinding)));
+				__that.Unchecked_OnBitToggled_That = (aks as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
+				c64.Unchecked += __that.Unchecked_OnBitToggled;
+				// _component_35 holds bit 44.
+				aks._component_35 = c64;
+				c64.CreationComplete();
+			}
+
+			/// <summary>
+			/// Like every name binding here, this one depends only on Model.BinaryDisplayValue.
+			/// Which bit is described comes from the converter parameter, not from this provider.
+			/// </summary>
+			internal global::Windows.UI.Xaml.Data.Binding ApplyBit44NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+			{
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.BinaryDisplayValue : null, null, new string[] { "Model.BinaryDisplayValue" });
+			}
+
+			/// <summary>
+			/// Like every enabled binding here, this one depends only on Model.IsQwordEnabled, so
+			/// all six buttons are turned on or off together.
+			/// </summary>
+			internal global::Windows.UI.Xaml.Data.Binding ApplyBit44IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+			{
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.IsQwordEnabled : null, null, new string[] { "Model.IsQwordEnabled" });
+			}
+		}
+	}
+}

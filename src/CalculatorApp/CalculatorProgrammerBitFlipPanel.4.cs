@@ -1,0 +1,287 @@
+using System;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Automation.Peers;
+using Windows.UI.Xaml.Controls.Primitives;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Media;
+using Windows.UI.Xaml.Media.Imaging;
+using Windows.UI.Xaml.Shapes;
+using Windows.UI.Text;
+using Microsoft.UI.Xaml.Controls;
+
+namespace CalculatorApp
+{
+	public sealed partial class CalculatorProgrammerBitFlipPanel : global::Windows.UI.Xaml.Controls.UserControl
+	{
+		private sealed partial class bu
+		{
+			/// <summary>
+			/// Wires the toggle for bit 37: registers it under "Bit37", places it at row 2, column
+			/// 13, styles it, and binds its spoken name and enabled state. The five methods after
+			/// it repeat the same steps for bits 36 down to 32, changing only the name, the column,
+			/// the converter parameter, the handler holder and the component field.
+			/// </summary>
+			internal void SetupBindings_Bit37(global::CalculatorApp.Controls.FlipButtons c)
+			{
+				var c2 = new cx();
+				nameScope.RegisterName("Bit37", c);
+				aks.Bit37 = c;
+				// Bits 37 to 32 all share row 2. The columns are 13, 14, 16, 17, 18 and 19, so
+				// column 15 stays empty between bit 36 and bit 35.
+				global::Windows.UI.Xaml.Controls.Grid.SetRow(c, 2);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c, 13);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				// The accessible name is bound one way to Model.BinaryDisplayValue through
+				// BitFlipAutomationNameConverter, so the name is worked out again each time the
+				// binary display changes. ConverterParameter "37" tells the converter which bit
+				// this button stands for, so it must match the bit in the method name.
+				c.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
+				{
+					// The converter is looked up by key once for each binding. If
+					// "BitFlipAutomationNameConverter" resolves to something that is not an
+					// IValueConverter, this cast throws while the panel is being built.
+					Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_),
+					ConverterParameter = "37",
+					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
+				}, amt ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bindings0_)));
+				// The handler holder keeps a weak reference to the panel rather than the panel
+				// itself, so the subscription on the button does not keep the panel alive once
+				// nothing else refers to it.
+				c2.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				c.Checked += c2.azs;
+				// IsEnabled is bound one way to Model.IsQwordEnabled with no converter, so the
+				// button can be used only while that flag is true. This binding is set between the
+				// Checked and Unchecked subscriptions; both events are wired before
+				// CreationComplete either way.
+				c.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
+				{
+					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
+				}, amu ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bindings1_)));
+				// Unchecked uses the same holder as Checked, so both directions of the toggle
+				// reach the panel through one weak reference.
+				c2.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				c.Unchecked += c2.azt;
+
+				// The button is also stored in a numbered component field besides Bit37. The
+				// numbers run from _component_42 for bit 37 to _component_47 for bit 32, so they
+				// must stay in step with the bit order.
+				aks._component_42 = c;
+
+				// CreationComplete is called last, after the name, style, bindings and handlers
+				// are all in place.
+				c.CreationComplete();
+			}
+			/// <summary>
+			/// Supplies the x:Bind getter for the accessible name. The "as" cast with ?. makes the
+			/// getter return null instead of throwing when the context is not this panel type.
+			/// "Model.BinaryDisplayValue" is the path the binding listens to for changes, so it
+			/// must stay in line with the lambda.
+			/// </summary>
+			internal global::Windows.UI.Xaml.Data.Binding Bindings0_(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
+			{
+				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, aks, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, new string[] { "Model.BinaryDisplayValue" });
+			}
+			/// <summary>
+			/// Supplies the x:Bind getter for IsEnabled from Model.IsQwordEnabled. As with the name
+			/// getter, a context of any other type yields null, and the string path must name the
+			/// same property that the lambda reads.
+			/// </summary>
+			internal global::Windows.UI.Xaml.Data.Binding Bindings1_(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
+			{
+				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, aks, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, new string[] { "Model.IsQwordEnabled" });
+			}
+			/// <summary>
+			/// Same wiring as Bit37, here for bit 36 at column 14.
+			/// </summary>
+			internal void SetupBindings_Bit36(global::CalculatorApp.Controls.FlipButtons c)
+			{
+				var c2 = new cy();
+				nameScope.RegisterName("Bit36", c);
+				aks.Bit36 = c;
+				global::Windows.UI.Xaml.Controls.Grid.SetRow(c, 2);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c, 14);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				c.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
+				{
+					Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_),
+					ConverterParameter = "36",
+					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
+				}, amv ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bindings2_)));
+				c2.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				c.Checked += c2.azu;
+				c.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
+				{
+					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
+				}, amw ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bindings3_)));
+				c2.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				c.Unchecked += c2.azv;
+
+				aks._component_43 = c;
+
+				c.CreationComplete();
+			}
+			internal global::Windows.UI.Xaml.Data.Binding Bindings2_(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
+			{
+				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, aks, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, new string[] { "Model.BinaryDisplayValue" });
+			}
+			internal global::Windows.UI.Xaml.Data.Binding Bindings3_(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
+			{
+				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, aks, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, new string[] { "Model.IsQwordEnabled" });
+			}
+			/// <summary>
+			/// Same wiring for bit 35. It sits at column 16, one past the gap left at column 15.
+			/// </summary>
+			internal void SetupBindings_Bit35(global::CalculatorApp.Controls.FlipButtons c)
+			{
+				var c2 = new cz();
+				nameScope.RegisterName("Bit35", c);
+				aks.Bit35 = c;
+				global::Windows.UI.Xaml.Controls.Grid.SetRow(c, 2);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c, 16);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				c.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
+				{
+					Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_),
+					ConverterParameter = "35",
+					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
+				}, amx ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bindings4_)));
+				c2.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				c.Checked += c2.azw;
+				c.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
+				{
+					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
+				}, amy ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bindings5_)));
+				c2.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				c.Unchecked += c2.azx;
+
+				aks._component_44 = c;
+
+				c.CreationComplete();
+			}
+			internal global::Windows.UI.Xaml.Data.Binding Bindings4_(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
+			{
+				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, aks, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, new string[] { "Model.BinaryDisplayValue" });
+			}
+			internal global::Windows.UI.Xaml.Data.Binding Bindings5_(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
+			{
+				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, aks, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, new string[] { "Model.IsQwordEnabled" });
+			}
+			/// <summary>
+			/// Same wiring for bit 34 at column 17.
+			/// </summary>
+			internal void SetupBindings_Bit34(global::CalculatorApp.Controls.FlipButtons c)
+			{
+				var c2 = new da();
+				nameScope.RegisterName("Bit34", c);
+				aks.Bit34 = c;
+				global::Windows.UI.Xaml.Controls.Grid.SetRow(c, 2);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c, 17);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				c.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
+				{
+					Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_),
+					ConverterParameter = "34",
+					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
+				}, amz ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bindings6_)));
+				c2.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				c.Checked += c2.azy;
+				c.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
+				{
+					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
+				}, ana ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bindings7_)));
+				c2.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				c.Unchecked += c2.azz;
+
+				aks._component_45 = c;
+
+				c.CreationComplete();
+			}
+			internal global::Windows.UI.Xaml.Data.Binding Bindings6_(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
+			{
+				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, aks, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, new string[] { "Model.BinaryDisplayValue" });
+			}
+			internal global::Windows.UI.Xaml.Data.Binding Bindings7_(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
+			{
+				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, aks, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, new string[] { "Model.IsQwordEnabled" });
+			}
+			/// <summary>
+			/// Same wiring for bit 33 at column 18.
+			/// </summary>
+			internal void SetupBindings_Bit33(global::CalculatorApp.Controls.FlipButtons c)
+			{
+				var c2 = new db();
+				nameScope.RegisterName("Bit33", c);
+				aks.Bit33 = c;
+				global::Windows.UI.Xaml.Controls.Grid.SetRow(c, 2);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c, 18);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				c.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
+				{
+					Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_),
+					ConverterParameter = "33",
+					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
+				}, anb ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bindings8_)));
+				c2.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				c.Checked += c2.baa;
+				c.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
+				{
+					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
+				}, anc ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bindings9_)));
+				c2.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				c.Unchecked += c2.bab;
+
+				aks._component_46 = c;
+
+				c.CreationComplete();
+			}
+			internal global::Windows.UI.Xaml.Data.Binding Bindings8_(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
+			{
+				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, aks, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, new string[] { "Model.BinaryDisplayValue" });
+			}
+			internal global::Windows.UI.Xaml.Data.Binding Bindings9_(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
+			{
+				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, aks, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, new string[] { "Model.IsQwordEnabled" });
+			}
+			/// <summary>
+			/// Same wiring for bit 32 at column 19. This is the lowest bit in this group and the
+			/// rightmost column used.
+			/// </summary>
+			internal void SetupBindings_Bit32(global::CalculatorApp.Controls.FlipButtons c)
+			{
+				var c2 = new dc();
+				nameScope.RegisterName("Bit32", c);
+				aks.Bit32 = c;
+				global::Windows.UI.Xaml.Controls.Grid.SetRow(c, 2);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c, 19);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				c.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
+				{
+					Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_),
+					ConverterParameter = "32",
+					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
+				}, ane ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bindings10_)));
+				c2.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				c.Checked += c2.bac;
+				c.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
+				{
+					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
+				}, anf ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bindings11_)));
+				c2.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				c.Unchecked += c2.bad;
+
+				aks._component_47 = c;
+
+				c.CreationComplete();
+			}
+			internal global::Windows.UI.Xaml.Data.Binding Bindings10_(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
+			{
+				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, aks, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, new string[] { "Model.BinaryDisplayValue" });
+			}
+			internal global::Windows.UI.Xaml.Data.Binding Bindings11_(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
+			{
+				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, aks, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, new string[] { "Model.IsQwordEnabled" });
+			}
+		}
+	}
+}

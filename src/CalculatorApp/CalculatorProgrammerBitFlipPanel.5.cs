@@ -1,0 +1,429 @@
+namespace CalculatorApp
+{
+	public sealed partial class CalculatorProgrammerBitFlipPanel
+	{
+		private sealed partial class bu
+		{
+			/// <summary>
+			/// Sets up the Bit31 button. The other five setup methods below follow the same steps
+			/// and differ only in the bit number, the grid column, the cached delegate fields, the
+			/// handler type and the _component_ slot.
+			/// </summary>
+			internal void aub(global::CalculatorApp.Controls.FlipButtons c77)
+			{
+				var handlers = new dd();
+				// The name is registered before the field is assigned, so lookups by name and by
+				// field refer to the same button.
+				nameScope.RegisterName("Bit31", c77);
+				aks.Bit31 = c77;
+				// All six bits share row 4. Columns run 1, 2, 3, 4, then 6, 7, leaving column 5
+				// empty between Bit28 and Bit27.
+				global::Windows.UI.Xaml.Controls.Grid.SetRow(c77, 4);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c77, 1);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c77, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+
+				var nameBinding = new global::Windows.UI.Xaml.Data.Binding();
+				nameBinding.Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				// The parameter is the bit index as text and must match the number in the
+				// registered name (Bit31). Otherwise the button would announce a different bit
+				// from the one it toggles.
+				nameBinding.ConverterParameter = "31";
+				// OneWay means the model drives the accessible name; the control never writes back
+				// to BinaryDisplayValue.
+				nameBinding.Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay;
+				// The apply delegate is created once and cached in the field, so later runs of
+				// this method reuse the same instance instead of allocating a new one.
+				if (ang == null)
+				{
+					ang = Apply31;
+				}
+				c77.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(nameBinding, ang));
+				// The handler holds the panel only through a weak reference, so subscribing to the
+				// button's events does not keep the panel alive. The same reference is given to
+				// the Unchecked handler below.
+				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				// Checked and Unchecked are wired to separate handler members. Both must be set so
+				// the panel hears a toggle in either direction.
+				c77.Checked += handlers.bae;
+
+				var enabledBinding = new global::Windows.UI.Xaml.Data.Binding();
+				// The enabled binding has no converter; IsDwordEnabled is used as the value
+				// directly.
+				enabledBinding.Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay;
+				if (anh == null)
+				{
+					anh = Apply32;
+				}
+				c77.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, anh));
+				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				c77.Unchecked += handlers.baf;
+
+				// The button is also kept in this slot. Each of the six buttons uses its own
+				// _component_ number, 48 to 53.
+				aks._component_48 = c77;
+				// Called last, after the style, bindings and handlers are all in place.
+				c77.CreationComplete();
+			}
+			internal global::Windows.UI.Xaml.Data.Binding Apply31(global::Windows.UI.Xaml.Data.Binding binding)
+			{
+				// Produces the accessible name source. If the source is not a
+				// CalculatorProgrammerBitFlipPanel, the lambda yields null rather than throwing.
+				// The path array must name the same property the lambda reads, or the binding will
+				// not refresh when BinaryDisplayValue changes.
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, aks, source =>
+				{
+					var panel = source as global::CalculatorApp.CalculatorProgrammerBitFlipPanel;
+					if (panel == null)
+					{
+						return null;
+					}
+					return panel.Model.BinaryDisplayValue;
+				}, null, new[] { "Model.BinaryDisplayValue" });
+			}
+			/// <summary>
+			/// All six buttons bind IsEnabled to the same IsDwordEnabled flag, so bits 26 to 31 are
+			/// enabled or disabled together. When the source is not the panel, the lambda returns
+			/// null instead of a bool.
+			/// </summary>
+			internal global::Windows.UI.Xaml.Data.Binding Apply32(global::Windows.UI.Xaml.Data.Binding binding)
+			{
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, aks, source =>
+				{
+					var panel = source as global::CalculatorApp.CalculatorProgrammerBitFlipPanel;
+					if (panel == null)
+					{
+						return null;
+					}
+					return (object)panel.Model.IsDwordEnabled;
+				}, null, new[] { "Model.IsDwordEnabled" });
+			}
+			/// <summary>
+			/// Sets up Bit30 in column 2, with the same steps as the Bit31 method.
+			/// </summary>
+			internal void aue(global::CalculatorApp.Controls.FlipButtons c78)
+			{
+				var handlers = new de();
+				nameScope.RegisterName("Bit30", c78);
+				aks.Bit30 = c78;
+				global::Windows.UI.Xaml.Controls.Grid.SetRow(c78, 4);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c78, 2);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c78, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+
+				var nameBinding = new global::Windows.UI.Xaml.Data.Binding();
+				nameBinding.Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				// Must stay equal to the bit in the name Bit30.
+				nameBinding.ConverterParameter = "30";
+				nameBinding.Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay;
+				// Cached once, like the Bit31 delegates.
+				if (ani == null)
+				{
+					ani = Apply33;
+				}
+				c78.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(nameBinding, ani));
+				// Weak reference, so the handler does not keep the panel alive.
+				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				c78.Checked += handlers.bag;
+
+				var enabledBinding = new global::Windows.UI.Xaml.Data.Binding();
+				enabledBinding.Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay;
+				if (anj == null)
+				{
+					anj = Apply34;
+				}
+				c78.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, anj));
+				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				c78.Unchecked += handlers.bah;
+
+				aks._component_49 = c78;
+				c78.CreationComplete();
+			}
+			/// <summary>
+			/// Same source as Apply31: BinaryDisplayValue, or null when the source is not the
+			/// panel.
+			/// </summary>
+			internal global::Windows.UI.Xaml.Data.Binding Apply33(global::Windows.UI.Xaml.Data.Binding binding)
+			{
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, aks, source =>
+				{
+					var panel = source as global::CalculatorApp.CalculatorProgrammerBitFlipPanel;
+					if (panel == null)
+					{
+						return null;
+					}
+					return panel.Model.BinaryDisplayValue;
+				}, null, new[] { "Model.BinaryDisplayValue" });
+			}
+			/// <summary>
+			/// Same enabled source as Apply32: IsDwordEnabled.
+			/// </summary>
+			internal global::Windows.UI.Xaml.Data.Binding Apply34(global::Windows.UI.Xaml.Data.Binding binding)
+			{
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, aks, source =>
+				{
+					var panel = source as global::CalculatorApp.CalculatorProgrammerBitFlipPanel;
+					if (panel == null)
+					{
+						return null;
+					}
+					return (object)panel.Model.IsDwordEnabled;
+				}, null, new[] { "Model.IsDwordEnabled" });
+			}
+			/// <summary>
+			/// Sets up Bit29 in column 3.
+			/// </summary>
+			internal void auh(global::CalculatorApp.Controls.FlipButtons c79)
+			{
+				var handlers = new df();
+				nameScope.RegisterName("Bit29", c79);
+				aks.Bit29 = c79;
+				global::Windows.UI.Xaml.Controls.Grid.SetRow(c79, 4);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c79, 3);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c79, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+
+				var nameBinding = new global::Windows.UI.Xaml.Data.Binding();
+				nameBinding.Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				// Must stay equal to the bit in the name Bit29.
+				nameBinding.ConverterParameter = "29";
+				nameBinding.Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay;
+				if (ank == null)
+				{
+					ank = Apply35;
+				}
+				c79.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(nameBinding, ank));
+				// Weak reference, so the handler does not keep the panel alive.
+				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				c79.Checked += handlers.bai;
+
+				var enabledBinding = new global::Windows.UI.Xaml.Data.Binding();
+				enabledBinding.Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay;
+				if (anl == null)
+				{
+					anl = Apply36;
+				}
+				c79.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, anl));
+				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				c79.Unchecked += handlers.baj;
+
+				aks._component_50 = c79;
+				c79.CreationComplete();
+			}
+			internal global::Windows.UI.Xaml.Data.Binding Apply35(global::Windows.UI.Xaml.Data.Binding binding)
+			{
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, aks, source =>
+				{
+					var panel = source as global::CalculatorApp.CalculatorProgrammerBitFlipPanel;
+					if (panel == null)
+					{
+						return null;
+					}
+					return panel.Model.BinaryDisplayValue;
+				}, null, new[] { "Model.BinaryDisplayValue" });
+			}
+			internal global::Windows.UI.Xaml.Data.Binding Apply36(global::Windows.UI.Xaml.Data.Binding binding)
+			{
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, aks, source =>
+				{
+					var panel = source as global::CalculatorApp.CalculatorProgrammerBitFlipPanel;
+					if (panel == null)
+					{
+						return null;
+					}
+					return (object)panel.Model.IsDwordEnabled;
+				}, null, new[] { "Model.IsDwordEnabled" });
+			}
+			/// <summary>
+			/// Sets up Bit28 in column 4, the last column before the empty column 5.
+			/// </summary>
+			internal void auk(global::CalculatorApp.Controls.FlipButtons c80)
+			{
+				var handlers = new dg();
+				nameScope.RegisterName("Bit28", c80);
+				aks.Bit28 = c80;
+				global::Windows.UI.Xaml.Controls.Grid.SetRow(c80, 4);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c80, 4);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c80, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+
+				var nameBinding = new global::Windows.UI.Xaml.Data.Binding();
+				nameBinding.Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				// Must stay equal to the bit in the name Bit28.
+				nameBinding.ConverterParameter = "28";
+				nameBinding.Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay;
+				if (anm == null)
+				{
+					anm = Apply37;
+				}
+				c80.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(nameBinding, anm));
+				// Weak reference, so the handler does not keep the panel alive.
+				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				c80.Checked += handlers.bak;
+
+				var enabledBinding = new global::Windows.UI.Xaml.Data.Binding();
+				enabledBinding.Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay;
+				if (ann == null)
+				{
+					ann = Apply38;
+				}
+				c80.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, ann));
+				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				c80.Unchecked += handlers.bal;
+
+				aks._component_51 = c80;
+				c80.CreationComplete();
+			}
+			internal global::Windows.UI.Xaml.Data.Binding Apply37(global::Windows.UI.Xaml.Data.Binding binding)
+			{
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, aks, source =>
+				{
+					var panel = source as global::CalculatorApp.CalculatorProgrammerBitFlipPanel;
+					if (panel == null)
+					{
+						return null;
+					}
+					return panel.Model.BinaryDisplayValue;
+				}, null, new[] { "Model.BinaryDisplayValue" });
+			}
+			internal global::Windows.UI.Xaml.Data.Binding Apply38(global::Windows.UI.Xaml.Data.Binding binding)
+			{
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, aks, source =>
+				{
+					var panel = source as global::CalculatorApp.CalculatorProgrammerBitFlipPanel;
+					if (panel == null)
+					{
+						return null;
+					}
+					return (object)panel.Model.IsDwordEnabled;
+				}, null, new[] { "Model.IsDwordEnabled" });
+			}
+			/// <summary>
+			/// Sets up Bit27. It is placed in column 6, skipping column 5.
+			/// </summary>
+			internal void aun(global::CalculatorApp.Controls.FlipButtons c81)
+			{
+				var handlers = new dh();
+				nameScope.RegisterName("Bit27", c81);
+				aks.Bit27 = c81;
+				global::Windows.UI.Xaml.Controls.Grid.SetRow(c81, 4);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c81, 6);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c81, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+
+				var nameBinding = new global::Windows.UI.Xaml.Data.Binding();
+				nameBinding.Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				// Must stay equal to the bit in the name Bit27.
+				nameBinding.ConverterParameter = "27";
+				nameBinding.Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay;
+				if (ano == null)
+				{
+					ano = Apply39;
+				}
+				c81.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(nameBinding, ano));
+				// Weak reference, so the handler does not keep the panel alive.
+				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				c81.Checked += handlers.bam;
+
+				var enabledBinding = new global::Windows.UI.Xaml.Data.Binding();
+				enabledBinding.Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay;
+				if (anp == null)
+				{
+					anp = Apply40;
+				}
+				c81.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, anp));
+				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				c81.Unchecked += handlers.ban;
+
+				aks._component_52 = c81;
+				c81.CreationComplete();
+			}
+			internal global::Windows.UI.Xaml.Data.Binding Apply39(global::Windows.UI.Xaml.Data.Binding binding)
+			{
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, aks, source =>
+				{
+					var panel = source as global::CalculatorApp.CalculatorProgrammerBitFlipPanel;
+					if (panel == null)
+					{
+						return null;
+					}
+					return panel.Model.BinaryDisplayValue;
+				}, null, new[] { "Model.BinaryDisplayValue" });
+			}
+			internal global::Windows.UI.Xaml.Data.Binding Apply40(global::Windows.UI.Xaml.Data.Binding binding)
+			{
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, aks, source =>
+				{
+					var panel = source as global::CalculatorApp.CalculatorProgrammerBitFlipPanel;
+					if (panel == null)
+					{
+						return null;
+					}
+					return (object)panel.Model.IsDwordEnabled;
+				}, null, new[] { "Model.IsDwordEnabled" });
+			}
+			/// <summary>
+			/// Sets up Bit26 in column 7, the last button in this row.
+			/// </summary>
+			internal void auq(global::CalculatorApp.Controls.FlipButtons c82)
+			{
+				var handlers = new di();
+				nameScope.RegisterName("Bit26", c82);
+				aks.Bit26 = c82;
+				global::Windows.UI.Xaml.Controls.Grid.SetRow(c82, 4);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c82, 7);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c82, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+
+				var nameBinding = new global::Windows.UI.Xaml.Data.Binding();
+				nameBinding.Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				// Must stay equal to the bit in the name Bit26.
+				nameBinding.ConverterParameter = "26";
+				nameBinding.Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay;
+				if (anq == null)
+				{
+					anq = Apply41;
+				}
+				c82.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(nameBinding, anq));
+				// Weak reference, so the handler does not keep the panel alive.
+				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				c82.Checked += handlers.bao;
+
+				var enabledBinding = new global::Windows.UI.Xaml.Data.Binding();
+				enabledBinding.Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay;
+				if (anr == null)
+				{
+					anr = Apply42;
+				}
+				c82.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, anr));
+				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				c82.Unchecked += handlers.bap;
+
+				aks._component_53 = c82;
+				c82.CreationComplete();
+			}
+			internal global::Windows.UI.Xaml.Data.Binding Apply41(global::Windows.UI.Xaml.Data.Binding binding)
+			{
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, aks, source =>
+				{
+					var panel = source as global::CalculatorApp.CalculatorProgrammerBitFlipPanel;
+					if (panel == null)
+					{
+						return null;
+					}
+					return panel.Model.BinaryDisplayValue;
+				}, null, new[] { "Model.BinaryDisplayValue" });
+			}
+			/// <summary>
+			/// Like the other enabled sources, this reads IsDwordEnabled, so Bit26 is enabled
+			/// together with bits 27 to 31.
+			/// </summary>
+			internal global::Windows.UI.Xaml.Data.Binding Apply42(global::Windows.UI.Xaml.Data.Binding binding)
+			{
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, aks, source =>
+				{
+					var panel = source as global::CalculatorApp.CalculatorProgrammerBitFlipPanel;
+					if (panel == null)
+					{
+						return null;
+					}
+					return (object)panel.Model.IsDwordEnabled;
+				}, null, new[] { "Model.IsDwordEnabled" });
+			}
+		}
+	}
+}

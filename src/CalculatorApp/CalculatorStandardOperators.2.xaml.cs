@@ -1,0 +1,659 @@
+namespace CalculatorApp
+{
+	using CalculatorApp.Controls;
+	using CalculatorApp.ViewModel;
+	using System.Data;
+	using System;
+	using Uno;
+	using Uno.Disposables;
+	using Uno.Extensions;
+	using Uno.UI;
+	using Uno.UI.Controls;
+	using Uno.UI.Markup;
+	using Uno.UI.Xaml;
+	using Windows.UI.Xaml;
+	using Windows.UI.Xaml.Controls.Primitives;
+	using Windows.UI.Xaml.Data;
+	using Windows.UI.Xaml.Media;
+	using Uno.UI.Xaml.Input;
+	using Uno.UI.Xaml.Controls;
+	using Microsoft.UI.Xaml.Controls;
+	using Windows.UI.Input;
+	using Windows.UI.Xaml.Media;
+	using Windows.UI.Xaml.Markup;
+	using Windows.UI.Xaml.Media.Animation;
+	using Uno.UI.DataBinding;
+	using Uno.UI.Xaml.Core;
+
+	public sealed partial class CalculatorStandardOperators : global::Windows.UI.Xaml.Controls.UserControl
+	{
+		private global::Windows.UI.Xaml.Controls.ColumnDefinition C2
+		{
+			// Named elements are held through a subject rather than a plain field. The getter
+			// returns whatever the subject currently holds, which is null until the matching Apply
+			// method runs. A stored element of another type makes the cast throw.
+			get { return (global::Windows.UI.Xaml.Controls.ColumnDefinition)_C2Subject.ElementInstance; }
+			set { _C2Subject.ElementInstance = value; }
+		}
+
+		private global::Windows.UI.Xaml.Controls.ColumnDefinition C3
+		{
+			get { return (global::Windows.UI.Xaml.Controls.ColumnDefinition)_C3Subject.ElementInstance; }
+			set { _C3Subject.ElementInstance = value; }
+		}
+
+		private global::Windows.UI.Xaml.Controls.ColumnDefinition C4
+		{
+			get { return (global::Windows.UI.Xaml.Controls.ColumnDefinition)_C4Subject.ElementInstance; }
+			set { _C4Subject.ElementInstance = value; }
+		}
+
+		private global::Windows.UI.Xaml.Controls.ColumnDefinition GutterRight
+		{
+			get { return (global::Windows.UI.Xaml.Controls.ColumnDefinition)_GutterRightSubject.ElementInstance; }
+			set { _GutterRightSubject.ElementInstance = value; }
+		}
+
+		private global::Windows.UI.Xaml.Controls.RowDefinition FnR1
+		{
+			get { return (global::Windows.UI.Xaml.Controls.RowDefinition)_FnR1Subject.ElementInstance; }
+			set { _FnR1Subject.ElementInstance = value; }
+		}
+
+		private global::Windows.UI.Xaml.Controls.RowDefinition FnR2
+		{
+			get { return (global::Windows.UI.Xaml.Controls.RowDefinition)_FnR2Subject.ElementInstance; }
+			set { _FnR2Subject.ElementInstance = value; }
+		}
+
+		private global::Windows.UI.Xaml.Controls.RowDefinition FnR3
+		{
+			get { return (global::Windows.UI.Xaml.Controls.RowDefinition)_FnR3Subject.ElementInstance; }
+			set { _FnR3Subject.ElementInstance = value; }
+		}
+
+		private global::Windows.UI.Xaml.Controls.RowDefinition FnR4
+		{
+			get { return (global::Windows.UI.Xaml.Controls.RowDefinition)_FnR4Subject.ElementInstance; }
+			set { _FnR4Subject.ElementInstance = value; }
+		}
+
+		private global::Windows.UI.Xaml.Controls.ColumnDefinition FnC1
+		{
+			get { return (global::Windows.UI.Xaml.Controls.ColumnDefinition)_FnC1Subject.ElementInstance; }
+			set { _FnC1Subject.ElementInstance = value; }
+		}
+
+		private global::Windows.UI.Xaml.Controls.ColumnDefinition FnC2
+		{
+			get { return (global::Windows.UI.Xaml.Controls.ColumnDefinition)_FnC2Subject.ElementInstance; }
+			set { _FnC2Subject.ElementInstance = value; }
+		}
+
+		private global::Windows.UI.Xaml.Controls.ColumnDefinition FnC3
+		{
+			get { return (global::Windows.UI.Xaml.Controls.ColumnDefinition)_FnC3Subject.ElementInstance; }
+			set { _FnC3Subject.ElementInstance = value; }
+		}
+
+		private global::CalculatorApp.Controls.CalculatorButton percentButton
+		{
+			get { return (global::CalculatorApp.Controls.CalculatorButton)_percentButtonSubject.ElementInstance; }
+			set { _percentButtonSubject.ElementInstance = value; }
+		}
+
+		private global::CalculatorApp.Controls.CalculatorButton squareRootButton
+		{
+			get { return (global::CalculatorApp.Controls.CalculatorButton)_squareRootButtonSubject.ElementInstance; }
+			set { _squareRootButtonSubject.ElementInstance = value; }
+		}
+
+		private global::CalculatorApp.Controls.CalculatorButton xpower2Button
+		{
+			get { return (global::CalculatorApp.Controls.CalculatorButton)_xpower2ButtonSubject.ElementInstance; }
+			set { _xpower2ButtonSubject.ElementInstance = value; }
+		}
+
+		private global::CalculatorApp.Controls.CalculatorButton xpower3Button
+		{
+			get { return (global::CalculatorApp.Controls.CalculatorButton)_xpower3ButtonSubject.ElementInstance; }
+			set { _xpower3ButtonSubject.ElementInstance = value; }
+		}
+
+		private global::CalculatorApp.Controls.CalculatorButton invertButton
+		{
+			get { return (global::CalculatorApp.Controls.CalculatorButton)_invertButtonSubject.ElementInstance; }
+			set { _invertButtonSubject.ElementInstance = value; }
+		}
+
+		private global::Windows.UI.Xaml.Controls.Grid StandardFunctions
+		{
+			get { return (global::Windows.UI.Xaml.Controls.Grid)_StandardFunctionsSubject.ElementInstance; }
+			set { _StandardFunctionsSubject.ElementInstance = value; }
+		}
+
+		private global::CalculatorApp.Controls.CalculatorButton divideButton
+		{
+			get { return (global::CalculatorApp.Controls.CalculatorButton)_divideButtonSubject.ElementInstance; }
+			set { _divideButtonSubject.ElementInstance = value; }
+		}
+
+		private global::CalculatorApp.Controls.CalculatorButton multiplyButton
+		{
+			get { return (global::CalculatorApp.Controls.CalculatorButton)_multiplyButtonSubject.ElementInstance; }
+			set { _multiplyButtonSubject.ElementInstance = value; }
+		}
+
+		private global::CalculatorApp.Controls.CalculatorButton minusButton
+		{
+			get { return (global::CalculatorApp.Controls.CalculatorButton)_minusButtonSubject.ElementInstance; }
+			set { _minusButtonSubject.ElementInstance = value; }
+		}
+
+		private global::CalculatorApp.Controls.CalculatorButton plusButton
+		{
+			get { return (global::CalculatorApp.Controls.CalculatorButton)_plusButtonSubject.ElementInstance; }
+			set { _plusButtonSubject.ElementInstance = value; }
+		}
+
+		private global::CalculatorApp.Controls.CalculatorButton equalButton
+		{
+			get { return (global::CalculatorApp.Controls.CalculatorButton)_equalButtonSubject.ElementInstance; }
+			set { _equalButtonSubject.ElementInstance = value; }
+		}
+
+		private global::Windows.UI.Xaml.Controls.Grid StandardOperators
+		{
+			get { return (global::Windows.UI.Xaml.Controls.Grid)_StandardOperatorsSubject.ElementInstance; }
+			set { _StandardOperatorsSubject.ElementInstance = value; }
+		}
+
+		private global::CalculatorApp.Controls.CalculatorButton clearEntryButton
+		{
+			get { return (global::CalculatorApp.Controls.CalculatorButton)_clearEntryButtonSubject.ElementInstance; }
+			set { _clearEntryButtonSubject.ElementInstance = value; }
+		}
+
+		private global::CalculatorApp.Controls.CalculatorButton clearButton
+		{
+			get { return (global::CalculatorApp.Controls.CalculatorButton)_clearButtonSubject.ElementInstance; }
+			set { _clearButtonSubject.ElementInstance = value; }
+		}
+
+		private global::CalculatorApp.Controls.CalculatorButton backSpaceButton
+		{
+			get { return (global::CalculatorApp.Controls.CalculatorButton)_backSpaceButtonSubject.ElementInstance; }
+			set { _backSpaceButtonSubject.ElementInstance = value; }
+		}
+
+		private global::Windows.UI.Xaml.Controls.Grid DisplayControls
+		{
+			get { return (global::Windows.UI.Xaml.Controls.Grid)_DisplayControlsSubject.ElementInstance; }
+			set { _DisplayControlsSubject.ElementInstance = value; }
+		}
+
+		private global::CalculatorApp.NumberPad NumberPad
+		{
+			get { return (global::CalculatorApp.NumberPad)_NumberPadSubject.ElementInstance; }
+			set { _NumberPadSubject.ElementInstance = value; }
+		}
+
+		private global::CalculatorApp.Controls.CalculatorButton negateButton
+		{
+			get { return (global::CalculatorApp.Controls.CalculatorButton)_negateButtonSubject.ElementInstance; }
+			set { _negateButtonSubject.ElementInstance = value; }
+		}
+
+		private global::Windows.UI.Xaml.Controls.Grid Root
+		{
+			get { return (global::Windows.UI.Xaml.Controls.Grid)_RootSubject.ElementInstance; }
+			set { _RootSubject.ElementInstance = value; }
+		}
+
+		private global::Windows.UI.Xaml.VisualState NoErrorLayout
+		{
+			get { return (global::Windows.UI.Xaml.VisualState)_NoErrorLayoutSubject.ElementInstance; }
+			set { _NoErrorLayoutSubject.ElementInstance = value; }
+		}
+
+		private global::Windows.UI.Xaml.VisualState ErrorLayout
+		{
+			get { return (global::Windows.UI.Xaml.VisualState)_ErrorLayoutSubject.ElementInstance; }
+			set { _ErrorLayoutSubject.ElementInstance = value; }
+		}
+
+		/// <summary>
+		/// The error states and the size-based layout states are held here so that code-behind can
+		/// read or switch them by reference instead of by name string.
+		/// </summary>
+		private global::Windows.UI.Xaml.VisualStateGroup ErrorVisualStates
+		{
+			get { return (global::Windows.UI.Xaml.VisualStateGroup)_ErrorVisualStatesSubject.ElementInstance; }
+			set { _ErrorVisualStatesSubject.ElementInstance = value; }
+		}
+
+		private global::Windows.UI.Xaml.VisualState Portrait768x1366
+		{
+			get { return (global::Windows.UI.Xaml.VisualState)_Portrait768x1366Subject.ElementInstance; }
+			set { _Portrait768x1366Subject.ElementInstance = value; }
+		}
+
+		private global::Windows.UI.Xaml.VisualState Landscape13InchLaptop
+		{
+			get { return (global::Windows.UI.Xaml.VisualState)_Landscape13InchLaptopSubject.ElementInstance; }
+			set { _Landscape13InchLaptopSubject.ElementInstance = value; }
+		}
+
+		private global::Windows.UI.Xaml.VisualState Landscape8InchTab
+		{
+			get { return (global::Windows.UI.Xaml.VisualState)_Landscape8InchTabSubject.ElementInstance; }
+			set { _Landscape8InchTabSubject.ElementInstance = value; }
+		}
+
+		private global::Windows.UI.Xaml.VisualState Portrait8InchTab
+		{
+			get { return (global::Windows.UI.Xaml.VisualState)_Portrait8InchTabSubject.ElementInstance; }
+			set { _Portrait8InchTabSubject.ElementInstance = value; }
+		}
+
+		private global::Windows.UI.Xaml.VisualState Portrait6InchPhone
+		{
+			get { return (global::Windows.UI.Xaml.VisualState)_Portrait6InchPhoneSubject.ElementInstance; }
+			set { _Portrait6InchPhoneSubject.ElementInstance = value; }
+		}
+
+		private global::Windows.UI.Xaml.VisualState Portrait5InchPhone
+		{
+			get { return (global::Windows.UI.Xaml.VisualState)_Portrait5InchPhoneSubject.ElementInstance; }
+			set { _Portrait5InchPhoneSubject.ElementInstance = value; }
+		}
+
+		private global::Windows.UI.Xaml.VisualState MinSizeLayout
+		{
+			get { return (global::Windows.UI.Xaml.VisualState)_MinSizeLayoutSubject.ElementInstance; }
+			set { _MinSizeLayoutSubject.ElementInstance = value; }
+		}
+
+		private global::Windows.UI.Xaml.VisualState DefaultLayout
+		{
+			get { return (global::Windows.UI.Xaml.VisualState)_DefaultLayoutSubject.ElementInstance; }
+			set { _DefaultLayoutSubject.ElementInstance = value; }
+		}
+
+		private global::Windows.UI.Xaml.Controls.UserControl ControlRoot
+		{
+			get { return (global::Windows.UI.Xaml.Controls.UserControl)_ControlRootSubject.ElementInstance; }
+			set { _ControlRootSubject.ElementInstance = value; }
+		}
+
+		/// <summary>
+		/// Component slots go through a holder instead of a subject. These slots exist for the
+		/// resource refresh in the bindings class, not for lookup by name.
+		/// </summary>
+		private global::CalculatorApp.Controls.CalculatorButton _component_0
+		{
+			get { return (global::CalculatorApp.Controls.CalculatorButton)_component_0_Holder.Instance; }
+			set { _component_0_Holder.Instance = value; }
+		}
+
+		private global::CalculatorApp.Controls.CalculatorButton _component_1
+		{
+			get { return (global::CalculatorApp.Controls.CalculatorButton)_component_1_Holder.Instance; }
+			set { _component_1_Holder.Instance = value; }
+		}
+
+		private global::CalculatorApp.Controls.CalculatorButton _component_2
+		{
+			get { return (global::CalculatorApp.Controls.CalculatorButton)_component_2_Holder.Instance; }
+			set { _component_2_Holder.Instance = value; }
+		}
+
+		private global::CalculatorApp.Controls.CalculatorButton _component_3
+		{
+			get { return (global::CalculatorApp.Controls.CalculatorButton)_component_3_Holder.Instance; }
+			set { _component_3_Holder.Instance = value; }
+		}
+
+		private global::CalculatorApp.Controls.CalculatorButton _component_4
+		{
+			get { return (global::CalculatorApp.Controls.CalculatorButton)_component_4_Holder.Instance; }
+			set { _component_4_Holder.Instance = value; }
+		}
+
+		private global::CalculatorApp.Controls.CalculatorButton _component_5
+		{
+			get { return (global::CalculatorApp.Controls.CalculatorButton)_component_5_Holder.Instance; }
+			set { _component_5_Holder.Instance = value; }
+		}
+
+		private global::CalculatorApp.Controls.CalculatorButton _component_6
+		{
+			get { return (global::CalculatorApp.Controls.CalculatorButton)_component_6_Holder.Instance; }
+			set { _component_6_Holder.Instance = value; }
+		}
+
+		private global::CalculatorApp.Controls.CalculatorButton _component_7
+		{
+			get { return (global::CalculatorApp.Controls.CalculatorButton)_component_7_Holder.Instance; }
+			set { _component_7_Holder.Instance = value; }
+		}
+
+		private global::CalculatorApp.Controls.CalculatorButton _component_8
+		{
+			get { return (global::CalculatorApp.Controls.CalculatorButton)_component_8_Holder.Instance; }
+			set { _component_8_Holder.Instance = value; }
+		}
+
+		private global::CalculatorApp.Controls.CalculatorButton _component_9
+		{
+			get { return (global::CalculatorApp.Controls.CalculatorButton)_component_9_Holder.Instance; }
+			set { _component_9_Holder.Instance = value; }
+		}
+
+		private global::CalculatorApp.Controls.CalculatorButton _component_10
+		{
+			get { return (global::CalculatorApp.Controls.CalculatorButton)_component_10_Holder.Instance; }
+			set { _component_10_Holder.Instance = value; }
+		}
+
+		private global::CalculatorApp.Controls.CalculatorButton _component_11
+		{
+			get { return (global::CalculatorApp.Controls.CalculatorButton)_component_11_Holder.Instance; }
+			set { _component_11_Holder.Instance = value; }
+		}
+
+		private global::CalculatorApp.Controls.CalculatorButton _component_12
+		{
+			get { return (global::CalculatorApp.Controls.CalculatorButton)_component_12_Holder.Instance; }
+			set { _component_12_Holder.Instance = value; }
+		}
+
+		private global::CalculatorApp.NumberPad _component_13
+		{
+			get { return (global::CalculatorApp.NumberPad)_component_13_Holder.Instance; }
+			set { _component_13_Holder.Instance = value; }
+		}
+
+		private global::CalculatorApp.Controls.CalculatorButton _component_14
+		{
+			get { return (global::CalculatorApp.Controls.CalculatorButton)_component_14_Holder.Instance; }
+			set { _component_14_Holder.Instance = value; }
+		}
+
+
+		/// <summary>
+		/// The adaptive trigger is kept in a slot so that its resource bindings are refreshed along
+		/// with the buttons.
+		/// </summary>
+		private global::Windows.UI.Xaml.AdaptiveTrigger _component_15
+		{
+			get { return (global::Windows.UI.Xaml.AdaptiveTrigger)_component_15_Holder.Instance; }
+			set { _component_15_Holder.Instance = value; }
+		}
+		/// <summary>
+		/// Binding driver for this control. Apart from the resource refresh, its members do no
+		/// work: there are no x:Bind paths to initialize, update or stop tracking.
+		/// </summary>
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060:Remove unused parameter", Justification = "Generated code.")]
+		[global::System.Diagnostics.DebuggerNonUserCode]
+		class CalculatorStandardOperators_Bindings : global::CalculatorApp.CalculatorStandardOperators.ICalculatorStandardOperators_Bindings
+		{
+			private global::CalculatorApp.CalculatorStandardOperators Owner
+			{
+				get;
+				set;
+			}
+
+			public CalculatorStandardOperators_Bindings(global::CalculatorApp.CalculatorStandardOperators owner)
+			{
+				Owner = owner;
+			}
+
+			void global::CalculatorApp.CalculatorStandardOperators.ICalculatorStandardOperators_Bindings.Initialize()
+			{
+			}
+
+			void global::CalculatorApp.CalculatorStandardOperators.ICalculatorStandardOperators_Bindings.Update()
+			{
+				// Only reads the owner; no bound values are pushed here.
+				var owner = Owner; _ = owner;
+			}
+
+			void global::CalculatorApp.CalculatorStandardOperators.ICalculatorStandardOperators_Bindings.UpdateResources()
+			{
+				// Every component slot is refreshed, from 0 to 15. A slot whose Apply method has
+				// not yet run holds no instance.
+				global::CalculatorApp.CalculatorStandardOperators target = Owner;
+				Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(target._component_0);
+				Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(target._component_1);
+				Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(target._component_2);
+				Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(target._component_3);
+				Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(target._component_4);
+				Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(target._component_5);
+				Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(target._component_6);
+				Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(target._component_7);
+				Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(target._component_8);
+				Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(target._component_9);
+				Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(target._component_10);
+				Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(target._component_11);
+				Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(target._component_12);
+				Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(target._component_13);
+				Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(target._component_14);
+				Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(target._component_15);
+			}
+
+			void global::CalculatorApp.CalculatorStandardOperators.ICalculatorStandardOperators_Bindings.StopTracking()
+			{
+			}
+		}
+
+		private sealed partial class ElementSetup
+		{
+			/// <summary>
+			/// Both fields must be set before any Apply method runs. Each method registers into
+			/// nameScope and writes to owner, and either one being null throws.
+			/// </summary>
+			public global::Windows.UI.Xaml.NameScope nameScope;
+			public global::CalculatorApp.CalculatorStandardOperators owner;
+
+			internal void ApplyR0(global::Windows.UI.Xaml.Controls.RowDefinition c0)
+			{
+				// The name is registered before the owner's property is assigned, so lookups by
+				// name and the field hold the same instance.
+				nameScope.RegisterName("R0", c0);
+				owner.R0 = c0;
+			}
+
+			internal void ApplyR1(global::Windows.UI.Xaml.Controls.RowDefinition c1)
+			{
+				nameScope.RegisterName("R1", c1);
+				owner.R1 = c1;
+			}
+
+			internal void ApplyR2(global::Windows.UI.Xaml.Controls.RowDefinition c2)
+			{
+				nameScope.RegisterName("R2", c2);
+				owner.R2 = c2;
+			}
+
+			internal void ApplyR3(global::Windows.UI.Xaml.Controls.RowDefinition c3)
+			{
+				nameScope.RegisterName("R3", c3);
+				owner.R3 = c3;
+			}
+
+			internal void ApplyR4(global::Windows.UI.Xaml.Controls.RowDefinition c4)
+			{
+				nameScope.RegisterName("R4", c4);
+				owner.R4 = c4;
+			}
+
+			internal void ApplyR5(global::Windows.UI.Xaml.Controls.RowDefinition c5)
+			{
+				nameScope.RegisterName("R5", c5);
+				owner.R5 = c5;
+			}
+
+			internal void ApplyGutterLeft(global::Windows.UI.Xaml.Controls.ColumnDefinition c6)
+			{
+				nameScope.RegisterName("GutterLeft", c6);
+				owner.GutterLeft = c6;
+			}
+
+			internal void ApplyC0(global::Windows.UI.Xaml.Controls.ColumnDefinition c7)
+			{
+				nameScope.RegisterName("C0", c7);
+				owner.C0 = c7;
+			}
+
+			internal void ApplyC1(global::Windows.UI.Xaml.Controls.ColumnDefinition c8)
+			{
+				nameScope.RegisterName("C1", c8);
+				owner.C1 = c8;
+			}
+
+			internal void ApplyC2(global::Windows.UI.Xaml.Controls.ColumnDefinition c9)
+			{
+				nameScope.RegisterName("C2", c9);
+				owner.C2 = c9;
+			}
+
+			internal void ApplyC3(global::Windows.UI.Xaml.Controls.ColumnDefinition c10)
+			{
+				nameScope.RegisterName("C3", c10);
+				owner.C3 = c10;
+			}
+
+			internal void ApplyC4(global::Windows.UI.Xaml.Controls.ColumnDefinition c11)
+			{
+				nameScope.RegisterName("C4", c11);
+				owner.C4 = c11;
+			}
+
+			internal void ApplyGutterRight(global::Windows.UI.Xaml.Controls.ColumnDefinition c12)
+			{
+				nameScope.RegisterName("GutterRight", c12);
+				owner.GutterRight = c12;
+			}
+
+			internal void ApplyFnR1(global::Windows.UI.Xaml.Controls.RowDefinition c14)
+			{
+				nameScope.RegisterName("FnR1", c14);
+				owner.FnR1 = c14;
+			}
+
+			internal void ApplyFnR2(global::Windows.UI.Xaml.Controls.RowDefinition c15)
+			{
+				nameScope.RegisterName("FnR2", c15);
+				owner.FnR2 = c15;
+			}
+
+			internal void ApplyFnR3(global::Windows.UI.Xaml.Controls.RowDefinition c16)
+			{
+				nameScope.RegisterName("FnR3", c16);
+				owner.FnR3 = c16;
+			}
+
+			internal void ApplyFnR4(global::Windows.UI.Xaml.Controls.RowDefinition c17)
+			{
+				nameScope.RegisterName("FnR4", c17);
+				owner.FnR4 = c17;
+			}
+
+			internal void ApplyFnC1(global::Windows.UI.Xaml.Controls.ColumnDefinition c19)
+			{
+				nameScope.RegisterName("FnC1", c19);
+				owner.FnC1 = c19;
+			}
+
+			internal void ApplyFnC2(global::Windows.UI.Xaml.Controls.ColumnDefinition c20)
+			{
+				nameScope.RegisterName("FnC2", c20);
+				owner.FnC2 = c20;
+			}
+
+			internal void ApplyFnC3(global::Windows.UI.Xaml.Controls.ColumnDefinition c21)
+			{
+				nameScope.RegisterName("FnC3", c21);
+				owner.FnC3 = c21;
+			}
+
+			internal void ApplyPercentButton(global::CalculatorApp.Controls.CalculatorButton c22)
+			{
+				nameScope.RegisterName("percentButton", c22);
+				owner.percentButton = c22;
+				// The percent button goes in column 0. The square root, x² and reciprocal buttons
+				// take columns 1, 2 and 3 through their own delegates.
+				ApplySymbolOperatorButton(c22, "percentButton", () => global::Windows.UI.Xaml.Controls.Grid.SetColumn(c22, 0));
+				// The button is stored again in its component slot so that UpdateResources can
+				// refresh its resource bindings when resources change.
+				owner._component_0 = c22;
+				((global::Windows.UI.Xaml.FrameworkElement)c22).CreationComplete();
+			}
+
+			internal void ApplySquareRootButton(global::CalculatorApp.Controls.CalculatorButton c23)
+			{
+				nameScope.RegisterName("squareRootButton", c23);
+				owner.squareRootButton = c23;
+				ApplySymbolOperatorButton(c23, "squareRootButton", () => global::Windows.UI.Xaml.Controls.Grid.SetColumn(c23, 1));
+				owner._component_1 = c23;
+				((global::Windows.UI.Xaml.FrameworkElement)c23).CreationComplete();
+			}
+
+			internal void ApplyXpower2Button(global::CalculatorApp.Controls.CalculatorButton c24)
+			{
+				nameScope.RegisterName("xpower2Button", c24);
+				owner.xpower2Button = c24;
+				ApplySymbolOperatorButton(c24, "xpower2Button", () => global::Windows.UI.Xaml.Controls.Grid.SetColumn(c24, 2));
+				owner._component_2 = c24;
+				((global::Windows.UI.Xaml.FrameworkElement)c24).CreationComplete();
+			}
+
+			internal void ApplyXpower3Button(global::CalculatorApp.Controls.CalculatorButton c25)
+			{
+				nameScope.RegisterName("xpower3Button", c25);
+				owner.xpower3Button = c25;
+				ApplySymbolOperatorButton(c25, "xpower3Button", () => global::Windows.UI.Xaml.Controls.Grid.SetRow(c25, 3));
+				owner._component_3 = c25;
+				((global::Windows.UI.Xaml.FrameworkElement)c25).CreationComplete();
+			}
+
+			internal void ApplyInvertButton(global::CalculatorApp.Controls.CalculatorButton c26)
+			{
+				nameScope.RegisterName("invertButton", c26);
+				owner.invertButton = c26;
+				ApplySymbolOperatorButton(c26, "invertButton", () => global::Windows.UI.Xaml.Controls.Grid.SetColumn(c26, 3));
+				owner._component_4 = c26;
+				((global::Windows.UI.Xaml.FrameworkElement)c26).CreationComplete();
+			}
+
+			/// <summary>
+			/// Shared setup for the five function buttons. The steps run in a fixed order: the
+			/// x:Uid, then the grid position, then the style, then the automation id and accessible
+			/// name. Each caller passes its own grid placement as a delegate, so the helper does
+			/// not need to know whether a button goes by row or by column.
+			/// </summary>
+			private void ApplySymbolOperatorButton(global::CalculatorApp.Controls.CalculatorButton button, string name, global::System.Action setGridPosition)
+			{
+				// The x:Uid is set first and reuses the element name. Localized resources keyed by
+				// that name then line up with the automation name lookup below.
+				global::Uno.UI.Helpers.MarkupHelper.SetXUid(button, name);
+				setGridPosition();
+				// The style is resolved by key at run time rather than held as a reference. The
+				// "SymbolOperatorButtonStyle" key must exist in the global resources this parse
+				// context reaches.
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "SymbolOperatorButtonStyle", false, false, global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				// The automation id is the same string as the x:Uid and the registered name. UI
+				// automation therefore finds each button by the name used in this file.
+				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(button, name);
+				nameScope.RegisterName("", button);
+				// The accessible name comes from the current view's resource loader. The key is
+				// the element name plus the AutomationProperties/Name suffix, so "percentButton"
+				// reads
+				// "percentButton/[using:Windows/UI/Xaml/Automation]AutomationProperties/Name".
+				// Renaming a button means renaming its resource entry too.
+				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(button, global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString(name + "/[using:Windows/UI/Xaml/Automation]AutomationProperties/Name"));
+			}
+		}
+	}
+}

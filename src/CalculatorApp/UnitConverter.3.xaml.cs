@@ -1,0 +1,329 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using Windows.Foundation;
+using Windows.Foundation.Collections;
+using Windows.UI.ViewManagement;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Automation.Peers;
+using Windows.UI.Xaml.Automation.Provider;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Input;
+using Windows.UI.Xaml.Media;
+using Windows.UI.Xaml.Media.Animation;
+using Windows.UI.Xaml.Navigation;
+using Uno.Disposables;
+using Uno.Extensions;
+using Uno.Foundation;
+using Uno.Foundation.Logging;
+using Uno.UI;
+using Uno.UI.Xaml;
+using Uno.UI.Helpers.Xaml;
+using CalculatorApp.Common;
+using CalculatorApp.Common.Automation;
+using CalculatorApp.Controls;
+using CalculatorApp.Converters;
+using CalculatorApp.Views;
+using CalculatorApp.Views.StateTriggers;
+using CalculatorApp.Views.Visuals;
+using System.Resources;
+using XamlApply = global::Calculator.Skia.Gtk.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394XamlApplyExtensions;
+
+namespace CalculatorApp
+{
+	public sealed partial class UnitConverter : UserControl
+    {
+        private sealed partial class ii
+        {
+            internal void ApplyConverterNegateButton(global::CalculatorApp.Controls.CalculatorButton c75)
+            {
+                // The button is registered in the name scope and stored on the owner, so both name
+                // lookups and code-behind field access reach the same instance.
+                nameScope.RegisterName("ConverterNegateButton", c75);
+                cyc.ConverterNegateButton = c75;
+                global::Uno.UI.Helpers.MarkupHelper.SetXUid(c75, "converterNegateButton");
+                global::Windows.UI.Xaml.Controls.Grid.SetRow(c75, 5);
+                global::Windows.UI.Xaml.Controls.Grid.SetColumn(c75, 1);
+                ResourceResolverSingleton.Instance.ApplyResource(c75, FrameworkElement.StyleProperty, "SymbolOperatorButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+                // Visibility follows the negate-visibility property of the current category, so
+                // the button only shows for categories that allow a sign change. OneWay means
+                // later category changes update it without a rebuild.
+                c75.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, czd ?? (czd = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindNegateVisibility))));
+                cyc._component_21 = c75;
+                // CreationComplete comes last, after the style, grid placement and bindings are
+                // all applied.
+                c75.CreationComplete();
+            }
+
+            internal global::Windows.UI.Xaml.Data.Binding BindNegateVisibility(global::Windows.UI.Xaml.Data.Binding binding)
+            {
+                // The getter returns null when the context is not a UnitConverter. No setter is
+                // passed, so the binding never writes back to the model. The path string tells the
+                // binding which property changes should refresh the value.
+                return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
+                    binding,
+                    cyc,
+                    context => context is global::CalculatorApp.UnitConverter owner ? (object)owner.Model.CurrentCategory.NegateVisibility : null,
+                    (System.Action<object, object>)null,
+                    new string[] { "Model.CurrentCategory.NegateVisibility" });
+            }
+
+            internal void ApplyConverterNumPad(global::Windows.UI.Xaml.Controls.Grid c76)
+            {
+                nameScope.RegisterName("ConverterNumPad", c76);
+                cyc.ConverterNumPad = c76;
+                global::Windows.UI.Xaml.Controls.Grid.SetRow(c76, 6);
+                global::Windows.UI.Xaml.Controls.Grid.SetColumn(c76, 1);
+                c76.CreationComplete();
+            }
+
+            internal void ApplyUnitConverterRootGrid(global::Windows.UI.Xaml.Controls.Grid c77)
+            {
+                nameScope.RegisterName("UnitConverterRootGrid", c77);
+                cyc.UnitConverterRootGrid = c77;
+                // These groups are attached to the root grid, which is the scope where the states
+                // and their setters are looked up.
+                global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(c77, new global::Windows.UI.Xaml.VisualStateGroup[]
+                {
+                    XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::Windows.UI.Xaml.VisualStateGroup()
+                    {
+                        Name = "Layout",
+                        States =
+                        {
+                            XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = "PortraitLayout" }, new XamlApply.XamlApplyHandler19(ApplyPortraitLayout)),
+                            XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::Windows.UI.Xaml.VisualState()
+                            {
+                                // PortraitLayout has no trigger and no setters, so it is the state
+                                // in effect whenever this trigger is inactive, with the layout
+                                // declared on the elements themselves.
+                                Name = "LandscapeLayout",
+                                StateTriggers =
+                                {
+                                    XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::CalculatorApp.Views.StateTriggers.AspectRatioTrigger()
+                                    {
+                                        // With Width as numerator and a threshold of 1, the
+                                        // landscape layout turns on once width divided by height
+                                        // reaches 1. Because ActiveIfEqual is set, a square window
+                                        // such as 800 by 800 (ratio 1.0) counts as landscape.
+                                        NumeratorAspect = global::CalculatorApp.Views.StateTriggers.Aspect.Width,
+                                        Threshold = 1D,
+                                        ActiveIfEqual = true
+                                    }, new XamlApply.XamlApplyHandler20(ApplyLandscapeAspectTrigger))
+                                }
+                            }, new XamlApply.XamlApplyHandler19(ApplyLandscapeLayout))
+                        }
+                    }, new XamlApply.XamlApplyHandler21(ApplyLayoutGroup)),
+                    XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::Windows.UI.Xaml.VisualStateGroup()
+                    {
+                        Name = "Sizing",
+                        States =
+                        {
+                            XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::Windows.UI.Xaml.VisualState()
+                            {
+                                Name = "Wide",
+                                StateTriggers =
+                                {
+                                    new global::Windows.UI.Xaml.AdaptiveTrigger()
+                                    {
+                                        // AdaptiveTrigger needs both minimums met. A 1366 by 700
+                                        // window fails the height check, so Wide does not apply
+                                        // and a later state in this group is chosen instead.
+                                        MinWindowWidth = 1280D,
+                                        MinWindowHeight = 768D
+                                    }
+                                }
+                            }, new XamlApply.XamlApplyHandler19(ApplyWide)),
+                            XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::Windows.UI.Xaml.VisualState()
+                            {
+                                Name = "Portrait",
+                                StateTriggers =
+                                {
+                                    new global::Windows.UI.Xaml.AdaptiveTrigger()
+                                    {
+                                        // This needs 1024 height as well as 640 width, so a tall,
+                                        // narrow window gets this state ahead of Wide640, which
+                                        // checks width alone.
+                                        MinWindowWidth = 640D,
+                                        MinWindowHeight = 1024D
+                                    }
+                                }
+                            }, new XamlApply.XamlApplyHandler19(dcy)),
+                            XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::Windows.UI.Xaml.VisualState()
+                            {
+                                Name = "Wide640",
+                                StateTriggers =
+                                {
+                                    new global::Windows.UI.Xaml.AdaptiveTrigger()
+                                    {
+                                        // A zero minimum height lets any window at least 640 wide
+                                        // match here, whatever its height, when the stricter
+                                        // states above do not.
+                                        MinWindowWidth = 640D,
+                                        MinWindowHeight = 0D
+                                    }
+                                }
+                            }, new XamlApply.XamlApplyHandler19(dcz)),
+                            XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::Windows.UI.Xaml.VisualState()
+                            {
+                                Name = "MinSizeLayout",
+                                StateTriggers =
+                                {
+                                    XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::Windows.UI.Xaml.AdaptiveTrigger(), new XamlApply.XamlApplyHandler22(dda))
+                                }
+                            }, new XamlApply.XamlApplyHandler19(ddb)),
+                            XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::Windows.UI.Xaml.VisualState()
+                            {
+                                Name = "DefaultLayout",
+                                StateTriggers =
+                                {
+                                    new global::Windows.UI.Xaml.AdaptiveTrigger()
+                                    {
+                                        // With both minimums at zero this always matches, so it is
+                                        // the fallback state for the Sizing group when nothing
+                                        // more specific applies.
+                                        MinWindowWidth = 0D,
+                                        MinWindowHeight = 0D
+                                    }
+                                }
+                            }, new XamlApply.XamlApplyHandler19(ddc))
+                        }
+                    }, new XamlApply.XamlApplyHandler21(ddd)),
+                    XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::Windows.UI.Xaml.VisualStateGroup()
+                    {
+                        // These groups have no triggers. Their states change only when code
+                        // switches to them by name, so renaming a state here breaks those calls.
+                        Name = "CurrencyTimestampStates",
+                        States =
+                        {
+                            XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = "DefaultTimestamp" }, new XamlApply.XamlApplyHandler19(dde)),
+                            XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = "WeekOldTimestamp" }, new XamlApply.XamlApplyHandler19(ddf))
+                        }
+                    }, new XamlApply.XamlApplyHandler21(ddg)),
+                    XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::Windows.UI.Xaml.VisualStateGroup()
+                    {
+                        Name = "CurrencySecondaryStatusStates",
+                        States =
+                        {
+                            XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = "ChargesMayApplyCurrencyStatus" }, new XamlApply.XamlApplyHandler19(ddh)),
+                            XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = "FailedCurrencyStatus" }, new XamlApply.XamlApplyHandler19(ddi))
+                        }
+                    }, new XamlApply.XamlApplyHandler21(ddj)),
+                    XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::Windows.UI.Xaml.VisualStateGroup()
+                    {
+                        Name = "CurrencySymbolStates",
+                        States =
+                        {
+                            XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = "CurrencySymbolLeftState" }, new XamlApply.XamlApplyHandler19(ddk)),
+                            XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = "CurrencySymbolRightState" }, new XamlApply.XamlApplyHandler19(ddl))
+                        }
+                    }, new XamlApply.XamlApplyHandler21(ddm))
+                });
+                c77.CreationComplete();
+            }
+
+            internal void ApplyPortraitLayout(global::Windows.UI.Xaml.VisualState c78)
+            {
+                nameScope.RegisterName("PortraitLayout", c78);
+                cyc.PortraitLayout = c78;
+            }
+
+            internal void ApplyLandscapeAspectTrigger(global::CalculatorApp.Views.StateTriggers.AspectRatioTrigger c79)
+            {
+                // The trigger's source is bound once to the UnitConverter itself, so the trigger
+                // measures this control's aspect rather than the window's. OneTime means the
+                // source is never re-resolved later.
+                c79.SetBinding(global::CalculatorApp.Views.StateTriggers.AspectRatioTrigger.SourceProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime }, czf ?? (czf = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAspectTriggerSource))));
+                cyc._component_22 = c79;
+            }
+
+            internal global::Windows.UI.Xaml.Data.Binding BindAspectTriggerSource(global::Windows.UI.Xaml.Data.Binding binding)
+            {
+                // The null path array leaves the value as the whole context object, not a property
+                // of it.
+                return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
+                    binding,
+                    cyc,
+                    context => context is global::CalculatorApp.UnitConverter ? context : null,
+                    (string[])null);
+            }
+
+            internal void ApplyLandscapeLayout(global::Windows.UI.Xaml.VisualState c80)
+            {
+                nameScope.RegisterName("LandscapeLayout", c80);
+                cyc.LandscapeLayout = c80;
+                // The setters are built lazily, the first time the state is used, so they do not
+                // cost anything while the control starts up. The name is set again inside the
+                // lambda because the lazy body rebuilds the state's contents.
+                MarkupHelper.SetVisualStateLazy(c80, () => {
+                	c80.Name = "LandscapeLayout";
+                	// Equal star heights of 0.5 split the spare vertical space evenly between the
+                	// top and bottom gutters, which keeps the content vertically centered.
+                	c80.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(cyc._GutterTopSubject, new global::Windows.UI.Xaml.PropertyPath("Height")), "0.5*"));
+                	c80.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(cyc._GutterBottomSubject, new global::Windows.UI.Xaml.PropertyPath("Height")), "0.5*"));
+                	c80.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(cyc._GutterLeftSubject, new global::Windows.UI.Xaml.PropertyPath("Width")), "48"));
+                	c80.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(cyc._GutterRightSubject, new global::Windows.UI.Xaml.PropertyPath("Width")), "48"));
+                	// Two equal 1* columns give the displays and the number pad half of the width
+                	// each, once the 48 wide gutters are taken out.
+                	c80.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(cyc._ColumnLeftSubject, new global::Windows.UI.Xaml.PropertyPath("Width")), "1*"));
+                	c80.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(cyc._ColumnRightSubject, new global::Windows.UI.Xaml.PropertyPath("Width")), "1*"));
+                	// The rows use a ratio of 4 for each display row and 2 for each unit row, so
+                	// the displays get twice the height of the unit pickers.
+                	c80.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(cyc._RowDisplay1Subject, new global::Windows.UI.Xaml.PropertyPath("Height")), "4*"));
+                	c80.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(cyc._RowUnit1Subject, new global::Windows.UI.Xaml.PropertyPath("Height")), "2*"));
+                	c80.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(cyc._RowDisplay2Subject, new global::Windows.UI.Xaml.PropertyPath("Height")), "4*"));
+                	c80.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(cyc._RowUnit2Subject, new global::Windows.UI.Xaml.PropertyPath("Height")), "2*"));
+                	c80.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(cyc._RowDltrUnitsSubject, new global::Windows.UI.Xaml.PropertyPath("Height")), "2*"));
+                	// The currency loading grid spans two columns so that it stays over both
+                	// columns in the side-by-side layout.
+                	c80.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(cyc._CurrencyLoadingGridSubject, new global::Windows.UI.Xaml.PropertyPath("(Windows.UI.Xaml.Controls:Grid.ColumnSpan)")), "2"));
+                	// The number pad moves to row 1 with a row span of 5 and to column 2 with a
+                	// column span of 2. This puts it beside the displays instead of below them.
+                	c80.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(cyc._ConverterNumPadSubject, new global::Windows.UI.Xaml.PropertyPath("(Windows.UI.Xaml.Controls:Grid.Row)")), "1"));
+                	c80.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(cyc._ConverterNumPadSubject, new global::Windows.UI.Xaml.PropertyPath("(Windows.UI.Xaml.Controls:Grid.RowSpan)")), "5"));
+                	c80.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(cyc._ConverterNumPadSubject, new global::Windows.UI.Xaml.PropertyPath("(Windows.UI.Xaml.Controls:Grid.Column)")), "2"));
+                	c80.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(cyc._ConverterNumPadSubject, new global::Windows.UI.Xaml.PropertyPath("(Windows.UI.Xaml.Controls:Grid.ColumnSpan)")), "2"));
+                	c80.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(cyc._SupplementaryResultsSubject, new global::Windows.UI.Xaml.PropertyPath("VerticalAlignment")), "Top"));
+                	// The number-pad row is collapsed, with MinHeight and Height both set to 0,
+                	// because the pad no longer sits in it. Clearing only Height would leave any
+                	// minimum height in place.
+                	c80.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(cyc._RowNumPadSubject, new global::Windows.UI.Xaml.PropertyPath("MinHeight")), "0"));
+                	c80.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(cyc._RowNumPadSubject, new global::Windows.UI.Xaml.PropertyPath("Height")), "0"));
+                });
+            }
+
+            internal void ApplyLayoutGroup(global::Windows.UI.Xaml.VisualStateGroup c81)
+            {
+                nameScope.RegisterName("Layout", c81);
+                cyc.Layout = c81;
+            }
+
+            internal void ApplyWide(global::Windows.UI.Xaml.VisualState c83)
+            {
+                nameScope.RegisterName("Wide", c83);
+                cyc.Wide = c83;
+                MarkupHelper.SetVisualStateLazy(c83, () => {
+                	c83.Name = "Wide";
+                	// These style setters resolve the resource once, but still register the
+                	// resource key so the style can be refreshed when the theme changes.
+                	c83.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(cyc._Value1Subject, new global::Windows.UI.Xaml.PropertyPath("Style")), ResourceResolverSingleton.Instance.ResolveResourceStatic("ValueLargeStyle", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "ValueLargeStyle", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false));
+                	c83.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(cyc._Value2Subject, new global::Windows.UI.Xaml.PropertyPath("Style")), ResourceResolverSingleton.Instance.ResolveResourceStatic("ValueLargeStyle", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "ValueLargeStyle", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false));
+                	c83.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(cyc._CurrencySymbol1BlockSubject, new global::Windows.UI.Xaml.PropertyPath("Style")), ResourceResolverSingleton.Instance.ResolveResourceStatic("CurrencySymbolLargeStyle", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "CurrencySymbolLargeStyle", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false));
+                	c83.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(cyc._CurrencySymbol2BlockSubject, new global::Windows.UI.Xaml.PropertyPath("Style")), ResourceResolverSingleton.Instance.ResolveResourceStatic("CurrencySymbolLargeStyle", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "CurrencySymbolLargeStyle", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false));
+                	// In the wide state the unit pickers get a fixed height of 44, instead of the
+                	// proportional star sizing used by the rows.
+                	c83.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(cyc._Units1Subject, new global::Windows.UI.Xaml.PropertyPath("Height")), "44"));
+                	c83.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(cyc._Units2Subject, new global::Windows.UI.Xaml.PropertyPath("Height")), "44"));
+                	// The negate, clear-entry and backspace buttons all move to font size 24
+                	// together, so their glyphs stay the same size in the wide layout.
+                	c83.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(cyc._ConverterNegateButtonSubject, new global::Windows.UI.Xaml.PropertyPath("FontSize")), "24"));
+                	c83.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(cyc._ClearEntryButtonPos0Subject, new global::Windows.UI.Xaml.PropertyPath("FontSize")), "24"));
+                	c83.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(cyc._BackSpaceButtonSmallSubject, new global::Windows.UI.Xaml.PropertyPath("FontSize")), "24"));
+                	// The number pad swaps its button style for this resource instead of setting a
+                	// font size on each key.
+                	c83.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(cyc._NumberPadSubject, new global::Windows.UI.Xaml.PropertyPath("ButtonStyle")), ResourceResolverSingleton.Instance.ResolveResourceStatic("NumericButtonStyle46", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)));
+                });
+            }
+        }
+    }
+}
