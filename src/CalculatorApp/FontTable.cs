@@ -1,6 +1,4 @@
-using CalculatorApp.Helpers;
 using Uno.UI.Runtime.Skia;
-using Windows.System.Profile;
 
 namespace CalculatorApp
 {

@@ -1,0 +1,38 @@
+using Windows.UI.Xaml.Automation;
+using Windows.UI.Xaml.Controls;
+
+namespace CalculatorApp
+{
+	/// <summary>
+	/// The window's page: the list of modes (NavView) and the view of the selected mode (ModeContent).
+	/// </summary>
+	public sealed partial class MainPage : Page
+	{
+		readonly ListView NavView = new ListView { Name = "NavView" };
+		readonly ContentControl ModeContent = new ContentControl { Name = "ModeContent" };
+
+		public MainPage()
+		{
+			AddMode("Standard", "Standard");
+			AddMode("Scientific", "Scientific");
+			AddMode("Programmer", "Programmer");
+			AddMode("Date", "Date Calculation");
+			var root = new Grid();
+			root.Children.Add(NavView);
+			root.Children.Add(ModeContent);
+			Content = root;
+			NavView.SelectionChanged += (sender, e) => ModeContent.Content = ViewFor(NavView.SelectedIndex);
+			NavView.SelectedIndex = 0;
+		}
+
+		void AddMode(string id, string title)
+		{
+			var item = new ListViewItem { Content = title };
+			AutomationProperties.SetAutomationId(item, id);
+			NavView.Items.Add(item);
+		}
+
+		/// <summary>The view that shows a mode; a mode whose view is not in the program yet shows nothing.</summary>
+		object ViewFor(int mode) => null;
+	}
+}

@@ -1,0 +1,233 @@
+// Part of the stand-in for the Uno UI framework: bindings with a dotted path, sources, modes and converters.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Reflection;
+
+namespace Windows.UI.Xaml
+{
+	public sealed class PropertyPath
+	{
+		public PropertyPath(string path) => Path = path ?? "";
+
+		public string Path { get; }
+
+		public static implicit operator PropertyPath(string path) => new PropertyPath(path);
+	}
+}
+
+namespace Windows.UI.Xaml.Data
+{
+	public enum BindingMode { OneWay = 1, OneTime = 2, TwoWay = 3 }
+
+	public enum RelativeSourceMode { None, TemplatedParent, Self }
+
+	public interface IValueConverter
+	{
+		object Convert(object value, Type targetType, object parameter, string language);
+
+		object ConvertBack(object value, Type targetType, object parameter, string language);
+	}
+
+	public sealed class RelativeSource
+	{
+		public RelativeSource() { }
+
+		public RelativeSource(RelativeSourceMode mode) => Mode = mode;
+
+		public RelativeSourceMode Mode { get; set; }
+	}
+
+	public class BindingBase : DependencyObject
+	{
+	}
+
+	public class Binding : BindingBase
+	{
+		public PropertyPath Path { get; set; } = new PropertyPath("");
+		public BindingMode Mode { get; set; } = BindingMode.OneWay;
+		public object Source { get; set; }
+		public RelativeSource RelativeSource { get; set; }
+		public string ElementName { get; set; }
+		public IValueConverter Converter { get; set; }
+		public object ConverterParameter { get; set; }
+		public object FallbackValue { get; set; }
+		public object TargetNullValue { get; set; }
+	}
+
+	/// <summary>
+	/// One binding on one target property: walks the path from the source, listens to every step
+	/// (INotifyPropertyChanged or dependency property changes) and writes back when TwoWay.
+	/// </summary>
+	internal sealed class BindingExpression
+	{
+		readonly DependencyObject target;
+		readonly DependencyProperty property;
+		readonly Binding binding;
+		readonly List<Action> unsubscribe = new();
+		object leafOwner;
+		string leafName;
+		bool detached;
+
+		public BindingExpression(DependencyObject target, DependencyProperty property, Binding binding)
+		{
+			this.target = target;
+			this.property = property;
+			this.binding = binding;
+			if (UsesDataContext)
+			{
+				target.PropertyValueChanged += OnTargetChanged;
+			}
+		}
+
+		public BindingMode Mode => binding.Mode;
+
+		public bool IsUpdatingTarget { get; private set; }
+
+		bool UsesDataContext => binding.Source == null && binding.RelativeSource == null && binding.ElementName == null;
+
+		void OnTargetChanged(DependencyObject sender, DependencyProperty changed)
+		{
+			if (changed == FrameworkElement.DataContextProperty && property != FrameworkElement.DataContextProperty)
+			{
+				Refresh();
+			}
+		}
+
+		public void Detach()
+		{
+			detached = true;
+			target.PropertyValueChanged -= OnTargetChanged;
+			Unsubscribe();
+		}
+
+		void Unsubscribe()
+		{
+			unsubscribe.ForEach(u => u());
+			unsubscribe.Clear();
+		}
+
+		object ResolveSource()
+		{
+			if (binding.Source != null)
+			{
+				return binding.Source;
+			}
+			switch (binding.RelativeSource?.Mode)
+			{
+				case RelativeSourceMode.Self:
+					return target;
+				case RelativeSourceMode.TemplatedParent:
+					return (target as FrameworkElement)?.TemplatedParent;
+			}
+			if (binding.ElementName != null)
+			{
+				var root = target as UIElement;
+				while (root?.ParentObject is UIElement parent)
+				{
+					root = parent;
+				}
+				return (root as FrameworkElement)?.FindName(binding.ElementName);
+			}
+			if (property == FrameworkElement.DataContextProperty)
+			{
+				return (target as UIElement)?.ParentObject?.GetValue(FrameworkElement.DataContextProperty);
+			}
+			return target is FrameworkElement ? target.GetValue(FrameworkElement.DataContextProperty) : null;
+		}
+
+		public void Refresh()
+		{
+			if (detached)
+			{
+				return;
+			}
+			Unsubscribe();
+			var listen = binding.Mode != BindingMode.OneTime;
+			object current = ResolveSource();
+			bool resolved = current != null;
+			leafOwner = null;
+			var steps = binding.Path.Path.Split('.', StringSplitOptions.RemoveEmptyEntries);
+			for (int i = 0; i < steps.Length && resolved; i++)
+			{
+				leafOwner = current;
+				leafName = steps[i];
+				resolved = TryGetMember(current, steps[i], listen, out current) && (current != null || i == steps.Length - 1);
+			}
+			object value = resolved ? current : binding.FallbackValue;
+			if (value == null && resolved)
+			{
+				value = binding.TargetNullValue;
+			}
+			if (binding.Converter != null)
+			{
+				value = binding.Converter.Convert(value, property.PropertyType, binding.ConverterParameter, "");
+			}
+			IsUpdatingTarget = true;
+			try
+			{
+				target.SetValue(property, value ?? (resolved ? null : property.DefaultValue));
+			}
+			finally
+			{
+				IsUpdatingTarget = false;
+			}
+		}
+
+		bool TryGetMember(object owner, string name, bool listen, out object value)
+		{
+			value = null;
+			if (owner == null)
+			{
+				return false;
+			}
+			if (owner is DependencyObject dependencyObject && DependencyProperty.Find(owner.GetType(), name) is DependencyProperty dp)
+			{
+				if (listen)
+				{
+					Action<DependencyObject, DependencyProperty> handler = (s, p) => { if (p == dp) Refresh(); };
+					dependencyObject.PropertyValueChanged += handler;
+					unsubscribe.Add(() => dependencyObject.PropertyValueChanged -= handler);
+				}
+				value = dependencyObject.GetValue(dp);
+				return true;
+			}
+			var clrProperty = owner.GetType().GetProperty(name, BindingFlags.Public | BindingFlags.Instance);
+			if (clrProperty == null)
+			{
+				return false;
+			}
+			if (listen && owner is INotifyPropertyChanged notifier)
+			{
+				PropertyChangedEventHandler handler = (s, e) => { if (string.IsNullOrEmpty(e.PropertyName) || e.PropertyName == name) Refresh(); };
+				notifier.PropertyChanged += handler;
+				unsubscribe.Add(() => notifier.PropertyChanged -= handler);
+			}
+			value = clrProperty.GetValue(owner);
+			return true;
+		}
+
+		public void UpdateSource(object value)
+		{
+			if (leafOwner == null || leafName == null)
+			{
+				return;
+			}
+			if (binding.Converter != null)
+			{
+				value = binding.Converter.ConvertBack(value, typeof(object), binding.ConverterParameter, "");
+			}
+			if (leafOwner is DependencyObject dependencyObject && DependencyProperty.Find(leafOwner.GetType(), leafName) is DependencyProperty dp)
+			{
+				dependencyObject.SetValue(dp, value);
+				return;
+			}
+			var clrProperty = leafOwner.GetType().GetProperty(leafName, BindingFlags.Public | BindingFlags.Instance);
+			if (clrProperty?.CanWrite == true)
+			{
+				clrProperty.SetValue(leafOwner, ValueConversion.Convert(value, clrProperty.PropertyType));
+			}
+		}
+	}
+}

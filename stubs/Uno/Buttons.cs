@@ -1,0 +1,70 @@
+// Part of the stand-in for the Uno UI framework: buttons and toggle buttons.
+using System.Windows.Input;
+using Windows.UI.Xaml.Controls.Primitives;
+
+namespace Windows.UI.Xaml.Controls.Primitives
+{
+	public class ButtonBase : ContentControl
+	{
+		public static DependencyProperty CommandProperty { get; } = DependencyProperty.Register(nameof(Command), typeof(ICommand), typeof(ButtonBase), new PropertyMetadata(null));
+
+		public static DependencyProperty CommandParameterProperty { get; } = DependencyProperty.Register(nameof(CommandParameter), typeof(object), typeof(ButtonBase), new PropertyMetadata(null));
+
+		public ICommand Command
+		{
+			get => (ICommand)GetValue(CommandProperty);
+			set => SetValue(CommandProperty, value);
+		}
+
+		public object CommandParameter
+		{
+			get => GetValue(CommandParameterProperty);
+			set => SetValue(CommandParameterProperty, value);
+		}
+
+		public event RoutedEventHandler Click;
+
+		/// <summary>A press: raises Click, then runs Command with CommandParameter.</summary>
+		internal virtual void OnClick()
+		{
+			Click?.Invoke(this, new RoutedEventArgs { OriginalSource = this });
+			var command = Command;
+			if (command != null && command.CanExecute(CommandParameter))
+			{
+				command.Execute(CommandParameter);
+			}
+		}
+	}
+
+	public class ToggleButton : ButtonBase
+	{
+		public static DependencyProperty IsCheckedProperty { get; } = DependencyProperty.Register(nameof(IsChecked), typeof(bool?), typeof(ToggleButton), false,
+			(d, e) => ((ToggleButton)d).OnIsCheckedChanged((bool?)e.NewValue));
+
+		public bool? IsChecked
+		{
+			get => (bool?)GetValue(IsCheckedProperty);
+			set => SetValue(IsCheckedProperty, value);
+		}
+
+		public event RoutedEventHandler Checked;
+
+		public event RoutedEventHandler Unchecked;
+
+		void OnIsCheckedChanged(bool? isChecked)
+			=> (isChecked == true ? Checked : Unchecked)?.Invoke(this, new RoutedEventArgs { OriginalSource = this });
+
+		internal override void OnClick()
+		{
+			IsChecked = IsChecked != true;
+			base.OnClick();
+		}
+	}
+}
+
+namespace Windows.UI.Xaml.Controls
+{
+	public class Button : ButtonBase
+	{
+	}
+}

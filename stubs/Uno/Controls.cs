@@ -1,0 +1,179 @@
+// Part of the stand-in for the Uno UI framework: controls, panels and content.
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+
+namespace Windows.UI.Xaml.Controls
+{
+	public class Control : FrameworkElement
+	{
+		public static DependencyProperty IsEnabledProperty { get; } = DependencyProperty.Register(nameof(IsEnabled), typeof(bool), typeof(Control), new PropertyMetadata(true));
+
+		public bool IsEnabled
+		{
+			get => (bool)GetValue(IsEnabledProperty);
+			set => SetValue(IsEnabledProperty, value);
+		}
+	}
+
+	public class ContentControl : Control
+	{
+		public static DependencyProperty ContentProperty { get; } = DependencyProperty.Register(nameof(Content), typeof(object), typeof(ContentControl), null,
+			(d, e) => ((UIElement)d).ReplaceChild(e.OldValue, e.NewValue));
+
+		public object Content
+		{
+			get => GetValue(ContentProperty);
+			set => SetValue(ContentProperty, value);
+		}
+
+		internal override IEnumerable<UIElement> VisualChildren
+		{
+			get
+			{
+				if (Content is UIElement child)
+				{
+					yield return child;
+				}
+			}
+		}
+	}
+
+	public class UserControl : Control
+	{
+		public static DependencyProperty ContentProperty { get; } = DependencyProperty.Register(nameof(Content), typeof(UIElement), typeof(UserControl), null,
+			(d, e) => ((UIElement)d).ReplaceChild(e.OldValue, e.NewValue));
+
+		public UIElement Content
+		{
+			get => (UIElement)GetValue(ContentProperty);
+			set => SetValue(ContentProperty, value);
+		}
+
+		internal override IEnumerable<UIElement> VisualChildren
+		{
+			get
+			{
+				if (Content != null)
+				{
+					yield return Content;
+				}
+			}
+		}
+	}
+
+	public class Page : UserControl
+	{
+	}
+
+	/// <summary>The children of a panel; adding or removing one puts it into or takes it out of the tree.</summary>
+	public sealed class UIElementCollection : Collection<UIElement>
+	{
+		readonly UIElement owner;
+
+		internal UIElementCollection(UIElement owner) => this.owner = owner;
+
+		protected override void InsertItem(int index, UIElement item)
+		{
+			base.InsertItem(index, item);
+			owner.AddChild(item);
+		}
+
+		protected override void SetItem(int index, UIElement item)
+		{
+			owner.RemoveChild(this[index]);
+			base.SetItem(index, item);
+			owner.AddChild(item);
+		}
+
+		protected override void RemoveItem(int index)
+		{
+			owner.RemoveChild(this[index]);
+			base.RemoveItem(index);
+		}
+
+		protected override void ClearItems()
+		{
+			foreach (var item in this)
+			{
+				owner.RemoveChild(item);
+			}
+			base.ClearItems();
+		}
+	}
+
+	public class Panel : FrameworkElement
+	{
+		public Panel() => Children = new UIElementCollection(this);
+
+		public UIElementCollection Children { get; }
+
+		internal override IEnumerable<UIElement> VisualChildren => Children;
+	}
+
+	public class Grid : Panel
+	{
+	}
+
+	public class TextBlock : FrameworkElement
+	{
+		public static DependencyProperty TextProperty { get; } = DependencyProperty.Register(nameof(Text), typeof(string), typeof(TextBlock), new PropertyMetadata(""));
+
+		public string Text
+		{
+			get => (string)GetValue(TextProperty);
+			set => SetValue(TextProperty, value);
+		}
+	}
+
+	public class TextBox : Control
+	{
+		public static DependencyProperty TextProperty { get; } = DependencyProperty.Register(nameof(Text), typeof(string), typeof(TextBox), new PropertyMetadata(""));
+
+		public string Text
+		{
+			get => (string)GetValue(TextProperty);
+			set => SetValue(TextProperty, value);
+		}
+	}
+
+	public class CalendarDatePicker : Control
+	{
+		public static DependencyProperty DateProperty { get; } = DependencyProperty.Register(nameof(Date), typeof(DateTimeOffset?), typeof(CalendarDatePicker), null,
+			(d, e) => ((CalendarDatePicker)d).DateChanged?.Invoke((CalendarDatePicker)d, new CalendarDatePickerDateChangedEventArgs((DateTimeOffset?)e.OldValue, (DateTimeOffset?)e.NewValue)));
+
+		public DateTimeOffset? Date
+		{
+			get => (DateTimeOffset?)GetValue(DateProperty);
+			set => SetValue(DateProperty, value);
+		}
+
+		public event Windows.Foundation.TypedEventHandler<CalendarDatePicker, CalendarDatePickerDateChangedEventArgs> DateChanged;
+	}
+
+	public sealed class CalendarDatePickerDateChangedEventArgs
+	{
+		internal CalendarDatePickerDateChangedEventArgs(DateTimeOffset? oldDate, DateTimeOffset? newDate)
+		{
+			OldDate = oldDate;
+			NewDate = newDate;
+		}
+
+		public DateTimeOffset? OldDate { get; }
+		public DateTimeOffset? NewDate { get; }
+	}
+}
+
+namespace Windows.UI.Xaml
+{
+	public partial class UIElement
+	{
+		/// <summary>Takes a replaced child out of the tree and puts the new one in.</summary>
+		internal void ReplaceChild(object oldChild, object newChild)
+		{
+			RemoveChild(oldChild as UIElement);
+			AddChild(newChild as UIElement);
+		}
+	}
+}

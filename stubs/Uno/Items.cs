@@ -1,0 +1,214 @@
+// Part of the stand-in for the Uno UI framework: items controls, selection and item clicks.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Collections.Specialized;
+using System.Linq;
+
+namespace Windows.UI.Xaml.Controls
+{
+	public class ItemsControl : Control
+	{
+		public static DependencyProperty ItemsSourceProperty { get; } = DependencyProperty.Register(nameof(ItemsSource), typeof(object), typeof(ItemsControl), null,
+			(d, e) => ((ItemsControl)d).OnItemsSourceChanged(e.OldValue, e.NewValue));
+
+		readonly List<UIElement> containers = new();
+		readonly Dictionary<UIElement, object> itemOf = new(ReferenceEqualityComparer.Instance);
+
+		public ItemsControl()
+		{
+			Items = new ObservableCollection<object>();
+			Items.CollectionChanged += (s, e) => RebuildContainers();
+		}
+
+		public ObservableCollection<object> Items { get; }
+
+		public object ItemsSource
+		{
+			get => GetValue(ItemsSourceProperty);
+			set => SetValue(ItemsSourceProperty, value);
+		}
+
+		internal override IEnumerable<UIElement> VisualChildren => containers;
+
+		void OnItemsSourceChanged(object oldSource, object newSource)
+		{
+			if (oldSource is INotifyCollectionChanged oldNotifier)
+			{
+				oldNotifier.CollectionChanged -= OnSourceCollectionChanged;
+			}
+			if (newSource is INotifyCollectionChanged newNotifier)
+			{
+				newNotifier.CollectionChanged += OnSourceCollectionChanged;
+			}
+			OnSourceCollectionChanged(null, null);
+		}
+
+		void OnSourceCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+		{
+			Items.Clear();
+			foreach (var item in (ItemsSource as IEnumerable)?.Cast<object>().ToList() ?? new List<object>())
+			{
+				Items.Add(item);
+			}
+		}
+
+		void RebuildContainers()
+		{
+			foreach (var container in containers)
+			{
+				RemoveChild(container);
+			}
+			containers.Clear();
+			itemOf.Clear();
+			foreach (var item in Items)
+			{
+				var container = item as UIElement ?? CreateContainer(item);
+				itemOf[container] = item;
+				containers.Add(container);
+				AddChild(container);
+			}
+			OnItemsChanged();
+		}
+
+		ContentControl CreateContainer(object item)
+		{
+			var container = GetContainerForItemOverride();
+			container.DataContext = item;
+			container.Content = item;
+			return container;
+		}
+
+		internal virtual ContentControl GetContainerForItemOverride() => new ContentControl();
+
+		internal virtual void OnItemsChanged() { }
+
+		internal object ItemFromContainer(UIElement container) => itemOf.TryGetValue(container, out var item) ? item : null;
+
+		internal static ItemsControl ItemsControlFromContainer(UIElement container) => container.ParentObject as ItemsControl;
+
+		/// <summary>The text a user sees for an item: itself when a string, else a string Content.</summary>
+		internal static string TextOf(object item)
+			=> item as string ?? ((item as ContentControl)?.Content as string) ?? ((item as TextBlock)?.Text) ?? item?.ToString();
+	}
+
+	public class SelectionChangedEventArgs : RoutedEventArgs
+	{
+		public SelectionChangedEventArgs(IList<object> removedItems, IList<object> addedItems)
+		{
+			RemovedItems = removedItems;
+			AddedItems = addedItems;
+		}
+
+		public IList<object> AddedItems { get; }
+		public IList<object> RemovedItems { get; }
+	}
+
+	public delegate void SelectionChangedEventHandler(object sender, SelectionChangedEventArgs e);
+
+	public sealed class ItemClickEventArgs : RoutedEventArgs
+	{
+		internal ItemClickEventArgs(object clickedItem) => ClickedItem = clickedItem;
+
+		public object ClickedItem { get; }
+	}
+
+	public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
+
+	public enum ListViewSelectionMode { None, Single }
+
+	public class ListViewBase : Primitives.Selector
+	{
+		public ListViewSelectionMode SelectionMode { get; set; } = ListViewSelectionMode.Single;
+
+		public bool IsItemClickEnabled { get; set; }
+
+		public event ItemClickEventHandler ItemClick;
+
+		internal override void ClickItem(object item)
+		{
+			if (IsItemClickEnabled)
+			{
+				ItemClick?.Invoke(this, new ItemClickEventArgs(item) { OriginalSource = this });
+			}
+			if (SelectionMode != ListViewSelectionMode.None)
+			{
+				base.ClickItem(item);
+			}
+		}
+	}
+
+	public class ListView : ListViewBase
+	{
+		internal override ContentControl GetContainerForItemOverride() => new ListViewItem();
+	}
+
+	public class ListViewItem : Primitives.SelectorItem
+	{
+	}
+
+	public class ComboBox : Primitives.Selector
+	{
+		internal override ContentControl GetContainerForItemOverride() => new ComboBoxItem();
+	}
+
+	public class ComboBoxItem : Primitives.SelectorItem
+	{
+	}
+}
+
+namespace Windows.UI.Xaml.Controls.Primitives
+{
+	public class SelectorItem : ContentControl
+	{
+	}
+
+	public class Selector : ItemsControl
+	{
+		public static DependencyProperty SelectedIndexProperty { get; } = DependencyProperty.Register(nameof(SelectedIndex), typeof(int), typeof(Selector), -1,
+			(d, e) => ((Selector)d).OnSelectedIndexChanged((int)e.OldValue, (int)e.NewValue));
+
+		public static DependencyProperty SelectedItemProperty { get; } = DependencyProperty.Register(nameof(SelectedItem), typeof(object), typeof(Selector), null,
+			(d, e) => ((Selector)d).SelectedIndex = ((Selector)d).Items.IndexOf(e.NewValue));
+
+		public int SelectedIndex
+		{
+			get => (int)GetValue(SelectedIndexProperty);
+			set => SetValue(SelectedIndexProperty, value);
+		}
+
+		public object SelectedItem
+		{
+			get => GetValue(SelectedItemProperty);
+			set => SetValue(SelectedItemProperty, value);
+		}
+
+		public event SelectionChangedEventHandler SelectionChanged;
+
+		void OnSelectedIndexChanged(int oldIndex, int newIndex)
+		{
+			var oldItem = oldIndex >= 0 && oldIndex < Items.Count ? Items[oldIndex] : null;
+			var newItem = newIndex >= 0 && newIndex < Items.Count ? Items[newIndex] : null;
+			SelectedItem = newItem;
+			SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(
+				oldItem == null ? new List<object>() : new List<object> { oldItem },
+				newItem == null ? new List<object>() : new List<object> { newItem }) { OriginalSource = this });
+		}
+
+		internal override void OnItemsChanged()
+		{
+			if (SelectedItem != null && !Items.Contains(SelectedItem))
+			{
+				SelectedIndex = -1;
+			}
+			else if (SelectedItem != null)
+			{
+				SelectedIndex = Items.IndexOf(SelectedItem);
+			}
+		}
+
+		/// <summary>A pointer press on an item selects it.</summary>
+		internal virtual void ClickItem(object item) => SelectedIndex = Items.IndexOf(item);
+	}
+}
