@@ -5,16 +5,90 @@ using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Controls.Primitives;
 using Windows.UI.Xaml.Data;
 using Windows.UI.Xaml.Input;
-using Windows.UI.Core;
-using Windows.System;
 using Uno.UI.Helpers;
 using CalculatorApp.Controls;
 using CalculatorApp.ViewModel;
+using CalculatorApp.Common;
+using System.ComponentModel;
+using System.Windows.Input;
 
 namespace CalculatorApp
 {
     public sealed partial class Calculator : UserControl
     {
+        public static readonly DependencyProperty ModelProperty = DependencyProperty.Register(nameof(Model), typeof(StandardCalculatorViewModel), typeof(Calculator), new PropertyMetadata(null, (d, e) => ((Calculator)d).OnModelChanged((StandardCalculatorViewModel)e.OldValue, (StandardCalculatorViewModel)e.NewValue)));
+
+        public Calculator()
+        {
+            HistoryButtonPressed = new DelegateCommand(_ => FlyoutBase.ShowAttachedFlyout(HistoryButton));
+            InitializeComponent();
+            // Model is the DataContext, the view model the page hands in.
+            SetBinding(ModelProperty, new Binding());
+        }
+
+        public StandardCalculatorViewModel Model
+        {
+            get => (StandardCalculatorViewModel)GetValue(ModelProperty);
+            set => SetValue(ModelProperty, value);
+        }
+
+        public ICommand HistoryButtonPressed { get; }
+
+        private void OnModelChanged(StandardCalculatorViewModel oldModel, StandardCalculatorViewModel newModel)
+        {
+            if (oldModel != null)
+            {
+                oldModel.PropertyChanged -= OnModelPropertyChanged;
+            }
+            if (newModel != null)
+            {
+                newModel.PropertyChanged += OnModelPropertyChanged;
+                LoadModeOperators();
+            }
+        }
+
+        private void OnModelPropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName is nameof(StandardCalculatorViewModel.IsStandard) or nameof(StandardCalculatorViewModel.IsScientific) or nameof(StandardCalculatorViewModel.IsProgrammer))
+            {
+                LoadModeOperators();
+            }
+        }
+
+        /// <summary>The operators of the current mode are created the first time the mode is shown.</summary>
+        private void LoadModeOperators()
+        {
+            if (Model.IsStandard)
+            {
+                OpsPanel.EnsureStandardOps();
+            }
+            else if (Model.IsScientific)
+            {
+                OpsPanel.EnsureScientificOps();
+            }
+            else if (Model.IsProgrammer)
+            {
+                OpsPanel.EnsureProgrammerRadixOps();
+            }
+        }
+
+        // The text host has no context menu to show on the result.
+        private void OnContextRequested(UIElement sender, ContextRequestedEventArgs e)
+        {
+        }
+
+        private void OnContextCanceled(UIElement sender, RoutedEventArgs e)
+        {
+        }
+
+        private void HistoryFlyout_Opened(object sender, object e)
+        {
+        }
+
+        private void HistoryFlyout_Closed(object sender, object e)
+        {
+        }
+
         /// <summary>
         /// Binds to this control rather than the DataContext, so paths like "Model.X" walk from
         /// this control's Model property.

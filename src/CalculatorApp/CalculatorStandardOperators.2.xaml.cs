@@ -5,25 +5,12 @@ namespace CalculatorApp
 	using System.Data;
 	using System;
 	using Uno;
-	using Uno.Disposables;
-	using Uno.Extensions;
 	using Uno.UI;
-	using Uno.UI.Controls;
-	using Uno.UI.Markup;
 	using Uno.UI.Xaml;
 	using Windows.UI.Xaml;
 	using Windows.UI.Xaml.Controls.Primitives;
 	using Windows.UI.Xaml.Data;
-	using Windows.UI.Xaml.Media;
-	using Uno.UI.Xaml.Input;
-	using Uno.UI.Xaml.Controls;
-	using Microsoft.UI.Xaml.Controls;
-	using Windows.UI.Input;
-	using Windows.UI.Xaml.Media;
 	using Windows.UI.Xaml.Markup;
-	using Windows.UI.Xaml.Media.Animation;
-	using Uno.UI.DataBinding;
-	using Uno.UI.Xaml.Core;
 
 	public sealed partial class CalculatorStandardOperators : global::Windows.UI.Xaml.Controls.UserControl
 	{

@@ -1,47 +1,87 @@
 using CalculatorApp.Common;
 using Windows.Foundation;
-using Windows.System;
 using Windows.UI.Xaml;
-using Windows.UI.Xaml.Automation.Provider;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Input;
-using Windows.UI.Xaml.Media;
 
 namespace CalculatorApp
 {
     public sealed partial class CalculatorStandardOperators : UserControl
     {
-        private Windows.UI.Xaml.VisualState Portrait768x1366;
-        private Windows.UI.Xaml.VisualState Landscape13InchLaptop;
+        private Windows.UI.Xaml.Data.ElementNameSubject _C0Subject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _C1Subject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _C2Subject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _C3Subject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _C4Subject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _ControlRootSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _DefaultLayoutSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _DisplayControlsSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _ErrorLayoutSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _ErrorVisualStatesSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _FnC1Subject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _FnC2Subject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _FnC3Subject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _FnR1Subject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _FnR2Subject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _FnR3Subject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _FnR4Subject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _GutterLeftSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _GutterRightSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _Landscape13InchLaptopSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _Landscape8InchTabSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _MinSizeLayoutSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _NoErrorLayoutSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _NumberPadSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _Portrait5InchPhoneSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _Portrait6InchPhoneSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _Portrait768x1366Subject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _Portrait8InchTabSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _R0Subject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _R1Subject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _R2Subject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _R3Subject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _R4Subject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _R5Subject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _RootSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _StandardFunctionsSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _StandardOperatorsSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _backSpaceButtonSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _clearButtonSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _clearEntryButtonSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _divideButtonSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _equalButtonSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _invertButtonSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _minusButtonSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _multiplyButtonSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _negateButtonSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _percentButtonSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _plusButtonSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _squareRootButtonSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _xpower2ButtonSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+        private Windows.UI.Xaml.Data.ElementNameSubject _xpower3ButtonSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
 
-        private Windows.UI.Xaml.Controls.Primitives.ButtonBase _percentButtonSubject;
-        private Windows.UI.Xaml.Controls.Primitives.ButtonBase _squareRootButtonSubject;
-        private Windows.UI.Xaml.Controls.Primitives.ButtonBase _xpower2ButtonSubject;
-        private Windows.UI.Xaml.Controls.Primitives.ButtonBase _xpower3ButtonSubject;
-        private Windows.UI.Xaml.Controls.Primitives.ButtonBase _invertButtonSubject;
-        private Windows.UI.Xaml.Controls.Primitives.ButtonBase _negateButtonSubject;
-        private Windows.UI.Xaml.Controls.Primitives.ButtonBase _clearEntryButtonSubject;
-        private Windows.UI.Xaml.Controls.Primitives.ButtonBase _clearButtonSubject;
-        private Windows.UI.Xaml.Controls.Primitives.ButtonBase _backSpaceButtonSubject;
-        private Windows.UI.Xaml.Controls.Primitives.ButtonBase _divideButtonSubject;
-        private Windows.UI.Xaml.Controls.Primitives.ButtonBase _multiplyButtonSubject;
-        private Windows.UI.Xaml.Controls.Primitives.ButtonBase _minusButtonSubject;
-        private Windows.UI.Xaml.Controls.Primitives.ButtonBase _plusButtonSubject;
-        private Windows.UI.Xaml.Controls.Primitives.ButtonBase _equalButtonSubject;
-        private Windows.UI.Xaml.FrameworkElement _NumberPadSubject;
-        private Windows.UI.Xaml.Controls.RowDefinition _R0Subject;
-        private Windows.UI.Xaml.Controls.ColumnDefinition _C0Subject;
-        private Windows.UI.Xaml.Controls.ColumnDefinition _FnC1Subject;
-        private Windows.UI.Xaml.Controls.ColumnDefinition _FnC2Subject;
-        private Windows.UI.Xaml.Controls.ColumnDefinition _FnC3Subject;
-        private Windows.UI.Xaml.Controls.RowDefinition _FnR1Subject;
-        private Windows.UI.Xaml.Controls.RowDefinition _FnR2Subject;
-        private Windows.UI.Xaml.Controls.RowDefinition _FnR3Subject;
-        private Windows.UI.Xaml.Controls.RowDefinition _FnR4Subject;
-        private Windows.UI.Xaml.Controls.Grid _StandardFunctionsSubject;
+        private Windows.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new Windows.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private Windows.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new Windows.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private Windows.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new Windows.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private Windows.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new Windows.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private Windows.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new Windows.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private Windows.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new Windows.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private Windows.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new Windows.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private Windows.UI.Xaml.Markup.ComponentHolder _component_7_Holder = new Windows.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private Windows.UI.Xaml.Markup.ComponentHolder _component_8_Holder = new Windows.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private Windows.UI.Xaml.Markup.ComponentHolder _component_9_Holder = new Windows.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private Windows.UI.Xaml.Markup.ComponentHolder _component_10_Holder = new Windows.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private Windows.UI.Xaml.Markup.ComponentHolder _component_11_Holder = new Windows.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private Windows.UI.Xaml.Markup.ComponentHolder _component_12_Holder = new Windows.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private Windows.UI.Xaml.Markup.ComponentHolder _component_13_Holder = new Windows.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private Windows.UI.Xaml.Markup.ComponentHolder _component_14_Holder = new Windows.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private Windows.UI.Xaml.Markup.ComponentHolder _component_15_Holder = new Windows.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
         private sealed partial class gg
         {
+            internal Windows.UI.Xaml.NameScope nameScope;
+            internal CalculatorStandardOperators cdj;
+
             /// <summary>
             /// The parenthesised "(namespace:Type.Property)" form lets PropertyPath target an
             /// attached property instead of a property on the button itself.

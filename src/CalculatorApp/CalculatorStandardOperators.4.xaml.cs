@@ -1,14 +1,8 @@
-using CalculatorApp.Utils;
-using History;
 using System.Runtime.CompilerServices;
-using Uno.Roslyn;
-using Windows.UI.ViewManagement;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Controls.Primitives;
 using Windows.UI.Xaml.Markup;
-using Windows.UI.Xaml.Media;
-using Windows.UI.Xaml.Navigation;
 
 namespace CalculatorApp
 {
@@ -20,9 +14,8 @@ namespace CalculatorApp
         private const string CaptionSizeKey = "CalcStandardOperatorCaptionSize";
         private const string NumberPadStyleKey = "NumericButtonStyle28";
 
-        private VisualState CreateLandscape8InchTabState()
+        private VisualState CreateLandscape8InchTabState(VisualState state)
         {
-            var state = new VisualState { Name = "Landscape8InchTab" };
 
             AddSetter(state, C0, "Width", "1*");
             AddSetter(state, R0, "Height", "0");
@@ -59,9 +52,8 @@ namespace CalculatorApp
             return state;
         }
 
-        private VisualState CreatePortrait8InchTabState()
+        private VisualState CreatePortrait8InchTabState(VisualState state)
         {
-            var state = new VisualState { Name = "Portrait8InchTab" };
             AddTabletSizeSetters(state);
             return state;
         }

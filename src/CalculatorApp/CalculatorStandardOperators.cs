@@ -6,9 +6,6 @@ using Windows.UI.Xaml.Controls.Primitives;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Data;
 using Windows.UI.Xaml.Input;
-using Windows.UI.Xaml.Media;
-using Windows.UI.Xaml.Navigation;
-using Windows.UI.Xaml.Shapes;
 using Windows.Foundation;
 using Uno.UI.Xaml;
 using CalculatorApp.Common;
@@ -33,11 +30,51 @@ namespace CalculatorApp
 			}
 			_contentLoaded = true;
 			var __nameScope = new global::Windows.UI.Xaml.NameScope();
+			global::Windows.UI.Xaml.NameScope.SetNameScope(this, __nameScope);
+			var __setup = new ElementSetup { nameScope = __nameScope, owner = this };
+			var __states = new gg { nameScope = __nameScope, cdj = this };
 			Content = new global::Windows.UI.Xaml.Controls.Grid{
 				Name = nameof(Root),
+				RowDefinitions = {
+					new global::Windows.UI.Xaml.Controls.RowDefinition{ Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star) }.Apply(__setup.ApplyR0),
+					new global::Windows.UI.Xaml.Controls.RowDefinition{ Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star) }.Apply(__setup.ApplyR1),
+					new global::Windows.UI.Xaml.Controls.RowDefinition{ Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star) }.Apply(__setup.ApplyR2),
+					new global::Windows.UI.Xaml.Controls.RowDefinition{ Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star) }.Apply(__setup.ApplyR3),
+					new global::Windows.UI.Xaml.Controls.RowDefinition{ Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star) }.Apply(__setup.ApplyR4),
+					new global::Windows.UI.Xaml.Controls.RowDefinition{ Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star) }.Apply(__setup.ApplyR5)
+				},
+				ColumnDefinitions = {
+					new global::Windows.UI.Xaml.Controls.ColumnDefinition{ Width = new global::Windows.UI.Xaml.GridLength(0, global::Windows.UI.Xaml.GridUnitType.Pixel) }.Apply(__setup.ApplyGutterLeft),
+					new global::Windows.UI.Xaml.Controls.ColumnDefinition{ Width = new global::Windows.UI.Xaml.GridLength(0, global::Windows.UI.Xaml.GridUnitType.Pixel) }.Apply(__setup.ApplyC0),
+					new global::Windows.UI.Xaml.Controls.ColumnDefinition{ Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star) }.Apply(__setup.ApplyC1),
+					new global::Windows.UI.Xaml.Controls.ColumnDefinition{ Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star) }.Apply(__setup.ApplyC2),
+					new global::Windows.UI.Xaml.Controls.ColumnDefinition{ Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star) }.Apply(__setup.ApplyC3),
+					new global::Windows.UI.Xaml.Controls.ColumnDefinition{ Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star) }.Apply(__setup.ApplyC4),
+					new global::Windows.UI.Xaml.Controls.ColumnDefinition{ Width = new global::Windows.UI.Xaml.GridLength(0, global::Windows.UI.Xaml.GridUnitType.Pixel) }.Apply(__setup.ApplyGutterRight)
+				},
 				Children = {
 					new global::Windows.UI.Xaml.Controls.Grid{
-						Name = nameof(StandardFunctions)
+						Name = nameof(StandardFunctions),
+						RowDefinitions = {
+							new global::Windows.UI.Xaml.Controls.RowDefinition{ Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star) },
+							new global::Windows.UI.Xaml.Controls.RowDefinition{ Height = new global::Windows.UI.Xaml.GridLength(0, global::Windows.UI.Xaml.GridUnitType.Pixel) }.Apply(__setup.ApplyFnR1),
+							new global::Windows.UI.Xaml.Controls.RowDefinition{ Height = new global::Windows.UI.Xaml.GridLength(0, global::Windows.UI.Xaml.GridUnitType.Pixel) }.Apply(__setup.ApplyFnR2),
+							new global::Windows.UI.Xaml.Controls.RowDefinition{ Height = new global::Windows.UI.Xaml.GridLength(0, global::Windows.UI.Xaml.GridUnitType.Pixel) }.Apply(__setup.ApplyFnR3),
+							new global::Windows.UI.Xaml.Controls.RowDefinition{ Height = new global::Windows.UI.Xaml.GridLength(0, global::Windows.UI.Xaml.GridUnitType.Pixel) }.Apply(__setup.ApplyFnR4)
+						},
+						ColumnDefinitions = {
+							new global::Windows.UI.Xaml.Controls.ColumnDefinition{ Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star) },
+							new global::Windows.UI.Xaml.Controls.ColumnDefinition{ Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star) }.Apply(__setup.ApplyFnC1),
+							new global::Windows.UI.Xaml.Controls.ColumnDefinition{ Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star) }.Apply(__setup.ApplyFnC2),
+							new global::Windows.UI.Xaml.Controls.ColumnDefinition{ Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star) }.Apply(__setup.ApplyFnC3)
+						},
+						Children = {
+							new global::CalculatorApp.Controls.CalculatorButton { ButtonId = NumbersAndOperatorsEnum.Percent, Content = "\uE94C" }.Apply(__setup.ApplyPercentButton),
+							new global::CalculatorApp.Controls.CalculatorButton { ButtonId = NumbersAndOperatorsEnum.Sqrt, Content = "\uE94B" }.Apply(__setup.ApplySquareRootButton),
+							new global::CalculatorApp.Controls.CalculatorButton { FontSize = 18, ButtonId = NumbersAndOperatorsEnum.XPower2, Content = "\uF7C8" }.Apply(__setup.ApplyXpower2Button),
+							new global::CalculatorApp.Controls.CalculatorButton { FontSize = 18, ButtonId = NumbersAndOperatorsEnum.Cube, Content = "\uF7CB", Visibility = Visibility.Collapsed }.Apply(__setup.ApplyXpower3Button),
+							new global::CalculatorApp.Controls.CalculatorButton { FontSize = 18, ButtonId = NumbersAndOperatorsEnum.Invert, Content = "\uF7C9" }.Apply(__setup.ApplyInvertButton)
+						}
 					}.Apply(c27 => {
 						__nameScope.RegisterName(nameof(StandardFunctions), c27);
 						StandardFunctions = c27;
@@ -50,8 +87,15 @@ namespace CalculatorApp
 					}),
 					new global::Windows.UI.Xaml.Controls.Grid{
 						Name = nameof(StandardOperators),
+						RowDefinitions = {
+							new global::Windows.UI.Xaml.Controls.RowDefinition(),
+							new global::Windows.UI.Xaml.Controls.RowDefinition(),
+							new global::Windows.UI.Xaml.Controls.RowDefinition(),
+							new global::Windows.UI.Xaml.Controls.RowDefinition(),
+							new global::Windows.UI.Xaml.Controls.RowDefinition()
+						},
 						Children = {
-							new global::CalculatorApp.Controls.CalculatorButton().Apply(c28 => {
+							new global::CalculatorApp.Controls.CalculatorButton { ButtonId = NumbersAndOperatorsEnum.Divide, Content = "\uE94A" }.Apply(c28 => {
 								__nameScope.RegisterName(nameof(divideButton), c28);
 								divideButton = c28;
 								global::Uno.UI.Helpers.MarkupHelper.SetXUid(c28, "divideButton");
@@ -63,7 +107,7 @@ namespace CalculatorApp
 								_component_5 = c28;
 								c28.CreationComplete();
 							}),
-							new global::CalculatorApp.Controls.CalculatorButton().Apply(c29 => {
+							new global::CalculatorApp.Controls.CalculatorButton { ButtonId = NumbersAndOperatorsEnum.Multiply, Content = "\uE947" }.Apply(c29 => {
 								__nameScope.RegisterName(nameof(multiplyButton), c29);
 								multiplyButton = c29;
 								global::Uno.UI.Helpers.MarkupHelper.SetXUid(c29, "multiplyButton");
@@ -75,7 +119,7 @@ namespace CalculatorApp
 								_component_6 = c29;
 								c29.CreationComplete();
 							}),
-							new global::CalculatorApp.Controls.CalculatorButton().Apply(c30 => {
+							new global::CalculatorApp.Controls.CalculatorButton { ButtonId = NumbersAndOperatorsEnum.Subtract, Content = "\uE949" }.Apply(c30 => {
 								__nameScope.RegisterName(nameof(minusButton), c30);
 								minusButton = c30;
 								global::Uno.UI.Helpers.MarkupHelper.SetXUid(c30, "minusButton");
@@ -87,7 +131,7 @@ namespace CalculatorApp
 								_component_7 = c30;
 								c30.CreationComplete();
 							}),
-							new global::CalculatorApp.Controls.CalculatorButton().Apply(c31 => {
+							new global::CalculatorApp.Controls.CalculatorButton { ButtonId = NumbersAndOperatorsEnum.Add, Content = "\uE948" }.Apply(c31 => {
 								__nameScope.RegisterName(nameof(plusButton), c31);
 								plusButton = c31;
 								global::Uno.UI.Helpers.MarkupHelper.SetXUid(c31, "plusButton");
@@ -99,7 +143,7 @@ namespace CalculatorApp
 								_component_8 = c31;
 								c31.CreationComplete();
 							}),
-							new global::CalculatorApp.Controls.CalculatorButton().Apply(c32 => {
+							new global::CalculatorApp.Controls.CalculatorButton { ButtonId = NumbersAndOperatorsEnum.Equals, Content = "\uE94E" }.Apply(c32 => {
 								__nameScope.RegisterName(nameof(equalButton), c32);
 								equalButton = c32;
 								global::Uno.UI.Helpers.MarkupHelper.SetXUid(c32, "equalButton");
@@ -124,8 +168,13 @@ namespace CalculatorApp
 					}),
 					new global::Windows.UI.Xaml.Controls.Grid{
 						Name = nameof(DisplayControls),
+						ColumnDefinitions = {
+							new global::Windows.UI.Xaml.Controls.ColumnDefinition(),
+							new global::Windows.UI.Xaml.Controls.ColumnDefinition(),
+							new global::Windows.UI.Xaml.Controls.ColumnDefinition()
+						},
 						Children = {
-							new global::CalculatorApp.Controls.CalculatorButton().Apply(c34 => {
+							new global::CalculatorApp.Controls.CalculatorButton { FontSize = 16, ButtonId = NumbersAndOperatorsEnum.ClearEntry, Content = "CE" }.Apply(c34 => {
 								__nameScope.RegisterName(nameof(clearEntryButton), c34);
 								clearEntryButton = c34;
 								global::Uno.UI.Helpers.MarkupHelper.SetXUid(c34, "clearEntryButton");
@@ -137,7 +186,7 @@ namespace CalculatorApp
 								_component_10 = c34;
 								c34.CreationComplete();
 							}),
-							new global::CalculatorApp.Controls.CalculatorButton().Apply(c35 => {
+							new global::CalculatorApp.Controls.CalculatorButton { FontSize = 16, ButtonId = NumbersAndOperatorsEnum.Clear, Content = "C" }.Apply(c35 => {
 								__nameScope.RegisterName(nameof(clearButton), c35);
 								clearButton = c35;
 								global::Uno.UI.Helpers.MarkupHelper.SetXUid(c35, "clearButton");
@@ -149,7 +198,7 @@ namespace CalculatorApp
 								_component_11 = c35;
 								c35.CreationComplete();
 							}),
-							new global::CalculatorApp.Controls.CalculatorButton().Apply(c36 => {
+							new global::CalculatorApp.Controls.CalculatorButton { FontSize = 16, ButtonId = NumbersAndOperatorsEnum.Backspace, Content = "\uE94F" }.Apply(c36 => {
 								__nameScope.RegisterName(nameof(backSpaceButton), c36);
 								backSpaceButton = c36;
 								global::Uno.UI.Helpers.MarkupHelper.SetXUid(c36, "backSpaceButton");
@@ -188,7 +237,7 @@ namespace CalculatorApp
 						_component_13 = c38;
 						c38.CreationComplete();
 					}),
-					new global::CalculatorApp.Controls.CalculatorButton().Apply(c39 => {
+					new global::CalculatorApp.Controls.CalculatorButton { ButtonId = NumbersAndOperatorsEnum.Negate, Content = "\uE94D" }.Apply(c39 => {
 						__nameScope.RegisterName(nameof(negateButton), c39);
 						negateButton = c39;
 						global::Uno.UI.Helpers.MarkupHelper.SetXUid(c39, "negateButton");
@@ -244,6 +293,7 @@ namespace CalculatorApp
 							MinWindowWidth = 768d
 						}}
 					}.Apply(c44 => {
+						__states.BuildPortrait768x1366State(c44);
 					}),
 					new global::Windows.UI.Xaml.VisualState{
 						Name = "Landscape13InchLaptop",
@@ -252,6 +302,7 @@ namespace CalculatorApp
 							MinWindowWidth = 1366d
 						}}
 					}.Apply(c45 => {
+						__states.BuildLandscape13InchLaptopState(c45);
 					}),
 					new global::Windows.UI.Xaml.VisualState{
 						Name = "Landscape8InchTab",
@@ -260,6 +311,9 @@ namespace CalculatorApp
 							MinWindowWidth = 1024d
 						}}
 					}.Apply(c46 => {
+						__nameScope.RegisterName(nameof(Landscape8InchTab), c46);
+						Landscape8InchTab = c46;
+						global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c46, () => CreateLandscape8InchTabState(c46));
 					}),
 					new global::Windows.UI.Xaml.VisualState{
 						Name = "Portrait8InchTab",
@@ -268,6 +322,9 @@ namespace CalculatorApp
 							MinWindowWidth = 640d
 						}}
 					}.Apply(c47 => {
+						__nameScope.RegisterName(nameof(Portrait8InchTab), c47);
+						Portrait8InchTab = c47;
+						global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c47, () => CreatePortrait8InchTabState(c47));
 					}),
 					new global::Windows.UI.Xaml.VisualState{
 						Name = "Portrait6InchPhone",
@@ -288,6 +345,7 @@ namespace CalculatorApp
 					new global::Windows.UI.Xaml.VisualState{
 						Name = "MinSizeLayout",
 						StateTriggers = {new global::Windows.UI.Xaml.AdaptiveTrigger().Apply(c50 => {
+							_component_15 = c50;
 						})}
 					}.Apply(c51 => {
 					}),
@@ -302,6 +360,7 @@ namespace CalculatorApp
 				}});
 				c40.CreationComplete();
 			});
+			Name = "ControlRoot";
 		}
 	}
 }

@@ -1,3 +1,4 @@
+using CalculatorApp.ViewModel;
 using Windows.UI.Xaml.Automation;
 using Windows.UI.Xaml.Controls;
 
@@ -5,14 +6,18 @@ namespace CalculatorApp
 {
 	/// <summary>
 	/// The window's page: the list of modes (NavView) and the view of the selected mode (ModeContent).
+	/// The standard, scientific and programmer modes share one calculator and its view model.
 	/// </summary>
 	public sealed partial class MainPage : Page
 	{
 		readonly ListView NavView = new ListView { Name = "NavView" };
 		readonly ContentControl ModeContent = new ContentControl { Name = "ModeContent" };
+		readonly StandardCalculatorViewModel calculatorViewModel = new StandardCalculatorViewModel();
+		readonly Calculator calculator;
 
 		public MainPage()
 		{
+			calculator = new Calculator { DataContext = calculatorViewModel };
 			AddMode("Standard", "Standard");
 			AddMode("Scientific", "Scientific");
 			AddMode("Programmer", "Programmer");
@@ -33,6 +38,16 @@ namespace CalculatorApp
 		}
 
 		/// <summary>The view that shows a mode; a mode whose view is not in the program yet shows nothing.</summary>
-		object ViewFor(int mode) => null;
+		object ViewFor(int mode)
+		{
+			if (mode > 2)
+			{
+				return null;
+			}
+			calculatorViewModel.IsStandard = mode == 0;
+			calculatorViewModel.IsScientific = mode == 1;
+			calculatorViewModel.IsProgrammer = mode == 2;
+			return calculator;
+		}
 	}
 }

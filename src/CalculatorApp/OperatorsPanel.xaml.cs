@@ -1,12 +1,8 @@
 using CalculatorApp.ViewModel;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
-using Windows.UI.Xaml.Media;
-using Windows.UI.Xaml.Hosting;
 using Windows.Foundation;
-using Windows.System;
 using static CalculatorApp.ViewModel.StandardCalculatorViewModel;
-using CalcManager.Interop;
 
 namespace CalculatorApp
 {

@@ -65,6 +65,10 @@ namespace Windows.UI.Xaml
 
 		internal bool IsActive { get; private set; }
 
+		// The headless window has the size of a common laptop screen, for adaptive triggers.
+		internal const double Width = 1366;
+		internal const double Height = 768;
+
 		/// <summary>Shows the window: its content is put into the tree and loaded.</summary>
 		public void Activate()
 		{
@@ -125,7 +129,7 @@ namespace Windows.UI.Xaml
 	{
 	}
 
-	public sealed class Setter : SetterBase
+	public sealed partial class Setter : SetterBase
 	{
 		public Setter() { }
 

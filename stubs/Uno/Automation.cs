@@ -1,4 +1,11 @@
-// Part of the stand-in for the Uno UI framework: automation ids and names, read by the text host.
+// Part of the stand-in for the Uno UI framework: automation ids, names and heading levels, read by the text host.
+using Windows.UI.Xaml.Automation.Peers;
+
+namespace Windows.UI.Xaml.Automation.Peers
+{
+	public enum AutomationHeadingLevel { None, Level1, Level2, Level3, Level4, Level5, Level6, Level7, Level8, Level9 }
+}
+
 namespace Windows.UI.Xaml.Automation
 {
 	public static class AutomationProperties
@@ -7,6 +14,8 @@ namespace Windows.UI.Xaml.Automation
 
 		public static DependencyProperty NameProperty { get; } = DependencyProperty.RegisterAttached("Name", typeof(string), typeof(AutomationProperties), new PropertyMetadata(""));
 
+		public static DependencyProperty HeadingLevelProperty { get; } = DependencyProperty.RegisterAttached("HeadingLevel", typeof(AutomationHeadingLevel), typeof(AutomationProperties), new PropertyMetadata(AutomationHeadingLevel.None));
+
 		public static string GetAutomationId(DependencyObject element) => (string)element.GetValue(AutomationIdProperty);
 
 		public static void SetAutomationId(DependencyObject element, string value) => element.SetValue(AutomationIdProperty, value);
@@ -14,5 +23,7 @@ namespace Windows.UI.Xaml.Automation
 		public static string GetName(DependencyObject element) => (string)element.GetValue(NameProperty);
 
 		public static void SetName(DependencyObject element, string value) => element.SetValue(NameProperty, value);
+
+		public static void SetHeadingLevel(DependencyObject element, AutomationHeadingLevel value) => element.SetValue(HeadingLevelProperty, value);
 	}
 }

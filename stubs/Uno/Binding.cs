@@ -70,6 +70,9 @@ namespace Windows.UI.Xaml.Data
 		string leafName;
 		bool detached;
 
+		// Generated x:Bind code reaches the non-public members of the view that holds it, so paths do too.
+		const BindingFlags Members = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+
 		public BindingExpression(DependencyObject target, DependencyProperty property, Binding binding)
 		{
 			this.target = target;
@@ -193,7 +196,7 @@ namespace Windows.UI.Xaml.Data
 				value = dependencyObject.GetValue(dp);
 				return true;
 			}
-			var clrProperty = owner.GetType().GetProperty(name, BindingFlags.Public | BindingFlags.Instance);
+			var clrProperty = owner.GetType().GetProperty(name, Members);
 			if (clrProperty == null)
 			{
 				return false;
@@ -223,7 +226,7 @@ namespace Windows.UI.Xaml.Data
 				dependencyObject.SetValue(dp, value);
 				return;
 			}
-			var clrProperty = leafOwner.GetType().GetProperty(leafName, BindingFlags.Public | BindingFlags.Instance);
+			var clrProperty = leafOwner.GetType().GetProperty(leafName, Members);
 			if (clrProperty?.CanWrite == true)
 			{
 				clrProperty.SetValue(leafOwner, ValueConversion.Convert(value, clrProperty.PropertyType));

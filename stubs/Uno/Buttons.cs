@@ -24,8 +24,11 @@ namespace Windows.UI.Xaml.Controls.Primitives
 
 		public event RoutedEventHandler Click;
 
-		/// <summary>A press: raises Click, then runs Command with CommandParameter.</summary>
-		internal virtual void OnClick()
+		/// <summary>A pointer press.</summary>
+		internal void Press() => OnClick();
+
+		/// <summary>Raises Click, then runs Command with CommandParameter.</summary>
+		protected virtual void OnClick()
 		{
 			Click?.Invoke(this, new RoutedEventArgs { OriginalSource = this });
 			var command = Command;
@@ -54,7 +57,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
 		void OnIsCheckedChanged(bool? isChecked)
 			=> (isChecked == true ? Checked : Unchecked)?.Invoke(this, new RoutedEventArgs { OriginalSource = this });
 
-		internal override void OnClick()
+		protected override void OnClick()
 		{
 			IsChecked = IsChecked != true;
 			base.OnClick();

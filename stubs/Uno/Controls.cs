@@ -6,15 +6,37 @@ using System.Linq;
 
 namespace Windows.UI.Xaml.Controls
 {
-	public class Control : FrameworkElement
+	public partial class Control : FrameworkElement
 	{
 		public static DependencyProperty IsEnabledProperty { get; } = DependencyProperty.Register(nameof(IsEnabled), typeof(bool), typeof(Control), new PropertyMetadata(true));
+
+		public static DependencyProperty FontSizeProperty { get; } = DependencyProperty.Register(nameof(FontSize), typeof(double), typeof(Control), new PropertyMetadata(14.0));
+
+		public static DependencyProperty TabIndexProperty { get; } = DependencyProperty.Register(nameof(TabIndex), typeof(int), typeof(Control), new PropertyMetadata(int.MaxValue));
 
 		public bool IsEnabled
 		{
 			get => (bool)GetValue(IsEnabledProperty);
 			set => SetValue(IsEnabledProperty, value);
 		}
+
+		public double FontSize
+		{
+			get => (double)GetValue(FontSizeProperty);
+			set => SetValue(FontSizeProperty, value);
+		}
+
+		public int TabIndex
+		{
+			get => (int)GetValue(TabIndexProperty);
+			set => SetValue(TabIndexProperty, value);
+		}
+
+		internal override IEnumerable<UIElement> VisualChildren
+			=> TemplateRoot != null ? new[] { TemplateRoot } : ContentChildren;
+
+		/// <summary>What the control shows when it has no template.</summary>
+		internal virtual IEnumerable<UIElement> ContentChildren => Enumerable.Empty<UIElement>();
 	}
 
 	public class ContentControl : Control
@@ -28,7 +50,7 @@ namespace Windows.UI.Xaml.Controls
 			set => SetValue(ContentProperty, value);
 		}
 
-		internal override IEnumerable<UIElement> VisualChildren
+		internal override IEnumerable<UIElement> ContentChildren
 		{
 			get
 			{
@@ -51,7 +73,7 @@ namespace Windows.UI.Xaml.Controls
 			set => SetValue(ContentProperty, value);
 		}
 
-		internal override IEnumerable<UIElement> VisualChildren
+		internal override IEnumerable<UIElement> ContentChildren
 		{
 			get
 			{
@@ -112,7 +134,7 @@ namespace Windows.UI.Xaml.Controls
 		internal override IEnumerable<UIElement> VisualChildren => Children;
 	}
 
-	public class Grid : Panel
+	public partial class Grid : Panel
 	{
 	}
 

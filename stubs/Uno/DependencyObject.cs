@@ -93,6 +93,22 @@ namespace Windows.UI.Xaml
 			return null;
 		}
 
+		/// <summary>Finds an attached property by its owner's type name, as a markup path names it.</summary>
+		internal static DependencyProperty FindAttached(string ownerName, string name)
+		{
+			lock (registry)
+			{
+				foreach (var entry in registry)
+				{
+					if (entry.Key.Item1.Name == ownerName && entry.Key.Item2 == name)
+					{
+						return entry.Value;
+					}
+				}
+			}
+			return null;
+		}
+
 		internal object DefaultValue
 			=> Metadata.DefaultValue ?? (PropertyType.IsValueType && Nullable.GetUnderlyingType(PropertyType) == null ? Activator.CreateInstance(PropertyType) : null);
 
@@ -186,13 +202,14 @@ namespace Windows.UI.Xaml
 		void SetLayer(Layer layer, DependencyProperty dp, object value)
 		{
 			var oldValue = GetValue(dp);
-			if (value == DependencyProperty.UnsetValue)
+			value = ValueConversion.Convert(value, dp.PropertyType);
+			if (value == DependencyProperty.UnsetValue || (value == null && dp.PropertyType.IsValueType && Nullable.GetUnderlyingType(dp.PropertyType) == null))
 			{
 				layers[(int)layer].Remove(dp);
 			}
 			else
 			{
-				layers[(int)layer][dp] = ValueConversion.Convert(value, dp.PropertyType);
+				layers[(int)layer][dp] = value;
 			}
 			RaiseIfChanged(dp, oldValue);
 		}

@@ -30,7 +30,7 @@ namespace Windows.UI.Xaml.Controls
 			set => SetValue(ItemsSourceProperty, value);
 		}
 
-		internal override IEnumerable<UIElement> VisualChildren => containers;
+		internal override IEnumerable<UIElement> ContentChildren => containers;
 
 		void OnItemsSourceChanged(object oldSource, object newSource)
 		{

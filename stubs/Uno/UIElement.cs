@@ -229,8 +229,20 @@ namespace Windows.UI.Xaml
 			return Application.Current?.Resources.TryGetValue(key, out var appValue) == true ? appValue : null;
 		}
 
-		/// <summary>Finds the element named name in this element's part of the tree.</summary>
+		/// <summary>
+		/// Finds the object named name in this element's name scope, else in its part of the tree; a
+		/// deferred element found so is created.
+		/// </summary>
 		public object FindName(string name)
-			=> Descendants().OfType<FrameworkElement>().FirstOrDefault(e => e.Name == name);
+		{
+			var found = NameScope.GetNameScope(this)?.FindName(name) ?? Descendants().OfType<FrameworkElement>().FirstOrDefault(e => e.Name == name);
+			return found is ElementStub stub ? stub.Materialize() : found;
+		}
+
+		/// <summary>True while generated code builds the element.</summary>
+		public bool IsParsing { get; set; }
+
+		/// <summary>Called by generated code when it has finished building the element.</summary>
+		public void CreationComplete() => IsParsing = false;
 	}
 }

@@ -46,6 +46,10 @@ namespace Windows.UI.Xaml
 			{
 				return Enum.Parse(target, text, true);
 			}
+			if (target == typeof(GridLength))
+			{
+				return GridLength.Parse(text);
+			}
 			if (typeof(IConvertible).IsAssignableFrom(target))
 			{
 				return System.Convert.ChangeType(text, target, CultureInfo.InvariantCulture);

@@ -119,7 +119,7 @@ namespace Uno.UI.Runtime.Skia.Gtk
 		{
 			if (element is ButtonBase button)
 			{
-				return Do(button.OnClick);
+				return Do(button.Press);
 			}
 			if (ItemsControl.ItemsControlFromContainer(element) is Selector selector)
 			{

@@ -1,0 +1,101 @@
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using System.Windows.Input;
+using CalculationManager;
+using CalculatorApp.Common;
+using Windows.ApplicationModel.Resources;
+
+namespace CalculatorApp.ViewModel
+{
+	/// <summary>
+	/// The calculator's view model: the mode (standard, scientific or programmer), and what the
+	/// display shows after each key the ButtonPressed command hands to the engine.
+	/// </summary>
+	public sealed class StandardCalculatorViewModel : INotifyPropertyChanged
+	{
+		readonly CalculatorManager manager = new CalculatorManager();
+		string displayValue;
+		string displayStringExpression;
+		bool isInError;
+		bool isOperatorCommand;
+		bool areTokensUpdated;
+		bool isStandard = true;
+		bool isScientific;
+		bool isProgrammer;
+
+		public StandardCalculatorViewModel()
+		{
+			ButtonPressed = new DelegateCommand(OnButtonPressed);
+			UpdateDisplay();
+		}
+
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		/// <summary>Takes the NumbersAndOperatorsEnum of the key pressed.</summary>
+		public ICommand ButtonPressed { get; }
+
+		public string DisplayValue { get => displayValue; private set => Set(ref displayValue, value); }
+
+		public string DisplayStringExpression { get => displayStringExpression; private set => Set(ref displayStringExpression, value); }
+
+		public bool IsInError { get => isInError; private set => Set(ref isInError, value); }
+
+		/// <summary>True when the last key was a binary operator, so the display shows the running result.</summary>
+		public bool IsOperatorCommand { get => isOperatorCommand; private set => Set(ref isOperatorCommand, value); }
+
+		/// <summary>Changes each time the expression does.</summary>
+		public bool AreTokensUpdated { get => areTokensUpdated; private set => Set(ref areTokensUpdated, value); }
+
+		public string CalculationResultAutomationName => string.Format(Strings.GetString("Format_CalculatorResults"), DisplayValue);
+
+		public string CalculationExpressionAutomationName => string.Format(Strings.GetString("Format_CalculatorExpression"), DisplayStringExpression);
+
+		public bool IsStandard { get => isStandard; set => Set(ref isStandard, value); }
+
+		public bool IsScientific { get => isScientific; set => Set(ref isScientific, value); }
+
+		public bool IsProgrammer { get => isProgrammer; set => Set(ref isProgrammer, value); }
+
+		public bool IsDecimalEnabled => true;
+
+		public bool IsBinaryBitFlippingEnabled => false;
+
+		public bool AreProgrammerRadixOperatorsEnabled => false;
+
+		public RADIX_TYPE GetCurrentRadixType() => RADIX_TYPE.DEC_RADIX;
+
+		static ResourceLoader Strings => ResourceLoader.GetForCurrentView();
+
+		void OnButtonPressed(object parameter)
+		{
+			var command = (NumbersAndOperatorsEnum)parameter;
+			manager.SendCommand(command);
+			IsOperatorCommand = command is NumbersAndOperatorsEnum.Add or NumbersAndOperatorsEnum.Subtract or NumbersAndOperatorsEnum.Multiply or NumbersAndOperatorsEnum.Divide;
+			UpdateDisplay();
+		}
+
+		void UpdateDisplay()
+		{
+			IsInError = manager.IsInError;
+			DisplayValue = manager.IsInError ? Strings.GetString(manager.Error.ToString()) : manager.DisplayValue;
+			if (DisplayStringExpression != manager.Expression)
+			{
+				DisplayStringExpression = manager.Expression;
+				AreTokensUpdated = !AreTokensUpdated;
+			}
+			Raise(nameof(CalculationResultAutomationName));
+			Raise(nameof(CalculationExpressionAutomationName));
+		}
+
+		void Set<T>(ref T field, T value, [CallerMemberName] string name = null)
+		{
+			if (!Equals(field, value))
+			{
+				field = value;
+				Raise(name);
+			}
+		}
+
+		void Raise(string name) => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
+	}
+}

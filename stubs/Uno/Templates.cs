@@ -1,0 +1,93 @@
+// Part of the stand-in for the Uno UI framework: templates built by generated (or app) code.
+using System.Linq;
+
+namespace Windows.UI.Xaml
+{
+	public delegate UIElement FrameworkTemplateBuilder(object owner);
+
+	public class FrameworkTemplate : DependencyObject
+	{
+		readonly object owner;
+		readonly FrameworkTemplateBuilder builder;
+
+		public FrameworkTemplate(FrameworkTemplateBuilder builder) : this(null, builder) { }
+
+		public FrameworkTemplate(object owner, FrameworkTemplateBuilder builder)
+		{
+			this.owner = owner;
+			this.builder = builder;
+		}
+
+		/// <summary>Builds the template's tree; the elements a control template builds get the control as their TemplatedParent.</summary>
+		internal UIElement Build(DependencyObject templatedParent)
+		{
+			var root = builder(owner);
+			if (templatedParent != null)
+			{
+				foreach (var element in root.Descendants().OfType<FrameworkElement>())
+				{
+					element.TemplatedParent ??= templatedParent;
+				}
+			}
+			return root;
+		}
+	}
+}
+
+namespace Windows.UI.Xaml.Controls
+{
+	public class ControlTemplate : FrameworkTemplate
+	{
+		public ControlTemplate(FrameworkTemplateBuilder builder) : base(builder) { }
+
+		public ControlTemplate(object owner, FrameworkTemplateBuilder builder) : base(owner, builder) { }
+	}
+
+	public partial class Control
+	{
+		public static DependencyProperty TemplateProperty { get; } = DependencyProperty.Register(nameof(Template), typeof(ControlTemplate), typeof(Control), null,
+			(d, e) => ((Control)d).OnTemplateChanged());
+
+		UIElement templateRoot;
+
+		public ControlTemplate Template
+		{
+			get => (ControlTemplate)GetValue(TemplateProperty);
+			set => SetValue(TemplateProperty, value);
+		}
+
+		internal UIElement TemplateRoot => templateRoot;
+
+		void OnTemplateChanged()
+		{
+			RemoveChild(templateRoot);
+			templateRoot = null;
+			if (IsLoaded)
+			{
+				ApplyTemplate();
+			}
+		}
+
+		internal void ApplyTemplate()
+		{
+			if (templateRoot != null || Template == null)
+			{
+				return;
+			}
+			templateRoot = Template.Build(this);
+			AddChild(templateRoot);
+			OnApplyTemplate();
+		}
+
+		internal override void OnLoading()
+		{
+			base.OnLoading();
+			ApplyTemplate();
+		}
+
+		protected virtual void OnApplyTemplate() { }
+
+		protected DependencyObject GetTemplateChild(string childName)
+			=> templateRoot?.Descendants().OfType<FrameworkElement>().FirstOrDefault(e => e.Name == childName);
+	}
+}
