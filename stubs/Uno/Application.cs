@@ -95,8 +95,6 @@ namespace Windows.UI.Xaml
 
 		public void Add(object key, object value) => values[key] = value;
 
-		public bool ContainsKey(object key) => TryGetValue(key, out _);
-
 		public bool TryGetValue(object key, out object value)
 		{
 			if (values.TryGetValue(key, out value))

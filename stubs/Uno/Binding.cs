@@ -52,8 +52,6 @@ namespace Windows.UI.Xaml.Data
 		public string ElementName { get; set; }
 		public IValueConverter Converter { get; set; }
 		public object ConverterParameter { get; set; }
-		public object FallbackValue { get; set; }
-		public object TargetNullValue { get; set; }
 	}
 
 	/// <summary>
@@ -158,11 +156,7 @@ namespace Windows.UI.Xaml.Data
 				leafName = steps[i];
 				resolved = TryGetMember(current, steps[i], listen, out current) && (current != null || i == steps.Length - 1);
 			}
-			object value = resolved ? current : binding.FallbackValue;
-			if (value == null && resolved)
-			{
-				value = binding.TargetNullValue;
-			}
+			object value = resolved ? current : null;
 			if (binding.Converter != null)
 			{
 				value = binding.Converter.Convert(value, property.PropertyType, binding.ConverterParameter, "");

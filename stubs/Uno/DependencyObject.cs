@@ -171,9 +171,6 @@ namespace Windows.UI.Xaml
 			SetLayer(Layer.Local, dp, DependencyProperty.UnsetValue);
 		}
 
-		public object ReadLocalValue(DependencyProperty dp)
-			=> layers[(int)Layer.Local].TryGetValue(dp, out var value) ? value : DependencyProperty.UnsetValue;
-
 		public void SetBinding(DependencyProperty dp, BindingBase binding)
 		{
 			if (bindings.Remove(dp, out var old))

@@ -76,7 +76,6 @@ namespace Windows.UI.Xaml.Controls
 			}
 			templateRoot = Template.Build(this);
 			AddChild(templateRoot);
-			OnApplyTemplate();
 		}
 
 		internal override void OnLoading()
@@ -84,10 +83,5 @@ namespace Windows.UI.Xaml.Controls
 			base.OnLoading();
 			ApplyTemplate();
 		}
-
-		protected virtual void OnApplyTemplate() { }
-
-		protected DependencyObject GetTemplateChild(string childName)
-			=> templateRoot?.Descendants().OfType<FrameworkElement>().FirstOrDefault(e => e.Name == childName);
 	}
 }

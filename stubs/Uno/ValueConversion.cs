@@ -8,7 +8,7 @@ namespace Windows.UI.Xaml
 	{
 		public static object Convert(object value, Type type)
 		{
-			if (value == null || type == null || type.IsInstanceOfType(value))
+			if (value == null || value == DependencyProperty.UnsetValue || type.IsInstanceOfType(value))
 			{
 				return value;
 			}
