@@ -16,7 +16,6 @@ namespace CalculatorApp
 
         private VisualState CreateLandscape8InchTabState(VisualState state)
         {
-
             AddSetter(state, C0, "Width", "1*");
             AddSetter(state, R0, "Height", "0");
             AddSetter(state, StandardFunctions, "(Windows.UI.Xaml.Controls:Grid.Row)", "1");
