@@ -77,10 +77,6 @@ namespace Windows.UI.Xaml
 			{
 				foreach (var child in VisualChildren.ToList())
 				{
-					if (child.ParentObject != this)
-					{
-						continue;
-					}
 					if (child.HasOwnValue(args.Property))
 					{
 						child.RefreshBinding(args.Property);
@@ -103,10 +99,6 @@ namespace Windows.UI.Xaml
 			IsLoaded = true;
 			foreach (var child in VisualChildren.ToList())
 			{
-				if (child.ParentObject != this)
-				{
-					AddChild(child);
-				}
 				child.Load();
 			}
 			OnLoaded();
@@ -226,7 +218,7 @@ namespace Windows.UI.Xaml
 					return value;
 				}
 			}
-			return Application.Current?.Resources.TryGetValue(key, out var appValue) == true ? appValue : null;
+			return Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(key, null, null);
 		}
 
 		/// <summary>
