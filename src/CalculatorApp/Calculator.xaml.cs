@@ -39,13 +39,18 @@ namespace CalculatorApp
             if (oldModel != null)
             {
                 oldModel.PropertyChanged -= OnModelPropertyChanged;
+                oldModel.HistoryVM.HistoryItemClicked -= OnHistoryItemClicked;
             }
             if (newModel != null)
             {
                 newModel.PropertyChanged += OnModelPropertyChanged;
+                newModel.HistoryVM.HistoryItemClicked += OnHistoryItemClicked;
                 LoadModeOperators();
             }
         }
+
+        /// <summary>A calculation picked in the history goes back to the calculator, which the flyout no longer hides.</summary>
+        private void OnHistoryItemClicked(HistoryItemViewModel item) => HistoryFlyout.Hide();
 
         private void OnModelPropertyChanged(object sender, PropertyChangedEventArgs e)
         {

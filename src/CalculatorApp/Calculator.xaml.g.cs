@@ -1,3 +1,5 @@
+using Uno.UI.Xaml;
+
 namespace CalculatorApp
 {
 	public sealed partial class Calculator : global::Windows.UI.Xaml.Controls.UserControl
@@ -10,10 +12,25 @@ namespace CalculatorApp
 		private global::Windows.UI.Xaml.Controls.Flyout HistoryFlyout;
 		private global::CalculatorApp.CalculatorScientificAngleButtons ScientificAngleButtons;
 		private global::CalculatorApp.OperatorsPanel OpsPanel;
+		private global::Windows.UI.Xaml.Controls.RowDefinition RowMemoryControls;
+		private global::CalculatorApp.Controls.CalculatorButton ClearMemoryButton;
+		private global::CalculatorApp.Controls.CalculatorButton MemRecall;
+		private global::CalculatorApp.Controls.CalculatorButton MemPlus;
+		private global::CalculatorApp.Controls.CalculatorButton MemMinus;
+		private global::CalculatorApp.Controls.CalculatorButton memButton;
+		private global::Windows.UI.Xaml.Controls.Button MemoryButton;
+		private global::Windows.UI.Xaml.Controls.Flyout MemoryFlyout;
+		private global::Windows.UI.Xaml.Data.ElementNameSubject _RowMemoryControlsSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
+		private global::Windows.UI.Xaml.Data.ElementNameSubject _ClearMemoryButtonSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
+		private global::Windows.UI.Xaml.Data.ElementNameSubject _MemRecallSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
+		private global::Windows.UI.Xaml.Data.ElementNameSubject _MemPlusSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
+		private global::Windows.UI.Xaml.Data.ElementNameSubject _MemMinusSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
+		private global::Windows.UI.Xaml.Data.ElementNameSubject _memButtonSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
+		private global::Windows.UI.Xaml.Data.ElementNameSubject _MemoryButtonSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
 
 		/// <summary>
 		/// The calculator's layout, one row each: the history button, the expression, the result,
-		/// the scientific or programmer keys, the programmer display and the operators.
+		/// the scientific or programmer keys, the programmer display, the memory keys and the operators.
 		/// </summary>
 		private void InitializeComponent()
 		{
@@ -25,6 +42,7 @@ namespace CalculatorApp
 					new global::Windows.UI.Xaml.Controls.RowDefinition{ Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star) },
 					new global::Windows.UI.Xaml.Controls.RowDefinition{ Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto) },
 					new global::Windows.UI.Xaml.Controls.RowDefinition{ Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto) },
+					new global::Windows.UI.Xaml.Controls.RowDefinition{ Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto) }.Apply(c => RowMemoryControls = c),
 					new global::Windows.UI.Xaml.Controls.RowDefinition{ Height = new global::Windows.UI.Xaml.GridLength(3, global::Windows.UI.Xaml.GridUnitType.Star) }
 				},
 				Children = {
@@ -34,16 +52,77 @@ namespace CalculatorApp
 					CreateScientificAngleButtons(),
 					CreateProgrammerOperatorsStub(),
 					CreateProgrammerDisplayPanelStub(),
+					CreateMemoryPanel(),
 					CreateOperatorsPanel()
 				}
 			};
+			_RowMemoryControlsSubject.ElementInstance = RowMemoryControls;
 			Content = root;
+			HistoryFlyout.Content = CreateHistoryList();
+		}
+
+		private global::CalculatorApp.HistoryList CreateHistoryList()
+		{
+			var historyList = new global::CalculatorApp.HistoryList();
+			historyList.SetBinding(DataContextProperty, BindToSelf("Model.HistoryVM"));
+			return historyList;
+		}
+
+		/// <summary>The memory keys MC, MR, M+, M−, MS and the key that opens the list of memorized numbers.</summary>
+		private global::Windows.UI.Xaml.Controls.Grid CreateMemoryPanel()
+		{
+			var panel = new global::Windows.UI.Xaml.Controls.Grid{
+				Name = "MemoryPanel",
+				Children = {
+					CreateMemoryKey("ClearMemoryButton", "MC", NumbersAndOperatorsEnum.MemoryClear, _ClearMemoryButtonSubject).Apply(c => ClearMemoryButton = c),
+					CreateMemoryKey("MemRecall", "MR", NumbersAndOperatorsEnum.MemoryRecall, _MemRecallSubject).Apply(c => MemRecall = c),
+					CreateMemoryKey("MemPlus", "M+", NumbersAndOperatorsEnum.MemoryAdd, _MemPlusSubject).Apply(c => MemPlus = c),
+					CreateMemoryKey("MemMinus", "M-", NumbersAndOperatorsEnum.MemorySubtract, _MemMinusSubject).Apply(c => MemMinus = c),
+					CreateMemoryKey("memButton", "MS", NumbersAndOperatorsEnum.MemoryStore, _memButtonSubject).Apply(c => memButton = c),
+					new global::Windows.UI.Xaml.Controls.Button{ Name = "MemoryButton", Content = "M" }.Apply(c => {
+						MemoryButton = c;
+						_MemoryButtonSubject.ElementInstance = c;
+						global::Uno.UI.Helpers.MarkupHelper.SetXUid(c, "MemoryButton");
+						global::Windows.UI.Xaml.Controls.Grid.SetColumn(c, 5);
+						global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(c, "MemoryButton");
+						c.Click += (sender, e) => global::Windows.UI.Xaml.Controls.Primitives.FlyoutBase.ShowAttachedFlyout(MemoryButton);
+						MemoryFlyout = new global::Windows.UI.Xaml.Controls.Flyout{ Placement = global::Windows.UI.Xaml.Controls.Primitives.FlyoutPlacementMode.Full, Content = CreateMemoryList() };
+						global::Windows.UI.Xaml.Controls.Primitives.FlyoutBase.SetAttachedFlyout(c, MemoryFlyout);
+					})
+				}
+			};
+			global::Windows.UI.Xaml.Controls.Grid.SetRow(panel, 5);
+			return panel;
+		}
+
+		private global::CalculatorApp.Controls.CalculatorButton CreateMemoryKey(string name, string label, NumbersAndOperatorsEnum buttonId, global::Windows.UI.Xaml.Data.ElementNameSubject subject)
+		{
+			var key = new global::CalculatorApp.Controls.CalculatorButton { Name = name, Content = label, ButtonId = buttonId };
+			subject.ElementInstance = key;
+			global::Uno.UI.Helpers.MarkupHelper.SetXUid(key, name);
+			global::Windows.UI.Xaml.Controls.Grid.SetColumn(key, (int)buttonId - (int)NumbersAndOperatorsEnum.MemoryStore);
+			global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(key, name);
+			return key;
+		}
+
+		/// <summary>The memorized numbers, newest first.</summary>
+		private global::Windows.UI.Xaml.Controls.ListView CreateMemoryList()
+		{
+			var list = new global::Windows.UI.Xaml.Controls.ListView{
+				Name = "MemoryListView",
+				SelectionMode = global::Windows.UI.Xaml.Controls.ListViewSelectionMode.None,
+				ItemTemplate = new global::Windows.UI.Xaml.DataTemplate(this, owner => new global::Windows.UI.Xaml.Controls.TextBlock{ Name = "MemoryItemValue" }.Apply(c =>
+					c.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime })))
+			};
+			global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(list, "MemoryListView");
+			list.SetBinding(global::Windows.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty, BindToSelf("Model.MemorizedNumbers"));
+			return list;
 		}
 
 		private global::CalculatorApp.OperatorsPanel CreateOperatorsPanel()
 		{
 			OpsPanel = new global::CalculatorApp.OperatorsPanel { Name = "OpsPanel" };
-			global::Windows.UI.Xaml.Controls.Grid.SetRow(OpsPanel, 5);
+			global::Windows.UI.Xaml.Controls.Grid.SetRow(OpsPanel, 6);
 			OpsPanel.SetBinding(global::CalculatorApp.OperatorsPanel.IsErrorVisualStateProperty, BindToSelf("Model.IsInError"));
 			return OpsPanel;
 		}

@@ -31,5 +31,10 @@ namespace CalculatorApp
 		ClearEntry,
 		Clear,
 		Backspace,
+		MemoryStore,
+		MemoryAdd,
+		MemorySubtract,
+		MemoryRecall,
+		MemoryClear,
 	}
 }

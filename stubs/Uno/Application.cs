@@ -8,6 +8,11 @@ using Windows.ApplicationModel.Activation;
 namespace Windows.Foundation
 {
 	public delegate void TypedEventHandler<TSender, TResult>(TSender sender, TResult args);
+
+	/// <summary>A rectangle on the screen; the headless window measures nothing, so it holds no members.</summary>
+	public struct Rect
+	{
+	}
 }
 
 namespace Windows.ApplicationModel.Activation

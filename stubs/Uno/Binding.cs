@@ -157,7 +157,8 @@ namespace Windows.UI.Xaml.Data
 				resolved = TryGetMember(current, steps[i], listen, out current) && (current != null || i == steps.Length - 1);
 			}
 			object value = resolved ? current : null;
-			if (binding.Converter != null)
+			// A path that does not resolve leaves the target at its default, unconverted.
+			if (binding.Converter != null && resolved)
 			{
 				value = binding.Converter.Convert(value, property.PropertyType, binding.ConverterParameter, "");
 			}

@@ -42,7 +42,13 @@ namespace Windows.UI.Xaml.Controls
 	public class ContentControl : Control
 	{
 		public static DependencyProperty ContentProperty { get; } = DependencyProperty.Register(nameof(Content), typeof(object), typeof(ContentControl), null,
-			(d, e) => ((UIElement)d).ReplaceChild(e.OldValue, e.NewValue));
+			(d, e) => ((ContentControl)d).OnContentChanged(e.OldValue as UIElement, e.NewValue as UIElement));
+
+		public static DependencyProperty ContentTemplateProperty { get; } = DependencyProperty.Register(nameof(ContentTemplate), typeof(DataTemplate), typeof(ContentControl), null,
+			(d, e) => ((ContentControl)d).OnContentChanged(null, null));
+
+		/// <summary>What the content template built for a content that is not an element.</summary>
+		UIElement templatedContent;
 
 		public object Content
 		{
@@ -50,11 +56,25 @@ namespace Windows.UI.Xaml.Controls
 			set => SetValue(ContentProperty, value);
 		}
 
+		public DataTemplate ContentTemplate
+		{
+			get => (DataTemplate)GetValue(ContentTemplateProperty);
+			set => SetValue(ContentTemplateProperty, value);
+		}
+
+		void OnContentChanged(UIElement oldChild, UIElement newChild)
+		{
+			ReplaceChild(oldChild, newChild);
+			RemoveChild(templatedContent);
+			templatedContent = Content == null || Content is UIElement || ContentTemplate == null ? null : ContentTemplate.Build(null);
+			AddChild(templatedContent);
+		}
+
 		internal override IEnumerable<UIElement> ContentChildren
 		{
 			get
 			{
-				if (Content is UIElement child)
+				if ((Content as UIElement ?? templatedContent) is UIElement child)
 				{
 					yield return child;
 				}
@@ -136,6 +156,33 @@ namespace Windows.UI.Xaml.Controls
 
 	public partial class Grid : Panel
 	{
+	}
+
+	public class StackPanel : Panel
+	{
+	}
+
+	public class Border : FrameworkElement
+	{
+		public static DependencyProperty ChildProperty { get; } = DependencyProperty.Register(nameof(Child), typeof(UIElement), typeof(Border), null,
+			(d, e) => ((UIElement)d).ReplaceChild(e.OldValue, e.NewValue));
+
+		public UIElement Child
+		{
+			get => (UIElement)GetValue(ChildProperty);
+			set => SetValue(ChildProperty, value);
+		}
+
+		internal override IEnumerable<UIElement> VisualChildren
+		{
+			get
+			{
+				if (Child != null)
+				{
+					yield return Child;
+				}
+			}
+		}
 	}
 
 	public class TextBlock : FrameworkElement

@@ -1,5 +1,6 @@
 // Part of the stand-in for the Uno UI framework: flyouts attached to elements, and context requests.
 using System;
+using System.Collections.Generic;
 using Windows.Foundation;
 using Windows.UI.Xaml.Input;
 
@@ -29,7 +30,15 @@ namespace Windows.UI.Xaml.Controls.Primitives
 	{
 		static readonly DependencyProperty AttachedFlyoutProperty = DependencyProperty.RegisterAttached("AttachedFlyout", typeof(FlyoutBase), typeof(FlyoutBase), new PropertyMetadata(null));
 
+		static readonly List<FlyoutBase> open = new();
+
 		public FlyoutPlacementMode Placement { get; set; }
+
+		/// <summary>The flyouts shown now, oldest first.</summary>
+		internal static IReadOnlyList<FlyoutBase> OpenFlyouts => open;
+
+		/// <summary>What the flyout shows when open.</summary>
+		internal virtual UIElement PresentedContent => null;
 
 		/// <summary>The element the flyout is shown at, while it is open.</summary>
 		internal FrameworkElement Target { get; private set; }
@@ -46,7 +55,12 @@ namespace Windows.UI.Xaml.Controls.Primitives
 
 		public void ShowAt(FrameworkElement placementTarget)
 		{
+			if (Target == null)
+			{
+				open.Add(this);
+			}
 			Target = placementTarget;
+			PresentedContent?.Load();
 			Opened?.Invoke(this, null);
 		}
 
@@ -55,6 +69,8 @@ namespace Windows.UI.Xaml.Controls.Primitives
 			if (Target != null)
 			{
 				Target = null;
+				open.Remove(this);
+				PresentedContent?.Unload();
 				Closed?.Invoke(this, null);
 			}
 		}
@@ -66,6 +82,8 @@ namespace Windows.UI.Xaml.Controls
 	public class Flyout : Primitives.FlyoutBase
 	{
 		public UIElement Content { get; set; }
+
+		internal override UIElement PresentedContent => Content;
 
 		public Style FlyoutPresenterStyle { get; set; }
 	}

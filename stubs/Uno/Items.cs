@@ -13,16 +13,25 @@ namespace Windows.UI.Xaml.Controls
 		public static DependencyProperty ItemsSourceProperty { get; } = DependencyProperty.Register(nameof(ItemsSource), typeof(object), typeof(ItemsControl), null,
 			(d, e) => ((ItemsControl)d).OnItemsSourceChanged(e.OldValue, e.NewValue));
 
+		public static DependencyProperty ItemTemplateProperty { get; } = DependencyProperty.Register(nameof(ItemTemplate), typeof(DataTemplate), typeof(ItemsControl), null,
+			(d, e) => ((ItemsControl)d).RebuildContainers());
+
 		readonly List<UIElement> containers = new();
 		readonly Dictionary<UIElement, object> itemOf = new(ReferenceEqualityComparer.Instance);
 
 		public ItemsControl()
 		{
-			Items = new ObservableCollection<object>();
+			Items = new ItemCollection();
 			Items.CollectionChanged += (s, e) => RebuildContainers();
 		}
 
-		public ObservableCollection<object> Items { get; }
+		public ItemCollection Items { get; }
+
+		public DataTemplate ItemTemplate
+		{
+			get => (DataTemplate)GetValue(ItemTemplateProperty);
+			set => SetValue(ItemTemplateProperty, value);
+		}
 
 		public object ItemsSource
 		{
@@ -76,6 +85,7 @@ namespace Windows.UI.Xaml.Controls
 		{
 			var container = GetContainerForItemOverride();
 			container.DataContext = item;
+			container.ContentTemplate = ItemTemplate;
 			container.Content = item;
 			return container;
 		}
@@ -91,6 +101,10 @@ namespace Windows.UI.Xaml.Controls
 		/// <summary>The text a user sees for an item: itself when a string, else a string Content.</summary>
 		internal static string TextOf(object item)
 			=> item as string ?? ((item as ContentControl)?.Content as string) ?? ((item as TextBlock)?.Text) ?? item?.ToString();
+	}
+
+	public sealed class ItemCollection : ObservableCollection<object>
+	{
 	}
 
 	public class SelectionChangedEventArgs : RoutedEventArgs
@@ -125,6 +139,9 @@ namespace Windows.UI.Xaml.Controls
 		public bool IsItemClickEnabled { get; set; }
 
 		public event ItemClickEventHandler ItemClick;
+
+		/// <summary>The headless list shows every item, so none needs scrolling to.</summary>
+		public void ScrollIntoView(object item) { }
 
 		internal override void ClickItem(object item)
 		{

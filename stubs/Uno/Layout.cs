@@ -16,6 +16,8 @@ namespace Windows.UI.Xaml
 			GridUnitType = type;
 		}
 
+		public static GridLength Auto => new GridLength(1, GridUnitType.Auto);
+
 		public double Value { get; }
 		public GridUnitType GridUnitType { get; }
 

@@ -34,6 +34,16 @@ namespace Windows.UI.Xaml
 	}
 }
 
+namespace Windows.UI.Xaml
+{
+	public class DataTemplate : FrameworkTemplate
+	{
+		public DataTemplate(FrameworkTemplateBuilder builder) : base(builder) { }
+
+		public DataTemplate(object owner, FrameworkTemplateBuilder builder) : base(owner, builder) { }
+	}
+}
+
 namespace Windows.UI.Xaml.Controls
 {
 	public class ControlTemplate : FrameworkTemplate

@@ -8,6 +8,8 @@ namespace Windows.UI.Xaml
 {
 	public enum Visibility { Visible, Collapsed }
 
+	public enum FlowDirection { LeftToRight, RightToLeft }
+
 	public delegate void RoutedEventHandler(object sender, RoutedEventArgs e);
 
 	public class RoutedEventArgs : EventArgs
@@ -142,6 +144,8 @@ namespace Windows.UI.Xaml
 		public static DependencyProperty StyleProperty { get; } = DependencyProperty.Register(nameof(Style), typeof(Style), typeof(FrameworkElement), null,
 			(d, e) => ((FrameworkElement)d).ApplyStyle((Style)e.OldValue, (Style)e.NewValue));
 
+		public static DependencyProperty FlowDirectionProperty { get; } = DependencyProperty.Register(nameof(FlowDirection), typeof(FlowDirection), typeof(FrameworkElement), new PropertyMetadata(FlowDirection.LeftToRight));
+
 		public static DependencyProperty NameProperty { get; } = DependencyProperty.Register(nameof(Name), typeof(string), typeof(FrameworkElement), new PropertyMetadata(""));
 
 		ResourceDictionary resources;
@@ -150,6 +154,12 @@ namespace Windows.UI.Xaml
 		{
 			get => (string)GetValue(NameProperty);
 			set => SetValue(NameProperty, value);
+		}
+
+		public FlowDirection FlowDirection
+		{
+			get => (FlowDirection)GetValue(FlowDirectionProperty);
+			set => SetValue(FlowDirectionProperty, value);
 		}
 
 		public object DataContext

@@ -16,6 +16,7 @@ namespace CalculationManager
 		const int MaxDigits = 16;
 
 		readonly List<string> tokens = new List<string>();
+		readonly List<double> memory = new List<double>();
 		string entry = "0";
 		string operandText;
 		double value;
@@ -26,6 +27,9 @@ namespace CalculationManager
 		bool afterEquals;
 
 		public CalculationError Error { get; private set; }
+
+		/// <summary>The memorized numbers, newest first.</summary>
+		public IReadOnlyList<double> MemorizedNumbers => memory;
 
 		public bool IsInError => Error != CalculationError.None;
 
@@ -72,6 +76,17 @@ namespace CalculationManager
 				case NumbersAndOperatorsEnum.Percent:
 					Percent();
 					break;
+				case NumbersAndOperatorsEnum.MemoryStore:
+				case NumbersAndOperatorsEnum.MemoryAdd:
+				case NumbersAndOperatorsEnum.MemorySubtract:
+					Memorize(command);
+					break;
+				case NumbersAndOperatorsEnum.MemoryRecall:
+					RecallMemory();
+					break;
+				case NumbersAndOperatorsEnum.MemoryClear:
+					memory.Clear();
+					break;
 				case NumbersAndOperatorsEnum.Add:
 				case NumbersAndOperatorsEnum.Subtract:
 				case NumbersAndOperatorsEnum.Multiply:
@@ -94,6 +109,52 @@ namespace CalculationManager
 			lastOperation = null;
 			awaitingOperand = afterEquals = false;
 			Error = CalculationError.None;
+		}
+
+		/// <summary>
+		/// Shows a past calculation: its expression and result, as if its = had just been pressed,
+		/// so the next keys go on from the result.
+		/// </summary>
+		public void ShowResult(string expression, double result)
+		{
+			Reset();
+			tokens.AddRange(expression.Split(' '));
+			entry = null;
+			value = accumulated = result;
+			afterEquals = true;
+		}
+
+		/// <summary>
+		/// MS stores the display as a new number; M+ and M− add it to or take it from the newest
+		/// one, storing a new one when the memory is empty.
+		/// </summary>
+		void Memorize(NumbersAndOperatorsEnum command)
+		{
+			if (IsInError)
+			{
+				return;
+			}
+			if (command == NumbersAndOperatorsEnum.MemoryStore || memory.Count == 0)
+			{
+				memory.Insert(0, 0);
+			}
+			memory[0] += command == NumbersAndOperatorsEnum.MemorySubtract ? -value : value;
+			// The number typed is done: the next digit starts a new one.
+			entry = null;
+		}
+
+		/// <summary>MR puts the newest memorized number in the place of the operand.</summary>
+		void RecallMemory()
+		{
+			if (memory.Count == 0)
+			{
+				return;
+			}
+			if (IsInError)
+			{
+				Reset();
+			}
+			ApplyToOperand(null, memory[0], CalculationError.None);
 		}
 
 		/// <summary>A new number starts: after an error or a result of =, the calculation starts anew.</summary>

@@ -1,4 +1,6 @@
+using System.Collections.ObjectModel;
 using System.ComponentModel;
+using System.Globalization;
 using System.Runtime.CompilerServices;
 using System.Windows.Input;
 using CalculationManager;
@@ -26,6 +28,7 @@ namespace CalculatorApp.ViewModel
 		public StandardCalculatorViewModel()
 		{
 			ButtonPressed = new DelegateCommand(OnButtonPressed);
+			HistoryVM.HistoryItemClicked += OnHistoryItemClicked;
 			UpdateDisplay();
 		}
 
@@ -33,6 +36,12 @@ namespace CalculatorApp.ViewModel
 
 		/// <summary>Takes the NumbersAndOperatorsEnum of the key pressed.</summary>
 		public ICommand ButtonPressed { get; }
+
+		/// <summary>The finished calculations of the three calculator modes, newest first.</summary>
+		public HistoryViewModel HistoryVM { get; } = new HistoryViewModel();
+
+		/// <summary>The memorized numbers as the display shows them, newest first.</summary>
+		public ObservableCollection<string> MemorizedNumbers { get; } = new ObservableCollection<string>();
 
 		public string DisplayValue { get => displayValue; private set => Set(ref displayValue, value); }
 
@@ -71,6 +80,25 @@ namespace CalculatorApp.ViewModel
 			var command = (NumbersAndOperatorsEnum)parameter;
 			manager.SendCommand(command);
 			IsOperatorCommand = command is NumbersAndOperatorsEnum.Add or NumbersAndOperatorsEnum.Subtract or NumbersAndOperatorsEnum.Multiply or NumbersAndOperatorsEnum.Divide;
+			UpdateDisplay();
+			if (command == NumbersAndOperatorsEnum.Equals && !manager.IsInError)
+			{
+				HistoryVM.AddItem(new HistoryItemViewModel(DisplayStringExpression, DisplayValue));
+			}
+			if (command >= NumbersAndOperatorsEnum.MemoryStore)
+			{
+				MemorizedNumbers.Clear();
+				foreach (var number in manager.MemorizedNumbers)
+				{
+					MemorizedNumbers.Add(CalculatorManager.Format(number));
+				}
+			}
+		}
+
+		void OnHistoryItemClicked(HistoryItemViewModel item)
+		{
+			manager.ShowResult(item.Expression, double.Parse(item.Result, CultureInfo.InvariantCulture));
+			IsOperatorCommand = false;
 			UpdateDisplay();
 		}
 

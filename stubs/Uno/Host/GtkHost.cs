@@ -73,6 +73,10 @@ namespace Uno.UI.Runtime.Skia.Gtk
 			if (command == "show")
 			{
 				Show(window.Content, 0, output);
+				foreach (var flyout in FlyoutBase.OpenFlyouts)
+				{
+					Show(flyout.PresentedContent, 0, output);
+				}
 				return;
 			}
 			if (command is not ("click" or "select" or "type" or "date"))
@@ -95,6 +99,11 @@ namespace Uno.UI.Runtime.Skia.Gtk
 			{
 				output.WriteLine($"error: {parts[1]} is disabled");
 				return;
+			}
+			// A press outside an open flyout closes it, as a light dismiss does.
+			foreach (var flyout in FlyoutBase.OpenFlyouts.Where(f => f.PresentedContent?.Descendants().Contains(element) != true).ToList())
+			{
+				flyout.Hide();
 			}
 			var error = command switch
 			{
@@ -157,8 +166,9 @@ namespace Uno.UI.Runtime.Skia.Gtk
 			return string.IsNullOrEmpty(id) ? (element as FrameworkElement)?.Name : id;
 		}
 
-		/// <summary>The first visible element, depth first, whose AutomationId or x:Name is id.</summary>
-		UIElement Find(string id) => Find(window.Content, id);
+		/// <summary>The first visible element, depth first, whose AutomationId or x:Name is id: in the open flyouts, newest first, then in the window.</summary>
+		UIElement Find(string id)
+			=> FlyoutBase.OpenFlyouts.Reverse().Select(flyout => flyout.PresentedContent).Append(window.Content).Select(root => Find(root, id)).FirstOrDefault(found => found != null);
 
 		static UIElement Find(UIElement element, string id)
 		{
