@@ -169,57 +169,36 @@ namespace CalculatorApp
 				pivotHostGrid.CreationComplete();
 				RootElement.CreationComplete();
 
-				// Each part is registered under the same name it was given, and also stored in the
-				// matching property. Lookups by name and direct access through the property then
-				// return the same object. The two string spellings must stay equal.
-				nameScope.RegisterName("RootElement", RootElement);
-				this.RootElement = RootElement;
-				nameScope.RegisterName("TitleContentControl", TitleContentControl);
-				this.TitleContentControl = TitleContentControl;
-				nameScope.RegisterName("ScrollViewer", ScrollViewer);
-				this.ScrollViewer = ScrollViewer;
-				nameScope.RegisterName("Panel", Panel);
-				this.Panel = Panel;
-				nameScope.RegisterName("PivotLayoutElement", PivotLayoutElement);
-				this.PivotLayoutElement = PivotLayoutElement;
-				nameScope.RegisterName("PivotLayoutElementTranslateTransform", PivotLayoutElementTranslateTransform);
-				this.PivotLayoutElementTranslateTransform = PivotLayoutElementTranslateTransform;
-				nameScope.RegisterName("LeftHeaderPresenter", LeftHeaderPresenter);
-				this.LeftHeaderPresenter = LeftHeaderPresenter;
-				nameScope.RegisterName("HeaderClipper", HeaderClipper);
-				this.HeaderClipper = HeaderClipper;
-				nameScope.RegisterName("HeaderClipperGeometry", HeaderClipperGeometry);
-				this.HeaderClipperGeometry = HeaderClipperGeometry;
-				nameScope.RegisterName("HeaderOffsetTranslateTransform", HeaderOffsetTranslateTransform);
-				this.HeaderOffsetTranslateTransform = HeaderOffsetTranslateTransform;
-				nameScope.RegisterName("StaticHeader", StaticHeader);
-				this.StaticHeader = StaticHeader;
-				nameScope.RegisterName("StaticHeaderTranslateTransform", StaticHeaderTranslateTransform);
-				this.StaticHeaderTranslateTransform = StaticHeaderTranslateTransform;
-				nameScope.RegisterName("Header", Header);
-				this.Header = Header;
-				nameScope.RegisterName("HeaderTranslateTransform", HeaderTranslateTransform);
-				this.HeaderTranslateTransform = HeaderTranslateTransform;
-				nameScope.RegisterName("FocusFollower", FocusFollower);
-				this.FocusFollower = FocusFollower;
-				nameScope.RegisterName("PreviousButton", PreviousButton);
-				this.PreviousButton = PreviousButton;
-				nameScope.RegisterName("NextButton", NextButton);
-				this.NextButton = NextButton;
-				nameScope.RegisterName("RightHeaderPresenter", RightHeaderPresenter);
-				this.RightHeaderPresenter = RightHeaderPresenter;
-				nameScope.RegisterName("PivotItemPresenter", PivotItemPresenter);
-				this.PivotItemPresenter = PivotItemPresenter;
-				nameScope.RegisterName("ItemsPresenterTranslateTransform", ItemsPresenterTranslateTransform);
-				this.ItemsPresenterTranslateTransform = ItemsPresenterTranslateTransform;
-				nameScope.RegisterName("ItemsPresenterCompositeTransform", ItemsPresenterCompositeTransform);
-				this.ItemsPresenterCompositeTransform = ItemsPresenterCompositeTransform;
+				// Each part gets its name, its bindings, resources and grid place, and its states.
+				var builder = new PivotTemplateBuilder { nameScope = nameScope, owner = this };
+				builder.eme(RootElement);
+				builder.ApplyTitleContentControl(TitleContentControl);
+				builder.ApplyScrollViewer(ScrollViewer);
+				builder.ApplyPanel(Panel);
+				builder.ApplyPivotLayoutElement(PivotLayoutElement);
+				builder.ApplyPivotLayoutElementTranslateTransform(PivotLayoutElementTranslateTransform);
+				builder.ApplyLeftHeaderPresenter(LeftHeaderPresenter);
+				builder.ApplyHeaderClipper(HeaderClipper);
+				builder.ApplyHeaderClipperGeometry(HeaderClipperGeometry);
+				builder.ApplyHeaderBackgroundGrid(headerGrid);
+				builder.ApplyHeaderOffsetTranslateTransform(HeaderOffsetTranslateTransform);
+				builder.ApplyStaticHeader(StaticHeader);
+				builder.ApplyStaticHeaderTranslateTransform(StaticHeaderTranslateTransform);
+				builder.ApplyHeader(Header);
+				builder.ApplyHeaderTranslateTransform(HeaderTranslateTransform);
+				builder.ApplyFocusFollower(FocusFollower);
+				builder.ApplyPreviousButton(PreviousButton);
+				builder.ApplyNextButton(NextButton);
+				builder.ApplyRightHeaderPresenter(RightHeaderPresenter);
+				builder.ApplyPivotItemPresenter(PivotItemPresenter);
+				builder.ApplyItemsPresenterTranslateTransform(ItemsPresenterTranslateTransform);
+				builder.ApplyItemsPresenterCompositeTransform(ItemsPresenterCompositeTransform);
 
 				// Resources are set up on Loading, not during Build, so they resolve once the
 				// element is entering the live tree.
 				if (RootElement is global::Windows.UI.Xaml.FrameworkElement _feLoading)
 				{
-					_feLoading.Loading += (s, e) => { __InitializeResources(this); };
+					_feLoading.Loading += OnTemplateRootLoading;
 				}
 
 				if (RootElement is global::Windows.UI.Xaml.DependencyObject __depO)

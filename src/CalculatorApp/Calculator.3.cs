@@ -1,20 +1,12 @@
 using System;
-using Uno.Extensions;
 using Windows.Foundation;
-using Windows.Foundation.Collections;
-using Windows.ApplicationModel.Core;
-using Windows.System;
-using Windows.UI.Core;
-using Windows.UI.Text;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Controls.Primitives;
 using Windows.UI.Xaml.Data;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Media.Animation;
-using Windows.UI.Xaml.Media.Imaging;
 using Windows.UI.Xaml.Input;
-using Windows.UI.Xaml.Navigation;
 using CalculatorApp;
 using CalculatorApp.Converters;
 using CalculatorApp.Common;
@@ -27,109 +19,6 @@ namespace CalculatorApp
 	{
 		private partial class _Calculator_260092c4bc314459b65effad8a90e729_CalculatorAppCalculatorSC12
 		{
-			/// <summary>
-			/// Names the state before its storyboard is attached, so the state can be found by name
-			/// when the group changes layout.
-			/// </summary>
-			private void BuildPortraitStoryboard(global::Windows.UI.Xaml.VisualState state)
-			{
-				state.Name = "Portrait";
-				global::Windows.UI.Xaml.VisualState parentobject0 = state;
-				global::Windows.UI.Xaml.Media.Animation.Storyboard portraitStoryboard1 = new global::Windows.UI.Xaml.Media.Animation.Storyboard();
-				global::Windows.UI.Xaml.Media.Animation.TimelineCollection __timelines_3 = portraitStoryboard1.Children;
-				global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames objectanimationusingkeyframes4 = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
-				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>)objectanimationusingkeyframes4.KeyFrames).Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() { KeyTime = global::Windows.UI.Xaml.Media.Animation.KeyTime.FromTimeSpan(global::System.TimeSpan.FromTicks(0L)) }, ApplyPortraitKeyFrame));
-				__timelines_3.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(objectanimationusingkeyframes4, ApplyPortraitAnimation));
-				parentobject0.Storyboard = portraitStoryboard1;
-			}
-
-			private void BuildLandscapeStoryboard(global::Windows.UI.Xaml.VisualState state)
-			{
-				state.Name = "Landscape";
-				global::Windows.UI.Xaml.VisualState parentobject0 = state;
-				global::Windows.UI.Xaml.Media.Animation.Storyboard landscapeStoryboard1 = new global::Windows.UI.Xaml.Media.Animation.Storyboard();
-				global::Windows.UI.Xaml.Media.Animation.TimelineCollection __timelines_3 = landscapeStoryboard1.Children;
-				global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames objectanimationusingkeyframes4 = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
-				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>)objectanimationusingkeyframes4.KeyFrames).Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() { KeyTime = global::Windows.UI.Xaml.Media.Animation.KeyTime.FromTimeSpan(global::System.TimeSpan.FromTicks(0L)) }, ApplyLandscapeKeyFrame));
-				__timelines_3.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(objectanimationusingkeyframes4, ApplyLandscapeAnimation));
-				parentobject0.Storyboard = landscapeStoryboard1;
-			}
-
-			/// <summary>
-			/// Shows and enables both navigation buttons together: four timelines, Opacity and
-			/// IsEnabled for NextButton and for PreviousButton, all at time zero.
-			/// </summary>
-			private void BuildNavigationButtonsVisibleStoryboard(global::Windows.UI.Xaml.VisualState state)
-			{
-				state.Name = "NavigationButtonsVisible";
-				global::Windows.UI.Xaml.VisualState parentobject0 = state;
-				global::Windows.UI.Xaml.Media.Animation.Storyboard navigationButtonsVisibleStoryboard1 = new global::Windows.UI.Xaml.Media.Animation.Storyboard();
-				global::Windows.UI.Xaml.Media.Animation.TimelineCollection __timelines_3 = navigationButtonsVisibleStoryboard1.Children;
-				global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames objectanimationusingkeyframes4 = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
-				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>)objectanimationusingkeyframes4.KeyFrames).Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() { KeyTime = global::Windows.UI.Xaml.Media.Animation.KeyTime.FromTimeSpan(global::System.TimeSpan.FromTicks(0L)), Value = "1" });
-				// Each timeline names its target by string and also binds the subject object
-				// directly; the string must match the name used elsewhere in the layout, so the
-				// two have to be kept in step when an element is renamed.
-				__timelines_3.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(objectanimationusingkeyframes4, animation => {
-					/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "NextButton");
-					/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _NextButtonSubject);/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Opacity");
-					;return ;}
-				));
-				global::Windows.UI.Xaml.Media.Animation.TimelineCollection __timelines_8 = navigationButtonsVisibleStoryboard1.Children;
-				global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames objectanimationusingkeyframes9 = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
-				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>)objectanimationusingkeyframes9.KeyFrames).Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() { KeyTime = global::Windows.UI.Xaml.Media.Animation.KeyTime.FromTimeSpan(global::System.TimeSpan.FromTicks(0L)), Value = "True" });
-				__timelines_8.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(objectanimationusingkeyframes9, animation => {
-					/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "NextButton");
-					/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _NextButtonSubject);/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "IsEnabled");
-					;return ;}
-				));
-				global::Windows.UI.Xaml.Media.Animation.TimelineCollection __timelines_13 = navigationButtonsVisibleStoryboard1.Children;
-				global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames objectanimationusingkeyframes14 = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
-				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>)objectanimationusingkeyframes14.KeyFrames).Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() { KeyTime = global::Windows.UI.Xaml.Media.Animation.KeyTime.FromTimeSpan(global::System.TimeSpan.FromTicks(0L)), Value = "1" });
-				__timelines_13.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(objectanimationusingkeyframes14, animation => {
-					/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "PreviousButton");
-					/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _PreviousButtonSubject);/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Opacity");
-					;return ;}
-				));
-				global::Windows.UI.Xaml.Media.Animation.TimelineCollection __timelines_18 = navigationButtonsVisibleStoryboard1.Children;
-				global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames objectanimationusingkeyframes19 = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
-				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>)objectanimationusingkeyframes19.KeyFrames).Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() { KeyTime = global::Windows.UI.Xaml.Media.Animation.KeyTime.FromTimeSpan(global::System.TimeSpan.FromTicks(0L)), Value = "True" });
-				__timelines_18.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(objectanimationusingkeyframes19, animation => {
-					/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "PreviousButton");
-					/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _PreviousButtonSubject);/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "IsEnabled");
-					;return ;}
-				));
-				parentobject0.Storyboard = navigationButtonsVisibleStoryboard1;
-			}
-
-			/// <summary>
-			/// Shows and enables PreviousButton only; NextButton is not targeted, so it keeps
-			/// whatever its base values are while this state is active.
-			/// </summary>
-			private void BuildPreviousButtonVisibleStoryboard(global::Windows.UI.Xaml.VisualState state)
-			{
-				state.Name = "PreviousButtonVisible";
-				global::Windows.UI.Xaml.VisualState parentobject0 = state;
-				global::Windows.UI.Xaml.Media.Animation.Storyboard previousButtonVisibleStoryboard1 = new global::Windows.UI.Xaml.Media.Animation.Storyboard();
-				global::Windows.UI.Xaml.Media.Animation.TimelineCollection __timelines_3 = previousButtonVisibleStoryboard1.Children;
-				global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames objectanimationusingkeyframes4 = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
-				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>)objectanimationusingkeyframes4.KeyFrames).Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() { KeyTime = global::Windows.UI.Xaml.Media.Animation.KeyTime.FromTimeSpan(global::System.TimeSpan.FromTicks(0L)), Value = "1" });
-				__timelines_3.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(objectanimationusingkeyframes4, animation => {
-					/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "PreviousButton");
-					/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _PreviousButtonSubject);/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Opacity");
-					;return ;}
-				));
-				global::Windows.UI.Xaml.Media.Animation.TimelineCollection __timelines_8 = previousButtonVisibleStoryboard1.Children;
-				global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames objectanimationusingkeyframes9 = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
-				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>)objectanimationusingkeyframes9.KeyFrames).Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() { KeyTime = global::Windows.UI.Xaml.Media.Animation.KeyTime.FromTimeSpan(global::System.TimeSpan.FromTicks(0L)), Value = "True" });
-				__timelines_8.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(objectanimationusingkeyframes9, animation => {
-					/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "PreviousButton");
-					/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _PreviousButtonSubject);/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "IsEnabled");
-					;return ;}
-				));
-				parentobject0.Storyboard = previousButtonVisibleStoryboard1;
-			}
-
 			private void RegisterNextButtonVisible(global::Windows.UI.Xaml.NameScope nameScope, global::Windows.UI.Xaml.VisualState state)
 			{
 				// Registering in the name scope and assigning the field do different jobs: the

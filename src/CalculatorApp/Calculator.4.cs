@@ -1,16 +1,7 @@
 using CalculatorApp.Common;
 using CalculatorApp.Converters;
-using CalculatorApp.Helpers;
-using CalculatorApp.Utils;
 using System;
-using Uno.Foundation.Logging;
-using Uno.UI.Converters;
-using Uno.Xaml.Bindings;
 using Windows.Foundation;
-using Windows.System;
-using Windows.System.Profile;
-using Windows.UI.Text;
-using Windows.UI.ViewManagement;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Automation.Peers;
 using Windows.UI.Xaml.Controls;

@@ -14,23 +14,14 @@ namespace CalculatorApp
 		private partial class _Calculator_260092c4bc314459b65effad8a90e729_CalculatorAppCalculatorSC10
 			{
 				
-				public _Calculator_260092c4bc314459b65effad8a90e729_CalculatorAppCalculatorSC10() : base()
+				internal sealed partial class First_BuildLocals
 				{
-					InitializeComponent();
-				}
-				void InitializeComponent()
+				/// <summary>Sets up the root border Build creates: its name, theme resources and common states.</summary>
+				internal void ehz(global::Windows.UI.Xaml.Controls.Border c143)
 				{
-					var nameScope = new global::Windows.UI.Xaml.NameScope();
-					var @this = this;
-					var c143 = new global::Windows.UI.Xaml.Controls.Border
-					{
-						Background = new global::Windows.UI.Xaml.Media.SolidColorBrush(),
-						BorderBrush = new global::Windows.UI.Xaml.Media.SolidColorBrush(),
-						Visibility = global::Windows.UI.Xaml.Visibility.Visible,
-						BorderThickness = new global::Windows.UI.Xaml.Thickness()
-					};
+					var @this = xamlTemplate;
 					nameScope.RegisterName("Root", c143);
-					Root = c143;
+					@this.Root = c143;
 					#pragma warning disable 0168, 0219
 					var _ = Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c143, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "PivotNextButtonBackground", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 					var _0 = Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c143, global::Windows.UI.Xaml.Controls.Border.BorderBrushProperty, "PivotNextButtonBorderBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
@@ -216,8 +207,12 @@ namespace CalculatorApp
 					});
 					@this._component_7 = c143;
 					((FrameworkElement)@this._component_7).CreationComplete();
-					NameScope.SetNameScope(c143, nameScope);
-					c143.Loading += (c156, c157) =>
+				}
+
+				/// <summary>Looks the theme resources up again each time the root border loads.</summary>
+				internal void eiq(global::Windows.UI.Xaml.FrameworkElement c156, object c157)
+				{
+					var @this = xamlTemplate;
 					{
 						Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(@this._component_0);
 						Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(@this._component_1);
@@ -231,4 +226,5 @@ namespace CalculatorApp
 				}
 			}
 	}
+}
 }

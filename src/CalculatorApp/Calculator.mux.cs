@@ -1,11 +1,4 @@
 using Calculator.Skia.Gtk;
-using Microsoft.UI.Xaml.Controls;
-using Microsoft.UI.Xaml;
-using Microsoft.UI.Xaml.Markup;
-using Microsoft.UI.Xaml.Media;
-using Microsoft.UI.Xaml.Media.Imaging;
-using Windows.UI.Text;
-using Microsoft.UI.Xaml.Automation;
 using System;
 using Windows.UI.Xaml.Automation.Peers;
 
@@ -36,21 +29,21 @@ namespace CalculatorApp
 									global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, 
 									"PivotPreviousButtonBackground",
 									isThemeResourceExtension: true,
-									isDeferLoadEnabled: false,
+									isHotReloadSupported: false,
 									context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
 									root,
 									global::Windows.UI.Xaml.Controls.Border.BorderBrushProperty, 
 									"PivotPreviousButtonBorderBrush",
 									isThemeResourceExtension: true,
-									isDeferLoadEnabled: false,
+									isHotReloadSupported: false,
 									context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
 									root,
 									global::Windows.UI.Xaml.Controls.Border.BorderThicknessProperty, 
 									"PivotNavButtonBorderThemeThickness",
 									isThemeResourceExtension: true,
-									isDeferLoadEnabled: false,
+									isHotReloadSupported: false,
 									context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 								// Normal has no storyboard, so entering it drops any hover or
 								// pressed animation and the border falls back to the
@@ -171,7 +164,7 @@ namespace CalculatorApp
 									global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, 
 									"PivotPreviousButtonBackgroundPointerOver",
 									isThemeResourceExtension: true,
-									isDeferLoadEnabled: false,
+									isHotReloadSupported: false,
 									context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 								// Keeping the key frame in a field lets the refresh method update
 								// its resource binding later; a key frame that is never created
@@ -200,7 +193,7 @@ namespace CalculatorApp
 									global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, 
 									"PivotPreviousButtonBorderBrushPointerOver",
 									isThemeResourceExtension: true,
-									isDeferLoadEnabled: false,
+									isHotReloadSupported: false,
 									context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 								eiv._component_2 = keyFrame;
 								global::Windows.UI.Xaml.NameScope.SetNameScope(eiv._component_2, nameScope);
@@ -220,7 +213,7 @@ namespace CalculatorApp
 									global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, 
 									"PivotPreviousButtonForegroundPointerOver",
 									isThemeResourceExtension: true,
-									isDeferLoadEnabled: false,
+									isHotReloadSupported: false,
 									context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 								eiv._component_3 = keyFrame;
 								global::Windows.UI.Xaml.NameScope.SetNameScope(eiv._component_3, nameScope);
@@ -309,7 +302,7 @@ namespace CalculatorApp
 									global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, 
 									"PivotPreviousButtonBackgroundPressed",
 									isThemeResourceExtension: true,
-									isDeferLoadEnabled: false,
+									isHotReloadSupported: false,
 									context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 								// Fields one to six hold the six key frames in a fixed order
 								// (pointer-over background, border brush, foreground, then pressed
@@ -333,7 +326,7 @@ namespace CalculatorApp
 									global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, 
 									"PivotPreviousButtonBorderBrushPressed",
 									isThemeResourceExtension: true,
-									isDeferLoadEnabled: false,
+									isHotReloadSupported: false,
 									context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 								eiv._component_5 = keyFrame;
 								global::Windows.UI.Xaml.NameScope.SetNameScope(eiv._component_5, nameScope);
@@ -353,7 +346,7 @@ namespace CalculatorApp
 									global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, 
 									"PivotPreviousButtonForegroundPressed",
 									isThemeResourceExtension: true,
-									isDeferLoadEnabled: false,
+									isHotReloadSupported: false,
 									context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 								eiv._component_6 = keyFrame;
 								global::Windows.UI.Xaml.NameScope.SetNameScope(eiv._component_6, nameScope);
@@ -394,16 +387,6 @@ namespace CalculatorApp
 								global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(eiv._component_6);
 								global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(eiv._component_7);
 							}
-					}
-
-					internal sealed partial class ok
-					{
-							/// <summary>
-							/// Holds a visual state reference and the oj instance that owns the
-							/// handlers above.
-							/// </summary>
-							public global::Windows.UI.Xaml.VisualState c163;
-							public global::CalculatorApp.Calculator._Calculator_260092c4bc314459b65effad8a90e729_CalculatorAppCalculatorSC11.oj ekf;
 					}
 			}
 	}

@@ -2,13 +2,10 @@ using System;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Automation;
 using Windows.UI.Xaml;
-using Windows.UI.Text;
 using Windows.UI.Xaml.Data;
-using Windows.UI.Xaml.Documents;
 using Windows.UI.Xaml.Input;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Media.Animation;
-using Windows.UI.Xaml.Navigation;
 using Windows.UI.Xaml.Shapes;
 
 namespace CalculatorApp
@@ -266,6 +263,21 @@ namespace CalculatorApp
 
 		private partial class _Calculator_260092c4bc314459b65effad8a90e729_CalculatorAppCalculatorSC4
 		{
+			private Windows.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new Windows.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private Windows.UI.Xaml.Data.ElementNameSubject _textElementSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+			private Windows.UI.Xaml.Data.ElementNameSubject _BackgroundElementSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+			private Windows.UI.Xaml.Data.ElementNameSubject _DisabledSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+			private Windows.UI.Xaml.Data.ElementNameSubject _NormalSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+			private Windows.UI.Xaml.Data.ElementNameSubject _PointerOverSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+			private Windows.UI.Xaml.Data.ElementNameSubject _FocusedSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+			private Windows.UI.Xaml.Data.ElementNameSubject _CommonStatesSubject = new Windows.UI.Xaml.Data.ElementNameSubject();
+
+			private global::Windows.UI.Xaml.VisualStateGroup CommonStates
+			{
+				get => (global::Windows.UI.Xaml.VisualStateGroup)_CommonStatesSubject.ElementInstance;
+				set => _CommonStatesSubject.ElementInstance = value;
+			}
+
 			public Windows.UI.Xaml.UIElement Build(global::System.Object __ResourceOwner_75)
 			{
 				global::Windows.UI.Xaml.NameScope nameScope = new global::Windows.UI.Xaml.NameScope();

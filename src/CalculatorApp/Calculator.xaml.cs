@@ -14,13 +14,14 @@ using System.Windows.Input;
 
 namespace CalculatorApp
 {
-    public sealed partial class Calculator : UserControl
+    public sealed partial class Calculator : UserControl, Uno.UI.DataBinding.IWeakReferenceProvider
     {
         public static readonly DependencyProperty ModelProperty = DependencyProperty.Register(nameof(Model), typeof(StandardCalculatorViewModel), typeof(Calculator), new PropertyMetadata(null, (d, e) => ((Calculator)d).OnModelChanged((StandardCalculatorViewModel)e.OldValue, (StandardCalculatorViewModel)e.NewValue)));
 
         public Calculator()
         {
             HistoryButtonPressed = new DelegateCommand(_ => FlyoutBase.ShowAttachedFlyout(HistoryButton));
+            WeakReference = new Uno.UI.DataBinding.ManagedWeakReference(this);
             InitializeComponent();
             // Model is the DataContext, the view model the page hands in.
             SetBinding(ModelProperty, new Binding());
@@ -33,6 +34,8 @@ namespace CalculatorApp
         }
 
         public ICommand HistoryButtonPressed { get; }
+
+        public Uno.UI.DataBinding.ManagedWeakReference WeakReference { get; }
 
         private void OnModelChanged(StandardCalculatorViewModel oldModel, StandardCalculatorViewModel newModel)
         {
@@ -84,6 +87,43 @@ namespace CalculatorApp
 
         private void OnContextCanceled(UIElement sender, RoutedEventArgs e)
         {
+        }
+
+        /// <summary>A tap on the history flyout outside the list closes it.</summary>
+        private void OnHistoryFlyOutTapped(object sender, TappedRoutedEventArgs e)
+        {
+            if (!IsWithin(e.OriginalSource, HistoryFlyout.Content))
+            {
+                HistoryFlyout.Hide();
+            }
+        }
+
+        /// <summary>A tap on the memory flyout outside the list closes it.</summary>
+        private void OnMemoryFlyOutTapped(object sender, TappedRoutedEventArgs e)
+        {
+            if (!IsWithin(e.OriginalSource, MemoryFlyout.Content))
+            {
+                MemoryFlyout.Hide();
+            }
+        }
+
+        private static bool IsWithin(object element, UIElement container)
+        {
+            for (var current = element as DependencyObject; current != null; current = (current as FrameworkElement)?.Parent)
+            {
+                if (current == container)
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>When the layout changes, the docked history and memory take over from the flyouts.</summary>
+        private void OnLayoutStateChanged(object sender, object e)
+        {
+            HistoryFlyout.Hide();
+            MemoryFlyout.Hide();
         }
 
         private void HistoryFlyout_Opened(object sender, object e)

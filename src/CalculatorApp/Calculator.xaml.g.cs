@@ -34,6 +34,7 @@ namespace CalculatorApp
 		/// </summary>
 		private void InitializeComponent()
 		{
+			InitializeResources();
 			var root = new global::Windows.UI.Xaml.Controls.Grid
 			{
 				RowDefinitions = {
@@ -57,8 +58,83 @@ namespace CalculatorApp
 				}
 			};
 			_RowMemoryControlsSubject.ElementInstance = RowMemoryControls;
-			Content = root;
+			global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(root, new[] { CreateLayoutStates(), CreateResultsStates() });
 			HistoryFlyout.Content = CreateHistoryList();
+			Content = new global::Windows.UI.Xaml.Controls.Grid
+			{
+				ColumnDefinitions = {
+					new global::Windows.UI.Xaml.Controls.ColumnDefinition{ Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star) },
+					new global::Windows.UI.Xaml.Controls.ColumnDefinition{ Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto) }
+				},
+				Children = { root, CreateDockPivot() }
+			};
+		}
+
+		/// <summary>
+		/// The templates and styles the calculator's parts look up: the expression tokens, the flyout
+		/// presenters and the docked pivot's parts. Each tree is built by a builder of its own, whose
+		/// fields name that tree's parts.
+		/// </summary>
+		private void InitializeResources()
+		{
+			Resources["ExpressionItemTemplate"] = new global::Windows.UI.Xaml.DataTemplate(this, owner => new _Calculator_260092c4bc314459b65effad8a90e729_CalculatorAppCalculatorSC2().Build(owner));
+			Resources["ExpressionTextBoxTemplate"] = new global::Windows.UI.Xaml.Controls.ControlTemplate(this, owner => new _Calculator_260092c4bc314459b65effad8a90e729_CalculatorAppCalculatorSC3().Build(owner));
+			Resources["OperatorTokenTemplate"] = new global::Windows.UI.Xaml.Controls.ControlTemplate(this, owner => new _Calculator_260092c4bc314459b65effad8a90e729_CalculatorAppCalculatorSC4().Build(owner));
+			Resources["MemoryFlyoutStyle"] = TemplateStyle(typeof(global::Windows.UI.Xaml.Controls.FlyoutPresenter), owner => new _Calculator_260092c4bc314459b65effad8a90e729_CalculatorAppCalculatorSC7().Build(owner));
+			Resources["HistoryFlyoutStyle"] = TemplateStyle(typeof(global::Windows.UI.Xaml.Controls.FlyoutPresenter), owner => new _Calculator_260092c4bc314459b65effad8a90e729_CalculatorAppCalculatorSC8().Build(owner));
+			Resources[typeof(global::Windows.UI.Xaml.Controls.PivotItem)] = TemplateStyle(typeof(global::Windows.UI.Xaml.Controls.PivotItem), owner => new _Calculator_260092c4bc314459b65effad8a90e729_CalculatorAppCalculatorSC9().Build(owner));
+			Resources["NextTemplate"] = new global::Windows.UI.Xaml.Controls.ControlTemplate(this, owner => new _Calculator_260092c4bc314459b65effad8a90e729_CalculatorAppCalculatorSC10().Build(owner));
+			Resources["PreviousTemplate"] = new global::Windows.UI.Xaml.Controls.ControlTemplate(this, owner => new _Calculator_260092c4bc314459b65effad8a90e729_CalculatorAppCalculatorSC11().Build(owner));
+			Resources["DockPivotStyle"] = TemplateStyle(typeof(global::Windows.UI.Xaml.Controls.Pivot), owner => new _Calculator_260092c4bc314459b65effad8a90e729_CalculatorAppCalculatorSC12().Build(owner));
+			Resources[typeof(global::Windows.UI.Xaml.Controls.Primitives.PivotHeaderItem)] = TemplateStyle(typeof(global::Windows.UI.Xaml.Controls.Primitives.PivotHeaderItem), owner => new _Calculator_260092c4bc314459b65effad8a90e729_CalculatorAppCalculatorSC13().Build(owner));
+		}
+
+		private global::Windows.UI.Xaml.Style TemplateStyle(global::System.Type targetType, global::Windows.UI.Xaml.FrameworkTemplateBuilder builder)
+			=> new global::Windows.UI.Xaml.Style(targetType) { Setters = { new global::Windows.UI.Xaml.Setter(TemplateProperty, new global::Windows.UI.Xaml.Controls.ControlTemplate(this, builder)) } };
+
+		/// <summary>The history and the memorized numbers, docked beside the calculator.</summary>
+		private global::Windows.UI.Xaml.Controls.Pivot CreateDockPivot()
+		{
+			var pivot = new global::Windows.UI.Xaml.Controls.Pivot
+			{
+				Name = "DockPivot",
+				Style = FindDisplayStyle("DockPivotStyle"),
+				Items = {
+					new global::Windows.UI.Xaml.Controls.PivotItem{ Name = "HistoryPivotItem", Header = "History", Content = CreateHistoryList() },
+					new global::Windows.UI.Xaml.Controls.PivotItem{ Name = "MemoryPivotItem", Header = "Memory", Content = CreateMemoryList() }
+				}
+			};
+			global::Windows.UI.Xaml.Controls.Grid.SetColumn(pivot, 1);
+			global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(pivot, "DockPivot");
+			return pivot;
+		}
+
+		/// <summary>The layout the memory keys take: DefaultLayout, filled once when first entered.</summary>
+		private global::Windows.UI.Xaml.VisualStateGroup CreateLayoutStates()
+		{
+			var defaultLayout = new global::Windows.UI.Xaml.VisualState { StateTriggers = { new global::Windows.UI.Xaml.AdaptiveTrigger { MinWindowWidth = 0 } } };
+			var builder = new bm { c95 = defaultLayout, akj = new InitializeComponent_BuildLocals { act = this } };
+			global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(defaultLayout, builder.ApplyDefaultLayoutState);
+			return new global::Windows.UI.Xaml.VisualStateGroup { Name = "LayoutVisualStates", States = { defaultLayout } };
+		}
+
+		/// <summary>The result's size states, by mode and window size.</summary>
+		private global::Windows.UI.Xaml.VisualStateGroup CreateResultsStates()
+		{
+			var group = new global::Windows.UI.Xaml.VisualStateGroup { Name = "ResultsStates" };
+			var resultsL = new ResultsLStateBuilder { visualState = new global::Windows.UI.Xaml.VisualState() };
+			var resultsProgM = new ResultsProgMStateBuilder { visualState = new global::Windows.UI.Xaml.VisualState() };
+			var resultsSciM = new ResultsSciMStateBuilder { visualState = new global::Windows.UI.Xaml.VisualState() };
+			var resultsS = new ResultsSStateBuilder { visualState = new global::Windows.UI.Xaml.VisualState() };
+			resultsL.Build();
+			resultsProgM.Build();
+			resultsSciM.Build();
+			resultsS.Build();
+			group.States.Add(resultsL.visualState);
+			group.States.Add(resultsProgM.visualState);
+			group.States.Add(resultsSciM.visualState);
+			group.States.Add(resultsS.visualState);
+			return group;
 		}
 
 		private global::CalculatorApp.HistoryList CreateHistoryList()
@@ -86,7 +162,7 @@ namespace CalculatorApp
 						global::Windows.UI.Xaml.Controls.Grid.SetColumn(c, 5);
 						global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(c, "MemoryButton");
 						c.Click += (sender, e) => global::Windows.UI.Xaml.Controls.Primitives.FlyoutBase.ShowAttachedFlyout(MemoryButton);
-						MemoryFlyout = new global::Windows.UI.Xaml.Controls.Flyout{ Placement = global::Windows.UI.Xaml.Controls.Primitives.FlyoutPlacementMode.Full, Content = CreateMemoryList() };
+						MemoryFlyout = new global::Windows.UI.Xaml.Controls.Flyout{ Placement = global::Windows.UI.Xaml.Controls.Primitives.FlyoutPlacementMode.Full, Content = CreateMemoryList(), FlyoutPresenterStyle = FindDisplayStyle("MemoryFlyoutStyle") };
 						global::Windows.UI.Xaml.Controls.Primitives.FlyoutBase.SetAttachedFlyout(c, MemoryFlyout);
 					})
 				}

@@ -8,10 +8,17 @@
 namespace CalculatorApp {
 	public sealed partial class Calculator : global::Windows.UI.Xaml.Controls.UserControl {
 		private partial class _Calculator_260092c4bc314459b65effad8a90e729_CalculatorAppCalculatorSC12 {
-			internal sealed partial class om {
+			internal sealed partial class PivotTemplateBuilder {
+				private global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler32 ekk, ekn;
+				private global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler33 ekl, eko, eks, ekt, eku, ekv, ekx, eky;
+				internal void emv(global::Windows.UI.Xaml.VisualState state) => owner.RegisterNextButtonVisible(nameScope, state);
+				internal void emy(global::Windows.UI.Xaml.VisualStateGroup group) => owner.RegisterNavigationButtonsVisibility(nameScope, group);
+				internal void emz(global::Windows.UI.Xaml.VisualState state) => owner.RegisterHeaderDynamic(nameScope, state);
+				internal void ena(global::Windows.UI.Xaml.VisualState state) => owner.RegisterHeaderStatic(nameScope, state);
+				internal void end(global::Windows.UI.Xaml.VisualStateGroup group) => owner.RegisterHeaderStates(nameScope, group);
 				internal void eme(global::Windows.UI.Xaml.Controls.Grid c207) {
 					nameScope.RegisterName("RootElement", c207);
-					ekj.RootElement = c207;
+					owner.RootElement = c207;
 					c207.SetBinding(global::Windows.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "HorizontalAlignment", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 					c207.SetBinding(global::Windows.UI.Xaml.FrameworkElement.VerticalAlignmentProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "VerticalAlignment", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 					c207.SetBinding(global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
@@ -38,7 +45,7 @@ global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApply
 				}
 				internal void emf(global::Windows.UI.Xaml.VisualState c208) {
 					nameScope.RegisterName("Portrait", c208);
-					ekj.Portrait = c208;
+					owner.Portrait = c208;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c208, 
 					() => {
 						c208.Name = "Portrait";
@@ -53,18 +60,18 @@ global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApply
 				);
 				}
 				internal void emg(global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c209) {
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c209, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "PivotPortraitThemePadding", isThemeResourceExtension: true, isDeferredLoad: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-					ekj._component_5 = c209;
-					global::Windows.UI.Xaml.NameScope.SetNameScope(ekj._component_5, nameScope);
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c209, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "PivotPortraitThemePadding", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+					owner._component_5 = c209;
+					global::Windows.UI.Xaml.NameScope.SetNameScope(owner._component_5, nameScope);
 				}
 				internal void emh(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c210) {
 					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c210, "TitleContentControl");
-					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c210, ekj._TitleContentControlSubject);
+					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c210, owner._TitleContentControlSubject);
 					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c210, "Margin");
 				}
 				internal void emi(global::Windows.UI.Xaml.VisualState c211) {
 					nameScope.RegisterName("Landscape", c211);
-					ekj.Landscape = c211;
+					owner.Landscape = c211;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c211, 
 					() => {
 						c211.Name = "Landscape";
@@ -79,26 +86,26 @@ global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApply
 				);
 				}
 				internal void emj(global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c212) {
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c212, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "PivotLandscapeThemePadding", isThemeResourceExtension: true, isDeferredLoad: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-					ekj._component_6 = c212;
-					global::Windows.UI.Xaml.NameScope.SetNameScope(ekj._component_6, nameScope);
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c212, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "PivotLandscapeThemePadding", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+					owner._component_6 = c212;
+					global::Windows.UI.Xaml.NameScope.SetNameScope(owner._component_6, nameScope);
 				}
 				internal void emk(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c213) {
 					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c213, "TitleContentControl");
-					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c213, ekj._TitleContentControlSubject);
+					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c213, owner._TitleContentControlSubject);
 					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c213, "Margin");
 				}
 				internal void eml(global::Windows.UI.Xaml.VisualStateGroup c214) {
 					nameScope.RegisterName("Orientation", c214);
-					ekj.Orientation = c214;
+					owner.Orientation = c214;
 				}
 				internal void emm(global::Windows.UI.Xaml.VisualState c215) {
 					nameScope.RegisterName("NavigationButtonsHidden", c215);
-					ekj.NavigationButtonsHidden = c215;
+					owner.NavigationButtonsHidden = c215;
 				}
 				internal void emn(global::Windows.UI.Xaml.VisualState c216) {
 					nameScope.RegisterName("NavigationButtonsVisible", c216);
-					ekj.NavigationButtonsVisible = c216;
+					owner.NavigationButtonsVisible = c216;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c216, 
 					() => {
 						c216.Name = "NavigationButtonsVisible";
@@ -109,7 +116,7 @@ global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApply
 						f.KeyFrames.Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame { KeyTime = global::System.TimeSpan.FromTicks(0), Value = "1"});
 						e.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(f, eks ?? (eks = (global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c218) => {
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c218, "NextButton");
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c218, ekj._NextButtonSubject);
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c218, owner._NextButtonSubject);
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c218, "Opacity");
 						}
 						)
@@ -120,7 +127,7 @@ global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApply
 						t.KeyFrames.Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame { KeyTime = global::System.TimeSpan.FromTicks(0), Value = "True"});
 						s.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(t, ekt ?? (ekt = (global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c220) => {
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c220, "NextButton");
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c220, ekj._NextButtonSubject);
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c220, owner._NextButtonSubject);
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c220, "IsEnabled");
 						}
 						)
@@ -131,7 +138,7 @@ global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApply
 						by.KeyFrames.Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame { KeyTime = global::System.TimeSpan.FromTicks(0), Value = "1"});
 						at.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(by, eku ?? (eku = (global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c222) => {
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c222, "PreviousButton");
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c222, ekj._PreviousButtonSubject);
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c222, owner._PreviousButtonSubject);
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c222, "Opacity");
 						}
 						)
@@ -142,7 +149,7 @@ global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApply
 						@is.KeyFrames.Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame { KeyTime = global::System.TimeSpan.FromTicks(0), Value = "True"});
 						@in.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(@is, ekv ?? (ekv = (global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c224) => {
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c224, "PreviousButton");
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c224, ekj._PreviousButtonSubject);
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c224, owner._PreviousButtonSubject);
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c224, "IsEnabled");
 						}
 						)
@@ -154,7 +161,7 @@ global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApply
 				}
 				internal void ems(global::Windows.UI.Xaml.VisualState c225) {
 					nameScope.RegisterName("PreviousButtonVisible", c225);
-					ekj.PreviousButtonVisible = c225;
+					owner.PreviousButtonVisible = c225;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c225, 
 					() => {
 						c225.Name = "PreviousButtonVisible";
@@ -165,7 +172,7 @@ global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApply
 						f.KeyFrames.Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame { KeyTime = global::System.TimeSpan.FromTicks(0), Value = "1"});
 						e.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(f, ekx ?? (ekx = (global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c227) => {
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c227, "PreviousButton");
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c227, ekj._PreviousButtonSubject);
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c227, owner._PreviousButtonSubject);
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c227, "Opacity");
 						}
 						)
@@ -176,7 +183,7 @@ global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApply
 						t.KeyFrames.Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame { KeyTime = global::System.TimeSpan.FromTicks(0), Value = "True"});
 						s.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(t, eky ?? (eky = (global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c229) => {
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c229, "PreviousButton");
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c229, ekj._PreviousButtonSubject);
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c229, owner._PreviousButtonSubject);
 							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c229, "IsEnabled");
 						}
 						)

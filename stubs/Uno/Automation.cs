@@ -4,6 +4,8 @@ using Windows.UI.Xaml.Automation.Peers;
 namespace Windows.UI.Xaml.Automation.Peers
 {
 	public enum AutomationHeadingLevel { None, Level1, Level2, Level3, Level4, Level5, Level6, Level7, Level8, Level9 }
+
+	public enum AccessibilityView { Raw, Control, Content }
 }
 
 namespace Windows.UI.Xaml.Automation
@@ -23,6 +25,9 @@ namespace Windows.UI.Xaml.Automation
 		public static string GetName(DependencyObject element) => (string)element.GetValue(NameProperty);
 
 		public static void SetName(DependencyObject element, string value) => element.SetValue(NameProperty, value);
+
+		/// <summary>Which views of the automation tree show the element; the text host shows every named element.</summary>
+		public static void SetAccessibilityView(DependencyObject element, AccessibilityView value) { }
 
 		public static void SetHeadingLevel(DependencyObject element, AutomationHeadingLevel value) => element.SetValue(HeadingLevelProperty, value);
 	}

@@ -162,7 +162,7 @@ namespace Windows.UI.Xaml.Controls
 	{
 	}
 
-	public class Border : FrameworkElement
+	public partial class Border : FrameworkElement
 	{
 		public static DependencyProperty ChildProperty { get; } = DependencyProperty.Register(nameof(Child), typeof(UIElement), typeof(Border), null,
 			(d, e) => ((UIElement)d).ReplaceChild(e.OldValue, e.NewValue));
@@ -185,7 +185,7 @@ namespace Windows.UI.Xaml.Controls
 		}
 	}
 
-	public class TextBlock : FrameworkElement
+	public partial class TextBlock : FrameworkElement
 	{
 		public static DependencyProperty TextProperty { get; } = DependencyProperty.Register(nameof(Text), typeof(string), typeof(TextBlock), new PropertyMetadata(""));
 

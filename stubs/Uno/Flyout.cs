@@ -81,10 +81,17 @@ namespace Windows.UI.Xaml.Controls
 {
 	public class Flyout : Primitives.FlyoutBase
 	{
+		FlyoutPresenter presenter;
+
 		public UIElement Content { get; set; }
 
-		internal override UIElement PresentedContent => Content;
-
+		/// <summary>The flyout's content is shown in a presenter that takes this style.</summary>
 		public Style FlyoutPresenterStyle { get; set; }
+
+		internal override UIElement PresentedContent => presenter ??= new FlyoutPresenter { Content = Content, Style = FlyoutPresenterStyle };
+	}
+
+	public class FlyoutPresenter : ContentControl
+	{
 	}
 }

@@ -41,6 +41,9 @@ namespace Windows.UI.Xaml.Controls
 
 		internal override IEnumerable<UIElement> ContentChildren => containers;
 
+		/// <summary>The item containers, in order.</summary>
+		internal IReadOnlyList<UIElement> Containers => containers;
+
 		void OnItemsSourceChanged(object oldSource, object newSource)
 		{
 			if (oldSource is INotifyCollectionChanged oldNotifier)
@@ -100,7 +103,7 @@ namespace Windows.UI.Xaml.Controls
 
 		/// <summary>The text a user sees for an item: itself when a string, else a string Content.</summary>
 		internal static string TextOf(object item)
-			=> item as string ?? ((item as ContentControl)?.Content as string) ?? ((item as TextBlock)?.Text) ?? item?.ToString();
+			=> item as string ?? ((item as ContentControl)?.Content as string) ?? ((item as PivotItem)?.Header as string) ?? ((item as TextBlock)?.Text) ?? item?.ToString();
 	}
 
 	public sealed class ItemCollection : ObservableCollection<object>
@@ -165,6 +168,72 @@ namespace Windows.UI.Xaml.Controls
 	{
 	}
 
+	public class PivotItem : ContentControl
+	{
+		public object Header { get; set; }
+	}
+
+	/// <summary>
+	/// Shows one of its items at a time; its template's "Header" panel holds a header item for each,
+	/// and a tap on a header, or a selection, shows that item.
+	/// </summary>
+	public class Pivot : Primitives.Selector
+	{
+		readonly List<Primitives.PivotHeaderItem> headers = new();
+
+		public Pivot() => SelectionChanged += (sender, e) => UpdateSelection();
+
+		public object Title { get; set; }
+
+		internal override ContentControl GetContainerForItemOverride() => new PivotItem();
+
+		internal override void OnItemsChanged()
+		{
+			base.OnItemsChanged();
+			if (SelectedIndex < 0 && Items.Count > 0)
+			{
+				SelectedIndex = 0;
+			}
+			UpdateSelection();
+		}
+
+		internal override void OnTemplateApplied()
+		{
+			headers.Clear();
+			if (NameScope.GetNameScope(TemplateRoot)?.FindName("Header") is Primitives.PivotHeaderPanel panel)
+			{
+				panel.Children.Clear();
+				foreach (var container in Containers)
+				{
+					var header = new Primitives.PivotHeaderItem { Content = (container as PivotItem)?.Header };
+					header.Tapped += (sender, e) => SelectedIndex = headers.IndexOf(header);
+					headers.Add(header);
+					panel.Children.Add(header);
+				}
+			}
+			UpdateSelection();
+		}
+
+		// The header items' templates are in place once the pivot is loaded.
+		internal override void OnLoaded()
+		{
+			base.OnLoaded();
+			UpdateSelection();
+		}
+
+		void UpdateSelection()
+		{
+			for (int i = 0; i < Containers.Count; i++)
+			{
+				Containers[i].Visibility = i == SelectedIndex ? Visibility.Visible : Visibility.Collapsed;
+				if (i < headers.Count)
+				{
+					VisualStateManager.GoToState(headers[i], i == SelectedIndex ? "Selected" : "Unselected", false);
+				}
+			}
+		}
+	}
+
 	public class ComboBox : Primitives.Selector
 	{
 		internal override ContentControl GetContainerForItemOverride() => new ComboBoxItem();
@@ -178,6 +247,10 @@ namespace Windows.UI.Xaml.Controls
 namespace Windows.UI.Xaml.Controls.Primitives
 {
 	public class SelectorItem : ContentControl
+	{
+	}
+
+	public class PivotHeaderItem : ContentControl
 	{
 	}
 

@@ -12,6 +12,9 @@ namespace Windows.UI.Xaml
 
 		readonly Dictionary<string, object> names = new();
 
+		/// <summary>The element whose names the scope holds.</summary>
+		public DependencyObject Owner { get; set; }
+
 		/// <summary>Registers an object under a name; an empty name registers nothing and a repeated name takes the newer object.</summary>
 		public void RegisterName(string name, object scopedElement)
 		{

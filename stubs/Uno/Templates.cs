@@ -86,7 +86,11 @@ namespace Windows.UI.Xaml.Controls
 			}
 			templateRoot = Template.Build(this);
 			AddChild(templateRoot);
+			OnTemplateApplied();
 		}
+
+		/// <summary>Called when the template's tree has been built, for the control to find its parts.</summary>
+		internal virtual void OnTemplateApplied() { }
 
 		internal override void OnLoading()
 		{

@@ -137,7 +137,7 @@ namespace Windows.UI.Xaml
 		}
 	}
 
-	public class FrameworkElement : UIElement
+	public partial class FrameworkElement : UIElement
 	{
 		public static DependencyProperty DataContextProperty { get; } = DependencyProperty.RegisterInherited(nameof(DataContext), typeof(object), typeof(FrameworkElement));
 
@@ -191,6 +191,11 @@ namespace Windows.UI.Xaml
 
 		internal override void OnLoading()
 		{
+			// An element with no style takes the implicit one: the style its resources hold under its type.
+			if (Style == null && FindResource(GetType()) is Style implicitStyle)
+			{
+				Style = implicitStyle;
+			}
 			Loading?.Invoke(this, null);
 			foreach (var expression in Bindings.ToList())
 			{

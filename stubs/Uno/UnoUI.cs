@@ -22,6 +22,14 @@ namespace Uno.UI
 		}
 	}
 
+	public static class FrameworkElementHelper
+	{
+		static readonly ConditionalWeakTable<DependencyObject, List<object>> references = new();
+
+		/// <summary>Keeps reference alive as long as owner.</summary>
+		public static void AddObjectReference(DependencyObject owner, object reference) => references.GetOrCreateValue(owner).Add(reference);
+	}
+
 	public sealed class ResourceResolverSingleton
 	{
 		// The resource keys applied to each object, so that they can be looked up again.
@@ -159,5 +167,32 @@ namespace Windows.ApplicationModel.Resources
 
 		internal IEnumerable<(string, string)> Entries(string prefix)
 			=> strings.Where(e => e.Key.StartsWith(prefix, StringComparison.Ordinal)).Select(e => (e.Key, e.Value));
+	}
+}
+
+namespace Uno.UI.DataBinding
+{
+	public interface IWeakReferenceProvider
+	{
+		ManagedWeakReference WeakReference { get; }
+	}
+
+	public sealed class ManagedWeakReference
+	{
+		readonly WeakReference<object> reference;
+
+		public ManagedWeakReference(object target) => reference = new WeakReference<object>(target);
+
+		/// <summary>The object, or null once it has been collected.</summary>
+		public object Target => reference.TryGetTarget(out var target) ? target : null;
+	}
+}
+
+namespace Uno.UI.Helpers.Xaml
+{
+	public static class SetterExtensions
+	{
+		/// <summary>Marks a setter's value as a theme resource, to be looked up again on a theme change; the one theme here never changes.</summary>
+		public static Setter ApplyThemeResourceUpdateValues(this Setter setter, string themeResourceKey, object context, bool isThemeResourceExtension = true, bool isHotReloadSupported = false) => setter;
 	}
 }

@@ -65,7 +65,9 @@ namespace Windows.UI.Xaml
 
 		public string Name { get; set; }
 
-		public IList<SetterBase> Setters { get; } = new List<SetterBase>();
+		public IList<SetterBase> Setters { get; } = new DependencyObjectCollection<SetterBase>();
+
+		public Media.Animation.Storyboard Storyboard { get; set; }
 
 		public IList<StateTriggerBase> StateTriggers { get; } = new List<StateTriggerBase>();
 
@@ -82,6 +84,14 @@ namespace Windows.UI.Xaml
 					yield return (target, property, setter.Value);
 				}
 			}
+			foreach (var (animated, path, value) in Storyboard?.FinalValues() ?? Enumerable.Empty<(object, string, object)>())
+			{
+				var (target, property) = new TargetPropertyPath(animated, new PropertyPath(path ?? "")).Resolve();
+				if (target != null && property != null)
+				{
+					yield return (target, property, value);
+				}
+			}
 		}
 	}
 
@@ -90,6 +100,8 @@ namespace Windows.UI.Xaml
 		public string Name { get; set; }
 
 		public IList<VisualState> States { get; } = new List<VisualState>();
+
+		public IList<VisualTransition> Transitions { get; } = new List<VisualTransition>();
 
 		internal VisualState CurrentState { get; set; }
 	}
@@ -144,6 +156,7 @@ namespace Windows.UI.Xaml
 			{
 				target.SetStateValue(property, value);
 			}
+			state.Storyboard?.RaiseCompleted();
 		}
 
 		/// <summary>

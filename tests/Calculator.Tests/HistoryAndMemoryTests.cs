@@ -18,9 +18,9 @@ namespace Calculator.Tests
 				+ "show\nselect HistoryListView 1\n" + Press("plusButton", "num1Button", "equalButton") + "show\n"
 				+ Press("HistoryButton", "ClearHistory") + "show\n" + Press("equalButton", "HistoryButton") + "show\n");
 			var shows = output.Split("ListView #NavView");
-			var history = shows[1].Substring(shows[1].IndexOf("HistoryList #HistoryList"));
+			var history = shows[1].Substring(shows[1].IndexOf("\nHistoryList #HistoryList"));
 			Assert.Contains("TextBlock #ExprTextBlock \"3 × 4 =\" (3 × 4 =)\n        TextBlock #ResultTextBlock \"12\" (12)\n        TextBlock #ExprTextBlock \"1 + 2 =\"", history);
-			Assert.DoesNotContain("HistoryList", shows[2]);
+			Assert.DoesNotContain("\nHistoryList", shows[2]);
 			Assert.Contains("TextBlock #DisplayValueText \"4\"", shows[2]);
 			Assert.Contains("TextBlock #ExpressionTokens \"3 + 1 =\"", shows[2]);
 			Assert.Contains("TextBlock #HistoryEmpty \"There's no history yet\"", shows[3]);
@@ -42,6 +42,23 @@ namespace Calculator.Tests
 			Assert.Contains("[selected: Scientific]", shows[3]);
 			Assert.Contains("TextBlock #DisplayValueText \"9\"", shows[4]);
 			Assert.DoesNotContain("MemoryItemValue", shows[4]);
+		}
+
+		[Fact]
+		public void DockedPivotShowsHistoryOrMemoryAndAFlyoutClosesOnATapBesideItsList()
+		{
+			var output = HostTests.Run(Press("num7Button", "memButton", "equalButton") + "show\nselect DockPivot Memory\nshow\n"
+				+ Press("HistoryButton", "ExprTextBlock") + "show\n" + Press("CustomTitleBar") + "show\n");
+			var shows = output.Split("ListView #NavView");
+			Assert.Contains("ContentPresenter #ContentPresenter \"History\"\n                  Rectangle #SelectedPipe", shows[1]);
+			Assert.Contains("PivotItem #HistoryPivotItem", shows[1]);
+			Assert.DoesNotContain("MemoryItemValue", shows[1]);
+			Assert.Contains("ContentPresenter #ContentPresenter \"Memory\"\n                  Rectangle #SelectedPipe", shows[2]);
+			Assert.Contains("PivotItem #MemoryPivotItem\n                ListView #MemoryListView\n                  TextBlock #MemoryItemValue \"7\"", shows[2]);
+			Assert.DoesNotContain("ExprTextBlock", shows[2]);
+			Assert.Contains("\nHistoryList #HistoryList", shows[3]);
+			Assert.Contains("Border #CustomTitleBar", shows[3]);
+			Assert.DoesNotContain("\nHistoryList #HistoryList", shows[4]);
 		}
 
 		[Fact]

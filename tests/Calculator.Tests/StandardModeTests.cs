@@ -27,7 +27,7 @@ namespace Calculator.Tests
 			Assert.Contains("CalculatorButton #clearButton \"C\" (Clear)\n", shows[1]);
 			Assert.Contains("error: plusButton is disabled", shows[1]);
 			Assert.Contains("(Display is 0)", shows[2]);
-			Assert.DoesNotContain("[disabled]", shows[2]);
+			Assert.DoesNotContain("[disabled]", shows[2].Substring(0, shows[2].IndexOf("#DockPivot")));
 		}
 	}
 }

@@ -134,7 +134,7 @@ namespace Uno.UI.Runtime.Skia.Gtk
 			{
 				return Do(() => selector.ClickItem(selector.ItemFromContainer(element)));
 			}
-			return "cannot be clicked";
+			return Do(element.RaiseTapped);
 		}
 
 		static string Select(UIElement element, string text)

@@ -1,0 +1,149 @@
+namespace CalculatorApp
+{
+	public sealed partial class Calculator : global::Windows.UI.Xaml.Controls.UserControl
+	{
+		/// <summary>The Pivot's "previous" arrow button: a bordered arrow that recolours on PointerOver and Pressed.</summary>
+		private partial class _Calculator_260092c4bc314459b65effad8a90e729_CalculatorAppCalculatorSC11
+		{
+			public global::Windows.UI.Xaml.UIElement Build(object __ResourceOwner_187)
+			{
+				var __nameScope = new global::Windows.UI.Xaml.NameScope();
+				var __BuildLocals = new oj { nameScope = __nameScope, eiv = this };
+				var r = global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.Border() { IsParsing = true, Name = @"Root", Child =
+					global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.FontIcon() { IsParsing = true, Name = @"Arrow", HorizontalAlignment=global::Windows.UI.Xaml.HorizontalAlignment.Center, VerticalAlignment=global::Windows.UI.Xaml.VerticalAlignment.Center, FontSize=12, Glyph="\uE0E2", MirroredWhenRightToLeft=true, UseLayoutRounding=false }, __BuildLocals.ArrowApply)}, __BuildLocals.ejn);
+				r.Loading += __BuildLocals.eke;
+				if (global::Windows.UI.Xaml.NameScope.GetNameScope(r) == null)
+				{
+					global::Windows.UI.Xaml.NameScope.SetNameScope(r, __nameScope);
+					__nameScope.Owner = r;
+				}
+				global::Uno.UI.FrameworkElementHelper.AddObjectReference(r, this);
+				return r;
+			}
+
+			private global::Windows.UI.Xaml.Controls.FontIcon _component_0;
+			private global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame _component_1, _component_2, _component_3, _component_4, _component_5, _component_6;
+			private global::Windows.UI.Xaml.Controls.Border _component_7;
+			private global::Windows.UI.Xaml.VisualState Normal, PointerOver, Pressed;
+			private global::Windows.UI.Xaml.VisualStateGroup CommonStates;
+			private global::Windows.UI.Xaml.Data.ElementNameSubject _RootSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
+			private global::Windows.UI.Xaml.Data.ElementNameSubject _ArrowSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
+
+			private global::Windows.UI.Xaml.Controls.Border Root
+			{
+				get => (global::Windows.UI.Xaml.Controls.Border)_RootSubject.ElementInstance;
+				set => _RootSubject.ElementInstance = value;
+			}
+
+			private global::Windows.UI.Xaml.Controls.FontIcon Arrow
+			{
+				get => (global::Windows.UI.Xaml.Controls.FontIcon)_ArrowSubject.ElementInstance;
+				set => _ArrowSubject.ElementInstance = value;
+			}
+
+			internal sealed partial class oj
+			{
+				public global::Windows.UI.Xaml.NameScope nameScope;
+				public _Calculator_260092c4bc314459b65effad8a90e729_CalculatorAppCalculatorSC11 eiv;
+				public global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler32 eix, eiz, ejb, eje, ejg, eji;
+				public global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler33 eiy, eja, ejc, ejf, ejh, ejj;
+
+				internal void ArrowApply(global::Windows.UI.Xaml.Controls.FontIcon arrow)
+				{
+					nameScope.RegisterName(@"Arrow", arrow);
+					eiv.Arrow = arrow;
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(arrow, global::Windows.UI.Xaml.Controls.IconElement.ForegroundProperty, "PivotPreviousButtonForeground", isThemeResourceExtension: true, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(arrow, global::Windows.UI.Xaml.Controls.FontIcon.FontFamilyProperty, "SymbolThemeFontFamily", isThemeResourceExtension: true, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+					eiv._component_0 = arrow;
+					arrow.CreationComplete();
+				}
+			}
+		}
+
+		/// <summary>The Pivot's header items: the header text, and an accent pipe under the selected one.</summary>
+		private partial class _Calculator_260092c4bc314459b65effad8a90e729_CalculatorAppCalculatorSC13
+		{
+			public global::Windows.UI.Xaml.UIElement Build(object __ResourceOwner_192)
+			{
+				var __nameScope = new global::Windows.UI.Xaml.NameScope();
+				var __BuildLocals = new ow { nameScope = __nameScope, enu = this };
+				var translateTransform = new global::Windows.UI.Xaml.Media.TranslateTransform();
+				__nameScope.RegisterName("ContentPresenterTranslateTransform", translateTransform);
+				_ContentPresenterTranslateTransformSubject.ElementInstance = translateTransform;
+				var r = global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.Grid() { IsParsing = true, Name = @"Grid", Children = {
+					global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.ContentPresenter() { IsParsing = true, Name = @"ContentPresenter", RenderTransform = translateTransform }, __BuildLocals.eop),
+					global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle() { IsParsing = true, Name = @"SelectedPipe", Height = 2, VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Bottom, Visibility = global::Windows.UI.Xaml.Visibility.Collapsed }, __BuildLocals.eoq)
+				}}, __BuildLocals.eor);
+				r.Loading += (sender, e) => global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_1);
+				if (global::Windows.UI.Xaml.NameScope.GetNameScope(r) == null)
+				{
+					global::Windows.UI.Xaml.NameScope.SetNameScope(r, __nameScope);
+					__nameScope.Owner = r;
+				}
+				global::Uno.UI.FrameworkElementHelper.AddObjectReference(r, this);
+				return r;
+			}
+
+			private global::Windows.UI.Xaml.Shapes.Rectangle _component_1;
+			private global::Windows.UI.Xaml.Media.Animation.DoubleAnimation _component_2;
+			private global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame _component_3, _component_4;
+			private global::Windows.UI.Xaml.VisualState Disabled, Unselected, UnselectedLocked, Selected, UnselectedPointerOver, SelectedPointerOver, UnselectedPressed, SelectedPressed, Focused, Unfocused;
+			private global::Windows.UI.Xaml.VisualStateGroup SelectionStates, FocusStates;
+			private global::Windows.UI.Xaml.Data.ElementNameSubject _ContentPresenterSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
+			private global::Windows.UI.Xaml.Data.ElementNameSubject _SelectedPipeSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
+			private global::Windows.UI.Xaml.Data.ElementNameSubject _GridSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
+			private global::Windows.UI.Xaml.Data.ElementNameSubject _ContentPresenterTranslateTransformSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
+
+			private global::Windows.UI.Xaml.Controls.ContentPresenter ContentPresenter
+			{
+				get => (global::Windows.UI.Xaml.Controls.ContentPresenter)_ContentPresenterSubject.ElementInstance;
+				set => _ContentPresenterSubject.ElementInstance = value;
+			}
+
+			private global::Windows.UI.Xaml.Shapes.Rectangle SelectedPipe
+			{
+				get => (global::Windows.UI.Xaml.Shapes.Rectangle)_SelectedPipeSubject.ElementInstance;
+				set => _SelectedPipeSubject.ElementInstance = value;
+			}
+
+			private global::Windows.UI.Xaml.Controls.Grid Grid
+			{
+				get => (global::Windows.UI.Xaml.Controls.Grid)_GridSubject.ElementInstance;
+				set => _GridSubject.ElementInstance = value;
+			}
+
+			internal sealed partial class ow
+			{
+				public global::Windows.UI.Xaml.NameScope nameScope;
+				public _Calculator_260092c4bc314459b65effad8a90e729_CalculatorAppCalculatorSC13 enu;
+				public global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler43 enx;
+				public global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler33 enz, eob, eod;
+				public global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler32 eoa, eoc;
+
+				// The pressed and pointer-over states keep the look of the selection state they come from.
+				internal void epd(global::Windows.UI.Xaml.VisualState state) => RegisterState("SelectedPointerOver", enu.SelectedPointerOver = state);
+				internal void epe(global::Windows.UI.Xaml.VisualState state) => RegisterState("UnselectedPressed", enu.UnselectedPressed = state);
+				internal void epf(global::Windows.UI.Xaml.VisualState state) => RegisterState("SelectedPressed", enu.SelectedPressed = state);
+				internal void epg(global::Windows.UI.Xaml.VisualStateGroup group) => nameScope.RegisterName("SelectionStates", enu.SelectionStates = group);
+				internal void eph(global::Windows.UI.Xaml.VisualState state) => RegisterState("Focused", enu.Focused = state);
+				internal void epi(global::Windows.UI.Xaml.VisualState state) => RegisterState("Unfocused", enu.Unfocused = state);
+				internal void epj(global::Windows.UI.Xaml.VisualStateGroup group) => nameScope.RegisterName("FocusStates", enu.FocusStates = group);
+
+				void RegisterState(string name, global::Windows.UI.Xaml.VisualState state) => nameScope.RegisterName(name, state);
+			}
+		}
+
+		private sealed partial class bm
+		{
+			public global::Windows.UI.Xaml.VisualState c95;
+			public InitializeComponent_BuildLocals akj;
+		}
+
+		/// <summary>What the layout states' builders share: the calculator and the handler they cache.</summary>
+		private sealed class InitializeComponent_BuildLocals
+		{
+			public Calculator act;
+			public global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler24 aer;
+		}
+	}
+}
