@@ -1,11 +1,9 @@
 using System;
-using Uno.Extensions;
 using Uno.UI;
 using Uno.UI.DataBinding;
 using Uno.UI.Helpers.Xaml;
 using Uno.UI.Xaml;
 using Windows.Foundation;
-using Windows.Storage;
 using Windows.UI;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;

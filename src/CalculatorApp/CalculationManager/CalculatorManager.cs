@@ -8,8 +8,10 @@ namespace CalculationManager
 {
 	/// <summary>
 	/// The calculator's engine: takes one key at a time and keeps the number being typed, the
-	/// running result, the pending operator and the expression. Binary operators compute as they
-	/// go, left to right, so 1 + 2 × 3 = gives 9; = repeats the last operation when pressed again.
+	/// operations waiting for their right operand, the parentheses and the expression. Binary
+	/// operators compute as they go, left to right, so 1 + 2 × 3 = gives 9, unless UsesPrecedence
+	/// is set (scientific mode): then x^y and y√x go before × ÷ mod, which go before + −, and
+	/// 1 + 2 × 3 = gives 7. = repeats the last operation when pressed again.
 	/// </summary>
 	public sealed class CalculatorManager
 	{
@@ -20,13 +22,23 @@ namespace CalculationManager
 		string entry = "0";
 		string operandText;
 		double value;
-		double accumulated;
-		NumbersAndOperatorsEnum? pendingOperator;
+		// The operations waiting for their right operand, (left operand, operator); one list for
+		// each open parenthesis, the innermost last.
+		readonly List<List<(double left, NumbersAndOperatorsEnum op)>> pending = new List<List<(double, NumbersAndOperatorsEnum)>> { new List<(double, NumbersAndOperatorsEnum)>() };
+		// Where each open parenthesis stands in the tokens, and where the group just closed starts.
+		readonly List<int> openTokens = new List<int>();
+		int groupStart = -1;
 		(NumbersAndOperatorsEnum op, double operand)? lastOperation;
 		bool awaitingOperand;
 		bool afterEquals;
 
 		public CalculationError Error { get; private set; }
+
+		/// <summary>True in scientific mode: binary operators follow precedence.</summary>
+		public bool UsesPrecedence { get; set; }
+
+		/// <summary>The unit of the trigonometric keys: DegreeUnit, RadianUnit or GradianUnit.</summary>
+		public NumbersAndOperatorsEnum AngleUnit { get; private set; } = NumbersAndOperatorsEnum.DegreeUnit;
 
 		/// <summary>The memorized numbers, newest first.</summary>
 		public IReadOnlyList<double> MemorizedNumbers => memory;
@@ -91,7 +103,30 @@ namespace CalculationManager
 				case NumbersAndOperatorsEnum.Subtract:
 				case NumbersAndOperatorsEnum.Multiply:
 				case NumbersAndOperatorsEnum.Divide:
+				case NumbersAndOperatorsEnum.Power:
+				case NumbersAndOperatorsEnum.Root:
+				case NumbersAndOperatorsEnum.Mod:
 					BinaryOperator(command);
+					break;
+				case NumbersAndOperatorsEnum.OpenParenthesis:
+					OpenParenthesis();
+					break;
+				case NumbersAndOperatorsEnum.CloseParenthesis:
+					CloseParenthesis();
+					break;
+				case NumbersAndOperatorsEnum.Exp:
+					TypeExponent();
+					break;
+				case NumbersAndOperatorsEnum.Pi:
+					if (!IsInError)
+					{
+						ApplyToOperand(null, Math.PI, CalculationError.None);
+					}
+					break;
+				case NumbersAndOperatorsEnum.DegreeUnit:
+				case NumbersAndOperatorsEnum.RadianUnit:
+				case NumbersAndOperatorsEnum.GradianUnit:
+					AngleUnit = command;
 					break;
 				default:
 					UnaryOperator(command);
@@ -104,8 +139,11 @@ namespace CalculationManager
 			tokens.Clear();
 			entry = "0";
 			operandText = null;
-			value = accumulated = 0;
-			pendingOperator = null;
+			value = 0;
+			pending.Clear();
+			pending.Add(new List<(double, NumbersAndOperatorsEnum)>());
+			openTokens.Clear();
+			groupStart = -1;
 			lastOperation = null;
 			awaitingOperand = afterEquals = false;
 			Error = CalculationError.None;
@@ -120,7 +158,7 @@ namespace CalculationManager
 			Reset();
 			tokens.AddRange(expression.Split(' '));
 			entry = null;
-			value = accumulated = result;
+			value = result;
 			afterEquals = true;
 		}
 
@@ -169,6 +207,7 @@ namespace CalculationManager
 				entry = "0";
 				operandText = null;
 				awaitingOperand = false;
+				groupStart = -1;
 			}
 		}
 
@@ -186,7 +225,7 @@ namespace CalculationManager
 		void TypeDecimal()
 		{
 			StartEntry();
-			if (!entry.Contains('.'))
+			if (!entry.Contains('.') && !entry.Contains('e'))
 			{
 				entry += ".";
 			}
@@ -213,7 +252,7 @@ namespace CalculationManager
 			}
 			else if (entry != null)
 			{
-				entry = entry.Substring(0, entry.Length - 1);
+				entry = entry.Substring(0, entry.Length - 1).TrimEnd('+', 'e');
 				if (entry.Length == 0 || entry == "-")
 				{
 					entry = "0";
@@ -260,7 +299,106 @@ namespace CalculationManager
 				case NumbersAndOperatorsEnum.Invert:
 					ApplyToOperand("1/", 1 / value, value == 0 ? CalculationError.DivideByZero : CalculationError.None);
 					break;
+				case NumbersAndOperatorsEnum.Sin:
+					ApplyToOperand("sin", Math.Round(Math.Sin(ToRadians(value)), 15), CalculationError.None);
+					break;
+				case NumbersAndOperatorsEnum.Cos:
+					ApplyToOperand("cos", Math.Round(Math.Cos(ToRadians(value)), 15), CalculationError.None);
+					break;
+				case NumbersAndOperatorsEnum.Tan:
+					// The tangent of a right angle, and of every odd multiple of it, has no value.
+					var quarterTurns = AngleUnit == NumbersAndOperatorsEnum.RadianUnit ? 0.5 : value / (AngleUnit == NumbersAndOperatorsEnum.DegreeUnit ? 90 : 100);
+					ApplyToOperand("tan", Math.Round(Math.Tan(ToRadians(value)), 15), Math.Abs(quarterTurns % 2) == 1 ? CalculationError.InvalidInput : CalculationError.None);
+					break;
+				case NumbersAndOperatorsEnum.Sinh:
+					ApplyToOperand("sinh", Math.Sinh(value), CalculationError.None);
+					break;
+				case NumbersAndOperatorsEnum.Cosh:
+					ApplyToOperand("cosh", Math.Cosh(value), CalculationError.None);
+					break;
+				case NumbersAndOperatorsEnum.Tanh:
+					ApplyToOperand("tanh", Math.Tanh(value), CalculationError.None);
+					break;
+				case NumbersAndOperatorsEnum.InvSin:
+					ApplyToOperand("sin⁻¹", FromRadians(Math.Asin(value)), Math.Abs(value) > 1 ? CalculationError.InvalidInput : CalculationError.None);
+					break;
+				case NumbersAndOperatorsEnum.InvCos:
+					ApplyToOperand("cos⁻¹", FromRadians(Math.Acos(value)), Math.Abs(value) > 1 ? CalculationError.InvalidInput : CalculationError.None);
+					break;
+				case NumbersAndOperatorsEnum.InvTan:
+					ApplyToOperand("tan⁻¹", FromRadians(Math.Atan(value)), CalculationError.None);
+					break;
+				case NumbersAndOperatorsEnum.InvSinh:
+					ApplyToOperand("sinh⁻¹", Math.Asinh(value), CalculationError.None);
+					break;
+				case NumbersAndOperatorsEnum.InvCosh:
+					ApplyToOperand("cosh⁻¹", Math.Acosh(value), value < 1 ? CalculationError.InvalidInput : CalculationError.None);
+					break;
+				case NumbersAndOperatorsEnum.InvTanh:
+					ApplyToOperand("tanh⁻¹", Math.Atanh(value), Math.Abs(value) >= 1 ? CalculationError.InvalidInput : CalculationError.None);
+					break;
+				case NumbersAndOperatorsEnum.PowerOf10:
+					ApplyToOperand("10^", Math.Pow(10, value), CalculationError.None);
+					break;
+				case NumbersAndOperatorsEnum.LogBase10:
+					ApplyToOperand("log", Math.Log10(value), value <= 0 ? CalculationError.InvalidInput : CalculationError.None);
+					break;
+				case NumbersAndOperatorsEnum.PowerOfE:
+					ApplyToOperand("e^", Math.Exp(value), CalculationError.None);
+					break;
+				case NumbersAndOperatorsEnum.LogBaseE:
+					ApplyToOperand("ln", Math.Log(value), value <= 0 ? CalculationError.InvalidInput : CalculationError.None);
+					break;
+				case NumbersAndOperatorsEnum.Factorial:
+					ApplyToOperand("fact", Factorial(value), value < 0 || value != Math.Floor(value) ? CalculationError.InvalidInput : CalculationError.None);
+					break;
+				case NumbersAndOperatorsEnum.Dms:
+					ApplyToOperand("dms", ToDms(value), CalculationError.None);
+					break;
+				case NumbersAndOperatorsEnum.Degrees:
+					ApplyToOperand("degrees", FromDms(value), CalculationError.None);
+					break;
 			}
+		}
+
+		double ToRadians(double angle) => AngleUnit switch
+		{
+			NumbersAndOperatorsEnum.DegreeUnit => angle * Math.PI / 180,
+			NumbersAndOperatorsEnum.GradianUnit => angle * Math.PI / 200,
+			_ => angle,
+		};
+
+		double FromRadians(double radians) => AngleUnit switch
+		{
+			NumbersAndOperatorsEnum.DegreeUnit => radians * 180 / Math.PI,
+			NumbersAndOperatorsEnum.GradianUnit => radians * 200 / Math.PI,
+			_ => radians,
+		};
+
+		static double Factorial(double n)
+		{
+			double result = 1;
+			for (var i = 2; i <= n && !double.IsInfinity(result); i++)
+			{
+				result *= i;
+			}
+			return result;
+		}
+
+		/// <summary>Degrees as degrees, minutes and seconds: 1.5 (one and a half degrees) is 1.30, one degree thirty minutes.</summary>
+		static double ToDms(double degrees)
+		{
+			var whole = Math.Truncate(degrees);
+			var minutes = (degrees - whole) * 60;
+			return whole + Math.Truncate(minutes) / 100 + (minutes - Math.Truncate(minutes)) * 60 / 10000;
+		}
+
+		/// <summary>Degrees, minutes and seconds as degrees: 1.30 is 1.5.</summary>
+		static double FromDms(double dms)
+		{
+			var whole = Math.Truncate(dms);
+			var minutes = Math.Round((dms - whole) * 100, 10);
+			return whole + Math.Truncate(minutes) / 60 + (minutes - Math.Truncate(minutes)) * 100 / 3600;
 		}
 
 		/// <summary>
@@ -273,7 +411,7 @@ namespace CalculationManager
 			{
 				return;
 			}
-			var result = pendingOperator is NumbersAndOperatorsEnum.Add or NumbersAndOperatorsEnum.Subtract ? accumulated * value / 100 : value / 100;
+			var result = Current.Count > 0 && Current[Current.Count - 1].op is NumbersAndOperatorsEnum.Add or NumbersAndOperatorsEnum.Subtract ? Current[Current.Count - 1].left * value / 100 : value / 100;
 			ApplyToOperand(null, result, CalculationError.None);
 		}
 
@@ -281,6 +419,12 @@ namespace CalculationManager
 		void ApplyToOperand(string function, double result, CalculationError error)
 		{
 			var operand = operandText ?? Format(value);
+			if (groupStart >= 0)
+			{
+				operand = string.Join(" ", tokens.Skip(groupStart));
+				tokens.RemoveRange(groupStart, tokens.Count - groupStart);
+				groupStart = -1;
+			}
 			if (afterEquals)
 			{
 				tokens.Clear();
@@ -292,6 +436,8 @@ namespace CalculationManager
 			SetResult(result, error);
 		}
 
+		List<(double left, NumbersAndOperatorsEnum op)> Current => pending[pending.Count - 1];
+
 		void BinaryOperator(NumbersAndOperatorsEnum op)
 		{
 			if (IsInError)
@@ -301,23 +447,98 @@ namespace CalculationManager
 			if (awaitingOperand)
 			{
 				tokens[tokens.Count - 1] = Symbol(op);
-				pendingOperator = op;
+				Current[Current.Count - 1] = (Current[Current.Count - 1].left, op);
 				return;
 			}
-			var operand = operandText ?? Format(value);
 			if (afterEquals)
 			{
 				tokens.Clear();
 				afterEquals = false;
 			}
-			tokens.Add(operand);
+			AddOperandToken();
 			tokens.Add(Symbol(op));
-			var (result, error) = pendingOperator is NumbersAndOperatorsEnum pending ? Compute(accumulated, pending, value) : (value, CalculationError.None);
-			pendingOperator = op;
+			var (result, error) = Reduce(value, UsesPrecedence ? Precedence(op) : 0);
+			Current.Add((result, op));
 			entry = operandText = null;
 			awaitingOperand = true;
 			SetResult(result, error);
-			accumulated = value;
+		}
+
+		/// <summary>The operand goes into the expression, unless it is a group just closed, which is there already.</summary>
+		void AddOperandToken()
+		{
+			if (groupStart < 0)
+			{
+				tokens.Add(operandText ?? Format(value));
+			}
+			groupStart = -1;
+		}
+
+		/// <summary>Computes the waiting operations of the innermost group whose precedence is at least minPrecedence, with right as the last operand.</summary>
+		(double, CalculationError) Reduce(double right, int minPrecedence)
+		{
+			var error = CalculationError.None;
+			while (Current.Count > 0 && error == CalculationError.None && (UsesPrecedence ? Precedence(Current[Current.Count - 1].op) : 1) >= minPrecedence)
+			{
+				var (left, op) = Current[Current.Count - 1];
+				Current.RemoveAt(Current.Count - 1);
+				(right, error) = Compute(left, op, right);
+			}
+			return (right, error);
+		}
+
+		static int Precedence(NumbersAndOperatorsEnum op) => op switch
+		{
+			NumbersAndOperatorsEnum.Add or NumbersAndOperatorsEnum.Subtract => 1,
+			NumbersAndOperatorsEnum.Multiply or NumbersAndOperatorsEnum.Divide or NumbersAndOperatorsEnum.Mod => 2,
+			_ => 3,
+		};
+
+		void OpenParenthesis()
+		{
+			if (IsInError)
+			{
+				return;
+			}
+			if (afterEquals)
+			{
+				tokens.Clear();
+				afterEquals = false;
+			}
+			openTokens.Add(tokens.Count);
+			tokens.Add("(");
+			pending.Add(new List<(double, NumbersAndOperatorsEnum)>());
+			entry = operandText = null;
+			awaitingOperand = false;
+			groupStart = -1;
+		}
+
+		/// <summary>Computes the innermost group; it becomes the operand of what stands before it.</summary>
+		void CloseParenthesis()
+		{
+			if (IsInError || pending.Count == 1)
+			{
+				return;
+			}
+			AddOperandToken();
+			tokens.Add(")");
+			var (result, error) = Reduce(value, 0);
+			pending.RemoveAt(pending.Count - 1);
+			groupStart = openTokens[openTokens.Count - 1];
+			openTokens.RemoveAt(openTokens.Count - 1);
+			entry = operandText = null;
+			awaitingOperand = false;
+			SetResult(result, error);
+		}
+
+		/// <summary>exp: the number typed goes on with a power of ten, 2 exp 3 being 2e+3.</summary>
+		void TypeExponent()
+		{
+			StartEntry();
+			if (!entry.Contains('e'))
+			{
+				entry += "e+";
+			}
 		}
 
 		void Evaluate()
@@ -326,13 +547,21 @@ namespace CalculationManager
 			{
 				return;
 			}
+			while (pending.Count > 1 && !IsInError)
+			{
+				CloseParenthesis();
+			}
+			if (IsInError)
+			{
+				return;
+			}
 			double result;
 			CalculationError error;
-			if (pendingOperator is NumbersAndOperatorsEnum pending)
+			if (Current.Count > 0)
 			{
-				tokens.Add(operandText ?? Format(value));
-				lastOperation = (pending, value);
-				(result, error) = Compute(accumulated, pending, value);
+				AddOperandToken();
+				lastOperation = (Current[Current.Count - 1].op, value);
+				(result, error) = Reduce(value, 0);
 			}
 			else if (lastOperation is var (op, operand))
 			{
@@ -342,17 +571,18 @@ namespace CalculationManager
 			}
 			else
 			{
-				tokens.Clear();
-				tokens.Add(operandText ?? Format(value));
+				if (groupStart < 0)
+				{
+					tokens.Clear();
+				}
+				AddOperandToken();
 				(result, error) = (value, CalculationError.None);
 			}
 			tokens.Add("=");
-			pendingOperator = null;
 			entry = operandText = null;
 			awaitingOperand = false;
 			afterEquals = true;
 			SetResult(result, error);
-			accumulated = value;
 		}
 
 		static (double, CalculationError) Compute(double left, NumbersAndOperatorsEnum op, double right)
@@ -365,12 +595,24 @@ namespace CalculationManager
 					return (left - right, CalculationError.None);
 				case NumbersAndOperatorsEnum.Multiply:
 					return (left * right, CalculationError.None);
+				case NumbersAndOperatorsEnum.Mod:
+					return right == 0 ? (0, CalculationError.Undefined) : (left % right, CalculationError.None);
+				case NumbersAndOperatorsEnum.Power:
+					return Checked(Math.Pow(left, right));
+				case NumbersAndOperatorsEnum.Root:
+					// An odd root of a negative number is negative: -27 y√x 3 is -3.
+					return right == 0 ? (0, CalculationError.InvalidInput)
+						: left < 0 && Math.Abs(right % 2) == 1 ? (-Math.Pow(-left, 1 / right), CalculationError.None)
+						: Checked(Math.Pow(left, 1 / right));
 				default:
 					return right == 0
 						? (0, left == 0 ? CalculationError.Undefined : CalculationError.DivideByZero)
 						: (left / right, CalculationError.None);
 			}
 		}
+
+		/// <summary>A result that is not a number comes of an input the function does not take.</summary>
+		static (double, CalculationError) Checked(double result) => (result, double.IsNaN(result) ? CalculationError.InvalidInput : CalculationError.None);
 
 		void SetResult(double result, CalculationError error)
 		{
@@ -387,10 +629,14 @@ namespace CalculationManager
 			NumbersAndOperatorsEnum.Add => "+",
 			NumbersAndOperatorsEnum.Subtract => "−",
 			NumbersAndOperatorsEnum.Multiply => "×",
+			NumbersAndOperatorsEnum.Mod => "mod",
+			NumbersAndOperatorsEnum.Power => "^",
+			NumbersAndOperatorsEnum.Root => "yroot",
 			_ => "÷",
 		};
 
-		static double Parse(string text) => double.Parse(text, CultureInfo.InvariantCulture);
+		// A number typed with an exponent key but no exponent digit yet ("2e+") is its mantissa.
+		static double Parse(string text) => double.Parse(text.EndsWith("e+") ? text.Substring(0, text.Length - 2) : text, CultureInfo.InvariantCulture);
 
 		/// <summary>A result as the display shows it: up to 16 significant digits, no trailing zeros.</summary>
 		public static string Format(double number)

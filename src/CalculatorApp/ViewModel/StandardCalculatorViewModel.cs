@@ -61,7 +61,27 @@ namespace CalculatorApp.ViewModel
 
 		public bool IsStandard { get => isStandard; set => Set(ref isStandard, value); }
 
-		public bool IsScientific { get => isScientific; set => Set(ref isScientific, value); }
+		/// <summary>Scientific mode: binary operators follow precedence.</summary>
+		public bool IsScientific
+		{
+			get => isScientific;
+			set
+			{
+				Set(ref isScientific, value);
+				manager.UsesPrecedence = value;
+			}
+		}
+
+		/// <summary>The unit of the trigonometric keys, as the angle key shows it: DEG, RAD or GRAD.</summary>
+		public string AngleUnitName => manager.AngleUnit switch
+		{
+			NumbersAndOperatorsEnum.DegreeUnit => "DEG",
+			NumbersAndOperatorsEnum.RadianUnit => "RAD",
+			_ => "GRAD",
+		};
+
+		/// <summary>The unit the angle key switches to: DEG, then RAD, then GRAD, then DEG again.</summary>
+		public NumbersAndOperatorsEnum NextAngleUnit => manager.AngleUnit == NumbersAndOperatorsEnum.GradianUnit ? NumbersAndOperatorsEnum.DegreeUnit : manager.AngleUnit + 1;
 
 		public bool IsProgrammer { get => isProgrammer; set => Set(ref isProgrammer, value); }
 
@@ -79,13 +99,19 @@ namespace CalculatorApp.ViewModel
 		{
 			var command = (NumbersAndOperatorsEnum)parameter;
 			manager.SendCommand(command);
-			IsOperatorCommand = command is NumbersAndOperatorsEnum.Add or NumbersAndOperatorsEnum.Subtract or NumbersAndOperatorsEnum.Multiply or NumbersAndOperatorsEnum.Divide;
+			IsOperatorCommand = command is NumbersAndOperatorsEnum.Add or NumbersAndOperatorsEnum.Subtract or NumbersAndOperatorsEnum.Multiply or NumbersAndOperatorsEnum.Divide
+				or NumbersAndOperatorsEnum.Mod or NumbersAndOperatorsEnum.Power or NumbersAndOperatorsEnum.Root;
 			UpdateDisplay();
 			if (command == NumbersAndOperatorsEnum.Equals && !manager.IsInError)
 			{
 				HistoryVM.AddItem(new HistoryItemViewModel(DisplayStringExpression, DisplayValue));
 			}
-			if (command >= NumbersAndOperatorsEnum.MemoryStore)
+			if (command >= NumbersAndOperatorsEnum.DegreeUnit)
+			{
+				Raise(nameof(AngleUnitName));
+				Raise(nameof(NextAngleUnit));
+			}
+			if (command >= NumbersAndOperatorsEnum.MemoryStore && command <= NumbersAndOperatorsEnum.MemoryClear)
 			{
 				MemorizedNumbers.Clear();
 				foreach (var number in manager.MemorizedNumbers)
