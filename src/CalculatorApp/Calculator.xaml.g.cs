@@ -200,6 +200,7 @@ namespace CalculatorApp
 			OpsPanel = new global::CalculatorApp.OperatorsPanel { Name = "OpsPanel" };
 			global::Windows.UI.Xaml.Controls.Grid.SetRow(OpsPanel, 6);
 			OpsPanel.SetBinding(global::CalculatorApp.OperatorsPanel.IsErrorVisualStateProperty, BindToSelf("Model.IsInError"));
+			OpsPanel.SetBinding(global::CalculatorApp.OperatorsPanel.IsBitFlipCheckedProperty, BindToSelf("Model.IsBitFlipChecked"));
 			return OpsPanel;
 		}
 	}

@@ -1,4 +1,5 @@
 // Part of the stand-in for the Uno UI framework: buttons and toggle buttons.
+using System.Linq;
 using System.Windows.Input;
 using Windows.UI.Xaml.Controls.Primitives;
 
@@ -69,5 +70,29 @@ namespace Windows.UI.Xaml.Controls
 {
 	public class Button : ButtonBase
 	{
+	}
+
+	/// <summary>A toggle button that a press only checks; checking it unchecks the others of its group in the same panel.</summary>
+	public class RadioButton : ToggleButton
+	{
+		public string GroupName { get; set; }
+
+		protected override void OnClick()
+		{
+			IsChecked = false;
+			base.OnClick();
+		}
+
+		internal override void OnPropertyChanged(DependencyPropertyChangedEventArgs args)
+		{
+			base.OnPropertyChanged(args);
+			if (args.Property == IsCheckedProperty && IsChecked == true && ParentObject is UIElement parent)
+			{
+				foreach (var other in parent.VisualChildren.OfType<RadioButton>().Where(r => r != this && r.GroupName == GroupName))
+				{
+					other.IsChecked = false;
+				}
+			}
+		}
 	}
 }

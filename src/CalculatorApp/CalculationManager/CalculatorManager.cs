@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Numerics;
 using CalculatorApp;
 
 namespace CalculationManager
@@ -11,7 +12,9 @@ namespace CalculationManager
 	/// operations waiting for their right operand, the parentheses and the expression. Binary
 	/// operators compute as they go, left to right, so 1 + 2 × 3 = gives 9, unless UsesPrecedence
 	/// is set (scientific mode): then x^y and y√x go before × ÷ mod, which go before + −, and
-	/// 1 + 2 × 3 = gives 7. = repeats the last operation when pressed again.
+	/// 1 + 2 × 3 = gives 7. = repeats the last operation when pressed again. In programmer mode
+	/// numbers are integers of the word size (two's complement, wrapping on overflow, division
+	/// truncating), typed and shown in the radix, with the bitwise operators.
 	/// </summary>
 	public sealed class CalculatorManager
 	{
@@ -28,6 +31,7 @@ namespace CalculationManager
 		// Where each open parenthesis stands in the tokens, and where the group just closed starts.
 		readonly List<int> openTokens = new List<int>();
 		int groupStart = -1;
+		bool programmer;
 		(NumbersAndOperatorsEnum op, double operand)? lastOperation;
 		bool awaitingOperand;
 		bool afterEquals;
@@ -45,8 +49,31 @@ namespace CalculationManager
 
 		public bool IsInError => Error != CalculationError.None;
 
+		/// <summary>The number the display shows.</summary>
+		public double Value => value;
+
 		/// <summary>The number the display shows: what is being typed, else the last result.</summary>
-		public string DisplayValue => entry ?? Format(value);
+		public string DisplayValue => IsProgrammerMode ? FormatInteger(value, Radix) : entry ?? Format(value);
+
+		/// <summary>Programmer mode: the numbers are integers of WordBits bits, typed and shown in Radix.</summary>
+		public bool IsProgrammerMode
+		{
+			get => programmer;
+			set
+			{
+				programmer = value;
+				if (value)
+				{
+					entry = null;
+					this.value = Wrap(this.value);
+				}
+			}
+		}
+
+		public RADIX_TYPE Radix { get; private set; } = RADIX_TYPE.DEC_RADIX;
+
+		/// <summary>The word size in programmer mode: 64, 32, 16 or 8 bits.</summary>
+		public int WordBits { get; private set; } = 64;
 
 		/// <summary>The calculation so far, for example "1 + 2 =".</summary>
 		public string Expression
@@ -122,6 +149,36 @@ namespace CalculationManager
 					{
 						ApplyToOperand(null, Math.PI, CalculationError.None);
 					}
+					break;
+				case NumbersAndOperatorsEnum.HexRadix:
+				case NumbersAndOperatorsEnum.DecRadix:
+				case NumbersAndOperatorsEnum.OctRadix:
+				case NumbersAndOperatorsEnum.BinRadix:
+					Radix = (RADIX_TYPE)(command - NumbersAndOperatorsEnum.HexRadix);
+					entry = null;
+					break;
+				case NumbersAndOperatorsEnum.Qword:
+				case NumbersAndOperatorsEnum.Dword:
+				case NumbersAndOperatorsEnum.Word:
+				case NumbersAndOperatorsEnum.Byte:
+					WordBits = 64 >> (command - NumbersAndOperatorsEnum.Qword);
+					entry = null;
+					value = Wrap(value);
+					break;
+				case NumbersAndOperatorsEnum.A:
+				case NumbersAndOperatorsEnum.B:
+				case NumbersAndOperatorsEnum.C:
+				case NumbersAndOperatorsEnum.D:
+				case NumbersAndOperatorsEnum.E:
+				case NumbersAndOperatorsEnum.F:
+					TypeDigit((char)('A' + (command - NumbersAndOperatorsEnum.A)));
+					break;
+				case NumbersAndOperatorsEnum.And:
+				case NumbersAndOperatorsEnum.Or:
+				case NumbersAndOperatorsEnum.Xor:
+				case NumbersAndOperatorsEnum.Lsh:
+				case NumbersAndOperatorsEnum.Rsh:
+					BinaryOperator(command);
 					break;
 				case NumbersAndOperatorsEnum.DegreeUnit:
 				case NumbersAndOperatorsEnum.RadianUnit:
@@ -214,12 +271,70 @@ namespace CalculationManager
 		void TypeDigit(char digit)
 		{
 			StartEntry();
-			if (entry.Count(char.IsDigit) >= MaxDigits && entry.TrimStart('-') != "0")
+			if (!IsProgrammerMode && entry.Count(char.IsDigit) >= MaxDigits && entry.TrimStart('-') != "0")
 			{
 				return;
 			}
-			entry = entry.TrimStart('-') == "0" ? entry.Replace("0", digit.ToString()) : entry + digit;
-			value = Parse(entry);
+			var typed = entry.TrimStart('-') == "0" ? entry.Replace("0", digit.ToString()) : entry + digit;
+			if (!IsProgrammerMode)
+			{
+				entry = typed;
+				value = Parse(entry);
+			}
+			else if (Convert.ToInt32(digit.ToString(), 16) < RadixBase && TryParseInteger(typed, out var number))
+			{
+				// A digit the radix has no use for, or one that would not fit the word, is not taken.
+				entry = typed;
+				value = number;
+			}
+		}
+
+		int RadixBase => Radix switch { RADIX_TYPE.HEX_RADIX => 16, RADIX_TYPE.OCT_RADIX => 8, RADIX_TYPE.BIN_RADIX => 2, _ => 10 };
+
+		/// <summary>Reads a typed integer in the radix; false when it does not fit the word size.</summary>
+		bool TryParseInteger(string text, out double number)
+		{
+			var magnitude = new BigInteger(Convert.ToUInt64(text.TrimStart('-'), RadixBase));
+			number = Wrap((double)(text.StartsWith("-") ? -magnitude : magnitude));
+			return magnitude <= (BigInteger.One << WordBits) - 1;
+		}
+
+		/// <summary>An integer as a two's complement number of the word size: 127 + 1 is -128 in a byte.</summary>
+		double Wrap(double number)
+		{
+			var bits = new BigInteger(Math.Truncate(number)) & ((BigInteger.One << WordBits) - 1);
+			return (double)(bits >= BigInteger.One << (WordBits - 1) ? bits - (BigInteger.One << WordBits) : bits);
+		}
+
+		/// <summary>An integer as the radix writes it: the word's bits for HEX, OCT and BIN (in groups of four), signed for DEC.</summary>
+		public string FormatInteger(double number, RADIX_TYPE radix)
+		{
+			var bits = (ulong)(long)number & (WordBits == 64 ? ulong.MaxValue : (1UL << WordBits) - 1);
+			switch (radix)
+			{
+				case RADIX_TYPE.HEX_RADIX:
+					return bits.ToString("X", CultureInfo.InvariantCulture);
+				case RADIX_TYPE.OCT_RADIX:
+					return Convert.ToString((long)bits, 8);
+				case RADIX_TYPE.BIN_RADIX:
+					var binary = Convert.ToString((long)bits, 2);
+					var first = (binary.Length - 1) % 4 + 1;
+					return string.Join(" ", new[] { binary.Substring(0, first) }.Concat(Enumerable.Range(0, (binary.Length - first) / 4).Select(i => binary.Substring(first + i * 4, 4))));
+				default:
+					return ((long)number).ToString(CultureInfo.InvariantCulture);
+			}
+		}
+
+		/// <summary>A number as this calculator shows it: in the radix in programmer mode.</summary>
+		public string FormatForDisplay(double number) => IsProgrammerMode ? FormatInteger(number, Radix) : Format(number);
+
+		/// <summary>Flips one bit of the number shown, which becomes the operand.</summary>
+		public void FlipBit(int bit)
+		{
+			if (!IsInError)
+			{
+				ApplyToOperand(null, Wrap((long)value ^ (1L << bit)), CalculationError.None);
+			}
 		}
 
 		void TypeDecimal()
@@ -267,7 +382,7 @@ namespace CalculationManager
 			{
 				return;
 			}
-			if (entry != null)
+			if (entry != null && !IsProgrammerMode)
 			{
 				if (entry != "0")
 				{
@@ -276,7 +391,7 @@ namespace CalculationManager
 				}
 				return;
 			}
-			ApplyToOperand("negate", -value, CalculationError.None);
+			ApplyToOperand("negate", IsProgrammerMode ? Wrap(-value) : -value, CalculationError.None);
 		}
 
 		void UnaryOperator(NumbersAndOperatorsEnum command)
@@ -358,6 +473,9 @@ namespace CalculationManager
 				case NumbersAndOperatorsEnum.Degrees:
 					ApplyToOperand("degrees", FromDms(value), CalculationError.None);
 					break;
+				case NumbersAndOperatorsEnum.Not:
+					ApplyToOperand("NOT", Wrap(~(long)value), CalculationError.None);
+					break;
 			}
 		}
 
@@ -418,7 +536,7 @@ namespace CalculationManager
 		/// <summary>Replaces the operand with a function of it; the expression shows it as name(operand).</summary>
 		void ApplyToOperand(string function, double result, CalculationError error)
 		{
-			var operand = operandText ?? Format(value);
+			var operand = operandText ?? FormatForDisplay(value);
 			if (groupStart >= 0)
 			{
 				operand = string.Join(" ", tokens.Skip(groupStart));
@@ -432,7 +550,7 @@ namespace CalculationManager
 			}
 			entry = null;
 			awaitingOperand = false;
-			operandText = function == null ? Format(result) : $"{function}({operand})";
+			operandText = function == null ? FormatForDisplay(result) : $"{function}({operand})";
 			SetResult(result, error);
 		}
 
@@ -469,7 +587,7 @@ namespace CalculationManager
 		{
 			if (groupStart < 0)
 			{
-				tokens.Add(operandText ?? Format(value));
+				tokens.Add(operandText ?? FormatForDisplay(value));
 			}
 			groupStart = -1;
 		}
@@ -489,9 +607,13 @@ namespace CalculationManager
 
 		static int Precedence(NumbersAndOperatorsEnum op) => op switch
 		{
-			NumbersAndOperatorsEnum.Add or NumbersAndOperatorsEnum.Subtract => 1,
-			NumbersAndOperatorsEnum.Multiply or NumbersAndOperatorsEnum.Divide or NumbersAndOperatorsEnum.Mod => 2,
-			_ => 3,
+			NumbersAndOperatorsEnum.Or => 1,
+			NumbersAndOperatorsEnum.Xor => 2,
+			NumbersAndOperatorsEnum.And => 3,
+			NumbersAndOperatorsEnum.Lsh or NumbersAndOperatorsEnum.Rsh => 4,
+			NumbersAndOperatorsEnum.Add or NumbersAndOperatorsEnum.Subtract => 5,
+			NumbersAndOperatorsEnum.Multiply or NumbersAndOperatorsEnum.Divide or NumbersAndOperatorsEnum.Mod => 6,
+			_ => 7,
 		};
 
 		void OpenParenthesis()
@@ -566,7 +688,7 @@ namespace CalculationManager
 			else if (lastOperation is var (op, operand))
 			{
 				tokens.Clear();
-				tokens.AddRange(new[] { Format(value), Symbol(op), Format(operand) });
+				tokens.AddRange(new[] { FormatForDisplay(value), Symbol(op), FormatForDisplay(operand) });
 				(result, error) = Compute(value, op, operand);
 			}
 			else
@@ -585,7 +707,13 @@ namespace CalculationManager
 			SetResult(result, error);
 		}
 
-		static (double, CalculationError) Compute(double left, NumbersAndOperatorsEnum op, double right)
+		(double, CalculationError) Compute(double left, NumbersAndOperatorsEnum op, double right)
+		{
+			var (result, error) = ComputeReal(left, op, right);
+			return (IsProgrammerMode && error == CalculationError.None ? Wrap(result) : result, error);
+		}
+
+		static (double, CalculationError) ComputeReal(double left, NumbersAndOperatorsEnum op, double right)
 		{
 			switch (op)
 			{
@@ -597,6 +725,16 @@ namespace CalculationManager
 					return (left * right, CalculationError.None);
 				case NumbersAndOperatorsEnum.Mod:
 					return right == 0 ? (0, CalculationError.Undefined) : (left % right, CalculationError.None);
+				case NumbersAndOperatorsEnum.And:
+					return ((long)left & (long)right, CalculationError.None);
+				case NumbersAndOperatorsEnum.Or:
+					return ((long)left | (long)right, CalculationError.None);
+				case NumbersAndOperatorsEnum.Xor:
+					return ((long)left ^ (long)right, CalculationError.None);
+				case NumbersAndOperatorsEnum.Lsh:
+					return right < 0 ? (0, CalculationError.InvalidInput) : (right >= 64 ? 0 : (double)((long)left << (int)right), CalculationError.None);
+				case NumbersAndOperatorsEnum.Rsh:
+					return right < 0 ? (0, CalculationError.InvalidInput) : ((long)left >> (int)Math.Min(right, 63), CalculationError.None);
 				case NumbersAndOperatorsEnum.Power:
 					return Checked(Math.Pow(left, right));
 				case NumbersAndOperatorsEnum.Root:
@@ -632,6 +770,11 @@ namespace CalculationManager
 			NumbersAndOperatorsEnum.Mod => "mod",
 			NumbersAndOperatorsEnum.Power => "^",
 			NumbersAndOperatorsEnum.Root => "yroot",
+			NumbersAndOperatorsEnum.And => "AND",
+			NumbersAndOperatorsEnum.Or => "OR",
+			NumbersAndOperatorsEnum.Xor => "XOR",
+			NumbersAndOperatorsEnum.Lsh => "Lsh",
+			NumbersAndOperatorsEnum.Rsh => "Rsh",
 			_ => "÷",
 		};
 

@@ -3,11 +3,15 @@ namespace CalculatorApp.ViewModel
 	/// <summary>One past calculation: its expression ("1 + 2 =") and its result ("3").</summary>
 	public sealed class HistoryItemViewModel
 	{
-		public HistoryItemViewModel(string expression, string result)
+		public HistoryItemViewModel(string expression, string result, double value)
 		{
 			Expression = expression;
 			Result = result;
+			Value = value;
 		}
+
+		/// <summary>The result as a number, for the calculator to go on from.</summary>
+		public double Value { get; }
 
 		public string Expression { get; }
 

@@ -1,6 +1,5 @@
 using System.Collections.ObjectModel;
 using System.ComponentModel;
-using System.Globalization;
 using System.Runtime.CompilerServices;
 using System.Windows.Input;
 using CalculationManager;
@@ -24,6 +23,7 @@ namespace CalculatorApp.ViewModel
 		bool isStandard = true;
 		bool isScientific;
 		bool isProgrammer;
+		bool isBitFlipChecked;
 
 		public StandardCalculatorViewModel()
 		{
@@ -83,15 +83,75 @@ namespace CalculatorApp.ViewModel
 		/// <summary>The unit the angle key switches to: DEG, then RAD, then GRAD, then DEG again.</summary>
 		public NumbersAndOperatorsEnum NextAngleUnit => manager.AngleUnit == NumbersAndOperatorsEnum.GradianUnit ? NumbersAndOperatorsEnum.DegreeUnit : manager.AngleUnit + 1;
 
-		public bool IsProgrammer { get => isProgrammer; set => Set(ref isProgrammer, value); }
+		/// <summary>Programmer mode: integers of a word size, in a radix, with precedence.</summary>
+		public bool IsProgrammer
+		{
+			get => isProgrammer;
+			set
+			{
+				Set(ref isProgrammer, value);
+				manager.UsesPrecedence = isScientific || isProgrammer;
+				manager.IsProgrammerMode = value;
+				UpdateDisplay();
+			}
+		}
 
-		public bool IsDecimalEnabled => true;
+		/// <summary>Programmer mode types integers only.</summary>
+		public bool IsDecimalEnabled => !IsProgrammer;
 
-		public bool IsBinaryBitFlippingEnabled => false;
+		public bool IsBinaryBitFlippingEnabled => IsProgrammer && !IsInError;
 
-		public bool AreProgrammerRadixOperatorsEnabled => false;
+		/// <summary>True while the bit-flip panel takes the place of the keypad, whose keys are then off.</summary>
+		public bool IsBitFlipChecked
+		{
+			get => isBitFlipChecked;
+			set
+			{
+				Set(ref isBitFlipChecked, value);
+				Raise(nameof(AreProgrammerRadixOperatorsEnabled));
+			}
+		}
 
-		public RADIX_TYPE GetCurrentRadixType() => RADIX_TYPE.DEC_RADIX;
+		public bool AreProgrammerRadixOperatorsEnabled => IsProgrammer && !IsBitFlipChecked;
+
+		public RADIX_TYPE GetCurrentRadixType() => manager.Radix;
+
+		public RADIX_TYPE CurrentRadixType => manager.Radix;
+
+		public string HexDisplayValue => manager.FormatInteger(manager.IsProgrammerMode ? DisplayNumber : 0, RADIX_TYPE.HEX_RADIX);
+
+		public string DecimalDisplayValue => manager.FormatInteger(manager.IsProgrammerMode ? DisplayNumber : 0, RADIX_TYPE.DEC_RADIX);
+
+		public string OctalDisplayValue => manager.FormatInteger(manager.IsProgrammerMode ? DisplayNumber : 0, RADIX_TYPE.OCT_RADIX);
+
+		public string BinaryDisplayValue => manager.FormatInteger(manager.IsProgrammerMode ? DisplayNumber : 0, RADIX_TYPE.BIN_RADIX);
+
+		/// <summary>The word size's name, as the word-size key shows it.</summary>
+		public string WordSizeName => manager.WordBits switch { 64 => "QWORD", 32 => "DWORD", 16 => "WORD", _ => "BYTE" };
+
+		/// <summary>The word size the word-size key switches to: QWORD, DWORD, WORD, BYTE, then QWORD again.</summary>
+		public NumbersAndOperatorsEnum NextWordSize => manager.WordBits switch
+		{
+			64 => NumbersAndOperatorsEnum.Dword,
+			32 => NumbersAndOperatorsEnum.Word,
+			16 => NumbersAndOperatorsEnum.Byte,
+			_ => NumbersAndOperatorsEnum.Qword,
+		};
+
+		public bool IsQwordEnabled => manager.WordBits == 64;
+
+		public bool IsDwordEnabled => manager.WordBits >= 32;
+
+		public bool IsWordEnabled => manager.WordBits >= 16;
+
+		double DisplayNumber => manager.IsInError ? 0 : manager.Value;
+
+		/// <summary>Flips one bit of the number shown.</summary>
+		public void FlipBit(int bit)
+		{
+			manager.FlipBit(bit);
+			UpdateDisplay();
+		}
 
 		static ResourceLoader Strings => ResourceLoader.GetForCurrentView();
 
@@ -104,7 +164,7 @@ namespace CalculatorApp.ViewModel
 			UpdateDisplay();
 			if (command == NumbersAndOperatorsEnum.Equals && !manager.IsInError)
 			{
-				HistoryVM.AddItem(new HistoryItemViewModel(DisplayStringExpression, DisplayValue));
+				HistoryVM.AddItem(new HistoryItemViewModel(DisplayStringExpression, DisplayValue, manager.Value));
 			}
 			if (command >= NumbersAndOperatorsEnum.DegreeUnit)
 			{
@@ -116,14 +176,14 @@ namespace CalculatorApp.ViewModel
 				MemorizedNumbers.Clear();
 				foreach (var number in manager.MemorizedNumbers)
 				{
-					MemorizedNumbers.Add(CalculatorManager.Format(number));
+					MemorizedNumbers.Add(manager.FormatForDisplay(number));
 				}
 			}
 		}
 
 		void OnHistoryItemClicked(HistoryItemViewModel item)
 		{
-			manager.ShowResult(item.Expression, double.Parse(item.Result, CultureInfo.InvariantCulture));
+			manager.ShowResult(item.Expression, item.Value);
 			IsOperatorCommand = false;
 			UpdateDisplay();
 		}
@@ -139,6 +199,10 @@ namespace CalculatorApp.ViewModel
 			}
 			Raise(nameof(CalculationResultAutomationName));
 			Raise(nameof(CalculationExpressionAutomationName));
+			foreach (var name in new[] { nameof(IsDecimalEnabled), nameof(IsBinaryBitFlippingEnabled), nameof(AreProgrammerRadixOperatorsEnabled), nameof(CurrentRadixType), nameof(HexDisplayValue), nameof(DecimalDisplayValue), nameof(OctalDisplayValue), nameof(BinaryDisplayValue), nameof(WordSizeName), nameof(NextWordSize), nameof(IsQwordEnabled), nameof(IsDwordEnabled), nameof(IsWordEnabled) })
+			{
+				Raise(name);
+			}
 		}
 
 		void Set<T>(ref T field, T value, [CallerMemberName] string name = null)
