@@ -5,10 +5,8 @@ using Windows.UI.Xaml.Controls.Primitives;
 using Windows.UI.Xaml.Data;
 using Windows.UI.Xaml.Input;
 using Windows.UI.Xaml.Media;
-using Windows.UI.Xaml.Navigation;
 using Uno.UI;
 using Uno.UI.Xaml;
-using Calculator.Localization.Strings;
 
 
 #pragma warning disable 8019
@@ -21,11 +19,8 @@ using Windows.UI.Xaml.Markup;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Media.Animation;
 using Windows.UI.Xaml.Shapes;
-using Microsoft.UI.Xaml.Controls;
-using Microsoft.UI.Xaml.Controls.Primitives;
 using CalculatorApp;
 using CalculatorApp.Controls;
-using PositionsChangedEventArgs = CalculatorApp.Controls.PositionsChangedEventArgs;
 using CalculatorApp.ViewModel;
 #pragma warning restore 105
 
@@ -33,7 +28,7 @@ namespace CalculatorApp
 {
 	public sealed partial class CalculatorProgrammerBitFlipPanel : global::Windows.UI.Xaml.Controls.UserControl
 	{
-		private sealed partial class BitFlipButtonsBuilder
+		private sealed partial class bu
 		{
 			internal global::Windows.UI.Xaml.Data.Binding ApplyBit50NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
@@ -63,7 +58,7 @@ namespace CalculatorApp
 				nameScope.RegisterName("Bit49", c59);
 				aks.Bit49 = c59;
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c59, 18);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c59, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isDelayable: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c59, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				(c59 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
 				{
 					// The converter turns the binary display string into this button's spoken
@@ -124,7 +119,7 @@ namespace CalculatorApp
 				nameScope.RegisterName("Bit48", c60);
 				aks.Bit48 = c60;
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c60, 19);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c60, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isDelayable: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c60, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				(c60 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
 				{
 					// The parameter "48" selects bit 48 in the automation name.
@@ -166,7 +161,7 @@ namespace CalculatorApp
 				aks.Bit47 = c61;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(c61, 2);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c61, 1);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c61, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isDelayable: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c61, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				(c61 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
 				{
 					// The parameter "47" selects bit 47.
@@ -207,7 +202,7 @@ namespace CalculatorApp
 				aks.Bit46 = c62;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(c62, 2);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c62, 2);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c62, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isDelayable: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c62, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				(c62 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
 				{
 					// The parameter "46" selects bit 46.
@@ -248,7 +243,7 @@ namespace CalculatorApp
 				aks.Bit45 = c63;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(c63, 2);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c63, 3);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c63, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isDelayable: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c63, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				(c63 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
 				{
 					// The parameter "45" selects bit 45.
@@ -290,7 +285,7 @@ namespace CalculatorApp
 				aks.Bit44 = c64;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(c64, 2);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c64, 4);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c64, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isDelayable: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c64, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				(c64 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
 				{
 					// The parameter "44" selects bit 44.

@@ -5,10 +5,7 @@ using Windows.UI.Xaml.Controls.Primitives;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Data;
 using Windows.UI.Xaml.Media;
-using Windows.UI.Xaml.Media.Imaging;
 using Windows.UI.Xaml.Shapes;
-using Windows.UI.Text;
-using Microsoft.UI.Xaml.Controls;
 
 namespace CalculatorApp
 {

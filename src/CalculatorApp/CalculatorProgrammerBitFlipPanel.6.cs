@@ -1,11 +1,6 @@
 using System;
-using System.Runtime.InteropServices.WindowsRuntime;
 using Windows.Foundation;
-using Windows.Foundation.Collections;
 using Windows.UI;
-using Windows.UI.Core;
-using Windows.UI.Popups;
-using Windows.UI.ViewManagement;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Automation.Peers;
 using Windows.UI.Xaml.Controls;
@@ -14,8 +9,6 @@ using Windows.UI.Xaml.Data;
 using Windows.UI.Xaml.Input;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Media.Animation;
-using Windows.UI.Xaml.Navigation;
-using Windows.Resources;
 
 namespace CalculatorApp
 {
@@ -43,7 +36,7 @@ namespace CalculatorApp
                 global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 3);
                 // The style is looked up by key in the static resources, not as a theme resource,
                 // so it does not follow theme changes.
-                global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isDictionaryBasedThemeResourceExtension: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+                global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
                 // The converter gets the bit index as ConverterParameter, so every button binds
                 // the same whole binary string and the converter picks out its own bit for the
                 // accessible name; the index string must match the button's bit number or a screen
@@ -91,7 +84,7 @@ namespace CalculatorApp
                 aks.Bit12 = button;
                 global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 6);
                 global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 4);
-                global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isDictionaryBasedThemeResourceExtension: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+                global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
                 button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = global::System.String.Intern("12"), Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aos ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit12NameBinding)));
                 handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
                 button.Checked += handlers.bbq;
@@ -113,7 +106,7 @@ namespace CalculatorApp
                 aks.Bit11 = button;
                 global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 6);
                 global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 6);
-                global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isDictionaryBasedThemeResourceExtension: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+                global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
                 button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = global::System.String.Intern("11"), Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aou ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit11NameBinding)));
                 handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
                 button.Checked += handlers.bbs;
@@ -134,7 +127,7 @@ namespace CalculatorApp
                 aks.Bit10 = button;
                 global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 6);
                 global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 7);
-                global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isDictionaryBasedThemeResourceExtension: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+                global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
                 button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = global::System.String.Intern("10"), Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aow ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit10NameBinding)));
                 handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
                 button.Checked += handlers.bbu;
@@ -157,7 +150,7 @@ namespace CalculatorApp
                 aks.Bit9 = button;
                 global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 6);
                 global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 8);
-                global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isDictionaryBasedThemeResourceExtension: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+                global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
                 button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = global::System.String.Intern("9"), Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aoy ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit9NameBinding)));
                 handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
                 button.Checked += handlers.bbw;
@@ -180,7 +173,7 @@ namespace CalculatorApp
                 aks.Bit8 = button;
                 global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 6);
                 global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 9);
-                global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isDictionaryBasedThemeResourceExtension: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+                global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
                 button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = global::System.String.Intern("8"), Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, apa ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit8NameBinding)));
                 handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
                 button.Checked += handlers.bby;
@@ -205,7 +198,7 @@ namespace CalculatorApp
                 aks.Bit7 = button;
                 global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 6);
                 global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 11);
-                global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isDictionaryBasedThemeResourceExtension: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+                global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
                 // The converter parameter "7" has to match this button's bit index, as on the
                 // other buttons.
                 button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = global::System.String.Intern("7"), Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, apc ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit7NameBinding)));

@@ -2,10 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using Windows.ApplicationModel;
 using Windows.Foundation;
-using Windows.Storage;
 using Windows.UI;
-using Windows.UI.Core;
-using Windows.UI.Text;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Controls.Primitives;
@@ -13,9 +10,6 @@ using Windows.UI.Xaml.Data;
 using Windows.UI.Xaml.Input;
 using Windows.UI.Xaml.Markup;
 using Windows.UI.Xaml.Media;
-using Uno.UI.Xaml.Controls;
-using Uno.UI.Xaml.Documents;
-using Windows.UI.Xaml.Media.Imaging;
 namespace CalculatorApp
 {
 	public sealed partial class CalculatorProgrammerBitFlipPanel : global::Windows.UI.Xaml.Controls.UserControl
@@ -40,7 +34,7 @@ namespace CalculatorApp
 				// higher bit sits further left.
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 4);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 16);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isDelayed: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				// The converter gets the bit index as the string "19" alongside the binary display
 				// value. The spoken name therefore depends on both, and changing the parameter
 				// here renames the wrong bit. The handler delegate is cached in aoe, so later
@@ -99,7 +93,7 @@ namespace CalculatorApp
 				aks.Bit18 = button;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 4);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 17);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isDelayed: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				// ConverterParameter "18" has to match the registered name and the field Bit18.
 				// The delegate is cached in aog.
 				button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "18", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aog ?? (aog = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyBit18NameBinding))));
@@ -141,7 +135,7 @@ namespace CalculatorApp
 				aks.Bit17 = button;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 4);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 18);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isDelayed: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				// ConverterParameter "17" selects this bit in the automation name. The delegate is
 				// cached in aoi.
 				button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "17", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aoi ?? (aoi = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyBit17NameBinding))));
@@ -182,7 +176,7 @@ namespace CalculatorApp
 				aks.Bit16 = button;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 4);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 19);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isDelayed: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				// ConverterParameter "16" selects this bit in the automation name. The delegate is
 				// cached in aok.
 				button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "16", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aok ?? (aok = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyBit16NameBinding))));
@@ -224,7 +218,7 @@ namespace CalculatorApp
 				// bit number falls, the same left-to-right order used in row 4.
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 6);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 1);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isDelayed: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				// ConverterParameter "15" selects this bit in the automation name. The delegate is
 				// cached in aom.
 				button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "15", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aom ?? (aom = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyBit15NameBinding))));
@@ -268,7 +262,7 @@ namespace CalculatorApp
 				aks.Bit14 = button;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 6);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 2);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isDelayed: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				// ConverterParameter "14" selects this bit in the automation name. The delegate is
 				// cached in aoo.
 				button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "14", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aoo ?? (aoo = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyBit14NameBinding))));

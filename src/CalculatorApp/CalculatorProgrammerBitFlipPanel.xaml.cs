@@ -2,7 +2,6 @@ using System;
 using Windows.Foundation;
 using Windows.UI.Xaml;
 
-using Uno.Extensions;
 
 namespace CalculatorApp
 {

@@ -49,7 +49,8 @@ namespace Windows.UI.Xaml.Data
 		public BindingMode Mode { get; set; } = BindingMode.OneWay;
 		public object Source { get; set; }
 		public RelativeSource RelativeSource { get; set; }
-		public string ElementName { get; set; }
+		/// <summary>The element the binding reads: its name, or a subject that holds it.</summary>
+		public object ElementName { get; set; }
 		public IValueConverter Converter { get; set; }
 		public object ConverterParameter { get; set; }
 	}
@@ -129,7 +130,7 @@ namespace Windows.UI.Xaml.Data
 				{
 					root = parent;
 				}
-				return (root as FrameworkElement)?.FindName(binding.ElementName);
+				return binding.ElementName is ElementNameSubject subject ? subject.ElementInstance : (root as FrameworkElement)?.FindName((string)binding.ElementName);
 			}
 			if (property == FrameworkElement.DataContextProperty)
 			{

@@ -56,7 +56,25 @@ namespace Windows.UI.Xaml.Controls.Primitives
 		public event RoutedEventHandler Unchecked;
 
 		void OnIsCheckedChanged(bool? isChecked)
-			=> (isChecked == true ? Checked : Unchecked)?.Invoke(this, new RoutedEventArgs { OriginalSource = this });
+		{
+			GoToCommonState();
+			(isChecked == true ? Checked : Unchecked)?.Invoke(this, new RoutedEventArgs { OriginalSource = this });
+		}
+
+		internal override void OnTemplateApplied() => GoToCommonState();
+
+		internal override void OnPropertyChanged(DependencyPropertyChangedEventArgs args)
+		{
+			base.OnPropertyChanged(args);
+			if (args.Property == IsEnabledProperty)
+			{
+				GoToCommonState();
+			}
+		}
+
+		/// <summary>The template shows whether the button is checked, and whether it is enabled.</summary>
+		void GoToCommonState()
+			=> VisualStateManager.GoToState(this, (IsEnabled ? "" : IsChecked == true ? "CheckedDisabled" : "Disabled") is var disabled && disabled != "" ? disabled : IsChecked == true ? "Checked" : "Normal", false);
 
 		protected override void OnClick()
 		{

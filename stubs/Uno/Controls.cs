@@ -8,17 +8,9 @@ namespace Windows.UI.Xaml.Controls
 {
 	public partial class Control : FrameworkElement
 	{
-		public static DependencyProperty IsEnabledProperty { get; } = DependencyProperty.Register(nameof(IsEnabled), typeof(bool), typeof(Control), new PropertyMetadata(true));
-
 		public static DependencyProperty FontSizeProperty { get; } = DependencyProperty.Register(nameof(FontSize), typeof(double), typeof(Control), new PropertyMetadata(14.0));
 
 		public static DependencyProperty TabIndexProperty { get; } = DependencyProperty.Register(nameof(TabIndex), typeof(int), typeof(Control), new PropertyMetadata(int.MaxValue));
-
-		public bool IsEnabled
-		{
-			get => (bool)GetValue(IsEnabledProperty);
-			set => SetValue(IsEnabledProperty, value);
-		}
 
 		public double FontSize
 		{

@@ -73,12 +73,12 @@ namespace Windows.UI.Xaml.Controls
 
 		public IList<ColumnDefinition> ColumnDefinitions { get; } = new List<ColumnDefinition>();
 
-		public static void SetRow(FrameworkElement element, int value) => element.SetValue(RowProperty, value);
+		public static void SetRow(UIElement element, int value) => element.SetValue(RowProperty, value);
 
-		public static void SetColumn(FrameworkElement element, int value) => element.SetValue(ColumnProperty, value);
+		public static void SetColumn(UIElement element, int value) => element.SetValue(ColumnProperty, value);
 
-		public static void SetRowSpan(FrameworkElement element, int value) => element.SetValue(RowSpanProperty, value);
+		public static void SetRowSpan(UIElement element, int value) => element.SetValue(RowSpanProperty, value);
 
-		public static void SetColumnSpan(FrameworkElement element, int value) => element.SetValue(ColumnSpanProperty, value);
+		public static void SetColumnSpan(UIElement element, int value) => element.SetValue(ColumnSpanProperty, value);
 	}
 }

@@ -185,6 +185,11 @@ namespace Windows.UI.Xaml.Media.Animation
 			=> KeyFrames.OrderBy(k => k.KeyTime.TimeSpan).Select(k => (Target, TargetProperty, k.Value)).TakeLast(1);
 	}
 
+	/// <summary>The press animation of a control's template; the text host shows no motion.</summary>
+	public sealed class PointerDownThemeAnimation : Timeline
+	{
+	}
+
 	public sealed class DoubleAnimation : Timeline
 	{
 		public static DependencyProperty ToProperty { get; } = DependencyProperty.Register(nameof(To), typeof(double?), typeof(DoubleAnimation), new PropertyMetadata(null));

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using Windows.ApplicationModel.Resources;
 using Windows.UI.Xaml;
+using Windows.UI.Xaml.Data;
 
 namespace Uno.UI
 {
@@ -112,6 +113,25 @@ namespace Uno.UI.Xaml
 	{
 		/// <summary>Looks the resources applied to an element up again.</summary>
 		public static void UpdateResourceBindings(object instance) => ResourceResolverSingleton.Reapply(instance as DependencyObject);
+
+		/// <summary>
+		/// Makes an x:Bind binding: it reads the compiled source (the view) along the path, and
+		/// follows changes along it; with no path, getter gives the value once.
+		/// </summary>
+		public static Binding SetBindingXBindProvider(Binding binding, object compiledSource, Func<object, object> getter, Action<object, object> setter, params string[] paths)
+		{
+			binding.Source = compiledSource;
+			if (paths != null && paths.Length > 0)
+			{
+				binding.Path = new PropertyPath(paths[0]);
+			}
+			else
+			{
+				binding.Source = getter(compiledSource);
+				binding.Mode = BindingMode.OneTime;
+			}
+			return binding;
+		}
 	}
 
 	public static class GenericApplyExtensions
@@ -190,6 +210,14 @@ namespace Uno.UI.DataBinding
 
 namespace Uno.UI.Helpers.Xaml
 {
+	public static class ApplyExtensions
+	{
+		public delegate Binding BindingApplyHandler(Binding binding);
+
+		/// <summary>Runs the generator's binding setup on a new binding and hands it on.</summary>
+		public static Binding BindingApply(Binding instance, BindingApplyHandler apply) => apply(instance);
+	}
+
 	public static class SetterExtensions
 	{
 		/// <summary>Marks a setter's value as a theme resource, to be looked up again on a theme change; the one theme here never changes.</summary>

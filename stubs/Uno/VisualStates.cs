@@ -14,8 +14,20 @@ namespace Windows.UI.Xaml
 
 	public class AdaptiveTrigger : StateTriggerBase
 	{
-		public double MinWindowWidth { get; set; }
-		public double MinWindowHeight { get; set; }
+		public static DependencyProperty MinWindowWidthProperty { get; } = DependencyProperty.Register(nameof(MinWindowWidth), typeof(double), typeof(AdaptiveTrigger), new PropertyMetadata(0.0));
+		public static DependencyProperty MinWindowHeightProperty { get; } = DependencyProperty.Register(nameof(MinWindowHeight), typeof(double), typeof(AdaptiveTrigger), new PropertyMetadata(0.0));
+
+		public double MinWindowWidth
+		{
+			get => (double)GetValue(MinWindowWidthProperty);
+			set => SetValue(MinWindowWidthProperty, value);
+		}
+
+		public double MinWindowHeight
+		{
+			get => (double)GetValue(MinWindowHeightProperty);
+			set => SetValue(MinWindowHeightProperty, value);
+		}
 
 		internal bool IsActive => Window.Width >= MinWindowWidth && Window.Height >= MinWindowHeight;
 	}

@@ -42,6 +42,7 @@ namespace Windows.UI.Xaml
 		public static DependencyProperty MarginProperty { get; } = DependencyProperty.Register(nameof(Margin), typeof(Thickness), typeof(FrameworkElement), new PropertyMetadata(default(Thickness)));
 		public static DependencyProperty HorizontalAlignmentProperty { get; } = DependencyProperty.Register(nameof(HorizontalAlignment), typeof(HorizontalAlignment), typeof(FrameworkElement), new PropertyMetadata(HorizontalAlignment.Stretch));
 		public static DependencyProperty VerticalAlignmentProperty { get; } = DependencyProperty.Register(nameof(VerticalAlignment), typeof(VerticalAlignment), typeof(FrameworkElement), new PropertyMetadata(VerticalAlignment.Stretch));
+		public static DependencyProperty IsEnabledProperty { get; } = DependencyProperty.Register(nameof(IsEnabled), typeof(bool), typeof(FrameworkElement), new PropertyMetadata(true));
 		public static DependencyProperty MinHeightProperty { get; } = DependencyProperty.Register(nameof(MinHeight), typeof(double), typeof(FrameworkElement), new PropertyMetadata(0.0));
 
 		public Thickness Margin
@@ -62,6 +63,12 @@ namespace Windows.UI.Xaml
 			set => SetValue(VerticalAlignmentProperty, value);
 		}
 
+		public bool IsEnabled
+		{
+			get => (bool)GetValue(IsEnabledProperty);
+			set => SetValue(IsEnabledProperty, value);
+		}
+
 		public double MinHeight
 		{
 			get => (double)GetValue(MinHeightProperty);
@@ -70,6 +77,19 @@ namespace Windows.UI.Xaml
 
 		public double Width { get; set; } = double.NaN;
 		public double Height { get; set; } = double.NaN;
+	}
+}
+
+namespace Windows.UI.Xaml
+{
+	/// <summary>What generated code sees of an element it builds.</summary>
+	public interface IFrameworkElement
+	{
+		void CreationComplete();
+	}
+
+	public partial class FrameworkElement : IFrameworkElement
+	{
 	}
 }
 
@@ -131,8 +151,13 @@ namespace Windows.UI.Xaml.Controls
 	public partial class TextBlock
 	{
 		public static DependencyProperty ForegroundProperty { get; } = DependencyProperty.Register("Foreground", typeof(Brush), typeof(TextBlock), new PropertyMetadata(null));
+		public static DependencyProperty FontSizeProperty { get; } = DependencyProperty.Register(nameof(FontSize), typeof(double), typeof(TextBlock), new PropertyMetadata(14.0));
 
-		public double FontSize { get; set; } = 14;
+		public double FontSize
+		{
+			get => (double)GetValue(FontSizeProperty);
+			set => SetValue(FontSizeProperty, value);
+		}
 		public TextAlignment TextAlignment { get; set; }
 		public bool IsTextScaleFactorEnabled { get; set; } = true;
 	}

@@ -187,7 +187,7 @@ namespace Uno.UI.Runtime.Skia.Gtk
 		{
 			for (var e = element; e != null; e = e.ParentObject as UIElement)
 			{
-				if (e is Control control && !control.IsEnabled)
+				if (e is FrameworkElement framework && !framework.IsEnabled)
 				{
 					return false;
 				}

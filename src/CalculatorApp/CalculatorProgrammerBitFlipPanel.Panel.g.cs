@@ -1,0 +1,657 @@
+using System.Linq;
+using CalculatorApp.Controls;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Data;
+using Uno.UI.Xaml;
+
+namespace CalculatorApp
+{
+	public sealed partial class CalculatorProgrammerBitFlipPanel : UserControl, Uno.UI.DataBinding.IWeakReferenceProvider
+	{
+		public static readonly DependencyProperty BinaryValueProperty = DependencyProperty.Register(nameof(BinaryValue), typeof(string), typeof(CalculatorProgrammerBitFlipPanel), new PropertyMetadata(null, (d, e) => ((CalculatorProgrammerBitFlipPanel)d).OnBinaryValueChanged()));
+
+		private ICalculatorProgrammerBitFlipPanel_Bindings Bindings;
+		private bool updatingBits;
+
+		private FlipButtons Bit63, Bit62, Bit61, Bit60, Bit59, Bit58, Bit57, Bit56, Bit55, Bit54, Bit53, Bit52, Bit51, Bit50, Bit49, Bit48, Bit47, Bit46, Bit45, Bit44, Bit43, Bit42, Bit41, Bit40, Bit39, Bit38, Bit37, Bit36, Bit35, Bit34, Bit33, Bit32, Bit31, Bit30, Bit29, Bit28, Bit27, Bit26, Bit25, Bit24, Bit23, Bit22, Bit21, Bit20, Bit19, Bit18, Bit17, Bit16, Bit15, Bit14, Bit13, Bit12, Bit11, Bit10, Bit9, Bit8, Bit7, Bit6, Bit5, Bit4, Bit3, Bit2, Bit1, Bit0;
+		private ColumnDefinition Gutter0, Gutter1, Gutter2, Gutter3, Gutter4;
+		private Grid BitFlipPanel;
+		private VisualState MinSizeLayout, DefaultLayout;
+		private VisualStateGroup Sizing;
+		private TextBlock _component_0, _component_1, _component_2, _component_3, _component_4, _component_5, _component_6, _component_7, _component_8, _component_9, _component_10, _component_11, _component_12, _component_13, _component_14, _component_15;
+		private FlipButtons _component_16, _component_17, _component_18, _component_19, _component_20, _component_21, _component_22, _component_23, _component_24, _component_25, _component_26, _component_27, _component_28, _component_29, _component_30, _component_31, _component_32, _component_33, _component_34, _component_35, _component_36, _component_37, _component_38, _component_39, _component_40, _component_41, _component_42, _component_43, _component_44, _component_45, _component_46, _component_47, _component_48, _component_49, _component_50, _component_51, _component_52, _component_53, _component_54, _component_55, _component_56, _component_57, _component_58, _component_59, _component_60, _component_61, _component_62, _component_63, _component_64, _component_65, _component_73, _component_74, _component_75, _component_76, _component_77, _component_78, _component_79;
+		private AdaptiveTrigger _component_80;
+		private ElementNameSubject _Label60Subject = new ElementNameSubject();
+		private ElementNameSubject _Label56Subject = new ElementNameSubject();
+		private ElementNameSubject _Label52Subject = new ElementNameSubject();
+		private ElementNameSubject _Label48Subject = new ElementNameSubject();
+		private ElementNameSubject _Label44Subject = new ElementNameSubject();
+		private ElementNameSubject _Label40Subject = new ElementNameSubject();
+		private ElementNameSubject _Label36Subject = new ElementNameSubject();
+		private ElementNameSubject _Label32Subject = new ElementNameSubject();
+		private ElementNameSubject _Label28Subject = new ElementNameSubject();
+		private ElementNameSubject _Label24Subject = new ElementNameSubject();
+		private ElementNameSubject _Label20Subject = new ElementNameSubject();
+		private ElementNameSubject _Label16Subject = new ElementNameSubject();
+		private ElementNameSubject _Label12Subject = new ElementNameSubject();
+		private ElementNameSubject _Label8Subject = new ElementNameSubject();
+		private ElementNameSubject _Label4Subject = new ElementNameSubject();
+		private ElementNameSubject _Label0Subject = new ElementNameSubject();
+		private TextBlock Label60 { get => (TextBlock)_Label60Subject.ElementInstance; set => _Label60Subject.ElementInstance = value; }
+		private TextBlock Label56 { get => (TextBlock)_Label56Subject.ElementInstance; set => _Label56Subject.ElementInstance = value; }
+		private TextBlock Label52 { get => (TextBlock)_Label52Subject.ElementInstance; set => _Label52Subject.ElementInstance = value; }
+		private TextBlock Label48 { get => (TextBlock)_Label48Subject.ElementInstance; set => _Label48Subject.ElementInstance = value; }
+		private TextBlock Label44 { get => (TextBlock)_Label44Subject.ElementInstance; set => _Label44Subject.ElementInstance = value; }
+		private TextBlock Label40 { get => (TextBlock)_Label40Subject.ElementInstance; set => _Label40Subject.ElementInstance = value; }
+		private TextBlock Label36 { get => (TextBlock)_Label36Subject.ElementInstance; set => _Label36Subject.ElementInstance = value; }
+		private TextBlock Label32 { get => (TextBlock)_Label32Subject.ElementInstance; set => _Label32Subject.ElementInstance = value; }
+		private TextBlock Label28 { get => (TextBlock)_Label28Subject.ElementInstance; set => _Label28Subject.ElementInstance = value; }
+		private TextBlock Label24 { get => (TextBlock)_Label24Subject.ElementInstance; set => _Label24Subject.ElementInstance = value; }
+		private TextBlock Label20 { get => (TextBlock)_Label20Subject.ElementInstance; set => _Label20Subject.ElementInstance = value; }
+		private TextBlock Label16 { get => (TextBlock)_Label16Subject.ElementInstance; set => _Label16Subject.ElementInstance = value; }
+		private TextBlock Label12 { get => (TextBlock)_Label12Subject.ElementInstance; set => _Label12Subject.ElementInstance = value; }
+		private TextBlock Label8 { get => (TextBlock)_Label8Subject.ElementInstance; set => _Label8Subject.ElementInstance = value; }
+		private TextBlock Label4 { get => (TextBlock)_Label4Subject.ElementInstance; set => _Label4Subject.ElementInstance = value; }
+		private TextBlock Label0 { get => (TextBlock)_Label0Subject.ElementInstance; set => _Label0Subject.ElementInstance = value; }
+
+		public CalculatorProgrammerBitFlipPanel()
+		{
+			WeakReference = new Uno.UI.DataBinding.ManagedWeakReference(this);
+			InitializeComponent();
+			Bindings = new CalculatorProgrammerBitFlipPanel_Bindings(this);
+			SetBinding(BinaryValueProperty, new Binding { Path = "BinaryDisplayValue" });
+		}
+
+		public Uno.UI.DataBinding.ManagedWeakReference WeakReference { get; }
+
+		public CalculatorApp.ViewModel.StandardCalculatorViewModel Model => (CalculatorApp.ViewModel.StandardCalculatorViewModel)DataContext;
+
+		/// <summary>The value shown, in binary; the bits follow it.</summary>
+		public string BinaryValue
+		{
+			get => (string)GetValue(BinaryValueProperty);
+			set => SetValue(BinaryValueProperty, value);
+		}
+
+		/// <summary>A bit pressed flips that bit of the value shown.</summary>
+		private void OnBitToggled(object sender, RoutedEventArgs e)
+		{
+			if (!updatingBits)
+			{
+				Model.FlipBit(int.Parse(((FrameworkElement)sender).Name.Substring(3)));
+			}
+		}
+
+		/// <summary>Each bit is checked while it is 1 in the value, without flipping the value back.</summary>
+		private void OnBinaryValueChanged()
+		{
+			var bits = (BinaryValue ?? "").Replace(" ", "");
+			updatingBits = true;
+			foreach (var button in BitFlipPanel.Children.OfType<FlipButtons>())
+			{
+				var bit = int.Parse(button.Name.Substring(3));
+				button.IsChecked = bit < bits.Length && bits[bits.Length - 1 - bit] == '1';
+			}
+			updatingBits = false;
+		}
+
+		/// <summary>
+		/// The bit-flip panel: four rows of sixteen bits, Bit63 at the top left and Bit0 at the
+		/// bottom right, each group of four with the position of its lowest bit beneath it.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			var __nameScope = new NameScope();
+			NameScope.SetNameScope(this, __nameScope);
+			Resources["FlippingToggleButtonStyle"] = new Style(typeof(FlipButtons)) { Setters = { new Setter(TemplateProperty, new ControlTemplate(this, owner => new _CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2_CalculatorAppCalculatorProgrammerBitFlipPanelSC0().Build(owner))) } };
+			var builder = new bu { nameScope = __nameScope, aks = this };
+			var grid = new Grid();
+			for (var row = 0; row < 8; row++)
+			{
+				grid.RowDefinitions.Add(new RowDefinition());
+			}
+			for (var column = 0; column < 21; column++)
+			{
+				var definition = new ColumnDefinition();
+				grid.ColumnDefinitions.Add(definition);
+				switch (column)
+				{
+					case 0: builder.ApplyGutter0(definition); break;
+					case 5: builder.ApplyGutter1(definition); break;
+					case 10: builder.ApplyGutter2(definition); break;
+					case 15: builder.ApplyGutter3(definition); break;
+					case 20: builder.ApplyGutter4(definition); break;
+				}
+			}
+			grid.Children.Add(new TextBlock { Name = "Label60", Text = "60" }.Apply(builder.ApplyLabel60));
+			grid.Children.Add(new TextBlock { Name = "Label56", Text = "56" }.Apply(builder.ApplyLabel56));
+			grid.Children.Add(new TextBlock { Name = "Label52", Text = "52" }.Apply(builder.ApplyLabel52));
+			grid.Children.Add(new TextBlock { Name = "Label48", Text = "48" }.Apply(builder.ApplyLabel48));
+			grid.Children.Add(new TextBlock { Name = "Label44", Text = "44" }.Apply(builder.ApplyLabel44));
+			grid.Children.Add(new TextBlock { Name = "Label40", Text = "40" }.Apply(builder.ApplyLabel40));
+			grid.Children.Add(new TextBlock { Name = "Label36", Text = "36" }.Apply(builder.ApplyLabel36));
+			grid.Children.Add(new TextBlock { Name = "Label32", Text = "32" }.Apply(builder.ApplyLabel32));
+			grid.Children.Add(new TextBlock { Name = "Label28", Text = "28" }.Apply(builder.ApplyLabel28));
+			grid.Children.Add(new TextBlock { Name = "Label24", Text = "24" }.Apply(builder.ApplyLabel24));
+			grid.Children.Add(new TextBlock { Name = "Label20", Text = "20" }.Apply(builder.ApplyLabel20));
+			grid.Children.Add(new TextBlock { Name = "Label16", Text = "16" }.Apply(builder.ApplyLabel16));
+			grid.Children.Add(new TextBlock { Name = "Label12", Text = "12" }.Apply(builder.ApplyLabel12));
+			grid.Children.Add(new TextBlock { Name = "Label8", Text = "8" }.Apply(builder.ApplyLabel8));
+			grid.Children.Add(new TextBlock { Name = "Label4", Text = "4" }.Apply(builder.ApplyLabel4));
+			grid.Children.Add(new TextBlock { Name = "Label0", Text = "0" }.Apply(builder.ApplyLabel0));
+			grid.Children.Add(new FlipButtons { Name = "Bit63" }.Apply(builder.ApplyBit63));
+			grid.Children.Add(new FlipButtons { Name = "Bit62" }.Apply(builder.BuildBit62));
+			grid.Children.Add(new FlipButtons { Name = "Bit61" }.Apply(builder.BuildBit61));
+			grid.Children.Add(new FlipButtons { Name = "Bit60" }.Apply(builder.BuildBit60));
+			grid.Children.Add(new FlipButtons { Name = "Bit59" }.Apply(builder.BuildBit59));
+			grid.Children.Add(new FlipButtons { Name = "Bit58" }.Apply(builder.BuildBit58));
+			grid.Children.Add(new FlipButtons { Name = "Bit57" }.Apply(builder.BuildBit57));
+			grid.Children.Add(Bit56 = builder.BuildBit(new FlipButtons { Name = "Bit56" }, 56, 0, 9, Bit56NameBinding, Bit56IsEnabledBinding, "Model.IsQwordEnabled"));
+			grid.Children.Add(Bit55 = builder.BuildBit(new FlipButtons { Name = "Bit55" }, 55, 0, 11, Bit55NameBinding, Bit55IsEnabledBinding, "Model.IsQwordEnabled"));
+			grid.Children.Add(Bit54 = builder.BuildBit(new FlipButtons { Name = "Bit54" }, 54, 0, 12, Bit54NameBinding, Bit54IsEnabledBinding, "Model.IsQwordEnabled"));
+			grid.Children.Add(Bit53 = builder.BuildBit(new FlipButtons { Name = "Bit53" }, 53, 0, 13, Bit53NameBinding, Bit53IsEnabledBinding, "Model.IsQwordEnabled"));
+			grid.Children.Add(Bit52 = builder.BuildBit(new FlipButtons { Name = "Bit52" }, 52, 0, 14, Bit52NameBinding, Bit52IsEnabledBinding, "Model.IsQwordEnabled"));
+			grid.Children.Add(Bit51 = builder.BuildBit(new FlipButtons { Name = "Bit51" }, 51, 0, 16, Bit51NameBinding, Bit51IsEnabledBinding, "Model.IsQwordEnabled"));
+			grid.Children.Add(Bit50 = builder.BuildBit(new FlipButtons { Name = "Bit50" }, 50, 0, 17, Bit50NameBinding, Bit50IsEnabledBinding, "Model.IsQwordEnabled"));
+			grid.Children.Add(new FlipButtons { Name = "Bit49" }.Apply(builder.BuildBit49));
+			grid.Children.Add(new FlipButtons { Name = "Bit48" }.Apply(builder.BuildBit48));
+			grid.Children.Add(new FlipButtons { Name = "Bit47" }.Apply(builder.BuildBit47));
+			grid.Children.Add(new FlipButtons { Name = "Bit46" }.Apply(builder.BuildBit46));
+			grid.Children.Add(new FlipButtons { Name = "Bit45" }.Apply(builder.BuildBit45));
+			grid.Children.Add(new FlipButtons { Name = "Bit44" }.Apply(builder.BuildBit44));
+			grid.Children.Add(Bit43 = builder.BuildBit(new FlipButtons { Name = "Bit43" }, 43, 2, 6, Bit43NameBinding, Bit43IsEnabledBinding, "Model.IsQwordEnabled"));
+			grid.Children.Add(Bit42 = builder.BuildBit(new FlipButtons { Name = "Bit42" }, 42, 2, 7, Bit42NameBinding, Bit42IsEnabledBinding, "Model.IsQwordEnabled"));
+			grid.Children.Add(Bit41 = builder.BuildBit(new FlipButtons { Name = "Bit41" }, 41, 2, 8, Bit41NameBinding, Bit41IsEnabledBinding, "Model.IsQwordEnabled"));
+			grid.Children.Add(Bit40 = builder.BuildBit(new FlipButtons { Name = "Bit40" }, 40, 2, 9, Bit40NameBinding, Bit40IsEnabledBinding, "Model.IsQwordEnabled"));
+			grid.Children.Add(Bit39 = builder.BuildBit(new FlipButtons { Name = "Bit39" }, 39, 2, 11, Bit39NameBinding, Bit39IsEnabledBinding, "Model.IsQwordEnabled"));
+			grid.Children.Add(Bit38 = builder.BuildBit(new FlipButtons { Name = "Bit38" }, 38, 2, 12, Bit38NameBinding, Bit38IsEnabledBinding, "Model.IsQwordEnabled"));
+			grid.Children.Add(new FlipButtons { Name = "Bit37" }.Apply(builder.SetupBindings_Bit37));
+			grid.Children.Add(new FlipButtons { Name = "Bit36" }.Apply(builder.SetupBindings_Bit36));
+			grid.Children.Add(new FlipButtons { Name = "Bit35" }.Apply(builder.SetupBindings_Bit35));
+			grid.Children.Add(new FlipButtons { Name = "Bit34" }.Apply(builder.SetupBindings_Bit34));
+			grid.Children.Add(new FlipButtons { Name = "Bit33" }.Apply(builder.SetupBindings_Bit33));
+			grid.Children.Add(new FlipButtons { Name = "Bit32" }.Apply(builder.SetupBindings_Bit32));
+			grid.Children.Add(new FlipButtons { Name = "Bit31" }.Apply(builder.aub));
+			grid.Children.Add(new FlipButtons { Name = "Bit30" }.Apply(builder.aue));
+			grid.Children.Add(new FlipButtons { Name = "Bit29" }.Apply(builder.auh));
+			grid.Children.Add(new FlipButtons { Name = "Bit28" }.Apply(builder.auk));
+			grid.Children.Add(new FlipButtons { Name = "Bit27" }.Apply(builder.aun));
+			grid.Children.Add(new FlipButtons { Name = "Bit26" }.Apply(builder.auq));
+			grid.Children.Add(new FlipButtons { Name = "Bit25" }.Apply(builder.aut));
+			grid.Children.Add(new FlipButtons { Name = "Bit24" }.Apply(builder.auw));
+			grid.Children.Add(new FlipButtons { Name = "Bit23" }.Apply(builder.auz));
+			grid.Children.Add(new FlipButtons { Name = "Bit22" }.Apply(builder.avc));
+			grid.Children.Add(new FlipButtons { Name = "Bit21" }.Apply(builder.avf));
+			grid.Children.Add(new FlipButtons { Name = "Bit20" }.Apply(builder.avi));
+			grid.Children.Add(new FlipButtons { Name = "Bit19" }.Apply(builder.avl));
+			grid.Children.Add(new FlipButtons { Name = "Bit18" }.Apply(builder.avo));
+			grid.Children.Add(new FlipButtons { Name = "Bit17" }.Apply(builder.avr));
+			grid.Children.Add(new FlipButtons { Name = "Bit16" }.Apply(builder.avu));
+			grid.Children.Add(new FlipButtons { Name = "Bit15" }.Apply(builder.avx));
+			grid.Children.Add(new FlipButtons { Name = "Bit14" }.Apply(builder.awa));
+			grid.Children.Add(new FlipButtons { Name = "Bit13" }.Apply(builder.awd));
+			grid.Children.Add(new FlipButtons { Name = "Bit12" }.Apply(builder.awg));
+			grid.Children.Add(new FlipButtons { Name = "Bit11" }.Apply(builder.awj));
+			grid.Children.Add(new FlipButtons { Name = "Bit10" }.Apply(builder.awm));
+			grid.Children.Add(new FlipButtons { Name = "Bit9" }.Apply(builder.awp));
+			grid.Children.Add(new FlipButtons { Name = "Bit8" }.Apply(builder.aws));
+			grid.Children.Add(new FlipButtons { Name = "Bit7" }.Apply(builder.awv));
+			grid.Children.Add(new FlipButtons { Name = "Bit6" }.Apply(builder.ConfigureBit6));
+			grid.Children.Add(new FlipButtons { Name = "Bit5" }.Apply(builder.ConfigureBit5));
+			grid.Children.Add(new FlipButtons { Name = "Bit4" }.Apply(builder.ConfigureBit4));
+			grid.Children.Add(new FlipButtons { Name = "Bit3" }.Apply(builder.ConfigureBit3));
+			grid.Children.Add(new FlipButtons { Name = "Bit2" }.Apply(builder.ConfigureBit2));
+			grid.Children.Add(new FlipButtons { Name = "Bit1" }.Apply(builder.ConfigureBit1));
+			grid.Children.Add(new FlipButtons { Name = "Bit0" }.Apply(builder.ConfigureBit0));
+			builder.ConfigureBitFlipPanel(grid);
+			grid.Loading += builder.OnLoading;
+			Content = grid;
+		}
+
+		/// <summary>The bits' template: 0 while unchecked and 1 while checked, in a panel the states recolour.</summary>
+		private partial class _CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2_CalculatorAppCalculatorProgrammerBitFlipPanelSC0
+		{
+			public UIElement Build(object __ResourceOwner_200)
+			{
+				var __nameScope = new NameScope();
+				var locals = new pg { nameScope = __nameScope, eqe = this };
+				var contentPresenter = new ContentPresenter { Name = "ContentPresenter" };
+				__nameScope.RegisterName("ContentPresenter", contentPresenter);
+				_ContentPresenterSubject.ElementInstance = contentPresenter;
+				var root = new Grid { Children = {
+					new Grid { Name = "ContentPanel", Children = {
+						new TextBlock { Name = "BinaryZero" }.Apply(locals.ApplyBinaryZero),
+						new TextBlock { Name = "BinaryOne", Visibility = Visibility.Collapsed }.Apply(locals.ApplyBinaryOne),
+						contentPresenter
+					} }.Apply(locals.ApplyContentPanel)
+				} }.Apply(locals.ApplyContentPanelVisualStates);
+				_component_0 = root;
+				root.Loading += locals.ers;
+				NameScope.SetNameScope(root, __nameScope);
+				__nameScope.Owner = root;
+				Uno.UI.FrameworkElementHelper.AddObjectReference(root, this);
+				return root;
+			}
+
+			private DependencyObject _component_0, _component_1, _component_2, _component_3, _component_4;
+			private VisualState Normal, PointerOver, Pressed, Disabled, Checked, CheckedPointerOver, CheckedPressed, CheckedDisabled;
+			private VisualStateGroup CommonStates;
+			private ElementNameSubject _BinaryZeroSubject = new ElementNameSubject();
+			private ElementNameSubject _BinaryOneSubject = new ElementNameSubject();
+			private ElementNameSubject _ContentPanelSubject = new ElementNameSubject();
+			private ElementNameSubject _ContentPresenterSubject = new ElementNameSubject();
+			private TextBlock BinaryZero { get => (TextBlock)_BinaryZeroSubject.ElementInstance; set => _BinaryZeroSubject.ElementInstance = value; }
+			private TextBlock BinaryOne { get => (TextBlock)_BinaryOneSubject.ElementInstance; set => _BinaryOneSubject.ElementInstance = value; }
+			private Grid ContentPanel { get => (Grid)_ContentPanelSubject.ElementInstance; set => _ContentPanelSubject.ElementInstance = value; }
+
+			internal sealed partial class pg
+			{
+				public NameScope nameScope;
+				public _CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2_CalculatorAppCalculatorProgrammerBitFlipPanelSC0 eqe;
+				public global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler6 eqf, eqg, eqi, eqj, eqm, eqp, eqt, equ;
+				public global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler7 eqv;
+				public global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler9 eqh, eqs;
+				public global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler10 eqk, eqn, eqq;
+				public global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler11 eql, eqo, eqr;
+			}
+		}
+
+		private interface ICalculatorProgrammerBitFlipPanel_Bindings
+		{
+			void Initialize();
+			void Update();
+			void UpdateResources();
+			void StopTracking();
+		}
+
+		/// <summary>Drives the panel's x:Bind bindings: on loading, they read the view model again and the resources are looked up again.</summary>
+		private class CalculatorProgrammerBitFlipPanel_Bindings : ICalculatorProgrammerBitFlipPanel_Bindings
+		{
+			private readonly CalculatorProgrammerBitFlipPanel owner;
+
+			public CalculatorProgrammerBitFlipPanel_Bindings(CalculatorProgrammerBitFlipPanel owner) => this.owner = owner;
+
+			public void Initialize() { }
+
+			public void Update() => owner.OnBinaryValueChanged();
+
+			public void UpdateResources()
+			{
+				foreach (var component in new DependencyObject[] { owner._component_0, owner._component_1, owner._component_2, owner._component_3, owner._component_4, owner._component_5, owner._component_6, owner._component_7, owner._component_8, owner._component_9, owner._component_10, owner._component_11, owner._component_12, owner._component_13, owner._component_14, owner._component_15, owner._component_16, owner._component_17, owner._component_18, owner._component_19, owner._component_20, owner._component_21, owner._component_22, owner._component_23, owner._component_24, owner._component_25, owner._component_26, owner._component_27, owner._component_28, owner._component_29, owner._component_30, owner._component_31, owner._component_32, owner._component_33, owner._component_34, owner._component_35, owner._component_36, owner._component_37, owner._component_38, owner._component_39, owner._component_40, owner._component_41, owner._component_42, owner._component_43, owner._component_44, owner._component_45, owner._component_46, owner._component_47, owner._component_48, owner._component_49, owner._component_50, owner._component_51, owner._component_52, owner._component_53, owner._component_54, owner._component_55, owner._component_56, owner._component_57, owner._component_58, owner._component_59, owner._component_60, owner._component_61, owner._component_62, owner._component_63, owner._component_64, owner._component_65, owner._component_66, owner._component_67, owner._component_68, owner._component_69, owner._component_70, owner._component_71, owner._component_72, owner._component_73, owner._component_74, owner._component_75, owner._component_76, owner._component_77, owner._component_78, owner._component_79, owner._component_80 })
+				{
+					Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(component);
+				}
+			}
+
+			public void StopTracking() { }
+		}
+
+		private sealed partial class bu
+		{
+			private Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler akv, akw, akx, aky, akz, ala, alb, alc, ald, ale, alf, alg, alv, alw, alx, aly, alz, ama, amb, amc, amd, ame, amf, amg, amt, amu, amv, amw, amx, amy, amz, ana, anb, anc, ane, anf, ang, anh, ani, anj, ank, anl, anm, ann, ano, anp, anq, anr, ans, ant, anu, anv, anw, anx, any, anz, aoa, aob, aoc, aod, aoe, aof, aog, aoh, aoi, aoj, aok, aol, aom, aon, aoo, aop, aoq, aor, aos, aot, aou, aov, aow, aox, aoy, aoz, apa, apb, apc;
+
+			/// <summary>A bit like its neighbours: its name, place, style, accessible name, IsEnabled and toggle handlers.</summary>
+			internal FlipButtons BuildBit(FlipButtons button, int bit, int row, int column, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler nameBinding, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler isEnabledBinding, string isEnabledPath)
+			{
+				var handlers = new ee();
+				nameScope.RegisterName(button.Name, button);
+				Grid.SetRow(button, row);
+				Grid.SetColumn(button, column);
+				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				button.SetBinding(Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Binding { Converter = (IValueConverter)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = bit.ToString(), Mode = BindingMode.OneWay }, nameBinding));
+				handlers.Checked_OnBitToggled_That = ((Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				button.Checked += handlers.Checked_OnBitToggled;
+				button.SetBinding(FrameworkElement.IsEnabledProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay }, isEnabledBinding));
+				handlers.Unchecked_OnBitToggled_That = ((Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				button.Unchecked += handlers.Unchecked_OnBitToggled;
+				button.CreationComplete();
+				return button;
+			}
+		}
+
+		// The bits written by hand read the value and the word size as their neighbours do.
+		private Binding Bit56NameBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
+		private Binding Bit56IsEnabledBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, "Model.IsQwordEnabled");
+		private Binding Bit55NameBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
+		private Binding Bit55IsEnabledBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, "Model.IsQwordEnabled");
+		private Binding Bit54NameBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
+		private Binding Bit54IsEnabledBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, "Model.IsQwordEnabled");
+		private Binding Bit53NameBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
+		private Binding Bit53IsEnabledBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, "Model.IsQwordEnabled");
+		private Binding Bit52NameBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
+		private Binding Bit52IsEnabledBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, "Model.IsQwordEnabled");
+		private Binding Bit51NameBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
+		private Binding Bit51IsEnabledBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, "Model.IsQwordEnabled");
+		private Binding Bit50NameBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
+		private Binding Bit50IsEnabledBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, "Model.IsQwordEnabled");
+		private Binding Bit43NameBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
+		private Binding Bit43IsEnabledBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, "Model.IsQwordEnabled");
+		private Binding Bit42NameBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
+		private Binding Bit42IsEnabledBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, "Model.IsQwordEnabled");
+		private Binding Bit41NameBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
+		private Binding Bit41IsEnabledBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, "Model.IsQwordEnabled");
+		private Binding Bit40NameBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
+		private Binding Bit40IsEnabledBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, "Model.IsQwordEnabled");
+		private Binding Bit39NameBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
+		private Binding Bit39IsEnabledBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, "Model.IsQwordEnabled");
+		private Binding Bit38NameBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
+		private Binding Bit38IsEnabledBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, "Model.IsQwordEnabled");
+
+		// Each bit's toggle handlers hold the panel weakly and hand the toggle to OnBitToggled.
+		private sealed class bv
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void axs(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void axt(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class bw
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void axu(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void axv(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class bx
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void axw(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void axx(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class bz
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void axy(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void axz(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class ca
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void aya(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void ayb(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class cb
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void ayc(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void ayd(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class cc
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void aye(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void ayf(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class __Class_1
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class __Class_2
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class __Class_3
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class __Class_4
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class __Class_5
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class __Class_6
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class cx
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void azs(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void azt(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class cy
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void azu(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void azv(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class cz
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void azw(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void azx(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class da
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void azy(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void azz(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class db
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void baa(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void bab(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class dc
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void bac(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void bad(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class dd
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void bae(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void baf(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class de
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void bag(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void bah(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class df
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void bai(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void baj(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class dg
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void bak(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void bal(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class dh
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void bam(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void ban(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class di
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void bao(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void bap(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class dj
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void baq(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void bar(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class dk
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void bas(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void bat(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class dl
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void bau(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void bav(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class dm
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void baw(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void bax(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class dn
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void bay(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void baz(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class dq
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void bba(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void bbb(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class dr
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void bbc(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void bbd(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class ds
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void bbe(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void bbf(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class dt
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void bbg(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void bbh(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class du
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void bbi(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void bbj(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class dv
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void bbk(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void bbl(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class dw
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void bbm(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void bbn(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class dx
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void bbo(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void bbp(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class dy
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void bbq(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void bbr(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class dz
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void bbs(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void bbt(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class ea
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void bbu(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void bbv(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class eb
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void bbw(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void bbx(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class ec
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void bby(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void bbz(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class ed
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void bca(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void bcb(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+
+		private sealed class ee
+		{
+			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+		}
+	}
+}
