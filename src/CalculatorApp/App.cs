@@ -12,6 +12,9 @@ namespace CalculatorApp
 		{
 			// The app's resources that views look up by key.
 			Resources["BitFlipAutomationNameConverter"] = new Converters.BitFlipAutomationNameConverter();
+			Resources["BooleanNegationConverter"] = new Converters.BooleanNegationConverter();
+			Resources["BooleanToVisibilityConverter"] = new Converters.BooleanToVisibilityConverter();
+			Resources["BooleanToVisibilityNegationConverter"] = new Converters.BooleanToVisibilityNegationConverter();
 			Resources["AppMinWindowHeight"] = 500.0;
 			Resources["AppMinWindowWidth"] = 320.0;
 		}

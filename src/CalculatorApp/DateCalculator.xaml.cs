@@ -2,9 +2,7 @@ namespace CalculatorApp
 {
 	#line hidden
 	using System.Net.Http;
-	using System.Runtime.InteropServices.WindowsRuntime;
 	using Uno;
-	using Uno.Foundation;
 	using Uno.UI.Xaml;
 	using Windows.Foundation;
 	using Windows.UI;
@@ -14,9 +12,7 @@ namespace CalculatorApp
 	using Windows.UI.Xaml.Controls;
 	using Windows.UI.Xaml.Controls.Primitives;
 	using Windows.UI.Xaml.Data;
-	using Windows.UI.Xaml.Documents;
 	using Windows.UI.Xaml.Input;
-	using Windows.UI.Xaml.Interop;
 	using Windows.UI.Xaml.Markup;
 	using Windows.UI.Xaml.Media;
 	using Windows.UI.Xaml.Media.Animation;
@@ -319,14 +315,6 @@ namespace CalculatorApp
 			this.Content = global::Calculator.Skia.Gtk.DateCalculator_f34e8c268a8139a84c4af89cbc540234XamlApplyExtensions.DateCalculator_f34e8c268a8139a84c4af89cbc540234_XamlApply(__Grid_804, __that, __nameScope, __that);
 			global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply<DateCalculator>(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply<DateCalculator>(this, __control => { }), __That =>
 			{
-				__nameScope.RegisterName(this, @"DateCalculationOption");
-				__nameScope.RegisterName(this, @"DateDiff_FromDate");
-				__nameScope.RegisterName(this, @"DateDiff_ToDate");
-				__nameScope.RegisterName(this, @"DateDiffAllUnitsResultLabel");
-				__nameScope.RegisterName(this, @"DateCalculatorGrid");
-				__nameScope.RegisterName(this, @"Date_FromLabel");
-				__nameScope.RegisterName(this, @"Date_ToLabel");
-				__nameScope.RegisterName(this, @"DateDiffGrid");
 			});
 			Bindings = new DateCalculator_Bindings(this);
 			this.Loading += (s, e) => Bindings.Update();

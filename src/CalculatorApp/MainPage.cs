@@ -6,7 +6,8 @@ namespace CalculatorApp
 {
 	/// <summary>
 	/// The window's page: the list of modes (NavView) and the view of the selected mode (ModeContent).
-	/// The standard, scientific and programmer modes share one calculator and its view model.
+	/// The standard, scientific and programmer modes share one calculator and its view model; date
+	/// calculation has its own view and view model.
 	/// </summary>
 	public sealed partial class MainPage : Page
 	{
@@ -14,6 +15,7 @@ namespace CalculatorApp
 		readonly ContentControl ModeContent = new ContentControl { Name = "ModeContent" };
 		readonly StandardCalculatorViewModel calculatorViewModel = new StandardCalculatorViewModel();
 		readonly Calculator calculator;
+		readonly DateCalculator dateCalculator = new DateCalculator { DataContext = new DateCalculatorViewModel() };
 
 		public MainPage()
 		{
@@ -42,7 +44,7 @@ namespace CalculatorApp
 		{
 			if (mode > 2)
 			{
-				return null;
+				return mode == 3 ? dateCalculator : null;
 			}
 			calculatorViewModel.IsStandard = mode == 0;
 			calculatorViewModel.IsScientific = mode == 1;

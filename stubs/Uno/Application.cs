@@ -104,6 +104,11 @@ namespace Windows.UI.Xaml
 		{
 			if (values.TryGetValue(key, out value))
 			{
+				// A resource made on first use is made now, and kept.
+				if (value is Uno.UI.Xaml.WeakResourceInitializer initializer)
+				{
+					values[key] = value = initializer.Create();
+				}
 				return true;
 			}
 			foreach (var merged in MergedDictionaries.Reverse())
@@ -128,6 +133,8 @@ namespace Windows.UI.Xaml
 		IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 	}
 
+	public delegate object SetterValueProviderHandlerWithOwner(object owner);
+
 	public class SetterBase : DependencyObject
 	{
 	}
@@ -141,6 +148,9 @@ namespace Windows.UI.Xaml
 			Property = property;
 			Value = value;
 		}
+
+		/// <summary>A setter whose value the generated code makes for the style's owner.</summary>
+		public Setter(DependencyProperty property, object owner, SetterValueProviderHandlerWithOwner valueProvider) : this(property, valueProvider(owner)) { }
 
 		public DependencyProperty Property { get; set; }
 

@@ -59,6 +59,8 @@ namespace Windows.UI.Xaml.Controls
 			ReplaceChild(oldChild, newChild);
 			RemoveChild(templatedContent);
 			templatedContent = Content == null || Content is UIElement || ContentTemplate == null ? null : ContentTemplate.Build(null);
+			// The template shows the content: it is the template's DataContext.
+			templatedContent?.SetValue(FrameworkElement.DataContextProperty, Content);
 			AddChild(templatedContent);
 		}
 
@@ -211,6 +213,35 @@ namespace Windows.UI.Xaml.Controls
 		}
 
 		public event Windows.Foundation.TypedEventHandler<CalendarDatePicker, CalendarDatePickerDateChangedEventArgs> DateChanged;
+
+		/// <summary>Raised when the calendar the picker opens is closed; the text host sets dates directly, so once a date is set.</summary>
+		public event EventHandler<object> Closed;
+
+		public static DependencyProperty CalendarViewStyleProperty { get; } = DependencyProperty.Register("CalendarViewStyle", typeof(Style), typeof(CalendarDatePicker), new PropertyMetadata(null));
+
+		internal void RaiseClosed() => Closed?.Invoke(this, null);
+	}
+
+	/// <summary>The calendar a date picker opens; the text host sets dates directly, so only its look is kept.</summary>
+	public class CalendarView : Control
+	{
+		public static DependencyProperty FocusBorderBrushProperty { get; } = DependencyProperty.Register("FocusBorderBrush", typeof(object), typeof(CalendarView), new PropertyMetadata(null));
+		public static DependencyProperty SelectedHoverBorderBrushProperty { get; } = DependencyProperty.Register("SelectedHoverBorderBrush", typeof(object), typeof(CalendarView), new PropertyMetadata(null));
+		public static DependencyProperty SelectedPressedBorderBrushProperty { get; } = DependencyProperty.Register("SelectedPressedBorderBrush", typeof(object), typeof(CalendarView), new PropertyMetadata(null));
+		public static DependencyProperty SelectedBorderBrushProperty { get; } = DependencyProperty.Register("SelectedBorderBrush", typeof(object), typeof(CalendarView), new PropertyMetadata(null));
+		public static DependencyProperty HoverBorderBrushProperty { get; } = DependencyProperty.Register("HoverBorderBrush", typeof(object), typeof(CalendarView), new PropertyMetadata(null));
+		public static DependencyProperty PressedBorderBrushProperty { get; } = DependencyProperty.Register("PressedBorderBrush", typeof(object), typeof(CalendarView), new PropertyMetadata(null));
+		public static DependencyProperty TodayForegroundProperty { get; } = DependencyProperty.Register("TodayForeground", typeof(object), typeof(CalendarView), new PropertyMetadata(null));
+		public static DependencyProperty BlackoutForegroundProperty { get; } = DependencyProperty.Register("BlackoutForeground", typeof(object), typeof(CalendarView), new PropertyMetadata(null));
+		public static DependencyProperty SelectedForegroundProperty { get; } = DependencyProperty.Register("SelectedForeground", typeof(object), typeof(CalendarView), new PropertyMetadata(null));
+		public static DependencyProperty PressedForegroundProperty { get; } = DependencyProperty.Register("PressedForeground", typeof(object), typeof(CalendarView), new PropertyMetadata(null));
+		public static DependencyProperty OutOfScopeForegroundProperty { get; } = DependencyProperty.Register("OutOfScopeForeground", typeof(object), typeof(CalendarView), new PropertyMetadata(null));
+		public static DependencyProperty CalendarItemForegroundProperty { get; } = DependencyProperty.Register("CalendarItemForeground", typeof(object), typeof(CalendarView), new PropertyMetadata(null));
+		public static DependencyProperty OutOfScopeBackgroundProperty { get; } = DependencyProperty.Register("OutOfScopeBackground", typeof(object), typeof(CalendarView), new PropertyMetadata(null));
+		public static DependencyProperty CalendarItemBackgroundProperty { get; } = DependencyProperty.Register("CalendarItemBackground", typeof(object), typeof(CalendarView), new PropertyMetadata(null));
+		public static DependencyProperty CalendarItemBorderBrushProperty { get; } = DependencyProperty.Register("CalendarItemBorderBrush", typeof(object), typeof(CalendarView), new PropertyMetadata(null));
+		public static DependencyProperty CalendarItemBorderThicknessProperty { get; } = DependencyProperty.Register("CalendarItemBorderThickness", typeof(object), typeof(CalendarView), new PropertyMetadata(null));
+		public static DependencyProperty DayItemFontSizeProperty { get; } = DependencyProperty.Register("DayItemFontSize", typeof(object), typeof(CalendarView), new PropertyMetadata(null));
 	}
 
 	public sealed class CalendarDatePickerDateChangedEventArgs

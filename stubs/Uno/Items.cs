@@ -13,6 +13,9 @@ namespace Windows.UI.Xaml.Controls
 		public static DependencyProperty ItemsSourceProperty { get; } = DependencyProperty.Register(nameof(ItemsSource), typeof(object), typeof(ItemsControl), null,
 			(d, e) => ((ItemsControl)d).OnItemsSourceChanged(e.OldValue, e.NewValue));
 
+		/// <summary>The panel the items stand in; the text host lists them in order whatever it is.</summary>
+		public static DependencyProperty ItemsPanelProperty { get; } = DependencyProperty.Register("ItemsPanel", typeof(ItemsPanelTemplate), typeof(ItemsControl), new PropertyMetadata(null));
+
 		public static DependencyProperty ItemTemplateProperty { get; } = DependencyProperty.Register(nameof(ItemTemplate), typeof(DataTemplate), typeof(ItemsControl), null,
 			(d, e) => ((ItemsControl)d).RebuildContainers());
 
@@ -236,7 +239,16 @@ namespace Windows.UI.Xaml.Controls
 
 	public class ComboBox : Primitives.Selector
 	{
+		public event EventHandler<object> DropDownClosed;
+
 		internal override ContentControl GetContainerForItemOverride() => new ComboBoxItem();
+
+		/// <summary>A pick from the drop-down selects the item, then closes the drop-down.</summary>
+		internal override void ClickItem(object item)
+		{
+			base.ClickItem(item);
+			DropDownClosed?.Invoke(this, null);
+		}
 	}
 
 	public class ComboBoxItem : Primitives.SelectorItem
@@ -248,6 +260,23 @@ namespace Windows.UI.Xaml.Controls.Primitives
 {
 	public class SelectorItem : ContentControl
 	{
+		public static DependencyProperty IsSelectedProperty { get; } = DependencyProperty.Register(nameof(IsSelected), typeof(bool), typeof(SelectorItem), false,
+			(d, e) => ((SelectorItem)d).OnIsSelectedChanged((bool)e.NewValue));
+
+		public bool IsSelected
+		{
+			get => (bool)GetValue(IsSelectedProperty);
+			set => SetValue(IsSelectedProperty, value);
+		}
+
+		/// <summary>An item set selected becomes its list's selection.</summary>
+		void OnIsSelectedChanged(bool isSelected)
+		{
+			if (isSelected && ItemsControl.ItemsControlFromContainer(this) is Selector selector)
+			{
+				selector.SelectedItem = selector.ItemFromContainer(this);
+			}
+		}
 	}
 
 	public class PivotHeaderItem : ContentControl
@@ -260,7 +289,16 @@ namespace Windows.UI.Xaml.Controls.Primitives
 			(d, e) => ((Selector)d).OnSelectedIndexChanged((int)e.OldValue, (int)e.NewValue));
 
 		public static DependencyProperty SelectedItemProperty { get; } = DependencyProperty.Register(nameof(SelectedItem), typeof(object), typeof(Selector), null,
-			(d, e) => ((Selector)d).SelectedIndex = ((Selector)d).Items.IndexOf(e.NewValue));
+			(d, e) => ((Selector)d).OnSelectedItemChanged(e.NewValue));
+
+		public static DependencyProperty SelectedValueProperty { get; } = DependencyProperty.Register(nameof(SelectedValue), typeof(object), typeof(Selector), new PropertyMetadata(null));
+
+		/// <summary>The selected item (the app names no value path).</summary>
+		public object SelectedValue
+		{
+			get => GetValue(SelectedValueProperty);
+			set => SetValue(SelectedValueProperty, value);
+		}
 
 		public int SelectedIndex
 		{
@@ -286,6 +324,16 @@ namespace Windows.UI.Xaml.Controls.Primitives
 				newItem == null ? new List<object>() : new List<object> { newItem }) { OriginalSource = this });
 		}
 
+		void OnSelectedItemChanged(object item)
+		{
+			SelectedValue = item;
+			SelectedIndex = Items.IndexOf(item);
+			for (int i = 0; i < Containers.Count; i++)
+			{
+				(Containers[i] as SelectorItem)?.SetValue(SelectorItem.IsSelectedProperty, i == SelectedIndex);
+			}
+		}
+
 		internal override void OnItemsChanged()
 		{
 			if (SelectedItem != null && !Items.Contains(SelectedItem))
@@ -295,6 +343,11 @@ namespace Windows.UI.Xaml.Controls.Primitives
 			else if (SelectedItem != null)
 			{
 				SelectedIndex = Items.IndexOf(SelectedItem);
+			}
+			else if (SelectedIndex >= 0 && SelectedIndex < Items.Count)
+			{
+				// An index chosen before the items came selects its item now.
+				SelectedItem = Items[SelectedIndex];
 			}
 		}
 

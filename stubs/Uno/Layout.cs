@@ -43,6 +43,15 @@ namespace Windows.UI.Xaml.Controls
 	public class RowDefinition : DependencyObject
 	{
 		public static DependencyProperty HeightProperty { get; } = DependencyProperty.Register(nameof(Height), typeof(GridLength), typeof(RowDefinition), new PropertyMetadata(new GridLength(1, GridUnitType.Star)));
+		public static DependencyProperty MinHeightProperty { get; } = DependencyProperty.Register(nameof(MinHeight), typeof(double), typeof(RowDefinition), new PropertyMetadata(0.0));
+
+		public double MinHeight
+		{
+			get => (double)GetValue(MinHeightProperty);
+			set => SetValue(MinHeightProperty, value);
+		}
+
+		public double MaxHeight { get; set; } = double.PositiveInfinity;
 
 		public GridLength Height
 		{

@@ -34,6 +34,8 @@ namespace Windows.UI.Xaml
 
 	public enum OpticalMarginAlignment { None, TrimSideBearings }
 
+	public enum TextWrapping { NoWrap, Wrap, WrapWholeWords }
+
 	public struct Duration
 	{
 		public Duration(TimeSpan timeSpan) => TimeSpan = timeSpan;
@@ -188,6 +190,25 @@ namespace Windows.UI.Xaml.Media.Animation
 	/// <summary>The press animation of a control's template; the text host shows no motion.</summary>
 	public sealed class PointerDownThemeAnimation : Timeline
 	{
+	}
+
+	/// <summary>The drop-down opening and closing animations of a combo box's template; the text host shows no motion.</summary>
+	public sealed class SplitOpenThemeAnimation : Timeline
+	{
+		public static DependencyProperty OffsetFromCenterProperty { get; } = DependencyProperty.Register("OffsetFromCenter", typeof(double), typeof(SplitOpenThemeAnimation), new PropertyMetadata(0.0));
+		public static DependencyProperty OpenedLengthProperty { get; } = DependencyProperty.Register("OpenedLength", typeof(double), typeof(SplitOpenThemeAnimation), new PropertyMetadata(0.0));
+
+		public string ClosedTargetName { get; set; }
+		public string OpenedTargetName { get; set; }
+	}
+
+	public sealed class SplitCloseThemeAnimation : Timeline
+	{
+		public static DependencyProperty OffsetFromCenterProperty { get; } = DependencyProperty.Register("OffsetFromCenter", typeof(double), typeof(SplitCloseThemeAnimation), new PropertyMetadata(0.0));
+		public static DependencyProperty OpenedLengthProperty { get; } = DependencyProperty.Register("OpenedLength", typeof(double), typeof(SplitCloseThemeAnimation), new PropertyMetadata(0.0));
+
+		public string ClosedTargetName { get; set; }
+		public string OpenedTargetName { get; set; }
 	}
 
 	public sealed class DoubleAnimation : Timeline

@@ -46,6 +46,11 @@ namespace Windows.UI.Xaml
 
 namespace Windows.UI.Xaml.Controls
 {
+	public class ItemsPanelTemplate : FrameworkTemplate
+	{
+		public ItemsPanelTemplate(object owner, FrameworkTemplateBuilder builder) : base(owner, builder) { }
+	}
+
 	public class ControlTemplate : FrameworkTemplate
 	{
 		public ControlTemplate(FrameworkTemplateBuilder builder) : base(builder) { }

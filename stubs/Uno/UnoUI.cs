@@ -114,6 +114,15 @@ namespace Uno.UI.Xaml
 		/// <summary>Looks the resources applied to an element up again.</summary>
 		public static void UpdateResourceBindings(object instance) => ResourceResolverSingleton.Reapply(instance as DependencyObject);
 
+		/// <summary>Reads an element's x:Bind bindings again.</summary>
+		public static void ApplyXBind(object instance)
+		{
+			foreach (var expression in (instance as DependencyObject)?.Bindings.ToList() ?? new List<BindingExpression>())
+			{
+				expression.Refresh();
+			}
+		}
+
 		/// <summary>
 		/// Makes an x:Bind binding: it reads the compiled source (the view) along the path, and
 		/// follows changes along it; with no path, getter gives the value once.
@@ -132,6 +141,23 @@ namespace Uno.UI.Xaml
 			}
 			return binding;
 		}
+	}
+
+	/// <summary>A resource the generated code makes on first use, for its owner.</summary>
+	public sealed class WeakResourceInitializer
+	{
+		public delegate object ResourceInitializerWithOwner(object owner);
+
+		readonly object owner;
+		readonly ResourceInitializerWithOwner initializer;
+
+		public WeakResourceInitializer(object owner, ResourceInitializerWithOwner initializer)
+		{
+			this.owner = owner;
+			this.initializer = initializer;
+		}
+
+		internal object Create() => initializer(owner);
 	}
 
 	public static class GenericApplyExtensions
@@ -214,8 +240,22 @@ namespace Uno.UI.Helpers.Xaml
 	{
 		public delegate Binding BindingApplyHandler(Binding binding);
 
+		/// <summary>Runs the generator's setup on an object and hands the object on.</summary>
+		public static T GenericApply<T>(T instance, Action<T> apply)
+		{
+			apply(instance);
+			return instance;
+		}
+
 		/// <summary>Runs the generator's binding setup on a new binding and hands it on.</summary>
 		public static Binding BindingApply(Binding instance, BindingApplyHandler apply) => apply(instance);
+	}
+
+	public static class SetterHelper
+	{
+		/// <summary>A setter whose value is the resource under key, else the default given.</summary>
+		public static Setter GetPropertySetterWithResourceValue(DependencyProperty property, string key, object context, object defaultValue, bool forceInflate)
+			=> new Setter(property, ResourceResolverSingleton.Instance.ResolveResourceStatic(key, null, context) ?? defaultValue);
 	}
 
 	public static class SetterExtensions

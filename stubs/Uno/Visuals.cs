@@ -43,6 +43,8 @@ namespace Windows.UI.Xaml
 		public static DependencyProperty HorizontalAlignmentProperty { get; } = DependencyProperty.Register(nameof(HorizontalAlignment), typeof(HorizontalAlignment), typeof(FrameworkElement), new PropertyMetadata(HorizontalAlignment.Stretch));
 		public static DependencyProperty VerticalAlignmentProperty { get; } = DependencyProperty.Register(nameof(VerticalAlignment), typeof(VerticalAlignment), typeof(FrameworkElement), new PropertyMetadata(VerticalAlignment.Stretch));
 		public static DependencyProperty IsEnabledProperty { get; } = DependencyProperty.Register(nameof(IsEnabled), typeof(bool), typeof(FrameworkElement), new PropertyMetadata(true));
+		public static DependencyProperty MinWidthProperty { get; } = DependencyProperty.Register(nameof(MinWidth), typeof(double), typeof(FrameworkElement), new PropertyMetadata(0.0));
+		public static DependencyProperty FocusVisualMarginProperty { get; } = DependencyProperty.Register("FocusVisualMargin", typeof(Thickness), typeof(FrameworkElement), new PropertyMetadata(default(Thickness)));
 		public static DependencyProperty MinHeightProperty { get; } = DependencyProperty.Register(nameof(MinHeight), typeof(double), typeof(FrameworkElement), new PropertyMetadata(0.0));
 
 		public Thickness Margin
@@ -67,6 +69,12 @@ namespace Windows.UI.Xaml
 		{
 			get => (bool)GetValue(IsEnabledProperty);
 			set => SetValue(IsEnabledProperty, value);
+		}
+
+		public double MinWidth
+		{
+			get => (double)GetValue(MinWidthProperty);
+			set => SetValue(MinWidthProperty, value);
 		}
 
 		public double MinHeight
@@ -102,6 +110,8 @@ namespace Windows.UI.Xaml.Input
 	public delegate void TappedEventHandler(object sender, TappedRoutedEventArgs e);
 
 	public enum ManipulationModes { None, System }
+
+	public enum KeyboardNavigationMode { Local, Cycle, Once }
 }
 
 namespace Windows.UI.Xaml.Controls
@@ -130,8 +140,24 @@ namespace Windows.UI.Xaml.Controls
 			set => SetValue(BackgroundProperty, value);
 		}
 
-		public bool IsTabStop { get; set; } = true;
-		public HorizontalAlignment HorizontalContentAlignment { get; set; }
+		public static DependencyProperty BorderBrushProperty { get; } = DependencyProperty.Register("BorderBrush", typeof(Brush), typeof(Control), new PropertyMetadata(null));
+		public static DependencyProperty BorderThicknessProperty { get; } = DependencyProperty.Register("BorderThickness", typeof(Thickness), typeof(Control), new PropertyMetadata(default(Thickness)));
+		public static DependencyProperty IsTabStopProperty { get; } = DependencyProperty.Register(nameof(IsTabStop), typeof(bool), typeof(Control), new PropertyMetadata(true));
+		public static DependencyProperty TabNavigationProperty { get; } = DependencyProperty.Register("TabNavigation", typeof(KeyboardNavigationMode), typeof(Control), new PropertyMetadata(KeyboardNavigationMode.Local));
+		public static DependencyProperty HorizontalContentAlignmentProperty { get; } = DependencyProperty.Register(nameof(HorizontalContentAlignment), typeof(HorizontalAlignment), typeof(Control), new PropertyMetadata(HorizontalAlignment.Left));
+		public static DependencyProperty VerticalContentAlignmentProperty { get; } = DependencyProperty.Register("VerticalContentAlignment", typeof(VerticalAlignment), typeof(Control), new PropertyMetadata(VerticalAlignment.Top));
+
+		public bool IsTabStop
+		{
+			get => (bool)GetValue(IsTabStopProperty);
+			set => SetValue(IsTabStopProperty, value);
+		}
+
+		public HorizontalAlignment HorizontalContentAlignment
+		{
+			get => (HorizontalAlignment)GetValue(HorizontalContentAlignmentProperty);
+			set => SetValue(HorizontalContentAlignmentProperty, value);
+		}
 
 		/// <summary>Marks the element of a template that shows the control's focus; the text host shows no focus.</summary>
 		public static void SetIsTemplateFocusTarget(FrameworkElement element, bool value) { }
@@ -152,6 +178,7 @@ namespace Windows.UI.Xaml.Controls
 	{
 		public static DependencyProperty ForegroundProperty { get; } = DependencyProperty.Register("Foreground", typeof(Brush), typeof(TextBlock), new PropertyMetadata(null));
 		public static DependencyProperty FontSizeProperty { get; } = DependencyProperty.Register(nameof(FontSize), typeof(double), typeof(TextBlock), new PropertyMetadata(14.0));
+		public static DependencyProperty FontFamilyProperty { get; } = DependencyProperty.Register("FontFamily", typeof(object), typeof(TextBlock), new PropertyMetadata(null));
 
 		public double FontSize
 		{
@@ -159,6 +186,14 @@ namespace Windows.UI.Xaml.Controls
 			set => SetValue(FontSizeProperty, value);
 		}
 		public TextAlignment TextAlignment { get; set; }
+		public TextWrapping TextWrapping { get; set; }
+		public Windows.UI.Text.FontWeight FontWeight { get; set; }
+
+		public Brush Foreground
+		{
+			get => (Brush)GetValue(ForegroundProperty);
+			set => SetValue(ForegroundProperty, value);
+		}
 		public bool IsTextScaleFactorEnabled { get; set; } = true;
 	}
 
@@ -201,15 +236,27 @@ namespace Windows.UI.Xaml.Controls
 		public SnapPointsType HorizontalSnapPointsType { get; set; }
 		public SnapPointsType VerticalSnapPointsType { get; set; }
 
-		public static void SetBringIntoViewOnFocusChange(DependencyObject element, bool value) { }
-		public static void SetHorizontalScrollBarVisibility(DependencyObject element, ScrollBarVisibility value) { }
-		public static void SetVerticalScrollBarVisibility(DependencyObject element, ScrollBarVisibility value) { }
-		public static void SetHorizontalScrollMode(DependencyObject element, ScrollMode value) { }
-		public static void SetVerticalScrollMode(DependencyObject element, ScrollMode value) { }
-		public static void SetIsDeferredScrollingEnabled(DependencyObject element, bool value) { }
-		public static void SetIsHorizontalRailEnabled(DependencyObject element, bool value) { }
-		public static void SetIsVerticalRailEnabled(DependencyObject element, bool value) { }
-		public static void SetZoomMode(DependencyObject element, ZoomMode value) { }
+		public Primitives.SnapPointsAlignment VerticalSnapPointsAlignment { get; set; }
+
+		public static DependencyProperty BringIntoViewOnFocusChangeProperty { get; } = DependencyProperty.RegisterAttached("BringIntoViewOnFocusChange", typeof(bool), typeof(ScrollViewer), new PropertyMetadata(true));
+		public static DependencyProperty HorizontalScrollBarVisibilityProperty { get; } = DependencyProperty.RegisterAttached("HorizontalScrollBarVisibility", typeof(ScrollBarVisibility), typeof(ScrollViewer), new PropertyMetadata(ScrollBarVisibility.Disabled));
+		public static DependencyProperty VerticalScrollBarVisibilityProperty { get; } = DependencyProperty.RegisterAttached("VerticalScrollBarVisibility", typeof(ScrollBarVisibility), typeof(ScrollViewer), new PropertyMetadata(ScrollBarVisibility.Visible));
+		public static DependencyProperty HorizontalScrollModeProperty { get; } = DependencyProperty.RegisterAttached("HorizontalScrollMode", typeof(ScrollMode), typeof(ScrollViewer), new PropertyMetadata(ScrollMode.Enabled));
+		public static DependencyProperty VerticalScrollModeProperty { get; } = DependencyProperty.RegisterAttached("VerticalScrollMode", typeof(ScrollMode), typeof(ScrollViewer), new PropertyMetadata(ScrollMode.Enabled));
+		public static DependencyProperty IsDeferredScrollingEnabledProperty { get; } = DependencyProperty.RegisterAttached("IsDeferredScrollingEnabled", typeof(bool), typeof(ScrollViewer), new PropertyMetadata(false));
+		public static DependencyProperty IsHorizontalRailEnabledProperty { get; } = DependencyProperty.RegisterAttached("IsHorizontalRailEnabled", typeof(bool), typeof(ScrollViewer), new PropertyMetadata(true));
+		public static DependencyProperty IsVerticalRailEnabledProperty { get; } = DependencyProperty.RegisterAttached("IsVerticalRailEnabled", typeof(bool), typeof(ScrollViewer), new PropertyMetadata(true));
+		public static DependencyProperty ZoomModeProperty { get; } = DependencyProperty.RegisterAttached("ZoomMode", typeof(ZoomMode), typeof(ScrollViewer), new PropertyMetadata(ZoomMode.Disabled));
+
+		public static void SetBringIntoViewOnFocusChange(DependencyObject element, bool value) => element.SetValue(BringIntoViewOnFocusChangeProperty, value);
+		public static void SetHorizontalScrollBarVisibility(DependencyObject element, ScrollBarVisibility value) => element.SetValue(HorizontalScrollBarVisibilityProperty, value);
+		public static void SetVerticalScrollBarVisibility(DependencyObject element, ScrollBarVisibility value) => element.SetValue(VerticalScrollBarVisibilityProperty, value);
+		public static void SetHorizontalScrollMode(DependencyObject element, ScrollMode value) => element.SetValue(HorizontalScrollModeProperty, value);
+		public static void SetVerticalScrollMode(DependencyObject element, ScrollMode value) => element.SetValue(VerticalScrollModeProperty, value);
+		public static void SetIsDeferredScrollingEnabled(DependencyObject element, bool value) => element.SetValue(IsDeferredScrollingEnabledProperty, value);
+		public static void SetIsHorizontalRailEnabled(DependencyObject element, bool value) => element.SetValue(IsHorizontalRailEnabledProperty, value);
+		public static void SetIsVerticalRailEnabled(DependencyObject element, bool value) => element.SetValue(IsVerticalRailEnabledProperty, value);
+		public static void SetZoomMode(DependencyObject element, ZoomMode value) => element.SetValue(ZoomModeProperty, value);
 	}
 
 	public class IconElement : FrameworkElement
@@ -227,9 +274,39 @@ namespace Windows.UI.Xaml.Controls
 	}
 }
 
+namespace Windows.UI.Text
+{
+	public struct FontWeight
+	{
+		public ushort Weight { get; set; }
+	}
+
+	public static class FontWeights
+	{
+		public static FontWeight SemiBold => new FontWeight { Weight = 600 };
+	}
+}
+
 namespace Windows.UI.Xaml.Controls.Primitives
 {
 	public enum SnapPointsAlignment { Near, Center, Far }
+
+	/// <summary>Shows its child over the window while open; a closed popup shows nothing.</summary>
+	public sealed class Popup : FrameworkElement
+	{
+		public static DependencyProperty ChildProperty { get; } = DependencyProperty.Register(nameof(Child), typeof(UIElement), typeof(Popup), null,
+			(d, e) => ((UIElement)d).ReplaceChild(e.OldValue, e.NewValue));
+
+		public UIElement Child
+		{
+			get => (UIElement)GetValue(ChildProperty);
+			set => SetValue(ChildProperty, value);
+		}
+
+		public bool IsOpen { get; set; }
+
+		internal override IEnumerable<UIElement> VisualChildren => IsOpen && Child != null ? new[] { Child } : new UIElement[0];
+	}
 
 	public sealed class PivotHeaderPanel : Panel
 	{

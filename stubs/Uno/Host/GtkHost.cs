@@ -143,7 +143,7 @@ namespace Uno.UI.Runtime.Skia.Gtk
 			{
 				return "is not a list";
 			}
-			var item = selector.Items.FirstOrDefault(i => ItemsControl.TextOf(i) == text);
+			var item = selector.Items.FirstOrDefault(i => ItemsControl.TextOf(i) == text) ?? selector.Items.FirstOrDefault(i => i is UIElement container && IdOf(container) == text);
 			if (item == null && int.TryParse(text, out var index) && index >= 0 && index < selector.Items.Count)
 			{
 				item = selector.Items[index];
@@ -157,7 +157,11 @@ namespace Uno.UI.Runtime.Skia.Gtk
 			{
 				return $"has no date {text}: use YYYY-MM-DD";
 			}
-			return Do(() => picker.Date = new DateTimeOffset(date, TimeSpan.Zero));
+			return Do(() =>
+			{
+				picker.Date = new DateTimeOffset(date, TimeSpan.Zero);
+				picker.RaiseClosed();
+			});
 		}
 
 		static string IdOf(UIElement element)
