@@ -7,7 +7,6 @@ using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Media;
 using CalculatorApp.Common;
 using CalculatorApp.ViewModel;
-using Uno.UI.Toolkit;
 
 namespace CalculatorApp
 {

@@ -1,22 +1,8 @@
 using System;
-#if HAS_UNO_WINUI
-using Microsoft.UI.Xaml;
-using Microsoft.UI.Xaml.Controls;
-#elif HAS_UNO || NETFX_CORE || WINDOWS_UWP || HAS_WINUI
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
-#endif
-
-#if HAS_UNO && !NET461
 using Uno.UI.Xaml;
-using Windows.UI.Core;
-#endif
 
-using Windows.Foundation.Collections;
-using Windows.UI.Popups;
-using Windows.UI.ViewManagement;
-using Windows.UI.Input;
-using Windows.Devices.Input;
 
 namespace CalculatorApp
 {
@@ -27,6 +13,7 @@ namespace CalculatorApp
             var nameScope = new global::Windows.UI.Xaml.NameScope();
             global::Windows.UI.Xaml.NameScope.SetNameScope(this, nameScope);
             base.IsParsing = true;
+            var __initializer = new ii { nameScope = nameScope, cyc = this };
             this.Resources["VisibilityNegationConverter"] = new global::CalculatorApp.Common.VisibilityNegationConverter();
             this.Resources["AlwaysSelectedConverter"] = new global::CalculatorApp.Common.AlwaysSelectedCollectionViewConverter();
             this.Resources["ValidSelectedItemConverter"] = new global::CalculatorApp.Common.ValidSelectedItemConverter();
@@ -151,37 +138,37 @@ namespace CalculatorApp
 
             var rootGrid = new global::Windows.UI.Xaml.Controls.Grid(){IsParsing = true, Name = "UnitConverterRootGrid", HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch};
             var rootRow0 = new global::Windows.UI.Xaml.Controls.RowDefinition();
-            ApplyRootRow0(rootRow0);
+            __initializer.ApplyRowTopNav(rootRow0);
             rootGrid.RowDefinitions.Add(rootRow0);
             var rootRow1 = new global::Windows.UI.Xaml.Controls.RowDefinition(){Height = new global::Windows.UI.Xaml.GridLength(56, global::Windows.UI.Xaml.GridUnitType.Star), MinHeight = 56};
-            ApplyRootRow1(rootRow1);
+            __initializer.ApplyRowDisplay1(rootRow1);
             rootGrid.RowDefinitions.Add(rootRow1);
             var rootRow2 = new global::Windows.UI.Xaml.Controls.RowDefinition(){Height = new global::Windows.UI.Xaml.GridLength(32, global::Windows.UI.Xaml.GridUnitType.Star), MinHeight = 32};
-            ApplyRootRow2(rootRow2);
+            __initializer.ApplyRowUnit1(rootRow2);
             rootGrid.RowDefinitions.Add(rootRow2);
             var rootRow3 = new global::Windows.UI.Xaml.Controls.RowDefinition(){Height = new global::Windows.UI.Xaml.GridLength(56, global::Windows.UI.Xaml.GridUnitType.Star), MinHeight = 56};
-            ApplyRootRow3(rootRow3);
+            __initializer.ApplyRowDisplay2(rootRow3);
             rootGrid.RowDefinitions.Add(rootRow3);
             var rootRow4 = new global::Windows.UI.Xaml.Controls.RowDefinition(){Height = new global::Windows.UI.Xaml.GridLength(32, global::Windows.UI.Xaml.GridUnitType.Star), MinHeight = 32};
-            ApplyRootRow4(rootRow4);
+            __initializer.ApplyRowUnit2(rootRow4);
             rootGrid.RowDefinitions.Add(rootRow4);
             var rootRow5 = new global::Windows.UI.Xaml.Controls.RowDefinition(){Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto), MinHeight = 48};
-            ApplyRootRow5(rootRow5);
+            __initializer.ApplyRowDltrUnits(rootRow5);
             rootGrid.RowDefinitions.Add(rootRow5);
             var rootRow6 = new global::Windows.UI.Xaml.Controls.RowDefinition(){Height = new global::Windows.UI.Xaml.GridLength(272, global::Windows.UI.Xaml.GridUnitType.Star)};
-            ApplyRootRow6(rootRow6);
+            __initializer.ApplyRowNumPad(rootRow6);
             rootGrid.RowDefinitions.Add(rootRow6);
             var rootColumn0 = new global::Windows.UI.Xaml.Controls.ColumnDefinition(){Width = new global::Windows.UI.Xaml.GridLength(0, global::Windows.UI.Xaml.GridUnitType.Pixel)};
-            ApplyRootColumn0(rootColumn0);
+            __initializer.ApplyGutterLeft(rootColumn0);
             rootGrid.ColumnDefinitions.Add(rootColumn0);
             var rootColumn1 = new global::Windows.UI.Xaml.Controls.ColumnDefinition(){Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star)};
-            ApplyRootColumn1(rootColumn1);
+            __initializer.ApplyColumnLeft(rootColumn1);
             rootGrid.ColumnDefinitions.Add(rootColumn1);
             var rootColumn2 = new global::Windows.UI.Xaml.Controls.ColumnDefinition(){Width = new global::Windows.UI.Xaml.GridLength(0, global::Windows.UI.Xaml.GridUnitType.Pixel)};
-            ApplyRootColumn2(rootColumn2);
+            __initializer.ApplyColumnRight(rootColumn2);
             rootGrid.ColumnDefinitions.Add(rootColumn2);
             var rootColumn3 = new global::Windows.UI.Xaml.Controls.ColumnDefinition(){Width = new global::Windows.UI.Xaml.GridLength(0, global::Windows.UI.Xaml.GridUnitType.Pixel)};
-            ApplyRootColumn3(rootColumn3);
+            __initializer.ApplyGutterRight(rootColumn3);
             rootGrid.ColumnDefinitions.Add(rootColumn3);
 
             var currencyLoadingGrid = new global::Windows.UI.Xaml.Controls.Grid(){IsParsing = true, Name = "CurrencyLoadingGrid"};
@@ -189,9 +176,9 @@ namespace CalculatorApp
             currencyLoadingGrid.RowDefinitions.Add(new global::Windows.UI.Xaml.Controls.RowDefinition(){Height = new global::Windows.UI.Xaml.GridLength(7, global::Windows.UI.Xaml.GridUnitType.Star)});
             currencyLoadingGrid.RowDefinitions.Add(new global::Windows.UI.Xaml.Controls.RowDefinition(){Height = new global::Windows.UI.Xaml.GridLength(10, global::Windows.UI.Xaml.GridUnitType.Star)});
             var currencyLoadingProgressRing = new global::Windows.UI.Xaml.Controls.ProgressRing(){IsParsing = true, Name = "CurrencyLoadingProgressRing", MaxWidth = 140, MaxHeight = 140, HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch, VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Stretch, IsActive = false};
-            ApplyCurrencyLoadingProgressRing(currencyLoadingProgressRing);
+            __initializer.ApplyCurrencyLoadingProgressRing(currencyLoadingProgressRing);
             currencyLoadingGrid.Children.Add(currencyLoadingProgressRing);
-            ApplyCurrencyLoadingGrid(currencyLoadingGrid);
+            __initializer.ApplyCurrencyLoadingGrid(currencyLoadingGrid);
             rootGrid.Children.Add(currencyLoadingGrid);
 
             var value1Container = new global::Windows.UI.Xaml.Controls.Grid(){IsParsing = true, Name = "Value1Container", HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch};
@@ -199,16 +186,16 @@ namespace CalculatorApp
             value1Container.ColumnDefinitions.Add(new global::Windows.UI.Xaml.Controls.ColumnDefinition(){Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star)});
             value1Container.ColumnDefinitions.Add(new global::Windows.UI.Xaml.Controls.ColumnDefinition(){Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto)});
             var currencySymbol1Block = new global::Windows.UI.Xaml.Controls.TextBlock(){IsParsing = true, Name = "CurrencySymbol1Block", Padding = new Thickness(12,0,0,0)};
-            ApplyCurrencySymbol1Block(currencySymbol1Block);
+            __initializer.ApplyCurrencySymbol1Block(currencySymbol1Block);
             value1Container.Children.Add(currencySymbol1Block);
             var value1 = new global::CalculatorApp.Controls.CalculationResult(){IsParsing = true, Name = "Value1", ExpressionVisibility = global::Windows.UI.Xaml.Visibility.Collapsed, TabIndex = 1};
-            ApplyValue1(value1);
+            __initializer.SetupValue1(value1);
             value1Container.Children.Add(value1);
-            ApplyValue1Container(value1Container);
+            __initializer.SetupValue1Container(value1Container);
             rootGrid.Children.Add(value1Container);
 
             var units1 = new global::Windows.UI.Xaml.Controls.ComboBox(){IsParsing = true, Name = "Units1", TabIndex = 2};
-            ApplyUnits1(units1);
+            __initializer.SetupUnits1(units1);
             rootGrid.Children.Add(units1);
 
             var value2Container = new global::Windows.UI.Xaml.Controls.Grid(){IsParsing = true, Name = "Value2Container", HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch};
@@ -216,75 +203,75 @@ namespace CalculatorApp
             value2Container.ColumnDefinitions.Add(new global::Windows.UI.Xaml.Controls.ColumnDefinition(){Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star)});
             value2Container.ColumnDefinitions.Add(new global::Windows.UI.Xaml.Controls.ColumnDefinition(){Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto)});
             var currencySymbol2Block = new global::Windows.UI.Xaml.Controls.TextBlock(){IsParsing = true, Name = "CurrencySymbol2Block", Padding = new Thickness(12,0,0,0)};
-            ApplyCurrencySymbol2Block(currencySymbol2Block);
+            __initializer.SetupCurrencySymbol2Block(currencySymbol2Block);
             value2Container.Children.Add(currencySymbol2Block);
             var value2 = new global::CalculatorApp.Controls.CalculationResult(){IsParsing = true, Name = "Value2", ExpressionVisibility = global::Windows.UI.Xaml.Visibility.Collapsed, TabIndex = 3};
-            ApplyValue2(value2);
+            __initializer.SetupValue2(value2);
             value2Container.Children.Add(value2);
-            ApplyValue2Container(value2Container);
+            __initializer.SetupValue2Container(value2Container);
             rootGrid.Children.Add(value2Container);
 
             var units2 = new global::Windows.UI.Xaml.Controls.ComboBox(){IsParsing = true, Name = "Units2", TabIndex = 4};
-            ApplyUnits2(units2);
+            __initializer.dbi(units2);
             rootGrid.Children.Add(units2);
 
             var supplementaryResultsPanelInGrid = new global::Windows.UI.Xaml.Controls.StackPanel(){IsParsing = true, Name = "SupplementaryResultsPanelInGrid", MinHeight = 48, Padding = new Thickness(12,0,6,0), VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Top};
             var supplementaryResults = new global::CalculatorApp.SupplementaryResults(){IsParsing = true, Name = "SupplementaryResults", HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Left, VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Center};
-            ApplySupplementaryResults(supplementaryResults);
+            __initializer.dbm(supplementaryResults);
             supplementaryResultsPanelInGrid.Children.Add(supplementaryResults);
 
             var currencyStatusPanel = new global::Windows.UI.Xaml.Controls.StackPanel(){IsParsing = true};
             var currencyRatioEqualityBlock = new global::Windows.UI.Xaml.Controls.TextBlock(){IsParsing = true, Name = "CurrencyRatioEqualityBlock"};
-            ApplyCurrencyRatioEqualityBlock(currencyRatioEqualityBlock);
+            __initializer.dbp(currencyRatioEqualityBlock);
             currencyStatusPanel.Children.Add(currencyRatioEqualityBlock);
             var currencyTimestampTextBlock = new global::Windows.UI.Xaml.Controls.TextBlock(){IsParsing = true, Name = "CurrencyTimestampTextBlock"};
-            ApplyCurrencyTimestampTextBlock(currencyTimestampTextBlock);
+            __initializer.dbs(currencyTimestampTextBlock);
             currencyStatusPanel.Children.Add(currencyTimestampTextBlock);
 
             var currencyRefreshBlockControl = new global::Windows.UI.Xaml.Controls.ContentControl(){IsParsing = true, Name = "CurrencyRefreshBlockControl", IsTabStop = false, TabIndex = 5, Visibility = global::Windows.UI.Xaml.Visibility.Collapsed};
             var currencyRefreshPanel = new global::Windows.UI.Xaml.Controls.StackPanel(){IsParsing = true, Orientation = global::Windows.UI.Xaml.Controls.Orientation.Horizontal};
             var currencyRefreshBlock = new global::Windows.UI.Xaml.Controls.HyperlinkButton(){IsParsing = true, Name = "CurrencyRefreshBlock", Content = Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("RefreshButtonText/Content")};
-            ApplyCurrencyRefreshBlock(currencyRefreshBlock);
+            __initializer.dbu(currencyRefreshBlock);
             currencyRefreshPanel.Children.Add(currencyRefreshBlock);
             var currencySecondaryStatusText = new global::Windows.UI.Xaml.Controls.TextBlock(){IsParsing = true, Margin = new Thickness(3,7,0,0)};
             var currencySecondaryStatus = new global::Windows.UI.Xaml.Documents.Run(){Name = "CurrencySecondaryStatus", FontWeight = global::Windows.UI.Text.FontWeights.SemiBold, Text = @""};
-            ApplyCurrencySecondaryStatus(currencySecondaryStatus);
+            __initializer.dbv(currencySecondaryStatus);
             currencySecondaryStatusText.Inlines.Add(currencySecondaryStatus);
-            ApplyCurrencySecondaryStatusText(currencySecondaryStatusText);
+            __initializer.dbw(currencySecondaryStatusText);
             currencyRefreshPanel.Children.Add(currencySecondaryStatusText);
             currencyRefreshPanel.CreationComplete();
             currencyRefreshBlockControl.Content = currencyRefreshPanel;
-            ApplyCurrencyRefreshBlockControl(currencyRefreshBlockControl);
+            __initializer.dbx(currencyRefreshBlockControl);
             currencyStatusPanel.Children.Add(currencyRefreshBlockControl);
 
             var offlineBlock = new global::Windows.UI.Xaml.Controls.ContentControl(){IsParsing = true, Name = "OfflineBlock", IsTabStop = false, TabIndex = 5, Visibility = global::Windows.UI.Xaml.Visibility.Collapsed};
             var offlineText = new global::Windows.UI.Xaml.Controls.TextBlock(){IsParsing = true};
             var offlineRunBeforeLink = new global::Windows.UI.Xaml.Documents.Run(){Name = "OfflineRunBeforeLink"};
-            ApplyOfflineRunBeforeLink(offlineRunBeforeLink);
+            __initializer.dby(offlineRunBeforeLink);
             offlineText.Inlines.Add(offlineRunBeforeLink);
             offlineText.Inlines.Add(new global::Windows.UI.Xaml.Documents.Run(){Text = " "});
             var networkStatusLink = new global::Windows.UI.Xaml.Documents.Hyperlink(){NavigateUri = new global::System.Uri("ms-settings:network-status", global::System.UriKind.RelativeOrAbsolute)};
             var offlineRunLink = new global::Windows.UI.Xaml.Documents.Run(){Name = "OfflineRunLink"};
-            ApplyOfflineRunLink(offlineRunLink);
+            __initializer.dbz(offlineRunLink);
             networkStatusLink.Inlines.Add(offlineRunLink);
             offlineText.Inlines.Add(networkStatusLink);
             offlineText.Inlines.Add(new global::Windows.UI.Xaml.Documents.Run(){Text = " "});
             var offlineRunAfterLink = new global::Windows.UI.Xaml.Documents.Run(){Name = "OfflineRunAfterLink"};
-            ApplyOfflineRunAfterLink(offlineRunAfterLink);
+            __initializer.dca(offlineRunAfterLink);
             offlineText.Inlines.Add(offlineRunAfterLink);
-            ApplyOfflineText(offlineText);
+            __initializer.dcb(offlineText);
             offlineBlock.Content = offlineText;
-            ApplyOfflineBlock(offlineBlock);
+            __initializer.dcc(offlineBlock);
             currencyStatusPanel.Children.Add(offlineBlock);
 
-            ApplyCurrencyStatusPanel(currencyStatusPanel);
+            __initializer.dcd(currencyStatusPanel);
             supplementaryResultsPanelInGrid.Children.Add(currencyStatusPanel);
-            ApplySupplementaryResultsPanelInGrid(supplementaryResultsPanelInGrid);
+            __initializer.dcf(supplementaryResultsPanelInGrid);
             rootGrid.Children.Add(supplementaryResultsPanelInGrid);
 
             var converterNumPad = new global::Windows.UI.Xaml.Controls.Grid(){IsParsing = true, Name = "ConverterNumPad", Margin = new Thickness(0,0,0,6), FlowDirection = global::Windows.UI.Xaml.FlowDirection.LeftToRight, RenderTransformOrigin = new global::Windows.Foundation.Point(0.5,0.5), RenderTransform = new global::Windows.UI.Xaml.Media.CompositeTransform()};
             var numPadTopRow = new global::Windows.UI.Xaml.Controls.RowDefinition(){Height = new global::Windows.UI.Xaml.GridLength(0, global::Windows.UI.Xaml.GridUnitType.Pixel)};
-            ApplyNumPadTopRow(numPadTopRow);
+            __initializer.dcj(numPadTopRow);
             converterNumPad.RowDefinitions.Add(numPadTopRow);
             converterNumPad.RowDefinitions.Add(new global::Windows.UI.Xaml.Controls.RowDefinition(){Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star)});
             converterNumPad.RowDefinitions.Add(new global::Windows.UI.Xaml.Controls.RowDefinition(){Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star)});
@@ -292,7 +279,7 @@ namespace CalculatorApp
             converterNumPad.RowDefinitions.Add(new global::Windows.UI.Xaml.Controls.RowDefinition(){Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star)});
             converterNumPad.RowDefinitions.Add(new global::Windows.UI.Xaml.Controls.RowDefinition(){Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star)});
             var numPadBottomRow = new global::Windows.UI.Xaml.Controls.RowDefinition(){Height = new global::Windows.UI.Xaml.GridLength(0, global::Windows.UI.Xaml.GridUnitType.Pixel)};
-            ApplyNumPadBottomRow(numPadBottomRow);
+            __initializer.dck(numPadBottomRow);
             converterNumPad.RowDefinitions.Add(numPadBottomRow);
             converterNumPad.ColumnDefinitions.Add(new global::Windows.UI.Xaml.Controls.ColumnDefinition(){Width = new global::Windows.UI.Xaml.GridLength(0.25, global::Windows.UI.Xaml.GridUnitType.Star)});
             converterNumPad.ColumnDefinitions.Add(new global::Windows.UI.Xaml.Controls.ColumnDefinition(){Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star)});
@@ -304,10 +291,10 @@ namespace CalculatorApp
             displayControls.ColumnDefinitions.Add(new global::Windows.UI.Xaml.Controls.ColumnDefinition());
             displayControls.ColumnDefinitions.Add(new global::Windows.UI.Xaml.Controls.ColumnDefinition());
             var clearEntryButtonPos0 = new global::CalculatorApp.Controls.CalculatorButton(){IsParsing = true, Name = "ClearEntryButtonPos0", HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch, FontSize = 16, ButtonId = global::CalculatorApp.NumbersAndOperatorsEnum.Clear, Content = "CE", TabIndex = 7};
-            ApplyClearEntryButtonPos0(clearEntryButtonPos0);
+            __initializer.dcl(clearEntryButtonPos0);
             displayControls.Children.Add(clearEntryButtonPos0);
             var backSpaceButtonSmall = new global::CalculatorApp.Controls.CalculatorButton(){IsParsing = true, Name = "BackSpaceButtonSmall", FontSize = 16, ButtonId = global::CalculatorApp.NumbersAndOperatorsEnum.Backspace, Content = "\uE94F", TabIndex = 8};
-            ApplyBackSpaceButtonSmall(backSpaceButtonSmall);
+            __initializer.dcm(backSpaceButtonSmall);
             displayControls.Children.Add(backSpaceButtonSmall);
             Uno.UI.Helpers.MarkupHelper.SetXUid(displayControls, "DisplayControls");
             global::Windows.UI.Xaml.Controls.Grid.SetRow(displayControls, 1);
@@ -318,15 +305,15 @@ namespace CalculatorApp
             converterNumPad.Children.Add(displayControls);
 
             var numberPad = new global::CalculatorApp.NumberPad(){IsParsing = true, Name = "NumberPad", VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Stretch, TabIndex = 10, TabNavigation = global::Windows.UI.Xaml.Input.KeyboardNavigationMode.Local};
-            ApplyNumberPad(numberPad);
+            __initializer.dcn(numberPad);
             converterNumPad.Children.Add(numberPad);
             var converterNegateButton = new global::CalculatorApp.Controls.CalculatorButton(){IsParsing = true, Name = "ConverterNegateButton", FontSize = 16, ButtonId = global::CalculatorApp.NumbersAndOperatorsEnum.Negate, Content = "\uE94D", TabIndex = 6};
-            ApplyConverterNegateButton(converterNegateButton);
+            __initializer.ApplyConverterNegateButton(converterNegateButton);
             converterNumPad.Children.Add(converterNegateButton);
-            ApplyConverterNumPad(converterNumPad);
+            __initializer.ApplyConverterNumPad(converterNumPad);
             rootGrid.Children.Add(converterNumPad);
 
-            ApplyUnitConverterRootGrid(rootGrid);
+            __initializer.ApplyUnitConverterRootGrid(rootGrid);
             base.Content = rootGrid;
             this.FlowDirection = global::Windows.UI.Xaml.FlowDirection.LeftToRight;
             ApplyUnitConverter(this);

@@ -2,34 +2,24 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using Windows.Foundation;
-using Windows.Foundation.Collections;
-using Windows.UI.ViewManagement;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Automation.Peers;
-using Windows.UI.Xaml.Automation.Provider;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Data;
 using Windows.UI.Xaml.Input;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Media.Animation;
-using Windows.UI.Xaml.Navigation;
-using Uno.Disposables;
-using Uno.Extensions;
-using Uno.Foundation;
-using Uno.Foundation.Logging;
 using Uno.UI;
 using Uno.UI.Xaml;
 using Uno.UI.Helpers.Xaml;
 using CalculatorApp.Common;
-using CalculatorApp.Common.Automation;
 using CalculatorApp.Controls;
 using CalculatorApp.Converters;
-using CalculatorApp.Views;
-using CalculatorApp.Views.StateTriggers;
-using CalculatorApp.Views.Visuals;
 using System.Resources;
-using XamlApply = global::Calculator.Skia.Gtk.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394XamlApplyExtensions;
 
+using CalculatorApp.Views.StateTriggers;
+using XamlApply = global::Calculator.Skia.Gtk.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394XamlApplyExtensions;
+using Uno.UI.Helpers;
 namespace CalculatorApp
 {
 	public sealed partial class UnitConverter : UserControl

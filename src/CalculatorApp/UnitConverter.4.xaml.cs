@@ -2,11 +2,8 @@ using System;
 using Windows.Foundation;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
-using Calculator.Common;
-using CalculatorUWPApp;
 using CalculatorApp.ViewModel;
 using CalculatorApp.Common;
-using Windows.UI.Core;
 
 namespace CalculatorApp
 {
@@ -23,7 +20,7 @@ namespace CalculatorApp
         void UpdateDropDownState(object UpdateDropDownState_sender, object UpdateDropDownState_e)
         {
             var lastComboValue = Convert.ToString(_LastViewChangedArgs.AddedItems[0]);
-            var someList = ViewModel?.Units;
+            var someList = Model?.Units;
             if (null != someList)
             {
                 foreach (var item in someList)
@@ -52,7 +49,7 @@ namespace CalculatorApp
         /// </summary>
         async void CurrencyRefreshButton_Click(object CurrencyRefreshButton_Click_sender, RoutedEventArgs CurrencyRefreshButton_Click_e)
         {
-            await CurrencyDataLoader.LoadData(ViewModel?.ViewMode, true, ViewModel?.Model?.CurrentCategory.Id);
+            await CurrencyDataLoader.LoadData(Model?.ViewMode, true, Model?.CurrentCategory.Id);
         }
 
         void SupplementaryResultsPanelInGrid_SizeChanged(object SupplementaryResultsPanelInGrid_SizeChanged_sender, SizeChangedEventArgs SupplementaryResultsPanelInGrid_SizeChanged_args)
@@ -191,11 +188,6 @@ namespace CalculatorApp
             state.Setters.Add(CreateSetter(BackSpaceButtonSmall, "FontSize", FindResource("CalcStandardOperatorCaptionSize")));
             state.Setters.Add(CreateSetter(NumberPad, "ButtonStyle", FindResource("NumericButtonStyle34")));
             return state;
-        }
-
-        static Setter CreateSetter(object target, string path, object value)
-        {
-            return new Setter(new TargetPropertyPath(target, new PropertyPath(path)), value);
         }
 
         /// <summary>

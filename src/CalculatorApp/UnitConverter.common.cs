@@ -7,7 +7,7 @@ namespace CalculatorApp
         public UnitConverter()
         {
             InitializeComponent();
-            InitializeLayoutVisualStates();
+            AttachLifecycleHandlers();
 
             // Clear Entry Button positional placeholder, because of no need to have it
             ClearEntryButtonPos0.Opacity = 0;

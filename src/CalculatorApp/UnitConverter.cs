@@ -1,5 +1,4 @@
 using Windows.Foundation;
-using Windows.Foundation.Collections;
 using Windows.UI.Text;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
@@ -13,13 +12,6 @@ namespace CalculatorApp
 		/// Grid.Column.
 		/// </summary>
 		private const string GridColumnPath = "(Windows.UI.Xaml.Controls:Grid.Column)";
-
-		private static object FindResource(string key)
-		{
-			// Returns null for a missing key, so a setter built from it assigns null and never
-			// throws while the state is being built.
-			return Application.Current.Resources.TryGetValue(key, out var value) ? value : null;
-		}
 
 		private static Setter CreateSetter(object target, string path, object value)
 		{

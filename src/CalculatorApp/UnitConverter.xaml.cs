@@ -1,5 +1,5 @@
-using Uno.Extensions;
 
+using Uno.Extensions;
 namespace CalculatorApp
 {
 	public sealed partial class UnitConverter : global::Windows.UI.Xaml.Controls.UserControl

@@ -16,7 +16,7 @@ namespace CalculatorApp
 					{
 						Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
 					}, cyr ?? (cyr = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(dbj))));
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(c40), global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "ComboStyle", isThemeResourceExtension: true, isDictionaryStaticResource: false, parseContext: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(c40), global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "ComboStyle", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				_.DropDownClosed_UpdateDropDownState_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)cyc).WeakReference; // Register events that require an instance reference using a declared variable
 				c40.DropDownClosed += _.dea;
 				_.DropDownOpened_UpdateDropDownState_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)cyc).WeakReference; // Register events that require an instance reference using a declared variable
@@ -26,7 +26,7 @@ namespace CalculatorApp
 						Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
 					}, cys ?? (cys = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(dbk))));
 				((global::Windows.UI.Xaml.UIElement)c40).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, new global::Windows.UI.Xaml.Data.Binding{Path=(global::Windows.UI.Xaml.PropertyPath)"IsDropDownEnabled"});
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(c40), global::Windows.UI.Xaml.Controls.ItemsControl.ItemTemplateProperty, "UnitTemplate", isThemeResourceExtension: false, isDictionaryStaticResource: false, parseContext: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(c40), global::Windows.UI.Xaml.Controls.ItemsControl.ItemTemplateProperty, "UnitTemplate", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				((global::Windows.UI.Xaml.UIElement)c40).SetBinding(global::Windows.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty, new global::Windows.UI.Xaml.Data.Binding{Path=(global::Windows.UI.Xaml.PropertyPath)"Units"});
 				((global::Windows.UI.Xaml.UIElement)c40).SetBinding(global::Windows.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty, new global::Windows.UI.Xaml.Data.Binding{Path=(global::Windows.UI.Xaml.PropertyPath)"Unit2", Mode = global::Windows.UI.Xaml.Data.BindingMode.TwoWay});
 				((global::Windows.UI.Xaml.UIElement)c40).SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
@@ -61,8 +61,8 @@ namespace CalculatorApp
 			{
 				nameScope.RegisterName(@"CurrencyRatioEqualityBlock", c42); 
 				cyc.CurrencyRatioEqualityBlock = c42;
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(c42), global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "CaptionTextBlockStyle", isThemeResourceExtension: true, isDictionaryStaticResource: false, parseContext: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(c42), global::Windows.UI.Xaml.Controls.TextBlock.ForegroundProperty, "SystemControlPageTextBaseHighBrush", isThemeResourceExtension: true, isDictionaryStaticResource: false, parseContext: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(c42), global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "CaptionTextBlockStyle", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(c42), global::Windows.UI.Xaml.Controls.TextBlock.ForegroundProperty, "SystemControlPageTextBaseHighBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				((global::Windows.UI.Xaml.UIElement)c42).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
 					{
 						Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime
@@ -80,7 +80,7 @@ namespace CalculatorApp
 			{
 				nameScope.RegisterName(@"CurrencyTimestampTextBlock", c43); 
 				cyc.CurrencyTimestampTextBlock = c43;
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(c43), global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "CaptionTextBlockStyle", isThemeResourceExtension: true, isDictionaryStaticResource: false, parseContext: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(c43), global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "CaptionTextBlockStyle", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				((global::Windows.UI.Xaml.UIElement)c43).SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
 					{
 						Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime
@@ -94,7 +94,7 @@ namespace CalculatorApp
 				nameScope.RegisterName(@"CurrencyRefreshBlock", c44); 
 				cyc.CurrencyRefreshBlock = c44;
 				Uno.UI.Helpers.MarkupHelper.SetXUid(c44, "RefreshButtonText");
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(c44), global::Windows.UI.Xaml.Controls.Control.ForegroundProperty, "SystemControlHyperlinkBaseHighBrush", isThemeResourceExtension: true, isDictionaryStaticResource: false, parseContext: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(c44), global::Windows.UI.Xaml.Controls.Control.ForegroundProperty, "SystemControlHyperlinkBaseHighBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				var Click_CurrencyRefreshButton_Click_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)cyc).WeakReference; // Register events that require an instance reference using a declared variable
 				((global::Windows.UI.Xaml.Controls.Primitives.ButtonBase)c44).Click += (Click_CurrencyRefreshButton_Click_sender, Click_CurrencyRefreshButton_Click_e) => (Click_CurrencyRefreshButton_Click_That.Target as global::CalculatorApp.UnitConverter)?.CurrencyRefreshButton_Click(Click_CurrencyRefreshButton_Click_sender, Click_CurrencyRefreshButton_Click_e);
 				cyc._component_13 = c44; // set partial member for named element
@@ -107,7 +107,7 @@ namespace CalculatorApp
 			}
 			internal void dbw(global::Windows.UI.Xaml.Controls.TextBlock c46)
 			{
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(c46), global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "CaptionTextBlockStyle", isThemeResourceExtension: true, isDictionaryStaticResource: false, parseContext: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(c46), global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "CaptionTextBlockStyle", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				cyc._component_14 = c46; // set partial member for named element
 				c46.CreationComplete();
 			}
@@ -134,8 +134,8 @@ namespace CalculatorApp
 			}
 			internal void dcb(global::Windows.UI.Xaml.Controls.TextBlock c55)
 			{
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(c55), global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "CaptionTextBlockStyle", isThemeResourceExtension: true, isDictionaryStaticResource: false, parseContext: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(c55), global::Windows.UI.Xaml.Controls.TextBlock.ForegroundProperty, "SystemControlPageTextBaseHighBrush", isThemeResourceExtension: true, isDictionaryStaticResource: false, parseContext: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(c55), global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "CaptionTextBlockStyle", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(c55), global::Windows.UI.Xaml.Controls.TextBlock.ForegroundProperty, "SystemControlPageTextBaseHighBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAccessibilityView(c55, global::Windows.UI.Xaml.Automation.Peers.AccessibilityView.Raw);
 				cyc._component_15 = c55; // set partial member for named element
 				c55.CreationComplete();
@@ -200,7 +200,7 @@ namespace CalculatorApp
 				nameScope.RegisterName(@"ClearEntryButtonPos0", c71); 
 				cyc.ClearEntryButtonPos0 = c71;
 				Uno.UI.Helpers.MarkupHelper.SetXUid(c71, "clearEntryButton");
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(c71), global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "OperatorButtonStyle", isThemeResourceExtension: false, isDictionaryStaticResource: false, parseContext: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(c71), global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "OperatorButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				cyc._component_18 = c71; // set partial member for named element
 				c71.CreationComplete();
 			}
@@ -210,7 +210,7 @@ namespace CalculatorApp
 				cyc.BackSpaceButtonSmall = c72;
 				Uno.UI.Helpers.MarkupHelper.SetXUid(c72, "backSpaceButton");
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c72, 1);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(c72), global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "SymbolOperatorButtonStyle", isThemeResourceExtension: false, isDictionaryStaticResource: false, parseContext: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(c72), global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "SymbolOperatorButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				cyc._component_19 = c72; // set partial member for named element
 				c72.CreationComplete();
 			}
@@ -224,8 +224,8 @@ namespace CalculatorApp
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c74, 1);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumnSpan(c74, 3);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetHeadingLevel(c74, global::Windows.UI.Xaml.Automation.Peers.AutomationHeadingLevel.Level1);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(c74), global::CalculatorApp.NumberPad.ButtonStyleProperty, "NumericButtonStyle24", isThemeResourceExtension: false, isDictionaryStaticResource: false, parseContext: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(c74), global::CalculatorApp.NumberPad.DecimalButtonStyleProperty, "DecimalButtonStyle", isThemeResourceExtension: false, isDictionaryStaticResource: false, parseContext: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(c74), global::CalculatorApp.NumberPad.ButtonStyleProperty, "NumericButtonStyle24", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(c74), global::CalculatorApp.NumberPad.DecimalButtonStyleProperty, "DecimalButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				cyc._component_20 = c74; // set partial member for named element
 				c74.CreationComplete();
 			}

@@ -13,6 +13,18 @@ namespace Windows.Foundation
 	public struct Rect
 	{
 	}
+
+	public struct Point
+	{
+		public Point(double x, double y)
+		{
+			X = x;
+			Y = y;
+		}
+
+		public double X { get; set; }
+		public double Y { get; set; }
+	}
 }
 
 namespace Windows.ApplicationModel.Activation

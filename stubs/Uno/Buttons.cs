@@ -90,6 +90,10 @@ namespace Windows.UI.Xaml.Controls
 	{
 	}
 
+	public class HyperlinkButton : ButtonBase
+	{
+	}
+
 	/// <summary>A toggle button that a press only checks; checking it unchecks the others of its group in the same panel.</summary>
 	public class RadioButton : ToggleButton
 	{

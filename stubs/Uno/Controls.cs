@@ -152,8 +152,17 @@ namespace Windows.UI.Xaml.Controls
 	{
 	}
 
+	public enum Orientation { Vertical, Horizontal }
+
 	public class StackPanel : Panel
 	{
+		public Orientation Orientation { get; set; }
+		public Thickness Padding { get; set; }
+	}
+
+	public sealed class ProgressRing : Control
+	{
+		public bool IsActive { get; set; }
 	}
 
 	public partial class Border : FrameworkElement

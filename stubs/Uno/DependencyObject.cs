@@ -182,6 +182,9 @@ namespace Windows.UI.Xaml
 			expression.Refresh();
 		}
 
+		/// <summary>Binds the property the object's type registered under that name.</summary>
+		public void SetBinding(string propertyName, BindingBase binding) => SetBinding(DependencyProperty.Find(GetType(), propertyName), binding);
+
 		internal IEnumerable<BindingExpression> Bindings => bindings.Values;
 
 		internal void RefreshBinding(DependencyProperty dp)

@@ -30,6 +30,9 @@ namespace Windows.UI.Xaml.Controls
 
 		public ItemCollection Items { get; }
 
+		/// <summary>Chooses each item's template when no ItemTemplate is set.</summary>
+		public DataTemplateSelector ItemTemplateSelector { get; set; }
+
 		public DataTemplate ItemTemplate
 		{
 			get => (DataTemplate)GetValue(ItemTemplateProperty);
@@ -91,7 +94,7 @@ namespace Windows.UI.Xaml.Controls
 		{
 			var container = GetContainerForItemOverride();
 			container.DataContext = item;
-			container.ContentTemplate = ItemTemplate;
+			container.ContentTemplate = ItemTemplate ?? ItemTemplateSelector?.SelectTemplate(item);
 			container.Content = item;
 			return container;
 		}
@@ -107,6 +110,13 @@ namespace Windows.UI.Xaml.Controls
 		/// <summary>The text a user sees for an item: itself when a string, else a string Content.</summary>
 		internal static string TextOf(object item)
 			=> item as string ?? ((item as ContentControl)?.Content as string) ?? ((item as PivotItem)?.Header as string) ?? ((item as TextBlock)?.Text) ?? item?.ToString();
+	}
+
+	public class DataTemplateSelector
+	{
+		public DataTemplate SelectTemplate(object item) => SelectTemplateCore(item);
+
+		protected virtual DataTemplate SelectTemplateCore(object item) => null;
 	}
 
 	public sealed class ItemCollection : ObservableCollection<object>
@@ -239,6 +249,8 @@ namespace Windows.UI.Xaml.Controls
 
 	public class ComboBox : Primitives.Selector
 	{
+		public event EventHandler<object> DropDownOpened;
+
 		public event EventHandler<object> DropDownClosed;
 
 		internal override ContentControl GetContainerForItemOverride() => new ComboBoxItem();
@@ -246,6 +258,7 @@ namespace Windows.UI.Xaml.Controls
 		/// <summary>A pick from the drop-down selects the item, then closes the drop-down.</summary>
 		internal override void ClickItem(object item)
 		{
+			DropDownOpened?.Invoke(this, null);
 			base.ClickItem(item);
 			DropDownClosed?.Invoke(this, null);
 		}
@@ -258,6 +271,11 @@ namespace Windows.UI.Xaml.Controls
 
 namespace Windows.UI.Xaml.Controls.Primitives
 {
+	/// <summary>A panel that lays its items out in a loop; the text host lists them in order.</summary>
+	public sealed class CarouselPanel : Panel
+	{
+	}
+
 	public class SelectorItem : ContentControl
 	{
 		public static DependencyProperty IsSelectedProperty { get; } = DependencyProperty.Register(nameof(IsSelected), typeof(bool), typeof(SelectorItem), false,

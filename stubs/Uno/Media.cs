@@ -211,9 +211,36 @@ namespace Windows.UI.Xaml.Media.Animation
 		public string OpenedTargetName { get; set; }
 	}
 
+	public enum EasingMode { EaseOut, EaseIn, EaseInOut }
+
+	public class EasingFunctionBase : DependencyObject
+	{
+		public EasingMode EasingMode { get; set; }
+	}
+
+	public sealed class ExponentialEase : EasingFunctionBase
+	{
+		public double Exponent { get; set; }
+	}
+
+	public sealed class EasingDoubleKeyFrame : DependencyObject
+	{
+		public KeyTime KeyTime { get; set; }
+		public double Value { get; set; }
+		public EasingFunctionBase EasingFunction { get; set; }
+	}
+
+	/// <summary>An animation of a number through key frames; the text host shows no motion.</summary>
+	public sealed class DoubleAnimationUsingKeyFrames : Timeline
+	{
+		public DependencyObjectCollection<EasingDoubleKeyFrame> KeyFrames { get; } = new DependencyObjectCollection<EasingDoubleKeyFrame>();
+	}
+
 	public sealed class DoubleAnimation : Timeline
 	{
 		public static DependencyProperty ToProperty { get; } = DependencyProperty.Register(nameof(To), typeof(double?), typeof(DoubleAnimation), new PropertyMetadata(null));
+
+		public double? From { get; set; }
 
 		public double? To
 		{

@@ -127,8 +127,10 @@ namespace Uno.UI.Xaml
 		/// Makes an x:Bind binding: it reads the compiled source (the view) along the path, and
 		/// follows changes along it; with no path, getter gives the value once.
 		/// </summary>
-		public static Binding SetBindingXBindProvider(Binding binding, object compiledSource, Func<object, object> getter, Action<object, object> setter, params string[] paths)
+		/// <remarks>The generated code passes no setter: the fourth argument is null, or the paths.</remarks>
+		public static Binding SetBindingXBindProvider(Binding binding, object compiledSource, Func<object, object> getter, object setterOrPaths, params string[] paths)
 		{
+			paths = setterOrPaths as string[] ?? paths;
 			binding.Source = compiledSource;
 			if (paths != null && paths.Length > 0)
 			{
@@ -254,7 +256,7 @@ namespace Uno.UI.Helpers.Xaml
 	public static class SetterHelper
 	{
 		/// <summary>A setter whose value is the resource under key, else the default given.</summary>
-		public static Setter GetPropertySetterWithResourceValue(DependencyProperty property, string key, object context, object defaultValue, bool forceInflate)
+		public static Setter GetPropertySetterWithResourceValue(DependencyProperty property, string key, object context, object defaultValue = null, bool forceInflate = false)
 			=> new Setter(property, ResourceResolverSingleton.Instance.ResolveResourceStatic(key, null, context) ?? defaultValue);
 	}
 
@@ -262,5 +264,18 @@ namespace Uno.UI.Helpers.Xaml
 	{
 		/// <summary>Marks a setter's value as a theme resource, to be looked up again on a theme change; the one theme here never changes.</summary>
 		public static Setter ApplyThemeResourceUpdateValues(this Setter setter, string themeResourceKey, object context, bool isThemeResourceExtension = true, bool isHotReloadSupported = false) => setter;
+	}
+}
+
+namespace Uno.Extensions
+{
+	public static class XamlApplyExtensions
+	{
+		/// <summary>Runs the generator's setup lambda on a new object and hands the object on.</summary>
+		public static T XamlApply<T>(this T instance, Action<T> apply)
+		{
+			apply(instance);
+			return instance;
+		}
 	}
 }

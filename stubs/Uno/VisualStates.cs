@@ -10,6 +10,12 @@ namespace Windows.UI.Xaml
 {
 	public class StateTriggerBase : DependencyObject
 	{
+		bool active;
+
+		internal virtual bool IsActive => active;
+
+		/// <summary>A trigger of the app's own says whether its state should apply.</summary>
+		protected void SetActive(bool IsActive) => active = IsActive;
 	}
 
 	public class AdaptiveTrigger : StateTriggerBase
@@ -29,7 +35,7 @@ namespace Windows.UI.Xaml
 			set => SetValue(MinWindowHeightProperty, value);
 		}
 
-		internal bool IsActive => Window.Width >= MinWindowWidth && Window.Height >= MinWindowHeight;
+		internal override bool IsActive => Window.Width >= MinWindowWidth && Window.Height >= MinWindowHeight;
 	}
 
 	public sealed class TargetPropertyPath
@@ -143,8 +149,8 @@ namespace Windows.UI.Xaml
 			foreach (var group in groups)
 			{
 				var state = group.States
-					.SelectMany(s => s.StateTriggers.OfType<AdaptiveTrigger>().Where(t => t.IsActive).Select(t => (s, t)))
-					.OrderByDescending(c => c.t.MinWindowWidth).ThenByDescending(c => c.t.MinWindowHeight)
+					.SelectMany(s => s.StateTriggers.Where(t => t.IsActive).Select(t => (s, t: t as AdaptiveTrigger)))
+					.OrderByDescending(c => c.t?.MinWindowWidth ?? 0).ThenByDescending(c => c.t?.MinWindowHeight ?? 0)
 					.Select(c => c.s).FirstOrDefault();
 				if (state != null)
 				{

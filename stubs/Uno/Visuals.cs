@@ -1,6 +1,8 @@
 // Part of the stand-in for the Uno UI framework: the layout and look members of elements, presenters,
 // scrolling and icons. Nothing is drawn; these hold the values the app's code and its states set.
 using System.Collections.Generic;
+using System.Linq;
+using Windows.Foundation;
 using Windows.UI.Xaml.Input;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Media.Animation;
@@ -24,6 +26,8 @@ namespace Windows.UI.Xaml
 		public ManipulationModes ManipulationMode { get; set; }
 
 		public event TappedEventHandler Tapped;
+
+		public event KeyEventHandler KeyDown;
 
 		/// <summary>A tap on this element, then on each element it is in, as a routed event does.</summary>
 		internal void RaiseTapped()
@@ -85,6 +89,27 @@ namespace Windows.UI.Xaml
 
 		public double Width { get; set; } = double.NaN;
 		public double Height { get; set; } = double.NaN;
+		public double MaxWidth { get; set; } = double.PositiveInfinity;
+		public double MaxHeight { get; set; } = double.PositiveInfinity;
+		public Point RenderTransformOrigin { get; set; }
+
+		/// <summary>The size laid out: the headless window lays nothing out, so the size asked for, else the window's.</summary>
+		public double ActualWidth => double.IsNaN(Width) ? Window.Width : Width;
+		public double ActualHeight => double.IsNaN(Height) ? Window.Height : Height;
+
+		/// <summary>Raised when the layout changes the element's size; the headless window lays nothing out.</summary>
+		public event SizeChangedEventHandler SizeChanged;
+
+		public event Windows.Foundation.TypedEventHandler<FrameworkElement, DataContextChangedEventArgs> DataContextChanged;
+
+		internal override void OnPropertyChanged(DependencyPropertyChangedEventArgs args)
+		{
+			base.OnPropertyChanged(args);
+			if (args.Property == DataContextProperty)
+			{
+				DataContextChanged?.Invoke(this, new DataContextChangedEventArgs { NewValue = args.NewValue });
+			}
+		}
 	}
 }
 
@@ -101,8 +126,31 @@ namespace Windows.UI.Xaml
 	}
 }
 
+namespace Windows.UI.Xaml
+{
+	public sealed class SizeChangedEventArgs : RoutedEventArgs
+	{
+	}
+
+	public delegate void SizeChangedEventHandler(object sender, SizeChangedEventArgs e);
+
+	public sealed class DataContextChangedEventArgs
+	{
+		public object NewValue { get; internal set; }
+	}
+
+	public delegate void DependencyPropertyChangedEventHandler(object sender, DependencyPropertyChangedEventArgs e);
+}
+
 namespace Windows.UI.Xaml.Input
 {
+	public sealed class KeyRoutedEventArgs : RoutedEventArgs
+	{
+		public bool Handled { get; set; }
+	}
+
+	public delegate void KeyEventHandler(object sender, KeyRoutedEventArgs e);
+
 	public sealed class TappedRoutedEventArgs : RoutedEventArgs
 	{
 	}
@@ -142,10 +190,29 @@ namespace Windows.UI.Xaml.Controls
 
 		public static DependencyProperty BorderBrushProperty { get; } = DependencyProperty.Register("BorderBrush", typeof(Brush), typeof(Control), new PropertyMetadata(null));
 		public static DependencyProperty BorderThicknessProperty { get; } = DependencyProperty.Register("BorderThickness", typeof(Thickness), typeof(Control), new PropertyMetadata(default(Thickness)));
+		public static DependencyProperty IsTextScaleFactorEnabledProperty { get; } = DependencyProperty.Register("IsTextScaleFactorEnabled", typeof(bool), typeof(Control), new PropertyMetadata(true));
+		public static DependencyProperty FontWeightProperty { get; } = DependencyProperty.Register("FontWeight", typeof(Windows.UI.Text.FontWeight), typeof(Control), new PropertyMetadata(default(Windows.UI.Text.FontWeight)));
 		public static DependencyProperty IsTabStopProperty { get; } = DependencyProperty.Register(nameof(IsTabStop), typeof(bool), typeof(Control), new PropertyMetadata(true));
 		public static DependencyProperty TabNavigationProperty { get; } = DependencyProperty.Register("TabNavigation", typeof(KeyboardNavigationMode), typeof(Control), new PropertyMetadata(KeyboardNavigationMode.Local));
 		public static DependencyProperty HorizontalContentAlignmentProperty { get; } = DependencyProperty.Register(nameof(HorizontalContentAlignment), typeof(HorizontalAlignment), typeof(Control), new PropertyMetadata(HorizontalAlignment.Left));
 		public static DependencyProperty VerticalContentAlignmentProperty { get; } = DependencyProperty.Register("VerticalContentAlignment", typeof(VerticalAlignment), typeof(Control), new PropertyMetadata(VerticalAlignment.Top));
+
+		public event DependencyPropertyChangedEventHandler IsEnabledChanged;
+
+		internal override void OnPropertyChanged(DependencyPropertyChangedEventArgs args)
+		{
+			base.OnPropertyChanged(args);
+			if (args.Property == IsEnabledProperty)
+			{
+				IsEnabledChanged?.Invoke(this, args);
+			}
+		}
+
+		public KeyboardNavigationMode TabNavigation
+		{
+			get => (KeyboardNavigationMode)GetValue(TabNavigationProperty);
+			set => SetValue(TabNavigationProperty, value);
+		}
 
 		public bool IsTabStop
 		{
@@ -186,8 +253,21 @@ namespace Windows.UI.Xaml.Controls
 			set => SetValue(FontSizeProperty, value);
 		}
 		public TextAlignment TextAlignment { get; set; }
+		public Thickness Padding { get; set; }
+
+		/// <summary>Runs of text shown in place of Text.</summary>
+		public Documents.InlineCollection Inlines { get; } = new Documents.InlineCollection();
+
+		/// <summary>What the text block shows: its runs' text, else Text.</summary>
+		internal string DisplayText => Inlines.Count > 0 ? Inlines.Text : Text;
 		public TextWrapping TextWrapping { get; set; }
-		public Windows.UI.Text.FontWeight FontWeight { get; set; }
+		public static DependencyProperty FontWeightProperty { get; } = DependencyProperty.Register(nameof(FontWeight), typeof(Windows.UI.Text.FontWeight), typeof(TextBlock), new PropertyMetadata(default(Windows.UI.Text.FontWeight)));
+
+		public Windows.UI.Text.FontWeight FontWeight
+		{
+			get => (Windows.UI.Text.FontWeight)GetValue(FontWeightProperty);
+			set => SetValue(FontWeightProperty, value);
+		}
 
 		public Brush Foreground
 		{
@@ -283,6 +363,8 @@ namespace Windows.UI.Text
 
 	public static class FontWeights
 	{
+		public static FontWeight Light => new FontWeight { Weight = 300 };
+		public static FontWeight Normal => new FontWeight { Weight = 400 };
 		public static FontWeight SemiBold => new FontWeight { Weight = 600 };
 	}
 }
@@ -315,4 +397,58 @@ namespace Windows.UI.Xaml.Controls.Primitives
 	public sealed class PivotPanel : Panel
 	{
 	}
+}
+
+namespace Windows.UI.Xaml.Documents
+{
+	public class Inline : DependencyObject
+	{
+		public string Name { get; set; }
+
+		internal virtual string Text_ => "";
+	}
+
+	public sealed class InlineCollection : System.Collections.ObjectModel.Collection<Inline>
+	{
+		internal string Text => string.Concat(this.Select(inline => inline.Text_));
+	}
+
+	public sealed class Run : Inline
+	{
+		public static DependencyProperty TextProperty { get; } = DependencyProperty.Register(nameof(Text), typeof(string), typeof(Run), new PropertyMetadata(""));
+
+		public string Text
+		{
+			get => (string)GetValue(TextProperty);
+			set => SetValue(TextProperty, value);
+		}
+
+		public Windows.UI.Text.FontWeight FontWeight { get; set; }
+
+		internal override string Text_ => Text;
+	}
+
+	public sealed class Hyperlink : Inline
+	{
+		public System.Uri NavigateUri { get; set; }
+
+		public InlineCollection Inlines { get; } = new InlineCollection();
+
+		internal override string Text_ => Inlines.Text;
+	}
+}
+
+namespace Windows.UI.Xaml.Shapes
+{
+	/// <summary>A shape drawn from path data; nothing is drawn here.</summary>
+	public sealed class Path : Shape
+	{
+		public string Data { get; set; }
+		public Stretch Stretch { get; set; }
+	}
+}
+
+namespace Windows.UI.Xaml.Media
+{
+	public enum Stretch { None, Fill, Uniform, UniformToFill }
 }

@@ -222,7 +222,7 @@ namespace Uno.UI.Runtime.Skia.Gtk
 			var line = new StringBuilder(new string(' ', depth * 2)).Append(element.GetType().Name).Append(" #").Append(id);
 			var text = element switch
 			{
-				TextBlock textBlock => textBlock.Text,
+				TextBlock textBlock => textBlock.DisplayText,
 				TextBox textBox => textBox.Text,
 				Selector => null,
 				CalendarDatePicker { Date: not null } picker => picker.Date.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture),

@@ -1,0 +1,226 @@
+namespace CalculatorApp
+{
+	public sealed partial class UnitConverter : global::Windows.UI.Xaml.Controls.UserControl
+	{
+		private sealed partial class ii
+		{
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler cyg, cyh, cyi, cyj, cyk, cyl, cym, cyn, cyo, cyp, cyq, cyr, cys, cyt, cyu, cyv, cyw, cyx, cyy, cyz, cza, czb, czc, czd, czf;
+
+			// The states of the sizing and currency groups: each is named, then filled as the code-behind says.
+			internal void dcy(global::Windows.UI.Xaml.VisualState element)
+			{
+				nameScope.RegisterName("Portrait", element);
+				cyc.ConfigurePortraitState(element);
+			}
+
+			internal void dcz(global::Windows.UI.Xaml.VisualState element)
+			{
+				nameScope.RegisterName("Wide640", element);
+				cyc.ConfigureWide640State(element);
+			}
+
+			internal void dda(global::Windows.UI.Xaml.AdaptiveTrigger element)
+			{
+				cyc.ConfigureMinSizeTrigger(element);
+				cyc._component_23 = element;
+			}
+
+			internal void ddb(global::Windows.UI.Xaml.VisualState element)
+			{
+				nameScope.RegisterName("MinSizeLayout", element);
+				cyc.ConfigureMinSizeLayoutState(element);
+			}
+
+			internal void ddc(global::Windows.UI.Xaml.VisualState element)
+			{
+				nameScope.RegisterName("DefaultLayout", element);
+				cyc.ConfigureDefaultLayoutState(element);
+			}
+
+			internal void ddd(global::Windows.UI.Xaml.VisualStateGroup element)
+			{
+				nameScope.RegisterName("Sizing", element);
+				cyc.ConfigureSizingGroup(element);
+			}
+
+			internal void dde(global::Windows.UI.Xaml.VisualState element)
+			{
+				nameScope.RegisterName("DefaultTimestamp", element);
+				cyc.ConfigureDefaultTimestampState(element);
+			}
+
+			internal void ddf(global::Windows.UI.Xaml.VisualState element)
+			{
+				nameScope.RegisterName("WeekOldTimestamp", element);
+				cyc.ConfigureWeekOldTimestampState(element);
+			}
+
+			internal void ddg(global::Windows.UI.Xaml.VisualStateGroup element)
+			{
+				nameScope.RegisterName("CurrencyTimestampStates", element);
+				cyc.ConfigureCurrencyTimestampStatesGroup(element);
+			}
+
+			internal void ddh(global::Windows.UI.Xaml.VisualState element)
+			{
+				nameScope.RegisterName("ChargesMayApplyCurrencyStatus", element);
+				cyc.ConfigureChargesMayApplyCurrencyStatusState(element);
+			}
+
+			internal void ddi(global::Windows.UI.Xaml.VisualState element)
+			{
+				nameScope.RegisterName("FailedCurrencyStatus", element);
+				cyc.ConfigureFailedCurrencyStatusState(element);
+			}
+
+			internal void ddj(global::Windows.UI.Xaml.VisualStateGroup element)
+			{
+				nameScope.RegisterName("CurrencySecondaryStatusStates", element);
+				cyc.ConfigureCurrencySecondaryStatusStatesGroup(element);
+			}
+
+			internal void ddk(global::Windows.UI.Xaml.VisualState element)
+			{
+				nameScope.RegisterName("CurrencySymbolLeftState", element);
+				cyc.ConfigureCurrencySymbolLeftState(element);
+			}
+
+			internal void ddl(global::Windows.UI.Xaml.VisualState element)
+			{
+				nameScope.RegisterName("CurrencySymbolRightState", element);
+				cyc.ConfigureCurrencySymbolRightState(element);
+			}
+
+			internal void ddm(global::Windows.UI.Xaml.VisualStateGroup element)
+			{
+				nameScope.RegisterName("CurrencySymbolStates", element);
+				cyc.ConfigureCurrencySymbolStatesGroup(element);
+			}
+		}
+
+		// The event forwarders hold the converter weakly.
+		private sealed class ij
+		{
+			public global::Uno.UI.DataBinding.ManagedWeakReference ContextCanceled_OnContextCanceled_That, ContextRequested_OnContextRequested_That, KeyDown_OnValueKeyDown_That, ValueSelected_OnValueSelected_That;
+			public void ddp(global::Windows.UI.Xaml.UIElement sender, global::Windows.UI.Xaml.RoutedEventArgs e) => (ContextCanceled_OnContextCanceled_That.Target as UnitConverter)?.OnContextCanceled(sender, e);
+			public void ddq(global::Windows.UI.Xaml.UIElement sender, global::Windows.UI.Xaml.Input.ContextRequestedEventArgs e) => (ContextRequested_OnContextRequested_That.Target as UnitConverter)?.OnContextRequested(sender, e);
+			public void ddr(object sender, global::Windows.UI.Xaml.Input.KeyRoutedEventArgs e) => (KeyDown_OnValueKeyDown_That.Target as UnitConverter)?.OnValueKeyDown(sender, e);
+			public void dds(object sender) => (ValueSelected_OnValueSelected_That.Target as UnitConverter)?.OnValueSelected(sender);
+		}
+
+		private sealed class il
+		{
+			public global::Uno.UI.DataBinding.ManagedWeakReference ContextCanceled_OnContextCanceled_That, ContextRequested_OnContextRequested_That, KeyDown_OnValueKeyDown_That, ValueSelected_OnValueSelected_That;
+			public void ddw(global::Windows.UI.Xaml.UIElement sender, global::Windows.UI.Xaml.RoutedEventArgs e) => (ContextCanceled_OnContextCanceled_That.Target as UnitConverter)?.OnContextCanceled(sender, e);
+			public void ddx(global::Windows.UI.Xaml.UIElement sender, global::Windows.UI.Xaml.Input.ContextRequestedEventArgs e) => (ContextRequested_OnContextRequested_That.Target as UnitConverter)?.OnContextRequested(sender, e);
+			public void ddy(object sender, global::Windows.UI.Xaml.Input.KeyRoutedEventArgs e) => (KeyDown_OnValueKeyDown_That.Target as UnitConverter)?.OnValueKeyDown(sender, e);
+			public void ddz(object sender) => (ValueSelected_OnValueSelected_That.Target as UnitConverter)?.OnValueSelected(sender);
+		}
+
+		private sealed class ik
+		{
+			public global::Uno.UI.DataBinding.ManagedWeakReference DropDownClosed_UpdateDropDownState_That, DropDownOpened_UpdateDropDownState_That, IsEnabledChanged_Units1_IsEnabledChanged_That;
+			public void ddt(object sender, object e) => (DropDownClosed_UpdateDropDownState_That.Target as UnitConverter)?.UpdateDropDownState(sender, e);
+			public void ddu(object sender, object e) => (DropDownOpened_UpdateDropDownState_That.Target as UnitConverter)?.UpdateDropDownState(sender, e);
+			public void ddv(object sender, global::Windows.UI.Xaml.DependencyPropertyChangedEventArgs e) => (IsEnabledChanged_Units1_IsEnabledChanged_That.Target as UnitConverter)?.Units1_IsEnabledChanged(sender, e);
+		}
+
+		private sealed class im
+		{
+			public global::Uno.UI.DataBinding.ManagedWeakReference DropDownClosed_UpdateDropDownState_That, DropDownOpened_UpdateDropDownState_That;
+			public void dea(object sender, object e) => (DropDownClosed_UpdateDropDownState_That.Target as UnitConverter)?.UpdateDropDownState(sender, e);
+			public void deb(object sender, object e) => (DropDownOpened_UpdateDropDownState_That.Target as UnitConverter)?.UpdateDropDownState(sender, e);
+		}
+
+		private sealed class ip
+		{
+			public global::Uno.UI.DataBinding.ManagedWeakReference SizeChanged_SupplementaryResultsPanelInGrid_SizeChanged_That;
+			public void ded(object sender, global::Windows.UI.Xaml.SizeChangedEventArgs e) => (SizeChanged_SupplementaryResultsPanelInGrid_SizeChanged_That.Target as UnitConverter)?.SupplementaryResultsPanelInGrid_SizeChanged(sender, e);
+		}
+
+		/// <summary>A unit in the unit lists: its name.</summary>
+		private class _UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_CalculatorAppUnitConverterSC0
+		{
+			public global::Windows.UI.Xaml.UIElement Build(object __ResourceOwner_260) => UnitName();
+
+			internal static global::Windows.UI.Xaml.Controls.TextBlock UnitName()
+			{
+				var text = new global::Windows.UI.Xaml.Controls.TextBlock();
+				text.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Name" });
+				return text;
+			}
+		}
+
+		/// <summary>The unit a list has selected: its name.</summary>
+		private class _UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_CalculatorAppUnitConverterSC1
+		{
+			public global::Windows.UI.Xaml.UIElement Build(object __ResourceOwner_261) => _UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_CalculatorAppUnitConverterSC0.UnitName();
+		}
+
+		/// <summary>The unit lists' look, from UnitConverter.xaml: the selected unit, the drop-down glyph and the drop-down of units.</summary>
+		private partial class _UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_CalculatorAppUnitConverterSC3
+		{
+			public global::Windows.UI.Xaml.UIElement Build(object __ResourceOwner_262)
+			{
+				var nameScope = new global::Windows.UI.Xaml.NameScope();
+				global::Windows.UI.Xaml.Data.Binding Templated(string path) => new global::Windows.UI.Xaml.Data.Binding { Path = path, RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) };
+				T Named<T>(string name, T element) where T : global::Windows.UI.Xaml.DependencyObject
+				{
+					nameScope.RegisterName(name, element);
+					return element;
+				}
+				BackgroundElement = Named("BackgroundElement", new global::Windows.UI.Xaml.Controls.Border { Name = "BackgroundElement" });
+				global::Windows.UI.Xaml.Controls.Grid.SetColumnSpan(BackgroundElement, 2);
+				BackgroundElement.SetBinding(global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, Templated("Background"));
+				BackgroundElement.SetBinding(global::Windows.UI.Xaml.Controls.Border.BorderBrushProperty, Templated("BorderBrush"));
+				BackgroundElement.SetBinding(global::Windows.UI.Xaml.Controls.Border.BorderThicknessProperty, Templated("BorderThickness"));
+				ContentPresenter = Named("ContentPresenter", new global::Windows.UI.Xaml.Controls.ContentPresenter { Name = "ContentPresenter", Opacity = 0 });
+				SelectedContentPresenter = _component_0 = Named("SelectedContentPresenter", new global::Windows.UI.Xaml.Controls.ContentPresenter { Name = "SelectedContentPresenter" });
+				SelectedContentPresenter.SetBinding(global::Windows.UI.Xaml.FrameworkElement.MarginProperty, Templated("Padding"));
+				SelectedContentPresenter.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.ContentProperty, Templated("SelectedItem"));
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(SelectedContentPresenter, global::Windows.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, "SelectedUnitTemplate", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				DropDownGlyph = _component_1 = Named("DropDownGlyph", new global::Windows.UI.Xaml.Shapes.Path { Name = "DropDownGlyph", IsHitTestVisible = false });
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn(DropDownGlyph, 1);
+				ScrollViewer = _component_2 = Named("ScrollViewer", new global::Windows.UI.Xaml.Controls.ScrollViewer { Name = "ScrollViewer", Content = new global::Windows.UI.Xaml.Controls.ItemsPresenter() });
+				ScrollViewer.SetBinding(global::Windows.UI.Xaml.FrameworkElement.MinWidthProperty, Templated("TemplateSettings.DropDownContentMinWidth"));
+				PopupBorder = _component_3 = Named("PopupBorder", new global::Windows.UI.Xaml.Controls.Border { Name = "PopupBorder", Child = ScrollViewer });
+				Popup = Named("Popup", new global::Windows.UI.Xaml.Controls.Primitives.Popup { Name = "Popup", Child = PopupBorder });
+				var root = new global::Windows.UI.Xaml.Controls.Grid
+				{
+					Children = {
+						new global::Windows.UI.Xaml.Controls.Grid
+						{
+							ColumnDefinitions = {
+								new global::Windows.UI.Xaml.Controls.ColumnDefinition { Width = global::Windows.UI.Xaml.GridLength.Auto },
+								new global::Windows.UI.Xaml.Controls.ColumnDefinition()
+							},
+							Children = { BackgroundElement, ContentPresenter, SelectedContentPresenter, DropDownGlyph, Popup }
+						}
+					}
+				};
+				CommonStates = Named("CommonStates", new global::Windows.UI.Xaml.VisualStateGroup { Name = "CommonStates", States = {
+					(Normal = Named("Normal", new global::Windows.UI.Xaml.VisualState { Name = "Normal" })),
+					(PointerOver = Named("PointerOver", new global::Windows.UI.Xaml.VisualState { Name = "PointerOver" })),
+					(Pressed = Named("Pressed", new global::Windows.UI.Xaml.VisualState { Name = "Pressed" })),
+					(Disabled = Named("Disabled", new global::Windows.UI.Xaml.VisualState { Name = "Disabled" }))
+				} });
+				DropDownStates = Named("DropDownStates", new global::Windows.UI.Xaml.VisualStateGroup { Name = "DropDownStates", States = {
+					(Opened = Named("Opened", new global::Windows.UI.Xaml.VisualState { Name = "Opened" })),
+					(Closed = Named("Closed", new global::Windows.UI.Xaml.VisualState { Name = "Closed" }))
+				} });
+				global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(root, new[] { CommonStates, DropDownStates });
+				root.Loading += (sender, e) =>
+				{
+					global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_0);
+					global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_1);
+					global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_2);
+					global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_3);
+				};
+				global::Windows.UI.Xaml.NameScope.SetNameScope(root, nameScope);
+				nameScope.Owner = root;
+				global::Uno.UI.FrameworkElementHelper.AddObjectReference(root, this);
+				return root;
+			}
+		}
+	}
+}
