@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
+using Uno.UI.DataBinding;
 
 namespace Windows.UI.Xaml
 {
@@ -181,7 +182,9 @@ namespace Windows.UI.Xaml.Data
 			{
 				return false;
 			}
-			if (owner is DependencyObject dependencyObject && DependencyProperty.Find(owner.GetType(), name) is DependencyProperty dp)
+			// The program's metadata describes some types; any other type is read by reflection.
+			var described = BindingPropertyHelper.MetadataProvider?.GetBindableTypeByType(owner.GetType())?.GetProperty(name);
+			if (owner is DependencyObject dependencyObject && (described != null ? described.DependencyProperty : DependencyProperty.Find(owner.GetType(), name)) is DependencyProperty dp)
 			{
 				if (listen)
 				{
@@ -189,11 +192,11 @@ namespace Windows.UI.Xaml.Data
 					dependencyObject.PropertyValueChanged += handler;
 					unsubscribe.Add(() => dependencyObject.PropertyValueChanged -= handler);
 				}
-				value = dependencyObject.GetValue(dp);
+				value = described != null ? described.GetValue(owner) : dependencyObject.GetValue(dp);
 				return true;
 			}
-			var clrProperty = owner.GetType().GetProperty(name, Members);
-			if (clrProperty == null)
+			var clrProperty = described == null ? owner.GetType().GetProperty(name, Members) : null;
+			if (clrProperty == null && described == null)
 			{
 				return false;
 			}
@@ -203,7 +206,7 @@ namespace Windows.UI.Xaml.Data
 				notifier.PropertyChanged += handler;
 				unsubscribe.Add(() => notifier.PropertyChanged -= handler);
 			}
-			value = clrProperty.GetValue(owner);
+			value = described != null ? described.GetValue(owner) : clrProperty.GetValue(owner);
 			return true;
 		}
 
@@ -216,6 +219,12 @@ namespace Windows.UI.Xaml.Data
 			if (binding.Converter != null)
 			{
 				value = binding.Converter.ConvertBack(value, typeof(object), binding.ConverterParameter, "");
+			}
+			var described = BindingPropertyHelper.MetadataProvider?.GetBindableTypeByType(leafOwner.GetType())?.GetProperty(leafName);
+			if (described != null)
+			{
+				described.SetValue(leafOwner, value);
+				return;
 			}
 			if (leafOwner is DependencyObject dependencyObject && DependencyProperty.Find(leafOwner.GetType(), leafName) is DependencyProperty dp)
 			{

@@ -2,7 +2,16 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
+using Windows.UI.Core;
 using Windows.UI.Xaml.Data;
+
+namespace Windows.UI.Core
+{
+	public sealed class CoreDispatcher
+	{
+		internal static CoreDispatcher Main { get; } = new CoreDispatcher();
+	}
+}
 
 namespace Windows.UI.Xaml
 {
@@ -124,6 +133,17 @@ namespace Windows.UI.Xaml
 
 		/// <summary>Raised after the effective value of any property changed; bindings listen to it.</summary>
 		internal event Action<DependencyObject, DependencyProperty> PropertyValueChanged;
+
+		/// <summary>The element's data context; it flows down the element tree from a FrameworkElement.</summary>
+		public static DependencyProperty DataContextProperty { get; } = DependencyProperty.RegisterInherited("DataContext", typeof(object), typeof(FrameworkElement));
+
+		public static DependencyProperty TemplatedParentProperty { get; } = DependencyProperty.Register("TemplatedParent", typeof(DependencyObject), typeof(DependencyObject), null);
+
+		/// <summary>The headless host runs everything on its one thread, so every object shares one dispatcher.</summary>
+		public CoreDispatcher Dispatcher => CoreDispatcher.Main;
+
+		/// <summary>The value store is created with the object.</summary>
+		public bool IsStoreInitialized => true;
 
 		public object GetValue(DependencyProperty dp)
 		{

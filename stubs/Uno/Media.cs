@@ -1,8 +1,8 @@
 // Part of the stand-in for the Uno UI framework: brushes, transforms, storyboards and shapes. Nothing is
 // drawn; a storyboard's discrete key frames are set on their targets when its visual state is entered.
 using System;
+using System.Collections;
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
 using System.Linq;
 using Windows.UI.Xaml.Media;
 
@@ -49,7 +49,26 @@ namespace Windows.UI.Xaml
 	}
 
 	/// <summary>A collection of dependency objects, such as a state's setters or an animation's key frames.</summary>
-	public class DependencyObjectCollection<T> : Collection<T> where T : DependencyObject
+	public class DependencyObjectCollection<T> : DependencyObject, IList<T> where T : DependencyObject
+	{
+		readonly List<T> items = new List<T>();
+
+		public T this[int index] { get => items[index]; set => items[index] = value; }
+		public int Count => items.Count;
+		public bool IsReadOnly => false;
+		public void Add(T item) => items.Add(item);
+		public void Clear() => items.Clear();
+		public bool Contains(T item) => items.Contains(item);
+		public void CopyTo(T[] array, int arrayIndex) => items.CopyTo(array, arrayIndex);
+		public IEnumerator<T> GetEnumerator() => items.GetEnumerator();
+		public int IndexOf(T item) => items.IndexOf(item);
+		public void Insert(int index, T item) => items.Insert(index, item);
+		public bool Remove(T item) => items.Remove(item);
+		public void RemoveAt(int index) => items.RemoveAt(index);
+		IEnumerator IEnumerable.GetEnumerator() => items.GetEnumerator();
+	}
+
+	public class DependencyObjectCollection : DependencyObjectCollection<DependencyObject>
 	{
 	}
 
@@ -124,7 +143,18 @@ namespace Windows.UI.Xaml.Media.Animation
 		static readonly DependencyProperty TargetNameProperty = DependencyProperty.RegisterAttached("TargetName", typeof(string), typeof(Storyboard), new PropertyMetadata(null));
 		static readonly DependencyProperty TargetPropertyProperty = DependencyProperty.RegisterAttached("TargetProperty", typeof(string), typeof(Storyboard), new PropertyMetadata(null));
 
-		public Duration Duration { get; set; }
+		public static DependencyProperty AutoReverseProperty { get; } = DependencyProperty.Register("AutoReverse", typeof(bool), typeof(Timeline), false);
+		public static DependencyProperty SpeedRatioProperty { get; } = DependencyProperty.Register("SpeedRatio", typeof(double), typeof(Timeline), 1.0);
+		public static DependencyProperty BeginTimeProperty { get; } = DependencyProperty.Register("BeginTime", typeof(TimeSpan?), typeof(Timeline), TimeSpan.Zero);
+		public static DependencyProperty DurationProperty { get; } = DependencyProperty.Register(nameof(Duration), typeof(Duration), typeof(Timeline), null);
+		public static DependencyProperty FillBehaviorProperty { get; } = DependencyProperty.Register("FillBehavior", typeof(FillBehavior), typeof(Timeline), FillBehavior.HoldEnd);
+		public static DependencyProperty RepeatBehaviorProperty { get; } = DependencyProperty.Register("RepeatBehavior", typeof(RepeatBehavior), typeof(Timeline), new RepeatBehavior(1));
+
+		public Duration Duration
+		{
+			get => (Duration)GetValue(DurationProperty);
+			set => SetValue(DurationProperty, value);
+		}
 
 		public event EventHandler<object> Completed;
 
@@ -165,6 +195,7 @@ namespace Windows.UI.Xaml.Media.Animation
 	public class ObjectKeyFrame : DependencyObject
 	{
 		public static DependencyProperty ValueProperty { get; } = DependencyProperty.Register(nameof(Value), typeof(object), typeof(ObjectKeyFrame), new PropertyMetadata(null));
+		public static DependencyProperty KeyTimeProperty { get; } = DependencyProperty.Register(nameof(KeyTime), typeof(KeyTime), typeof(ObjectKeyFrame), null);
 
 		public object Value
 		{
@@ -172,7 +203,11 @@ namespace Windows.UI.Xaml.Media.Animation
 			set => SetValue(ValueProperty, value);
 		}
 
-		public KeyTime KeyTime { get; set; }
+		public KeyTime KeyTime
+		{
+			get => (KeyTime)GetValue(KeyTimeProperty);
+			set => SetValue(KeyTimeProperty, value);
+		}
 	}
 
 	public sealed class DiscreteObjectKeyFrame : ObjectKeyFrame
@@ -215,32 +250,58 @@ namespace Windows.UI.Xaml.Media.Animation
 
 	public class EasingFunctionBase : DependencyObject
 	{
-		public EasingMode EasingMode { get; set; }
+		public static DependencyProperty EasingModeProperty { get; } = DependencyProperty.Register(nameof(EasingMode), typeof(EasingMode), typeof(EasingFunctionBase), null);
+
+		public EasingMode EasingMode
+		{
+			get => (EasingMode)GetValue(EasingModeProperty);
+			set => SetValue(EasingModeProperty, value);
+		}
 	}
 
 	public sealed class ExponentialEase : EasingFunctionBase
 	{
-		public double Exponent { get; set; }
+		public static DependencyProperty ExponentProperty { get; } = DependencyProperty.Register(nameof(Exponent), typeof(double), typeof(ExponentialEase), 2.0);
+
+		public double Exponent
+		{
+			get => (double)GetValue(ExponentProperty);
+			set => SetValue(ExponentProperty, value);
+		}
 	}
 
-	public sealed class EasingDoubleKeyFrame : DependencyObject
+	public sealed class EasingDoubleKeyFrame : DoubleKeyFrame
 	{
-		public KeyTime KeyTime { get; set; }
-		public double Value { get; set; }
-		public EasingFunctionBase EasingFunction { get; set; }
+		public static DependencyProperty EasingFunctionProperty { get; } = DependencyProperty.Register(nameof(EasingFunction), typeof(EasingFunctionBase), typeof(EasingDoubleKeyFrame), null);
+
+		public EasingFunctionBase EasingFunction
+		{
+			get => (EasingFunctionBase)GetValue(EasingFunctionProperty);
+			set => SetValue(EasingFunctionProperty, value);
+		}
 	}
 
 	/// <summary>An animation of a number through key frames; the text host shows no motion.</summary>
 	public sealed class DoubleAnimationUsingKeyFrames : Timeline
 	{
-		public DependencyObjectCollection<EasingDoubleKeyFrame> KeyFrames { get; } = new DependencyObjectCollection<EasingDoubleKeyFrame>();
+		public static DependencyProperty EnableDependentAnimationProperty { get; } = DependencyProperty.Register("EnableDependentAnimation", typeof(bool), typeof(DoubleAnimationUsingKeyFrames), false);
+
+		public DoubleKeyFrameCollection KeyFrames { get; } = new DoubleKeyFrameCollection();
 	}
 
 	public sealed class DoubleAnimation : Timeline
 	{
 		public static DependencyProperty ToProperty { get; } = DependencyProperty.Register(nameof(To), typeof(double?), typeof(DoubleAnimation), new PropertyMetadata(null));
+		public static DependencyProperty FromProperty { get; } = DependencyProperty.Register(nameof(From), typeof(double?), typeof(DoubleAnimation), new PropertyMetadata(null));
+		public static DependencyProperty ByProperty { get; } = DependencyProperty.Register("By", typeof(double?), typeof(DoubleAnimation), new PropertyMetadata(null));
+		public static DependencyProperty EnableDependentAnimationProperty { get; } = DependencyProperty.Register("EnableDependentAnimation", typeof(bool), typeof(DoubleAnimation), false);
+		public static DependencyProperty EasingFunctionProperty { get; } = DependencyProperty.Register("EasingFunction", typeof(EasingFunctionBase), typeof(DoubleAnimation), null);
 
-		public double? From { get; set; }
+		public double? From
+		{
+			get => (double?)GetValue(FromProperty);
+			set => SetValue(FromProperty, value);
+		}
 
 		public double? To
 		{

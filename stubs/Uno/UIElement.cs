@@ -139,8 +139,6 @@ namespace Windows.UI.Xaml
 
 	public partial class FrameworkElement : UIElement
 	{
-		public static DependencyProperty DataContextProperty { get; } = DependencyProperty.RegisterInherited(nameof(DataContext), typeof(object), typeof(FrameworkElement));
-
 		public static DependencyProperty StyleProperty { get; } = DependencyProperty.Register(nameof(Style), typeof(Style), typeof(FrameworkElement), null,
 			(d, e) => ((FrameworkElement)d).ApplyStyle((Style)e.OldValue, (Style)e.NewValue));
 
@@ -183,7 +181,11 @@ namespace Windows.UI.Xaml
 		}
 
 		/// <summary>Set on the elements a control template built, to the control it was built for.</summary>
-		internal DependencyObject TemplatedParent { get; set; }
+		internal DependencyObject TemplatedParent
+		{
+			get => (DependencyObject)GetValue(TemplatedParentProperty);
+			set => SetValue(TemplatedParentProperty, value);
+		}
 
 		public event TypedEventHandler<FrameworkElement, object> Loading;
 

@@ -53,6 +53,7 @@ namespace Calculator.Tests
 		[Fact]
 		public void ResultsReadAsTextAndADateOffTheCalendarIsSaid()
 		{
+			_ = new CalculatorApp.App(); // the strings are the running app's
 			var model = new DateCalculatorViewModel { FromDate = new DateTime(2024, 1, 1), ToDate = new DateTime(2024, 1, 9) };
 			Assert.Equal("1 week, 1 day", model.StrDateDiffResult);
 			Assert.False(model.IsDiffInDays);

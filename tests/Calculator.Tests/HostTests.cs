@@ -1,3 +1,5 @@
+using Calculator.Skia.Gtk;
+using Uno.UI.DataBinding;
 using Uno.UI.Runtime.Skia.Gtk;
 using Xunit;
 
@@ -9,7 +11,11 @@ namespace Calculator.Tests
 	public class HostTests
 	{
 		/// <summary>Starts the program in-process, as Program.Main does, and runs commands through its host.</summary>
-		internal static string Run(string commands) => new GtkHost(() => new CalculatorApp.App(), new string[0]).Execute(commands);
+		internal static string Run(string commands)
+		{
+			BindingPropertyHelper.MetadataProvider = new BindableMetadataProvider();
+			return new GtkHost(() => new CalculatorApp.App(), new string[0]).Execute(commands);
+		}
 
 		[Fact]
 		public void StartShowsTheModesAndReportsUnknownIds()

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using Uno;
 using Uno.UI;
 using Uno.UI.Xaml;
-using Uno.UI.Xaml.Core;
 using Uno.UI.DataBinding;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Data;

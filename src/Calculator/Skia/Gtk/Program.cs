@@ -6,6 +6,7 @@ namespace Calculator.Skia.Gtk
 	{
 		public static void Main(string[] args)
 		{
+			global::Uno.UI.DataBinding.BindingPropertyHelper.MetadataProvider = new BindableMetadataProvider();
 			new GtkHost(() => new CalculatorApp.App(), args).Run();
 		}
 	}
