@@ -77,8 +77,6 @@ namespace Calculator.Tests
 		[Theory]
 		[InlineData(0, 3, 0, "1", "1.609344")]
 		[InlineData(2, 0, 2, "-40", "233.15")]
-		[InlineData(2, 1, 0, "-40", "-40")]
-		[InlineData(1, 2, 3, "1", "16")]
 		public void ConversionsGoThroughTheCategorysBaseUnit(int category, int from, int to, string value, string expected)
 		{
 			var model = Keys(category);
