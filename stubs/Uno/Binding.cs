@@ -182,8 +182,7 @@ namespace Windows.UI.Xaml.Data
 			{
 				return false;
 			}
-			// The program's metadata describes some types; any other type is read by reflection.
-			var described = BindingPropertyHelper.MetadataProvider?.GetBindableTypeByType(owner.GetType())?.GetProperty(name);
+			var described = Described(owner, name);
 			if (owner is DependencyObject dependencyObject && (described != null ? described.DependencyProperty : DependencyProperty.Find(owner.GetType(), name)) is DependencyProperty dp)
 			{
 				if (listen)
@@ -210,6 +209,9 @@ namespace Windows.UI.Xaml.Data
 			return true;
 		}
 
+		/// <summary>The member as the program's metadata describes it; null for a type it does not describe, which is read by reflection.</summary>
+		static IBindableProperty Described(object owner, string name) => BindingPropertyHelper.MetadataProvider?.GetBindableTypeByType(owner.GetType())?.GetProperty(name);
+
 		public void UpdateSource(object value)
 		{
 			if (leafOwner == null || leafName == null)
@@ -220,7 +222,7 @@ namespace Windows.UI.Xaml.Data
 			{
 				value = binding.Converter.ConvertBack(value, typeof(object), binding.ConverterParameter, "");
 			}
-			var described = BindingPropertyHelper.MetadataProvider?.GetBindableTypeByType(leafOwner.GetType())?.GetProperty(leafName);
+			var described = Described(leafOwner, leafName);
 			if (described != null)
 			{
 				described.SetValue(leafOwner, value);

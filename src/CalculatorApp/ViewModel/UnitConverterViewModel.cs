@@ -124,10 +124,13 @@ namespace CalculatorApp.ViewModel
 		public Visibility CurrencySymbolVisibility => IsCurrencyCurrentCategory ? Visibility.Visible : Visibility.Collapsed;
 
 		/// <summary>One of the first currency in the second, for example "1 USD = 0.92 EUR".</summary>
-		public string CurrencyRatioEquality => IsCurrencyCurrentCategory && unit1 != null ? $"1 {unit1.Abbreviation} = {Format(unit2.FromBase(unit1.ToBase(1)))} {unit2.Abbreviation}" : "";
+		public string CurrencyRatioEquality => IsCurrencyCurrentCategory && unit1 != null ? $"1 {unit1.Abbreviation} = {OneUnit1InUnit2} {unit2.Abbreviation}" : "";
 
 		public string CurrencyRatioEqualityAutomationName => IsCurrencyCurrentCategory && unit1 != null
-			? $"1 {CurrencyDataLoader.CurrencyNames[unit1.Abbreviation]} = {Format(unit2.FromBase(unit1.ToBase(1)))} {CurrencyDataLoader.CurrencyNames[unit2.Abbreviation]}" : "";
+			? $"1 {CurrencyDataLoader.CurrencyNames[unit1.Abbreviation]} = {OneUnit1InUnit2} {CurrencyDataLoader.CurrencyNames[unit2.Abbreviation]}" : "";
+
+		/// <summary>What one of the first currency is worth in the second.</summary>
+		string OneUnit1InUnit2 => Format(unit2.FromBase(unit1.ToBase(1)));
 
 		/// <summary>When the rates were last loaded.</summary>
 		public string CurrencyTimestamp => CurrencyDataLoader.LastLoaded is DateTime loaded
