@@ -69,7 +69,7 @@ namespace Calculator.Tests
 			{
 				manager.SendCommand(key);
 			}
-			Assert.Equal(new[] { -5.0, 4.0 }, manager.MemorizedNumbers);
+			Assert.Equal(new Number[] { -5.0, 4.0 }, manager.MemorizedNumbers);
 			foreach (var key in new[] { One, Add, MemoryRecall, NumbersAndOperatorsEnum.Equals })
 			{
 				manager.SendCommand(key);

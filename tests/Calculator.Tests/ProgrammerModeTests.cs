@@ -70,11 +70,13 @@ namespace Calculator.Tests
 		[InlineData(new[] { One, Or, Two, And, Three, NumbersAndOperatorsEnum.Equals }, "3")]
 		[InlineData(new[] { One, Lsh, Six, Four, Subtract, One, NumbersAndOperatorsEnum.Equals }, "-9223372036854775808")]
 		[InlineData(new[] { Zero, Not }, "-1")]
+		[InlineData(new[] { Nine, Zero, Zero, Seven, One, Nine, Nine, Two, Five, Four, Seven, Four, Zero, Nine, Nine, Three, Add, Two, NumbersAndOperatorsEnum.Equals }, "9007199254740995")]
 		[InlineData(new[] { Dword, Two, Multiply, One, Lsh, Three, One, NumbersAndOperatorsEnum.Equals }, "0")]
 		[InlineData(new[] { Word, Three, Two, Seven, Six, Seven, Add, One, NumbersAndOperatorsEnum.Equals }, "-32768")]
 		[InlineData(new[] { Two, Five, Five, Byte }, "-1")]
 		[InlineData(new[] { Byte, Two, Five, Six }, "25")]
 		[InlineData(new[] { HexRadix, F, F, Negate }, "FFFFFFFFFFFFFF01")]
+		[InlineData(new[] { HexRadix, F, E, Backspace }, "F")]
 		[InlineData(new[] { OctRadix, Eight, Seven }, "7")]
 		[InlineData(new[] { BinRadix, One, Zero, One, One, One }, "1 0111")]
 		public void IntegerArithmeticInTheWordSizeAndRadix(NumbersAndOperatorsEnum[] keys, string display)

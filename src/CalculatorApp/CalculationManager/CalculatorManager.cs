@@ -21,18 +21,18 @@ namespace CalculationManager
 		const int MaxDigits = 16;
 
 		readonly List<string> tokens = new List<string>();
-		readonly List<double> memory = new List<double>();
+		readonly List<Number> memory = new List<Number>();
 		string entry = "0";
 		string operandText;
-		double value;
+		Number value;
 		// The operations waiting for their right operand, (left operand, operator); one list for
 		// each open parenthesis, the innermost last.
-		readonly List<List<(double left, NumbersAndOperatorsEnum op)>> pending = new List<List<(double, NumbersAndOperatorsEnum)>> { new List<(double, NumbersAndOperatorsEnum)>() };
+		readonly List<List<(Number left, NumbersAndOperatorsEnum op)>> pending = new List<List<(Number, NumbersAndOperatorsEnum)>> { new List<(Number, NumbersAndOperatorsEnum)>() };
 		// Where each open parenthesis stands in the tokens, and where the group just closed starts.
 		readonly List<int> openTokens = new List<int>();
 		int groupStart = -1;
 		bool programmer;
-		(NumbersAndOperatorsEnum op, double operand)? lastOperation;
+		(NumbersAndOperatorsEnum op, Number operand)? lastOperation;
 		bool awaitingOperand;
 		bool afterEquals;
 
@@ -45,12 +45,12 @@ namespace CalculationManager
 		public NumbersAndOperatorsEnum AngleUnit { get; private set; } = NumbersAndOperatorsEnum.DegreeUnit;
 
 		/// <summary>The memorized numbers, newest first.</summary>
-		public IReadOnlyList<double> MemorizedNumbers => memory;
+		public IReadOnlyList<Number> MemorizedNumbers => memory;
 
 		public bool IsInError => Error != CalculationError.None;
 
 		/// <summary>The number the display shows.</summary>
-		public double Value => value;
+		public Number Value => value;
 
 		/// <summary>The number the display shows: what is being typed, else the last result.</summary>
 		public string DisplayValue => IsProgrammerMode ? FormatInteger(value, Radix) : entry ?? Format(value);
@@ -65,7 +65,7 @@ namespace CalculationManager
 				if (value)
 				{
 					entry = null;
-					this.value = Wrap(this.value);
+					this.value = Wrap(this.value.Integer);
 				}
 			}
 		}
@@ -163,7 +163,7 @@ namespace CalculationManager
 				case NumbersAndOperatorsEnum.Byte:
 					WordBits = 64 >> (command - NumbersAndOperatorsEnum.Qword);
 					entry = null;
-					value = Wrap(value);
+					value = Wrap(value.Integer);
 					break;
 				case NumbersAndOperatorsEnum.A:
 				case NumbersAndOperatorsEnum.B:
@@ -198,7 +198,7 @@ namespace CalculationManager
 			operandText = null;
 			value = 0;
 			pending.Clear();
-			pending.Add(new List<(double, NumbersAndOperatorsEnum)>());
+			pending.Add(new List<(Number, NumbersAndOperatorsEnum)>());
 			openTokens.Clear();
 			groupStart = -1;
 			lastOperation = null;
@@ -210,7 +210,7 @@ namespace CalculationManager
 		/// Shows a past calculation: its expression and result, as if its = had just been pressed,
 		/// so the next keys go on from the result.
 		/// </summary>
-		public void ShowResult(string expression, double result)
+		public void ShowResult(string expression, Number result)
 		{
 			Reset();
 			tokens.AddRange(expression.Split(' '));
@@ -233,7 +233,7 @@ namespace CalculationManager
 			{
 				memory.Insert(0, 0);
 			}
-			memory[0] += command == NumbersAndOperatorsEnum.MemorySubtract ? -value : value;
+			memory[0] = Compute(memory[0], command == NumbersAndOperatorsEnum.MemorySubtract ? NumbersAndOperatorsEnum.Subtract : NumbersAndOperatorsEnum.Add, value).Item1;
 			// The number typed is done: the next digit starts a new one.
 			entry = null;
 		}
@@ -292,24 +292,24 @@ namespace CalculationManager
 		int RadixBase => Radix switch { RADIX_TYPE.HEX_RADIX => 16, RADIX_TYPE.OCT_RADIX => 8, RADIX_TYPE.BIN_RADIX => 2, _ => 10 };
 
 		/// <summary>Reads a typed integer in the radix; false when it does not fit the word size.</summary>
-		bool TryParseInteger(string text, out double number)
+		bool TryParseInteger(string text, out Number number)
 		{
 			var magnitude = new BigInteger(Convert.ToUInt64(text.TrimStart('-'), RadixBase));
-			number = Wrap((double)(text.StartsWith("-") ? -magnitude : magnitude));
+			number = Wrap(text.StartsWith("-") ? -magnitude : magnitude);
 			return magnitude <= (BigInteger.One << WordBits) - 1;
 		}
 
 		/// <summary>An integer as a two's complement number of the word size: 127 + 1 is -128 in a byte.</summary>
-		double Wrap(double number)
+		Number Wrap(BigInteger number)
 		{
-			var bits = new BigInteger(Math.Truncate(number)) & ((BigInteger.One << WordBits) - 1);
-			return (double)(bits >= BigInteger.One << (WordBits - 1) ? bits - (BigInteger.One << WordBits) : bits);
+			var bits = number & ((BigInteger.One << WordBits) - 1);
+			return (long)(bits >= BigInteger.One << (WordBits - 1) ? bits - (BigInteger.One << WordBits) : bits);
 		}
 
 		/// <summary>An integer as the radix writes it: the word's bits for HEX, OCT and BIN (in groups of four), signed for DEC.</summary>
-		public string FormatInteger(double number, RADIX_TYPE radix)
+		public string FormatInteger(Number number, RADIX_TYPE radix)
 		{
-			var bits = (ulong)(long)number & (WordBits == 64 ? ulong.MaxValue : (1UL << WordBits) - 1);
+			var bits = (ulong)number.Integer & (WordBits == 64 ? ulong.MaxValue : (1UL << WordBits) - 1);
 			switch (radix)
 			{
 				case RADIX_TYPE.HEX_RADIX:
@@ -321,19 +321,19 @@ namespace CalculationManager
 					var first = (binary.Length - 1) % 4 + 1;
 					return string.Join(" ", new[] { binary.Substring(0, first) }.Concat(Enumerable.Range(0, (binary.Length - first) / 4).Select(i => binary.Substring(first + i * 4, 4))));
 				default:
-					return ((long)number).ToString(CultureInfo.InvariantCulture);
+					return number.Integer.ToString(CultureInfo.InvariantCulture);
 			}
 		}
 
 		/// <summary>A number as this calculator shows it: in the radix in programmer mode.</summary>
-		public string FormatForDisplay(double number) => IsProgrammerMode ? FormatInteger(number, Radix) : Format(number);
+		public string FormatForDisplay(Number number) => IsProgrammerMode ? FormatInteger(number, Radix) : Format(number);
 
 		/// <summary>Flips one bit of the number shown, which becomes the operand.</summary>
 		public void FlipBit(int bit)
 		{
 			if (!IsInError)
 			{
-				ApplyToOperand(null, Wrap((long)value ^ (1L << bit)), CalculationError.None);
+				ApplyToOperand(null, Wrap(value.Integer ^ (1L << bit)), CalculationError.None);
 			}
 		}
 
@@ -372,7 +372,14 @@ namespace CalculationManager
 				{
 					entry = "0";
 				}
-				value = Parse(entry);
+				if (IsProgrammerMode)
+				{
+					TryParseInteger(entry, out value);
+				}
+				else
+				{
+					value = Parse(entry);
+				}
 			}
 		}
 
@@ -391,7 +398,7 @@ namespace CalculationManager
 				}
 				return;
 			}
-			ApplyToOperand("negate", IsProgrammerMode ? Wrap(-value) : -value, CalculationError.None);
+			ApplyToOperand("negate", IsProgrammerMode ? Wrap(-new BigInteger(value.Integer)) : -value, CalculationError.None);
 		}
 
 		void UnaryOperator(NumbersAndOperatorsEnum command)
@@ -474,7 +481,7 @@ namespace CalculationManager
 					ApplyToOperand("degrees", FromDms(value), CalculationError.None);
 					break;
 				case NumbersAndOperatorsEnum.Not:
-					ApplyToOperand("NOT", Wrap(~(long)value), CalculationError.None);
+					ApplyToOperand("NOT", Wrap(~value.Integer), CalculationError.None);
 					break;
 			}
 		}
@@ -534,7 +541,7 @@ namespace CalculationManager
 		}
 
 		/// <summary>Replaces the operand with a function of it; the expression shows it as name(operand).</summary>
-		void ApplyToOperand(string function, double result, CalculationError error)
+		void ApplyToOperand(string function, Number result, CalculationError error)
 		{
 			var operand = operandText ?? FormatForDisplay(value);
 			if (groupStart >= 0)
@@ -554,7 +561,7 @@ namespace CalculationManager
 			SetResult(result, error);
 		}
 
-		List<(double left, NumbersAndOperatorsEnum op)> Current => pending[pending.Count - 1];
+		List<(Number left, NumbersAndOperatorsEnum op)> Current => pending[pending.Count - 1];
 
 		void BinaryOperator(NumbersAndOperatorsEnum op)
 		{
@@ -593,7 +600,7 @@ namespace CalculationManager
 		}
 
 		/// <summary>Computes the waiting operations of the innermost group whose precedence is at least minPrecedence, with right as the last operand.</summary>
-		(double, CalculationError) Reduce(double right, int minPrecedence)
+		(Number, CalculationError) Reduce(Number right, int minPrecedence)
 		{
 			var error = CalculationError.None;
 			while (Current.Count > 0 && error == CalculationError.None && (UsesPrecedence ? Precedence(Current[Current.Count - 1].op) : 1) >= minPrecedence)
@@ -629,7 +636,7 @@ namespace CalculationManager
 			}
 			openTokens.Add(tokens.Count);
 			tokens.Add("(");
-			pending.Add(new List<(double, NumbersAndOperatorsEnum)>());
+			pending.Add(new List<(Number, NumbersAndOperatorsEnum)>());
 			entry = operandText = null;
 			awaitingOperand = false;
 			groupStart = -1;
@@ -677,7 +684,7 @@ namespace CalculationManager
 			{
 				return;
 			}
-			double result;
+			Number result;
 			CalculationError error;
 			if (Current.Count > 0)
 			{
@@ -707,13 +714,45 @@ namespace CalculationManager
 			SetResult(result, error);
 		}
 
-		(double, CalculationError) Compute(double left, NumbersAndOperatorsEnum op, double right)
+		(Number, CalculationError) Compute(Number left, NumbersAndOperatorsEnum op, Number right)
 		{
-			var (result, error) = ComputeReal(left, op, right);
-			return (IsProgrammerMode && error == CalculationError.None ? Wrap(result) : result, error);
+			if (!IsProgrammerMode)
+			{
+				return ComputeReal(left, op, right);
+			}
+			var (result, error) = ComputeInteger(left.Integer, op, right.Integer);
+			return (Wrap(result), error);
 		}
 
+		/// <summary>Programmer mode's operations on whole integers, division truncating; the result is then wrapped to the word.</summary>
+		static (BigInteger, CalculationError) ComputeInteger(BigInteger left, NumbersAndOperatorsEnum op, BigInteger right) => op switch
+		{
+			NumbersAndOperatorsEnum.And => (left & right, CalculationError.None),
+			NumbersAndOperatorsEnum.Or => (left | right, CalculationError.None),
+			NumbersAndOperatorsEnum.Xor => (left ^ right, CalculationError.None),
+			NumbersAndOperatorsEnum.Lsh => right < 0 ? (0, CalculationError.InvalidInput) : (right >= 64 ? 0 : left << (int)right, CalculationError.None),
+			NumbersAndOperatorsEnum.Rsh => right < 0 ? (0, CalculationError.InvalidInput) : (left >> (int)BigInteger.Min(right, 63), CalculationError.None),
+			_ => ComputeArithmetic(left, op, right),
+		};
+
 		static (double, CalculationError) ComputeReal(double left, NumbersAndOperatorsEnum op, double right)
+		{
+			switch (op)
+			{
+				case NumbersAndOperatorsEnum.Power:
+					return Checked(Math.Pow(left, right));
+				case NumbersAndOperatorsEnum.Root:
+					// An odd root of a negative number is negative: -27 y√x 3 is -3.
+					return right == 0 ? (0, CalculationError.InvalidInput)
+						: left < 0 && Math.Abs(right % 2) == 1 ? (-Math.Pow(-left, 1 / right), CalculationError.None)
+						: Checked(Math.Pow(left, 1 / right));
+				default:
+					return ComputeArithmetic(left, op, right);
+			}
+		}
+
+		/// <summary>+, −, ×, mod and ÷ of reals, or of whole integers, whose division truncates.</summary>
+		static (T, CalculationError) ComputeArithmetic<T>(T left, NumbersAndOperatorsEnum op, T right) where T : INumber<T>
 		{
 			switch (op)
 			{
@@ -724,27 +763,10 @@ namespace CalculationManager
 				case NumbersAndOperatorsEnum.Multiply:
 					return (left * right, CalculationError.None);
 				case NumbersAndOperatorsEnum.Mod:
-					return right == 0 ? (0, CalculationError.Undefined) : (left % right, CalculationError.None);
-				case NumbersAndOperatorsEnum.And:
-					return ((long)left & (long)right, CalculationError.None);
-				case NumbersAndOperatorsEnum.Or:
-					return ((long)left | (long)right, CalculationError.None);
-				case NumbersAndOperatorsEnum.Xor:
-					return ((long)left ^ (long)right, CalculationError.None);
-				case NumbersAndOperatorsEnum.Lsh:
-					return right < 0 ? (0, CalculationError.InvalidInput) : (right >= 64 ? 0 : (double)((long)left << (int)right), CalculationError.None);
-				case NumbersAndOperatorsEnum.Rsh:
-					return right < 0 ? (0, CalculationError.InvalidInput) : ((long)left >> (int)Math.Min(right, 63), CalculationError.None);
-				case NumbersAndOperatorsEnum.Power:
-					return Checked(Math.Pow(left, right));
-				case NumbersAndOperatorsEnum.Root:
-					// An odd root of a negative number is negative: -27 y√x 3 is -3.
-					return right == 0 ? (0, CalculationError.InvalidInput)
-						: left < 0 && Math.Abs(right % 2) == 1 ? (-Math.Pow(-left, 1 / right), CalculationError.None)
-						: Checked(Math.Pow(left, 1 / right));
+					return T.IsZero(right) ? (T.Zero, CalculationError.Undefined) : (left % right, CalculationError.None);
 				default:
-					return right == 0
-						? (0, left == 0 ? CalculationError.Undefined : CalculationError.DivideByZero)
+					return T.IsZero(right)
+						? (T.Zero, T.IsZero(left) ? CalculationError.Undefined : CalculationError.DivideByZero)
 						: (left / right, CalculationError.None);
 			}
 		}
@@ -752,7 +774,7 @@ namespace CalculationManager
 		/// <summary>A result that is not a number comes of an input the function does not take.</summary>
 		static (double, CalculationError) Checked(double result) => (result, double.IsNaN(result) ? CalculationError.InvalidInput : CalculationError.None);
 
-		void SetResult(double result, CalculationError error)
+		void SetResult(Number result, CalculationError error)
 		{
 			if (error == CalculationError.None && (double.IsInfinity(result) || double.IsNaN(result)))
 			{

@@ -1,9 +1,11 @@
+using CalculationManager;
+
 namespace CalculatorApp.ViewModel
 {
 	/// <summary>One past calculation: its expression ("1 + 2 =") and its result ("3").</summary>
 	public sealed class HistoryItemViewModel
 	{
-		public HistoryItemViewModel(string expression, string result, double value)
+		public HistoryItemViewModel(string expression, string result, Number value)
 		{
 			Expression = expression;
 			Result = result;
@@ -11,7 +13,7 @@ namespace CalculatorApp.ViewModel
 		}
 
 		/// <summary>The result as a number, for the calculator to go on from.</summary>
-		public double Value { get; }
+		public Number Value { get; }
 
 		public string Expression { get; }
 

@@ -144,7 +144,7 @@ namespace CalculatorApp.ViewModel
 
 		public bool IsWordEnabled => manager.WordBits >= 16;
 
-		double DisplayNumber => manager.IsInError ? 0 : manager.Value;
+		Number DisplayNumber => manager.IsInError ? 0 : manager.Value;
 
 		/// <summary>Flips one bit of the number shown.</summary>
 		public void FlipBit(int bit)
