@@ -104,7 +104,7 @@ namespace CalculatorApp
 		{
 			var __nameScope = new NameScope();
 			NameScope.SetNameScope(this, __nameScope);
-			Resources["FlippingToggleButtonStyle"] = new Style(typeof(FlipButtons)) { Setters = { new Setter(TemplateProperty, new ControlTemplate(this, owner => new _CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2_CalculatorAppCalculatorProgrammerBitFlipPanelSC0().Build(owner))) } };
+			Application.Current.Resources["FlippingToggleButtonStyle"] = new Style(typeof(FlipButtons)) { Setters = { new Setter(TemplateProperty, new ControlTemplate(this, owner => new _CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2_CalculatorAppCalculatorProgrammerBitFlipPanelSC0().Build(owner))) } };
 			var builder = new bu { nameScope = __nameScope, aks = this };
 			var grid = new Grid();
 			for (var row = 0; row < 8; row++)
@@ -147,25 +147,25 @@ namespace CalculatorApp
 			grid.Children.Add(new FlipButtons { Name = "Bit59" }.Apply(builder.BuildBit59));
 			grid.Children.Add(new FlipButtons { Name = "Bit58" }.Apply(builder.BuildBit58));
 			grid.Children.Add(new FlipButtons { Name = "Bit57" }.Apply(builder.BuildBit57));
-			grid.Children.Add(Bit56 = builder.BuildBit(new FlipButtons { Name = "Bit56" }, 56, 0, 9, Bit56NameBinding, Bit56IsEnabledBinding, "Model.IsQwordEnabled"));
-			grid.Children.Add(Bit55 = builder.BuildBit(new FlipButtons { Name = "Bit55" }, 55, 0, 11, Bit55NameBinding, Bit55IsEnabledBinding, "Model.IsQwordEnabled"));
-			grid.Children.Add(Bit54 = builder.BuildBit(new FlipButtons { Name = "Bit54" }, 54, 0, 12, Bit54NameBinding, Bit54IsEnabledBinding, "Model.IsQwordEnabled"));
-			grid.Children.Add(Bit53 = builder.BuildBit(new FlipButtons { Name = "Bit53" }, 53, 0, 13, Bit53NameBinding, Bit53IsEnabledBinding, "Model.IsQwordEnabled"));
-			grid.Children.Add(Bit52 = builder.BuildBit(new FlipButtons { Name = "Bit52" }, 52, 0, 14, Bit52NameBinding, Bit52IsEnabledBinding, "Model.IsQwordEnabled"));
-			grid.Children.Add(Bit51 = builder.BuildBit(new FlipButtons { Name = "Bit51" }, 51, 0, 16, Bit51NameBinding, Bit51IsEnabledBinding, "Model.IsQwordEnabled"));
-			grid.Children.Add(Bit50 = builder.BuildBit(new FlipButtons { Name = "Bit50" }, 50, 0, 17, Bit50NameBinding, Bit50IsEnabledBinding, "Model.IsQwordEnabled"));
+			grid.Children.Add(Bit56 = new FlipButtons { Name = "Bit56" });
+			grid.Children.Add(Bit55 = new FlipButtons { Name = "Bit55" });
+			grid.Children.Add(Bit54 = new FlipButtons { Name = "Bit54" });
+			grid.Children.Add(Bit53 = new FlipButtons { Name = "Bit53" });
+			grid.Children.Add(Bit52 = new FlipButtons { Name = "Bit52" });
+			grid.Children.Add(Bit51 = new FlipButtons { Name = "Bit51" });
+			grid.Children.Add(Bit50 = new FlipButtons { Name = "Bit50" });
+			InitializeBits56To50();
 			grid.Children.Add(new FlipButtons { Name = "Bit49" }.Apply(builder.BuildBit49));
 			grid.Children.Add(new FlipButtons { Name = "Bit48" }.Apply(builder.BuildBit48));
 			grid.Children.Add(new FlipButtons { Name = "Bit47" }.Apply(builder.BuildBit47));
 			grid.Children.Add(new FlipButtons { Name = "Bit46" }.Apply(builder.BuildBit46));
 			grid.Children.Add(new FlipButtons { Name = "Bit45" }.Apply(builder.BuildBit45));
 			grid.Children.Add(new FlipButtons { Name = "Bit44" }.Apply(builder.BuildBit44));
-			grid.Children.Add(Bit43 = builder.BuildBit(new FlipButtons { Name = "Bit43" }, 43, 2, 6, Bit43NameBinding, Bit43IsEnabledBinding, "Model.IsQwordEnabled"));
-			grid.Children.Add(Bit42 = builder.BuildBit(new FlipButtons { Name = "Bit42" }, 42, 2, 7, Bit42NameBinding, Bit42IsEnabledBinding, "Model.IsQwordEnabled"));
-			grid.Children.Add(Bit41 = builder.BuildBit(new FlipButtons { Name = "Bit41" }, 41, 2, 8, Bit41NameBinding, Bit41IsEnabledBinding, "Model.IsQwordEnabled"));
-			grid.Children.Add(Bit40 = builder.BuildBit(new FlipButtons { Name = "Bit40" }, 40, 2, 9, Bit40NameBinding, Bit40IsEnabledBinding, "Model.IsQwordEnabled"));
-			grid.Children.Add(Bit39 = builder.BuildBit(new FlipButtons { Name = "Bit39" }, 39, 2, 11, Bit39NameBinding, Bit39IsEnabledBinding, "Model.IsQwordEnabled"));
-			grid.Children.Add(Bit38 = builder.BuildBit(new FlipButtons { Name = "Bit38" }, 38, 2, 12, Bit38NameBinding, Bit38IsEnabledBinding, "Model.IsQwordEnabled"));
+			InitializeBits43To38();
+			foreach (var bit in new[] { Bit43, Bit42, Bit41, Bit40, Bit39, Bit38 })
+			{
+				grid.Children.Add(bit);
+			}
 			grid.Children.Add(new FlipButtons { Name = "Bit37" }.Apply(builder.SetupBindings_Bit37));
 			grid.Children.Add(new FlipButtons { Name = "Bit36" }.Apply(builder.SetupBindings_Bit36));
 			grid.Children.Add(new FlipButtons { Name = "Bit35" }.Apply(builder.SetupBindings_Bit35));
@@ -290,53 +290,7 @@ namespace CalculatorApp
 		private sealed partial class bu
 		{
 			private Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler akv, akw, akx, aky, akz, ala, alb, alc, ald, ale, alf, alg, alv, alw, alx, aly, alz, ama, amb, amc, amd, ame, amf, amg, amt, amu, amv, amw, amx, amy, amz, ana, anb, anc, ane, anf, ang, anh, ani, anj, ank, anl, anm, ann, ano, anp, anq, anr, ans, ant, anu, anv, anw, anx, any, anz, aoa, aob, aoc, aod, aoe, aof, aog, aoh, aoi, aoj, aok, aol, aom, aon, aoo, aop, aoq, aor, aos, aot, aou, aov, aow, aox, aoy, aoz, apa, apb, apc;
-
-			/// <summary>A bit like its neighbours: its name, place, style, accessible name, IsEnabled and toggle handlers.</summary>
-			internal FlipButtons BuildBit(FlipButtons button, int bit, int row, int column, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler nameBinding, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler isEnabledBinding, string isEnabledPath)
-			{
-				var handlers = new ee();
-				nameScope.RegisterName(button.Name, button);
-				Grid.SetRow(button, row);
-				Grid.SetColumn(button, column);
-				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				button.SetBinding(Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Binding { Converter = (IValueConverter)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = bit.ToString(), Mode = BindingMode.OneWay }, nameBinding));
-				handlers.Checked_OnBitToggled_That = ((Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
-				button.Checked += handlers.Checked_OnBitToggled;
-				button.SetBinding(FrameworkElement.IsEnabledProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay }, isEnabledBinding));
-				handlers.Unchecked_OnBitToggled_That = ((Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
-				button.Unchecked += handlers.Unchecked_OnBitToggled;
-				button.CreationComplete();
-				return button;
-			}
 		}
-
-		// The bits written by hand read the value and the word size as their neighbours do.
-		private Binding Bit56NameBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
-		private Binding Bit56IsEnabledBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, "Model.IsQwordEnabled");
-		private Binding Bit55NameBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
-		private Binding Bit55IsEnabledBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, "Model.IsQwordEnabled");
-		private Binding Bit54NameBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
-		private Binding Bit54IsEnabledBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, "Model.IsQwordEnabled");
-		private Binding Bit53NameBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
-		private Binding Bit53IsEnabledBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, "Model.IsQwordEnabled");
-		private Binding Bit52NameBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
-		private Binding Bit52IsEnabledBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, "Model.IsQwordEnabled");
-		private Binding Bit51NameBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
-		private Binding Bit51IsEnabledBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, "Model.IsQwordEnabled");
-		private Binding Bit50NameBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
-		private Binding Bit50IsEnabledBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, "Model.IsQwordEnabled");
-		private Binding Bit43NameBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
-		private Binding Bit43IsEnabledBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, "Model.IsQwordEnabled");
-		private Binding Bit42NameBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
-		private Binding Bit42IsEnabledBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, "Model.IsQwordEnabled");
-		private Binding Bit41NameBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
-		private Binding Bit41IsEnabledBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, "Model.IsQwordEnabled");
-		private Binding Bit40NameBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
-		private Binding Bit40IsEnabledBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, "Model.IsQwordEnabled");
-		private Binding Bit39NameBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
-		private Binding Bit39IsEnabledBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, "Model.IsQwordEnabled");
-		private Binding Bit38NameBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
-		private Binding Bit38IsEnabledBinding(Binding binding) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, this, context => (context as CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, "Model.IsQwordEnabled");
 
 		// Each bit's toggle handlers hold the panel weakly and hand the toggle to OnBitToggled.
 		private sealed class bv
@@ -645,13 +599,6 @@ namespace CalculatorApp
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
 			public void bca(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 			public void bcb(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
-		}
-
-		private sealed class ee
-		{
-			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
-			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
-			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 	}
 }

@@ -43,19 +43,21 @@ namespace Calculator.Tests
 		[Fact]
 		public void BitFlipPanelFlipsBitsAndFollowsTheValueAndWordSize()
 		{
-			var output = HostTests.Run("select NavView Programmer\n" + Press("bitFlip", "Bit3") + Press("Bit0", "Bit3")
+			var output = HostTests.Run("select NavView Programmer\n" + Press("bitFlip", "Bit3") + Press("Bit0", "Bit3", "Bit43")
 				+ Press("bitFlip", "num6Button", "bitFlip") + Press("wordSizeButton", "wordSizeButton", "wordSizeButton"));
 			var shows = output.Split("ListView #NavView");
 			Assert.Contains("TextBlock #DisplayValueText \"8\"", shows[1]);
 			Assert.Contains("FlipButtons #Bit3 (Bit 3, value 1) [checked]\n        Grid #ContentPanel\n          TextBlock #BinaryOne \"1\"", shows[1]);
 			Assert.Contains("FlipButtons #Bit0 (Bit 0, value 0)\n        Grid #ContentPanel\n          TextBlock #BinaryZero \"0\"", shows[1]);
 			Assert.Contains("CalculatorButton #num1Button \"1\" (One) [disabled]", shows[1]);
-			Assert.Contains("TextBlock #DisplayValueText \"1\"", shows[2]);
+			Assert.Contains("TextBlock #DisplayValueText \"8796093022209\"", shows[2]);
+			Assert.Contains("FlipButtons #Bit43 (Bit 43, value 1) [checked]", shows[2]);
 			Assert.Contains("FlipButtons #Bit0 (Bit 0, value 1) [checked]", shows[2]);
 			Assert.Contains("FlipButtons #Bit3 (Bit 3, value 0)\n", shows[2]);
 			Assert.Contains("FlipButtons #Bit2 (Bit 2, value 1) [checked]", shows[3]);
 			Assert.Contains("FlipButtons #Bit1 (Bit 1, value 1) [checked]", shows[3]);
 			Assert.Contains("FlipButtons #Bit8 (Bit 8, value 0) [disabled]", shows[4]);
+			Assert.Contains("FlipButtons #Bit56 (Bit 56, value 0) [disabled]", shows[4]);
 			Assert.Contains("FlipButtons #Bit7 (Bit 7, value 0)\n", shows[4]);
 			Assert.Contains("TextBlock #Label60 \"60\"", shows[4]);
 		}
