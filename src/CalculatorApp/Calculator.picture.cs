@@ -360,10 +360,10 @@ namespace CalculatorApp
 					// Focus changes do not scroll the viewer, so moving focus between items leaves
 					// the page offset alone.
 					Windows.UI.Xaml.Controls.ScrollViewer.SetBringIntoViewOnFocusChange(scrollViewer, false);
-					// Horizontal scrolling is allowed with a hidden bar; vertical scrolling is
-					// turned off even though its bar is set to Auto.
+					// Horizontal scrolling is allowed with a hidden bar; vertical scrolling and its
+					// bar are turned off, so the pages are measured to the viewport's height.
 					Windows.UI.Xaml.Controls.ScrollViewer.SetHorizontalScrollBarVisibility(scrollViewer, Windows.UI.Xaml.Controls.ScrollBarVisibility.Hidden);
-					Windows.UI.Xaml.Controls.ScrollViewer.SetVerticalScrollBarVisibility(scrollViewer, Windows.UI.Xaml.Controls.ScrollBarVisibility.Auto);
+					Windows.UI.Xaml.Controls.ScrollViewer.SetVerticalScrollBarVisibility(scrollViewer, Windows.UI.Xaml.Controls.ScrollBarVisibility.Disabled);
 					Windows.UI.Xaml.Controls.ScrollViewer.SetVerticalScrollMode(scrollViewer, Windows.UI.Xaml.Controls.ScrollMode.Disabled);
 					// Zoom is off, so pinch or ctrl-wheel input does not scale the pages.
 					Windows.UI.Xaml.Controls.ScrollViewer.SetZoomMode(scrollViewer, Windows.UI.Xaml.Controls.ZoomMode.Disabled);

@@ -633,7 +633,7 @@ namespace CalculatorApp
 				// The automation id is the same string as the x:Uid and the registered name. UI
 				// automation therefore finds each button by the name used in this file.
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(button, name);
-				nameScope.RegisterName("", button);
+				nameScope.RegisterName(name, button);
 				// The accessible name comes from the current view's resource loader. The key is
 				// the element name plus the AutomationProperties/Name suffix, so "percentButton"
 				// reads

@@ -170,20 +170,21 @@ namespace CalculatorApp
                     AddSetter(visualState, cdj._squareRootButtonSubject, GridColumn, "0");
                     AddSetter(visualState, cdj._xpower2ButtonSubject, GridRow, "2");
                     AddSetter(visualState, cdj._xpower2ButtonSubject, GridColumn, "0");
-                    // x³ is only made visible here, and it is not in the large-caption list below.
-                    // It keeps whatever FontSize it has outside this state.
+                    // x³ is only made visible here; its markup row 3 is the row FnR3 opens, and it
+                    // takes the large caption below like the other keys.
                     AddSetter(visualState, cdj._xpower3ButtonSubject, "Visibility", "Visible");
                     AddSetter(visualState, cdj._invertButtonSubject, GridRow, "4");
                     AddSetter(visualState, cdj._invertButtonSubject, GridColumn, "0");
                     AddSetter(visualState, cdj._negateButtonSubject, GridRow, "5");
                     AddSetter(visualState, cdj._negateButtonSubject, GridColumn, "2");
 
-                    // Same keys as the portrait list minus x³, with the larger caption resource.
+                    // Same keys as the portrait list, with the larger caption resource.
                     object[] largeCaptionButtons =
                     {
                         cdj._percentButtonSubject,
                         cdj._squareRootButtonSubject,
                         cdj._xpower2ButtonSubject,
+                        cdj._xpower3ButtonSubject,
                         cdj._invertButtonSubject,
                         cdj._negateButtonSubject,
                         cdj._clearEntryButtonSubject,

@@ -100,8 +100,8 @@ namespace CalculatorApp
             // Once means Tab enters the drop-down a single time and then moves on to the next
             // control.
             style.Setters.Add(new Setter(Control.TabNavigationProperty, KeyboardNavigationMode.Once));
-            style.Setters.Add(new Setter(ScrollViewer.HorizontalScrollBarVisibilityProperty, ScrollBarVisibility.Auto));
-            style.Setters.Add(new Setter(ScrollViewer.VerticalScrollBarVisibilityProperty, ScrollBarVisibility.Disabled));
+            style.Setters.Add(new Setter(ScrollViewer.HorizontalScrollBarVisibilityProperty, ScrollBarVisibility.Disabled));
+            style.Setters.Add(new Setter(ScrollViewer.VerticalScrollBarVisibilityProperty, ScrollBarVisibility.Auto));
             style.Setters.Add(new Setter(ScrollViewer.HorizontalScrollModeProperty, ScrollMode.Disabled));
             style.Setters.Add(new Setter(ScrollViewer.VerticalScrollModeProperty, ScrollMode.Auto));
             style.Setters.Add(new Setter(ScrollViewer.IsVerticalRailEnabledProperty, true));
