@@ -20,7 +20,7 @@ namespace CalculatorApp
 							{
 
 								nameScope.RegisterName("Root", root);
-								eiv.Root = root;
+								template.Root = root;
 								// Theme resources (isThemeResourceExtension) are re-resolved when
 								// the theme changes instead of being read once, which is what
 								// keeps the border in step with light and dark themes.
@@ -66,7 +66,7 @@ namespace CalculatorApp
 									});
 								// Stored so the resource-binding refresh below can reach the root
 								// border along with the six key frames.
-								eiv._component_7 = root;
+								template._component_7 = root;
 								// Called last, after every property and state group is in place.
 								root.CreationComplete();
 							}
@@ -79,7 +79,7 @@ namespace CalculatorApp
 							{
 
 								nameScope.RegisterName("Normal", normalState);
-								eiv.Normal = normalState;
+								template.Normal = normalState;
 							}
 
 							/// <summary>
@@ -91,7 +91,7 @@ namespace CalculatorApp
 							{
 
 								nameScope.RegisterName("PointerOver", pointerOverState);
-								eiv.PointerOver = pointerOverState;
+								template.PointerOver = pointerOverState;
 								// The storyboard is built only when the state is first needed, not
 								// when the template is applied, so the key frames and their fields
 								// stay null until then.
@@ -169,10 +169,10 @@ namespace CalculatorApp
 								// Keeping the key frame in a field lets the refresh method update
 								// its resource binding later; a key frame that is never created
 								// leaves this field null.
-								eiv._component_1 = keyFrame;
+								template._component_1 = keyFrame;
 								// The key frame is not in the visual tree, so it is given the
 								// template's name scope explicitly to resolve names.
-								global::Windows.UI.Xaml.NameScope.SetNameScope(eiv._component_1, nameScope);
+								global::Windows.UI.Xaml.NameScope.SetNameScope(template._component_1, nameScope);
 							}
 
 							/// <summary>
@@ -182,7 +182,7 @@ namespace CalculatorApp
 							internal void ApplyPointerOverBackgroundTarget( global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 							{
 								global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "Root");
-								global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, eiv._RootSubject);
+								global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, template._RootSubject);
 								global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Background");
 							}
 
@@ -195,14 +195,14 @@ namespace CalculatorApp
 									isThemeResourceExtension: true,
 									isHotReloadSupported: false,
 									context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-								eiv._component_2 = keyFrame;
-								global::Windows.UI.Xaml.NameScope.SetNameScope(eiv._component_2, nameScope);
+								template._component_2 = keyFrame;
+								global::Windows.UI.Xaml.NameScope.SetNameScope(template._component_2, nameScope);
 							}
 
 							internal void ApplyPointerOverBorderBrushTarget( global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 							{
 								global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "Root");
-								global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, eiv._RootSubject);
+								global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, template._RootSubject);
 								global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "BorderBrush");
 							}
 
@@ -215,8 +215,8 @@ namespace CalculatorApp
 									isThemeResourceExtension: true,
 									isHotReloadSupported: false,
 									context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-								eiv._component_3 = keyFrame;
-								global::Windows.UI.Xaml.NameScope.SetNameScope(eiv._component_3, nameScope);
+								template._component_3 = keyFrame;
+								global::Windows.UI.Xaml.NameScope.SetNameScope(template._component_3, nameScope);
 							}
 
 							/// <summary>
@@ -226,7 +226,7 @@ namespace CalculatorApp
 							internal void ApplyPointerOverForegroundTarget( global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 							{
 								global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "Arrow");
-								global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, eiv._ArrowSubject);
+								global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, template._ArrowSubject);
 								global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Foreground");
 							}
 
@@ -239,7 +239,7 @@ namespace CalculatorApp
 							{
 
 								nameScope.RegisterName("Pressed", pressedState);
-								eiv.Pressed = pressedState;
+								template.Pressed = pressedState;
 								global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(pressedState, () => {
 									pressedState.Name = @"Pressed";
 									pressedState.Storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard()
@@ -308,14 +308,14 @@ namespace CalculatorApp
 								// (pointer-over background, border brush, foreground, then pressed
 								// in the same order); the refresh method depends on each slot
 								// being filled by exactly one frame.
-								eiv._component_4 = keyFrame;
-								global::Windows.UI.Xaml.NameScope.SetNameScope(eiv._component_4, nameScope);
+								template._component_4 = keyFrame;
+								global::Windows.UI.Xaml.NameScope.SetNameScope(template._component_4, nameScope);
 							}
 
 							internal void ApplyPressedBackgroundTarget( global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 							{
 								global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "Root");
-								global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, eiv._RootSubject);
+								global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, template._RootSubject);
 								global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Background");
 							}
 
@@ -328,14 +328,14 @@ namespace CalculatorApp
 									isThemeResourceExtension: true,
 									isHotReloadSupported: false,
 									context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-								eiv._component_5 = keyFrame;
-								global::Windows.UI.Xaml.NameScope.SetNameScope(eiv._component_5, nameScope);
+								template._component_5 = keyFrame;
+								global::Windows.UI.Xaml.NameScope.SetNameScope(template._component_5, nameScope);
 							}
 
 							internal void ApplyPressedBorderBrushTarget( global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 							{
 								global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "Root");
-								global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, eiv._RootSubject);
+								global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, template._RootSubject);
 								global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "BorderBrush");
 							}
 
@@ -348,14 +348,14 @@ namespace CalculatorApp
 									isThemeResourceExtension: true,
 									isHotReloadSupported: false,
 									context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-								eiv._component_6 = keyFrame;
-								global::Windows.UI.Xaml.NameScope.SetNameScope(eiv._component_6, nameScope);
+								template._component_6 = keyFrame;
+								global::Windows.UI.Xaml.NameScope.SetNameScope(template._component_6, nameScope);
 							}
 
 							internal void ApplyPressedForegroundTarget( global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 							{
 								global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "Arrow");
-								global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, eiv._ArrowSubject);
+								global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, template._ArrowSubject);
 								global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Foreground");
 							}
 
@@ -367,7 +367,7 @@ namespace CalculatorApp
 							{
 
 								nameScope.RegisterName("CommonStates", commonStates);
-								eiv.CommonStates = commonStates;
+								template.CommonStates = commonStates;
 							}
 
 							/// <summary>
@@ -378,14 +378,14 @@ namespace CalculatorApp
 							/// </summary>
 							internal void eke( global::Windows.UI.Xaml.FrameworkElement element, object context)
 							{
-								global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(eiv._component_0);
-								global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(eiv._component_1);
-								global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(eiv._component_2);
-								global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(eiv._component_3);
-								global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(eiv._component_4);
-								global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(eiv._component_5);
-								global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(eiv._component_6);
-								global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(eiv._component_7);
+								global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(template._component_0);
+								global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(template._component_1);
+								global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(template._component_2);
+								global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(template._component_3);
+								global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(template._component_4);
+								global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(template._component_5);
+								global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(template._component_6);
+								global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(template._component_7);
 							}
 					}
 			}

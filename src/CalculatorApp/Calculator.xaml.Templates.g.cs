@@ -8,7 +8,7 @@ namespace CalculatorApp
 			public global::Windows.UI.Xaml.UIElement Build(object __ResourceOwner_187)
 			{
 				var __nameScope = new global::Windows.UI.Xaml.NameScope();
-				var __BuildLocals = new oj { nameScope = __nameScope, eiv = this };
+				var __BuildLocals = new oj { nameScope = __nameScope, template = this };
 				var r = global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.Border() { IsParsing = true, Name = @"Root", Child =
 					global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.FontIcon() { IsParsing = true, Name = @"Arrow", HorizontalAlignment=global::Windows.UI.Xaml.HorizontalAlignment.Center, VerticalAlignment=global::Windows.UI.Xaml.VerticalAlignment.Center, FontSize=12, Glyph="\uE0E2", MirroredWhenRightToLeft=true, UseLayoutRounding=false }, __BuildLocals.ArrowApply)}, __BuildLocals.ejn);
 				r.Loading += __BuildLocals.eke;
@@ -44,17 +44,17 @@ namespace CalculatorApp
 			internal sealed partial class oj
 			{
 				public global::Windows.UI.Xaml.NameScope nameScope;
-				public _Calculator_260092c4bc314459b65effad8a90e729_CalculatorAppCalculatorSC11 eiv;
+				public _Calculator_260092c4bc314459b65effad8a90e729_CalculatorAppCalculatorSC11 template;
 				public global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler32 eix, eiz, ejb, eje, ejg, eji;
 				public global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler33 eiy, eja, ejc, ejf, ejh, ejj;
 
 				internal void ArrowApply(global::Windows.UI.Xaml.Controls.FontIcon arrow)
 				{
 					nameScope.RegisterName(@"Arrow", arrow);
-					eiv.Arrow = arrow;
+					template.Arrow = arrow;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(arrow, global::Windows.UI.Xaml.Controls.IconElement.ForegroundProperty, "PivotPreviousButtonForeground", isThemeResourceExtension: true, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(arrow, global::Windows.UI.Xaml.Controls.FontIcon.FontFamilyProperty, "SymbolThemeFontFamily", isThemeResourceExtension: true, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-					eiv._component_0 = arrow;
+					template._component_0 = arrow;
 					arrow.CreationComplete();
 				}
 			}
@@ -66,7 +66,7 @@ namespace CalculatorApp
 			public global::Windows.UI.Xaml.UIElement Build(object __ResourceOwner_192)
 			{
 				var __nameScope = new global::Windows.UI.Xaml.NameScope();
-				var __BuildLocals = new ow { nameScope = __nameScope, enu = this };
+				var __BuildLocals = new ow { nameScope = __nameScope, template = this };
 				var translateTransform = new global::Windows.UI.Xaml.Media.TranslateTransform();
 				__nameScope.RegisterName("ContentPresenterTranslateTransform", translateTransform);
 				_ContentPresenterTranslateTransformSubject.ElementInstance = translateTransform;
@@ -115,19 +115,19 @@ namespace CalculatorApp
 			internal sealed partial class ow
 			{
 				public global::Windows.UI.Xaml.NameScope nameScope;
-				public _Calculator_260092c4bc314459b65effad8a90e729_CalculatorAppCalculatorSC13 enu;
+				public _Calculator_260092c4bc314459b65effad8a90e729_CalculatorAppCalculatorSC13 template;
 				public global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler43 enx;
 				public global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler33 enz, eob, eod;
 				public global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler32 eoa, eoc;
 
 				// The pressed and pointer-over states keep the look of the selection state they come from.
-				internal void epd(global::Windows.UI.Xaml.VisualState state) => RegisterState("SelectedPointerOver", enu.SelectedPointerOver = state);
-				internal void epe(global::Windows.UI.Xaml.VisualState state) => RegisterState("UnselectedPressed", enu.UnselectedPressed = state);
-				internal void epf(global::Windows.UI.Xaml.VisualState state) => RegisterState("SelectedPressed", enu.SelectedPressed = state);
-				internal void epg(global::Windows.UI.Xaml.VisualStateGroup group) => nameScope.RegisterName("SelectionStates", enu.SelectionStates = group);
-				internal void eph(global::Windows.UI.Xaml.VisualState state) => RegisterState("Focused", enu.Focused = state);
-				internal void epi(global::Windows.UI.Xaml.VisualState state) => RegisterState("Unfocused", enu.Unfocused = state);
-				internal void epj(global::Windows.UI.Xaml.VisualStateGroup group) => nameScope.RegisterName("FocusStates", enu.FocusStates = group);
+				internal void epd(global::Windows.UI.Xaml.VisualState state) => RegisterState("SelectedPointerOver", template.SelectedPointerOver = state);
+				internal void epe(global::Windows.UI.Xaml.VisualState state) => RegisterState("UnselectedPressed", template.UnselectedPressed = state);
+				internal void epf(global::Windows.UI.Xaml.VisualState state) => RegisterState("SelectedPressed", template.SelectedPressed = state);
+				internal void epg(global::Windows.UI.Xaml.VisualStateGroup group) => nameScope.RegisterName("SelectionStates", template.SelectionStates = group);
+				internal void eph(global::Windows.UI.Xaml.VisualState state) => RegisterState("Focused", template.Focused = state);
+				internal void epi(global::Windows.UI.Xaml.VisualState state) => RegisterState("Unfocused", template.Unfocused = state);
+				internal void epj(global::Windows.UI.Xaml.VisualStateGroup group) => nameScope.RegisterName("FocusStates", template.FocusStates = group);
 
 				void RegisterState(string name, global::Windows.UI.Xaml.VisualState state) => nameScope.RegisterName(name, state);
 			}
@@ -135,14 +135,14 @@ namespace CalculatorApp
 
 		private sealed partial class bm
 		{
-			public global::Windows.UI.Xaml.VisualState c95;
-			public InitializeComponent_BuildLocals akj;
+			public global::Windows.UI.Xaml.VisualState state;
+			public InitializeComponent_BuildLocals locals;
 		}
 
 		/// <summary>What the layout states' builders share: the calculator and the handler they cache.</summary>
 		private sealed class InitializeComponent_BuildLocals
 		{
-			public Calculator act;
+			public Calculator calculator;
 			public global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler24 aer;
 		}
 	}

@@ -131,10 +131,10 @@ namespace CalculatorApp
 
 			private global::CalculatorApp.UnitConverter Owner { get; set; }
 			public UnitConverter_Bindings(
-				global::CalculatorApp.UnitConverter cyc
+				global::CalculatorApp.UnitConverter converter
 			)
 			{
-				Owner = cyc;
+				Owner = converter;
 			}
 
 			void global::CalculatorApp.UnitConverter.IUnitConverter_Bindings.Initialize()
@@ -197,7 +197,7 @@ namespace CalculatorApp
 		private sealed partial class ii
 		{
 			public global::Windows.UI.Xaml.NameScope nameScope;
-			public UnitConverter cyc;
+			public UnitConverter converter;
 			public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler isCurrencyLoadingVisibleHandler;
 			public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler currencySymbol1Handler;
 			public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler currencySymbolVisibilityHandler;
@@ -250,64 +250,64 @@ namespace CalculatorApp
 			internal void ApplyRowTopNav(global::Windows.UI.Xaml.Controls.RowDefinition row)
 			{
 				nameScope.RegisterName(@"RowTopNav", row);
-				cyc.RowTopNav = row;
+				converter.RowTopNav = row;
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(row, global::Windows.UI.Xaml.Controls.RowDefinition.HeightProperty, "HamburgerHeightGridLength", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				cyc._component_0 = row;
+				converter._component_0 = row;
 			}
 			internal void ApplyRowDisplay1(global::Windows.UI.Xaml.Controls.RowDefinition row)
 			{
 				nameScope.RegisterName(@"RowDisplay1", row);
-				cyc.RowDisplay1 = row;
+				converter.RowDisplay1 = row;
 			}
 			internal void ApplyRowUnit1(global::Windows.UI.Xaml.Controls.RowDefinition row)
 			{
 				nameScope.RegisterName(@"RowUnit1", row);
-				cyc.RowUnit1 = row;
+				converter.RowUnit1 = row;
 			}
 			internal void ApplyRowDisplay2(global::Windows.UI.Xaml.Controls.RowDefinition row)
 			{
 				nameScope.RegisterName(@"RowDisplay2", row);
-				cyc.RowDisplay2 = row;
+				converter.RowDisplay2 = row;
 			}
 			internal void ApplyRowUnit2(global::Windows.UI.Xaml.Controls.RowDefinition row)
 			{
 				nameScope.RegisterName(@"RowUnit2", row);
-				cyc.RowUnit2 = row;
+				converter.RowUnit2 = row;
 			}
 			internal void ApplyRowDltrUnits(global::Windows.UI.Xaml.Controls.RowDefinition row)
 			{
 				nameScope.RegisterName(@"RowDltrUnits", row);
-				cyc.RowDltrUnits = row;
+				converter.RowDltrUnits = row;
 			}
 			internal void ApplyRowNumPad(global::Windows.UI.Xaml.Controls.RowDefinition row)
 			{
 				nameScope.RegisterName(@"RowNumPad", row);
-				cyc.RowNumPad = row;
+				converter.RowNumPad = row;
 			}
 			internal void ApplyGutterLeft(global::Windows.UI.Xaml.Controls.ColumnDefinition column)
 			{
 				nameScope.RegisterName(@"GutterLeft", column);
-				cyc.GutterLeft = column;
+				converter.GutterLeft = column;
 			}
 			internal void ApplyColumnLeft(global::Windows.UI.Xaml.Controls.ColumnDefinition column)
 			{
 				nameScope.RegisterName(@"ColumnLeft", column);
-				cyc.ColumnLeft = column;
+				converter.ColumnLeft = column;
 			}
 			internal void ApplyColumnRight(global::Windows.UI.Xaml.Controls.ColumnDefinition column)
 			{
 				nameScope.RegisterName(@"ColumnRight", column);
-				cyc.ColumnRight = column;
+				converter.ColumnRight = column;
 			}
 			internal void ApplyGutterRight(global::Windows.UI.Xaml.Controls.ColumnDefinition column)
 			{
 				nameScope.RegisterName(@"GutterRight", column);
-				cyc.GutterRight = column;
+				converter.GutterRight = column;
 			}
 			internal void ApplyCurrencyLoadingProgressRing(global::Windows.UI.Xaml.Controls.ProgressRing progressRing)
 			{
 				nameScope.RegisterName(@"CurrencyLoadingProgressRing", progressRing);
-				cyc.CurrencyLoadingProgressRing = progressRing;
+				converter.CurrencyLoadingProgressRing = progressRing;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(progressRing, 1);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(progressRing, 1);
 				progressRing.CreationComplete();
@@ -315,7 +315,7 @@ namespace CalculatorApp
 			internal void ApplyCurrencyLoadingGrid(global::Windows.UI.Xaml.Controls.Grid grid)
 			{
 				nameScope.RegisterName(@"CurrencyLoadingGrid", grid);
-				cyc.CurrencyLoadingGrid = grid;
+				converter.CurrencyLoadingGrid = grid;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(grid, 1);
 				global::Windows.UI.Xaml.Controls.Grid.SetRowSpan(grid, 5);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(grid, 0);
@@ -331,14 +331,14 @@ namespace CalculatorApp
 						isCurrencyLoadingVisibleHandler ?? (isCurrencyLoadingVisibleHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindIsCurrencyLoadingVisible))
 					)
 				);
-				cyc._component_1 = grid;
+				converter._component_1 = grid;
 				grid.CreationComplete();
 			}
 			internal global::Windows.UI.Xaml.Data.Binding BindIsCurrencyLoadingVisible(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 					___b,
-					cyc,
+					converter,
 					___ctx => ___ctx is global::CalculatorApp.UnitConverter converter ? (object)converter.Model.IsCurrencyLoadingVisible : null,
 					null,
 					new string[] { "Model.IsCurrencyLoadingVisible" }
@@ -347,7 +347,7 @@ namespace CalculatorApp
 			internal void ApplyCurrencySymbol1Block(global::Windows.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				nameScope.RegisterName(@"CurrencySymbol1Block", textBlock);
-				cyc.CurrencySymbol1Block = textBlock;
+				converter.CurrencySymbol1Block = textBlock;
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(textBlock, 0);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(textBlock, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "CurrencySymbolMediumStyle", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				textBlock.SetBinding(
@@ -370,14 +370,14 @@ namespace CalculatorApp
 						currencySymbolVisibilityHandler ?? (currencySymbolVisibilityHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindCurrencySymbolVisibility))
 					)
 				);
-				cyc._component_2 = textBlock;
+				converter._component_2 = textBlock;
 				textBlock.CreationComplete();
 			}
 			internal global::Windows.UI.Xaml.Data.Binding BindCurrencySymbol1(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 					___b,
-					cyc,
+					converter,
 					___ctx => ___ctx is global::CalculatorApp.UnitConverter converter ? (object)converter.Model.CurrencySymbol1 : null,
 					null,
 					new string[] { "Model.CurrencySymbol1" }
@@ -387,7 +387,7 @@ namespace CalculatorApp
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 					___b,
-					cyc,
+					converter,
 					___ctx => ___ctx is global::CalculatorApp.UnitConverter converter ? (object)converter.Model.CurrencySymbolVisibility : null,
 					null,
 					new string[] { "Model.CurrencySymbolVisibility" }

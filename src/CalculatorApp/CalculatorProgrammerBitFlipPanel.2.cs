@@ -12,7 +12,7 @@ namespace CalculatorApp
 				// is not this panel gives null instead of throwing.
 				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 					___b
-					, aks
+					, owner
 					, (___ctx) => ((___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled)
 					, null,
 					"Model.IsQwordEnabled");
@@ -20,7 +20,7 @@ namespace CalculatorApp
 
 			/// <summary>
 			/// This builds one bit button in a fixed order. It registers the name, stores the
-			/// button on aks, sets the grid column, applies the style, binds the accessible name,
+			/// button on owner, sets the grid column, applies the style, binds the accessible name,
 			/// attaches Checked, binds IsEnabled, attaches Unchecked, stores the component, and
 			/// only then completes creation. The style is applied before the bindings, so both are
 			/// in place before CreationComplete runs.
@@ -31,7 +31,7 @@ namespace CalculatorApp
 				// of weak references and one pair of callbacks.
 				global::CalculatorApp.CalculatorProgrammerBitFlipPanel.bw handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.bw();
 				nameScope.RegisterName("Bit62", bit62);
-				aks.Bit62 = bit62;
+				owner.Bit62 = bit62;
 				// The columns are not contiguous across this group: Bit60 uses column 4 and Bit59
 				// uses column 6, so column 5 holds no bit button here. Keep that gap if columns
 				// are renumbered.
@@ -42,20 +42,20 @@ namespace CalculatorApp
 				// parameter is the only thing that tells one button's accessible name from
 				// another's.
 				bit62.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "62", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, akv ?? (akv = Bit62NameBinding)));
-				// The Checked handler holds a weak reference, not aks itself, so the subscription
-				// on bit62 does not keep aks alive by itself. The weak reference must be set
+				// The Checked handler holds a weak reference, not owner itself, so the subscription
+				// on bit62 does not keep owner alive by itself. The weak reference must be set
 				// before the handler is attached, or an early Checked event would find no target.
-				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.aks).WeakReference;
+				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.owner).WeakReference;
 				bit62.Checked += handlers.axu;
 				// IsEnabled is one-way from Model.IsQwordEnabled, so this button turns off
 				// whenever 64-bit word size is not active. No value flows back from the button to
 				// the model.
 				bit62.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, akw ?? (akw = Bit62IsEnabledBinding)));
-				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.aks).WeakReference;
+				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.owner).WeakReference;
 				bit62.Unchecked += handlers.axv;
 				// The component is stored before CreationComplete, so the button is reachable
-				// through aks by the time creation finishes.
-				this.aks._component_17 = bit62;
+				// through owner by the time creation finishes.
+				this.owner._component_17 = bit62;
 				((global::Windows.UI.Xaml.IFrameworkElement)bit62).CreationComplete();
 			}
 
@@ -68,7 +68,7 @@ namespace CalculatorApp
 			{
 				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 					___b
-					, aks
+					, owner
 					, (___ctx) => ((___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue)
 					, null,
 					"Model.BinaryDisplayValue");
@@ -82,7 +82,7 @@ namespace CalculatorApp
 			{
 				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 					___b
-					, aks
+					, owner
 					, (___ctx) => ((___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled)
 					, null,
 					"Model.IsQwordEnabled");
@@ -92,7 +92,7 @@ namespace CalculatorApp
 			{
 				global::CalculatorApp.CalculatorProgrammerBitFlipPanel.bx handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.bx();
 				nameScope.RegisterName("Bit61", bit61);
-				aks.Bit61 = bit61;
+				owner.Bit61 = bit61;
 				// Bit61 sits in column 3, which is one column to the right of Bit62, so the bits
 				// run from high to low going left to right.
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(bit61, 3);
@@ -100,15 +100,15 @@ namespace CalculatorApp
 				// The "61" here must match Bit61. A copied block that keeps the old number gives a
 				// wrong accessible name while still looking right on screen.
 				bit61.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "61", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, akx ?? (akx = Bit61NameBinding)));
-				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.aks).WeakReference;
+				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.owner).WeakReference;
 				bit61.Checked += handlers.axw;
 				bit61.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aky ?? (aky = Bit61IsEnabledBinding)));
-				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.aks).WeakReference;
+				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.owner).WeakReference;
 				// Checked and Unchecked use separate callbacks, axw and axx, each with its own
-				// weak reference to aks. Both directions of the toggle are reported back to the
+				// weak reference to owner. Both directions of the toggle are reported back to the
 				// panel.
 				bit61.Unchecked += handlers.axx;
-				this.aks._component_18 = bit61;
+				this.owner._component_18 = bit61;
 				((global::Windows.UI.Xaml.IFrameworkElement)bit61).CreationComplete();
 			}
 
@@ -116,7 +116,7 @@ namespace CalculatorApp
 			{
 				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 					___b
-					, aks
+					, owner
 					, (___ctx) => ((___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue)
 					, null,
 					"Model.BinaryDisplayValue");
@@ -126,7 +126,7 @@ namespace CalculatorApp
 			{
 				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 					___b
-					, aks
+					, owner
 					, (___ctx) => ((___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled)
 					, null,
 					"Model.IsQwordEnabled");
@@ -136,17 +136,17 @@ namespace CalculatorApp
 			{
 				global::CalculatorApp.CalculatorProgrammerBitFlipPanel.bz handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.bz();
 				nameScope.RegisterName("Bit60", bit60);
-				aks.Bit60 = bit60;
+				owner.Bit60 = bit60;
 				// Bit60 takes column 4, and the next column, 5, stays empty before Bit59.
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(bit60, 4);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(bit60, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				bit60.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "60", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, akz ?? (akz = Bit60NameBinding)));
-				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.aks).WeakReference;
+				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.owner).WeakReference;
 				bit60.Checked += handlers.axy;
 				bit60.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ala ?? (ala = Bit60IsEnabledBinding)));
-				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.aks).WeakReference;
+				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.owner).WeakReference;
 				bit60.Unchecked += handlers.axz;
-				this.aks._component_19 = bit60;
+				this.owner._component_19 = bit60;
 				((global::Windows.UI.Xaml.IFrameworkElement)bit60).CreationComplete();
 			}
 
@@ -154,7 +154,7 @@ namespace CalculatorApp
 			{
 				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 					___b
-					, aks
+					, owner
 					, (___ctx) => ((___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue)
 					, null,
 					"Model.BinaryDisplayValue");
@@ -164,7 +164,7 @@ namespace CalculatorApp
 			{
 				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 					___b
-					, aks
+					, owner
 					, (___ctx) => ((___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled)
 					, null,
 					"Model.IsQwordEnabled");
@@ -174,7 +174,7 @@ namespace CalculatorApp
 			{
 				global::CalculatorApp.CalculatorProgrammerBitFlipPanel.ca handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.ca();
 				nameScope.RegisterName("Bit59", bit59);
-				aks.Bit59 = bit59;
+				owner.Bit59 = bit59;
 				// Bit59 starts after the gap at column 5. From here the columns are again one
 				// apart: 6, 7 and 8 for bits 59, 58 and 57.
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(bit59, 6);
@@ -182,12 +182,12 @@ namespace CalculatorApp
 				// Like the other buttons, this one binds its name one-way through the shared
 				// BitFlipAutomationNameConverter, with "59" as its index.
 				bit59.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "59", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, alb ?? (alb = Bit59NameBinding)));
-				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.aks).WeakReference;
+				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.owner).WeakReference;
 				bit59.Checked += handlers.aya;
 				bit59.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, alc ?? (alc = Bit59IsEnabledBinding)));
-				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.aks).WeakReference;
+				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.owner).WeakReference;
 				bit59.Unchecked += handlers.ayb;
-				this.aks._component_20 = bit59;
+				this.owner._component_20 = bit59;
 				((global::Windows.UI.Xaml.IFrameworkElement)bit59).CreationComplete();
 			}
 
@@ -195,7 +195,7 @@ namespace CalculatorApp
 			{
 				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 					___b
-					, aks
+					, owner
 					, (___ctx) => ((___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue)
 					, null,
 					"Model.BinaryDisplayValue");
@@ -205,7 +205,7 @@ namespace CalculatorApp
 			{
 				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 					___b
-					, aks
+					, owner
 					, (___ctx) => ((___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled)
 					, null,
 					"Model.IsQwordEnabled");
@@ -215,19 +215,19 @@ namespace CalculatorApp
 			{
 				global::CalculatorApp.CalculatorProgrammerBitFlipPanel.cb handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.cb();
 				nameScope.RegisterName("Bit58", bit58);
-				aks.Bit58 = bit58;
+				owner.Bit58 = bit58;
 				// Bit58 goes in column 7.
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(bit58, 7);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(bit58, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				bit58.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "58", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ald ?? (ald = Bit58NameBinding)));
-				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.aks).WeakReference;
+				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.owner).WeakReference;
 				bit58.Checked += handlers.ayc;
 				bit58.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ale ?? (ale = Bit58IsEnabledBinding)));
-				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.aks).WeakReference;
+				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.owner).WeakReference;
 				// Unchecked must be attached along with Checked, or clearing this bit would not be
 				// reported back to the panel.
 				bit58.Unchecked += handlers.ayd;
-				this.aks._component_21 = bit58;
+				this.owner._component_21 = bit58;
 				((global::Windows.UI.Xaml.IFrameworkElement)bit58).CreationComplete();
 			}
 
@@ -235,7 +235,7 @@ namespace CalculatorApp
 			{
 				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 					___b
-					, aks
+					, owner
 					, (___ctx) => ((___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue)
 					, null,
 					"Model.BinaryDisplayValue");
@@ -245,7 +245,7 @@ namespace CalculatorApp
 			{
 				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 					___b
-					, aks
+					, owner
 					, (___ctx) => ((___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled)
 					, null,
 					"Model.IsQwordEnabled");
@@ -255,17 +255,17 @@ namespace CalculatorApp
 			{
 				global::CalculatorApp.CalculatorProgrammerBitFlipPanel.cc handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.cc();
 				nameScope.RegisterName("Bit57", bit57);
-				aks.Bit57 = bit57;
+				owner.Bit57 = bit57;
 				// Bit57 goes in column 8, the last column used in this group.
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(bit57, 8);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(bit57, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				bit57.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "57", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, alf ?? (alf = Bit57NameBinding)));
-				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.aks).WeakReference;
+				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.owner).WeakReference;
 				bit57.Checked += handlers.aye;
 				bit57.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, alg ?? (alg = Bit57IsEnabledBinding)));
-				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.aks).WeakReference;
+				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.owner).WeakReference;
 				bit57.Unchecked += handlers.ayf;
-				this.aks._component_22 = bit57;
+				this.owner._component_22 = bit57;
 				((global::Windows.UI.Xaml.IFrameworkElement)bit57).CreationComplete();
 			}
 
@@ -273,7 +273,7 @@ namespace CalculatorApp
 			{
 				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 					___b
-					, aks
+					, owner
 					, (___ctx) => ((___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue)
 					, null,
 					"Model.BinaryDisplayValue");
@@ -283,7 +283,7 @@ namespace CalculatorApp
 			{
 				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 					___b
-					, aks
+					, owner
 					, (___ctx) => ((___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled)
 					, null,
 					"Model.IsQwordEnabled");

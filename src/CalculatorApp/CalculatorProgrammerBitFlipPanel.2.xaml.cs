@@ -44,7 +44,7 @@ namespace CalculatorApp
 			/// <summary>
 			/// Each named element is registered in this scope so that lookups by its XAML name,
 			/// such as "Bit63" or "Label60", resolve to the same instance that is also stored on
-			/// the aks field.
+			/// the owner field.
 			/// </summary>
 			public Windows.UI.Xaml.NameScope nameScope;
 			/// <summary>
@@ -59,7 +59,7 @@ namespace CalculatorApp
 			/// The panel that receives every named field; all Apply methods write into it, so it
 			/// must be set before any of them run.
 			/// </summary>
-			public global::CalculatorApp.CalculatorProgrammerBitFlipPanel aks;
+			public global::CalculatorApp.CalculatorProgrammerBitFlipPanel owner;
 			/// <summary>
 			/// Each binding handler field is filled the first time its binding is applied and
 			/// reused afterwards, so the lambda is built at most once per builder.
@@ -185,33 +185,33 @@ namespace CalculatorApp
 			public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bindingHandler118;
 			public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bindingHandler119;
 			/// <summary>
-			/// The five gutter columns are only registered and stored on the aks; they get no
+			/// The five gutter columns are only registered and stored on the owner; they get no
 			/// row, column or style here, and their layout comes from the grid that holds them.
 			/// </summary>
 			internal void ApplyGutter0(global::Windows.UI.Xaml.Controls.ColumnDefinition gutter)
 			{
 				nameScope.RegisterName("Gutter0", gutter);
-				aks.Gutter0=gutter;
+				owner.Gutter0=gutter;
 			}
 			internal void ApplyGutter1(global::Windows.UI.Xaml.Controls.ColumnDefinition gutter)
 			{
 				nameScope.RegisterName("Gutter1", gutter);
-				aks.Gutter1=gutter;
+				owner.Gutter1=gutter;
 			}
 			internal void ApplyGutter2(global::Windows.UI.Xaml.Controls.ColumnDefinition gutter)
 			{
 				nameScope.RegisterName("Gutter2", gutter);
-				aks.Gutter2=gutter;
+				owner.Gutter2=gutter;
 			}
 			internal void ApplyGutter3(global::Windows.UI.Xaml.Controls.ColumnDefinition gutter)
 			{
 				nameScope.RegisterName("Gutter3", gutter);
-				aks.Gutter3=gutter;
+				owner.Gutter3=gutter;
 			}
 			internal void ApplyGutter4(global::Windows.UI.Xaml.Controls.ColumnDefinition gutter)
 			{
 				nameScope.RegisterName("Gutter4", gutter);
-				aks.Gutter4=gutter;
+				owner.Gutter4=gutter;
 			}
 			/// <summary>
 			/// The labels follow one pattern: every label shares a row with three others, and
@@ -222,7 +222,7 @@ namespace CalculatorApp
 			internal void ApplyLabel60(global::Windows.UI.Xaml.Controls.TextBlock label)
 			{
 				nameScope.RegisterName("Label60", label);
-				aks.Label60=label;
+				owner.Label60=label;
 				// The row and column are attached properties read by the parent Grid. Changing
 				// them for one label without changing the others breaks the rule that each label
 				// sits beside the matching bit button.
@@ -235,164 +235,164 @@ namespace CalculatorApp
 				// The _component_N slots are filled in creation order: labels take 0 to 15, from
 				// Label60 down to Label0, and the first button takes 16. Reordering these calls
 				// would move elements to other slots.
-				aks._component_0 = label;
- 				// CreationComplete is called last, after the name, layout, style and aks fields
+				owner._component_0 = label;
+ 				// CreationComplete is called last, after the name, layout, style and owner fields
  				// are set, so the element is finished only once it is fully configured.
  				label.CreationComplete();
 			}
 			internal void ApplyLabel56(global::Windows.UI.Xaml.Controls.TextBlock label)
 			{
 				nameScope.RegisterName("Label56", label);
-				aks.Label56=label;
+				owner.Label56=label;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(label, 1);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(label, 9);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(label, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "TextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				aks._component_1 = label;
+				owner._component_1 = label;
  				label.CreationComplete();
 			}
 			internal void ApplyLabel52(global::Windows.UI.Xaml.Controls.TextBlock label)
 			{
 				nameScope.RegisterName("Label52", label);
-				aks.Label52=label;
+				owner.Label52=label;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(label, 1);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(label, 14);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(label, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "TextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				aks._component_2 = label;
+				owner._component_2 = label;
  				label.CreationComplete();
 			}
 			internal void ApplyLabel48(global::Windows.UI.Xaml.Controls.TextBlock label)
 			{
 				nameScope.RegisterName("Label48", label);
-				aks.Label48=label;
+				owner.Label48=label;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(label, 1);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(label, 19);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(label, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "TextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				aks._component_3 = label;
+				owner._component_3 = label;
  				label.CreationComplete();
 			}
 			internal void ApplyLabel44(global::Windows.UI.Xaml.Controls.TextBlock label)
 			{
 				nameScope.RegisterName("Label44", label);
-				aks.Label44=label;
+				owner.Label44=label;
 				// Row 3 holds bits 44 to 32, two rows below the first label row. The even rows in
 				// between are assumed to hold the buttons.
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(label, 3);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(label, 4);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(label, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "TextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				aks._component_4 = label;
+				owner._component_4 = label;
  				label.CreationComplete();
 			}
 			internal void ApplyLabel40(global::Windows.UI.Xaml.Controls.TextBlock label)
 			{
 				nameScope.RegisterName("Label40", label);
-				aks.Label40=label;
+				owner.Label40=label;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(label, 3);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(label, 9);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(label, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "TextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				aks._component_5 = label;
+				owner._component_5 = label;
  				label.CreationComplete();
 			}
 			internal void ApplyLabel36(global::Windows.UI.Xaml.Controls.TextBlock label)
 			{
 				nameScope.RegisterName("Label36", label);
-				aks.Label36=label;
+				owner.Label36=label;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(label, 3);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(label, 14);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(label, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "TextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				aks._component_6 = label;
+				owner._component_6 = label;
  				label.CreationComplete();
 			}
 			internal void ApplyLabel32(global::Windows.UI.Xaml.Controls.TextBlock label)
 			{
 				nameScope.RegisterName("Label32", label);
-				aks.Label32=label;
+				owner.Label32=label;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(label, 3);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(label, 19);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(label, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "TextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				aks._component_7 = label;
+				owner._component_7 = label;
  				label.CreationComplete();
 			}
 			internal void ApplyLabel28(global::Windows.UI.Xaml.Controls.TextBlock label)
 			{
 				nameScope.RegisterName("Label28", label);
-				aks.Label28=label;
+				owner.Label28=label;
 				// Row 5 holds bits 28 to 16 with the same column steps as the rows above.
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(label, 5);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(label, 4);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(label, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "TextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				aks._component_8 = label;
+				owner._component_8 = label;
  				label.CreationComplete();
 			}
 			internal void ApplyLabel24(global::Windows.UI.Xaml.Controls.TextBlock label)
 			{
 				nameScope.RegisterName("Label24", label);
-				aks.Label24=label;
+				owner.Label24=label;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(label, 5);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(label, 9);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(label, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "TextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				aks._component_9 = label;
+				owner._component_9 = label;
  				label.CreationComplete();
 			}
 			internal void ApplyLabel20(global::Windows.UI.Xaml.Controls.TextBlock label)
 			{
 				nameScope.RegisterName("Label20", label);
-				aks.Label20=label;
+				owner.Label20=label;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(label, 5);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(label, 14);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(label, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "TextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				aks._component_10 = label;
+				owner._component_10 = label;
  				label.CreationComplete();
 			}
 			internal void ApplyLabel16(global::Windows.UI.Xaml.Controls.TextBlock label)
 			{
 				nameScope.RegisterName("Label16", label);
-				aks.Label16=label;
+				owner.Label16=label;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(label, 5);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(label, 19);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(label, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "TextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				aks._component_11 = label;
+				owner._component_11 = label;
  				label.CreationComplete();
 			}
 			internal void ApplyLabel12(global::Windows.UI.Xaml.Controls.TextBlock label)
 			{
 				nameScope.RegisterName("Label12", label);
-				aks.Label12=label;
+				owner.Label12=label;
 				// Row 7 is the last label row and holds bits 12 to 0, so Label0 sits in column 19,
 				// the far right, under the least significant bits.
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(label, 7);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(label, 4);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(label, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "TextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				aks._component_12 = label;
+				owner._component_12 = label;
  				label.CreationComplete();
 			}
 			internal void ApplyLabel8(global::Windows.UI.Xaml.Controls.TextBlock label)
 			{
 				nameScope.RegisterName("Label8", label);
-				aks.Label8=label;
+				owner.Label8=label;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(label, 7);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(label, 9);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(label, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "TextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				aks._component_13 = label;
+				owner._component_13 = label;
  				label.CreationComplete();
 			}
 			internal void ApplyLabel4(global::Windows.UI.Xaml.Controls.TextBlock label)
 			{
 				nameScope.RegisterName("Label4", label);
-				aks.Label4=label;
+				owner.Label4=label;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(label, 7);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(label, 14);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(label, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "TextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				aks._component_14 = label;
+				owner._component_14 = label;
  				label.CreationComplete();
 			}
 			internal void ApplyLabel0(global::Windows.UI.Xaml.Controls.TextBlock label)
 			{
 				nameScope.RegisterName("Label0", label);
-				aks.Label0=label;
+				owner.Label0=label;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(label, 7);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(label, 19);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(label, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "TextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				aks._component_15 = label;
+				owner._component_15 = label;
  				label.CreationComplete();
 			}
 			/// <summary>
@@ -402,10 +402,10 @@ namespace CalculatorApp
 			internal void ApplyBit63(global::CalculatorApp.Controls.FlipButtons button)
 			{
 				// One handler holder is made per button, so the checked and unchecked delegates
-				// for this button share the same weak aks references.
+				// for this button share the same weak owner references.
 				var handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.bv();
 				nameScope.RegisterName("Bit63", button);
-				aks.Bit63=button;
+				owner.Bit63=button;
 				// Column 1 is the first button column of the group whose label, Label60, sits in
 				// column 4, which leaves columns 1 to 4 for four bits.
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 1);
@@ -419,30 +419,30 @@ namespace CalculatorApp
 						// The x:Bind accessor returns null when the context is not this panel
 						// type. The path string given with it is what lets the binding track
 						// changes to Model and to BinaryDisplayValue.
-						return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, this.aks, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel panel ? (object)panel.Model.BinaryDisplayValue : null, null
+						return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, this.owner, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel panel ? (object)panel.Model.BinaryDisplayValue : null, null
 							, new string[] { "Model.BinaryDisplayValue" });
 					})
 				));
-				// The aks is held only by a weak reference. Because of this, the event
+				// The owner is held only by a weak reference. Because of this, the event
 				// subscription on the button does not keep the panel alive through the handler
 				// holder.
-				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.aks).WeakReference;
+				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.owner).WeakReference;
 				// Checking and unchecking go through two separate delegates, axs and axt, and each
 				// reads its own weak reference. Both must be set before the matching event can
-				// fire, or the handler has no aks.
+				// fire, or the handler has no owner.
 				button.Checked+=handlers.axs;
 				// IsEnabled uses a one-way binding whose value comes from the shared aql provider.
 				// It is assigned once and cached in bindingHandler1.
 				button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode=global::Windows.UI.Xaml.Data.BindingMode.OneWay}
 					, bindingHandler1 ?? (bindingHandler1 = Bit63IsEnabledBinding)
 				));
-				// The unchecked reference is set from the same aks as the checked one, so both
+				// The unchecked reference is set from the same owner as the checked one, so both
 				// directions of the toggle reach the same panel.
-				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.aks).WeakReference;
+				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.owner).WeakReference;
 				button.Unchecked+=handlers.axt;
 				// Slot 16 follows the sixteen label slots, so the first button comes after every
 				// label in the component order.
-				aks._component_16 = button;
+				owner._component_16 = button;
  				button.CreationComplete();
 			}
 		}

@@ -36,14 +36,14 @@ namespace CalculatorApp
 				// array names that path so the name updates when it raises a change. The lambda
 				// yields null when the context is not this panel, so a foreign context gives no
 				// value rather than a cast exception.
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.BinaryDisplayValue : null, null, new string[] { "Model.BinaryDisplayValue" });
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.BinaryDisplayValue : null, null, new string[] { "Model.BinaryDisplayValue" });
 			}
 
 			internal global::Windows.UI.Xaml.Data.Binding ApplyBit50IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				// Bit 50's enabled state follows Model.IsQwordEnabled alone, with the same null
 				// fallback for a context that is not this panel.
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.IsQwordEnabled : null, null, new string[] { "Model.IsQwordEnabled" });
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.IsQwordEnabled : null, null, new string[] { "Model.IsQwordEnabled" });
 			}
 
 			/// <summary>
@@ -56,7 +56,7 @@ namespace CalculatorApp
 				// The name is registered before any binding is attached, so anything that looks up
 				// "Bit49" by name during setup already finds this instance.
 				nameScope.RegisterName("Bit49", c59);
-				aks.Bit49 = c59;
+				owner.Bit49 = c59;
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c59, 18);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c59, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				(c59 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
@@ -75,7 +75,7 @@ namespace CalculatorApp
 				// Only a weak reference to the panel is stored, so the event subscription on the
 				// button does not by itself keep the panel alive. Once the panel is collected, the
 				// toggle has nothing to report to.
-				__that.Checked_OnBitToggled_That = (aks as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
+				__that.Checked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
 				c59.Checked += @__that.Checked_OnBitToggled;
 				(c59 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
 				{
@@ -86,11 +86,11 @@ namespace CalculatorApp
 				// The Unchecked reference is set only after the IsEnabled binding, but before the
 				// handler is attached. Attaching first would let an early Unchecked event run
 				// without a target.
-				__that.Unchecked_OnBitToggled_That = (aks as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
+				__that.Unchecked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
 				c59.Unchecked += __that.Unchecked_OnBitToggled;
 				// Assigning the same instance to _component_30 exposes it under a second field.
 				// _component_30 to _component_35 follow bits 49 to 44 in order.
-				aks._component_30 = c59;
+				owner._component_30 = c59;
 				// CreationComplete is the last step, after name, grid position, style, bindings
 				// and handlers are all set.
 				c59.CreationComplete();
@@ -102,12 +102,12 @@ namespace CalculatorApp
 			/// </summary>
 			internal global::Windows.UI.Xaml.Data.Binding ApplyBit49NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.BinaryDisplayValue : null, null, new string[] { "Model.BinaryDisplayValue" });
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.BinaryDisplayValue : null, null, new string[] { "Model.BinaryDisplayValue" });
 			}
 
 			internal global::Windows.UI.Xaml.Data.Binding ApplyBit49IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.IsQwordEnabled : null, null, new string[] { "Model.IsQwordEnabled" });
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.IsQwordEnabled : null, null, new string[] { "Model.IsQwordEnabled" });
 			}
 
 			/// <summary>
@@ -117,7 +117,7 @@ namespace CalculatorApp
 			internal void BuildBit48(global::CalculatorApp.Controls.FlipButtons c60)
 			{
 				nameScope.RegisterName("Bit48", c60);
-				aks.Bit48 = c60;
+				owner.Bit48 = c60;
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c60, 19);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c60, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				(c60 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
@@ -128,27 +128,27 @@ namespace CalculatorApp
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
 				}, alx ?? (alx = ApplyBit48NameBinding)));
 				var @__that = new __Class_2();
-				__that.Checked_OnBitToggled_That = (aks as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
+				__that.Checked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
 				c60.Checked += @__that.Checked_OnBitToggled;
 				(c60 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
 				{
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
 				}, aly ?? (aly = ApplyBit48IsEnabledBinding)));
-				__that.Unchecked_OnBitToggled_That = (aks as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
+				__that.Unchecked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
 				c60.Unchecked += __that.Unchecked_OnBitToggled;
 				// _component_31 holds bit 48.
-				aks._component_31 = c60;
+				owner._component_31 = c60;
 				c60.CreationComplete();
 			}
 
 			internal global::Windows.UI.Xaml.Data.Binding ApplyBit48NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.BinaryDisplayValue : null, null, new string[] { "Model.BinaryDisplayValue" });
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.BinaryDisplayValue : null, null, new string[] { "Model.BinaryDisplayValue" });
 			}
 
 			internal global::Windows.UI.Xaml.Data.Binding ApplyBit48IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.IsQwordEnabled : null, null, new string[] { "Model.IsQwordEnabled" });
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.IsQwordEnabled : null, null, new string[] { "Model.IsQwordEnabled" });
 			}
 
 			/// <summary>
@@ -158,7 +158,7 @@ namespace CalculatorApp
 			internal void BuildBit47(global::CalculatorApp.Controls.FlipButtons c61)
 			{
 				nameScope.RegisterName("Bit47", c61);
-				aks.Bit47 = c61;
+				owner.Bit47 = c61;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(c61, 2);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c61, 1);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c61, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
@@ -170,27 +170,27 @@ namespace CalculatorApp
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
 				}, alz ?? (alz = ApplyBit47NameBinding)));
 				var @__that = new __Class_3();
-				__that.Checked_OnBitToggled_That = (aks as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
+				__that.Checked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
 				c61.Checked += @__that.Checked_OnBitToggled;
 				(c61 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
 				{
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
 				}, ama ?? (ama = ApplyBit47IsEnabledBinding)));
-				__that.Unchecked_OnBitToggled_That = (aks as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
+				__that.Unchecked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
 				c61.Unchecked += __that.Unchecked_OnBitToggled;
 				// _component_32 holds bit 47.
-				aks._component_32 = c61;
+				owner._component_32 = c61;
 				c61.CreationComplete();
 			}
 
 			internal global::Windows.UI.Xaml.Data.Binding ApplyBit47NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.BinaryDisplayValue : null, null, new string[] { "Model.BinaryDisplayValue" });
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.BinaryDisplayValue : null, null, new string[] { "Model.BinaryDisplayValue" });
 			}
 
 			internal global::Windows.UI.Xaml.Data.Binding ApplyBit47IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.IsQwordEnabled : null, null, new string[] { "Model.IsQwordEnabled" });
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.IsQwordEnabled : null, null, new string[] { "Model.IsQwordEnabled" });
 			}
 
 			/// <summary>
@@ -199,7 +199,7 @@ namespace CalculatorApp
 			internal void BuildBit46(global::CalculatorApp.Controls.FlipButtons c62)
 			{
 				nameScope.RegisterName("Bit46", c62);
-				aks.Bit46 = c62;
+				owner.Bit46 = c62;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(c62, 2);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c62, 2);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c62, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
@@ -211,27 +211,27 @@ namespace CalculatorApp
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
 				}, amb ?? (amb = ApplyBit46NameBinding)));
 				var @__that = new __Class_4();
-				__that.Checked_OnBitToggled_That = (aks as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
+				__that.Checked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
 				c62.Checked += @__that.Checked_OnBitToggled;
 				(c62 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
 				{
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
 				}, amc ?? (amc = ApplyBit46IsEnabledBinding)));
-				__that.Unchecked_OnBitToggled_That = (aks as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
+				__that.Unchecked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
 				c62.Unchecked += __that.Unchecked_OnBitToggled;
 				// _component_33 holds bit 46.
-				aks._component_33 = c62;
+				owner._component_33 = c62;
 				c62.CreationComplete();
 			}
 
 			internal global::Windows.UI.Xaml.Data.Binding ApplyBit46NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.BinaryDisplayValue : null, null, new string[] { "Model.BinaryDisplayValue" });
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.BinaryDisplayValue : null, null, new string[] { "Model.BinaryDisplayValue" });
 			}
 
 			internal global::Windows.UI.Xaml.Data.Binding ApplyBit46IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.IsQwordEnabled : null, null, new string[] { "Model.IsQwordEnabled" });
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.IsQwordEnabled : null, null, new string[] { "Model.IsQwordEnabled" });
 			}
 
 			/// <summary>
@@ -240,7 +240,7 @@ namespace CalculatorApp
 			internal void BuildBit45(global::CalculatorApp.Controls.FlipButtons c63)
 			{
 				nameScope.RegisterName("Bit45", c63);
-				aks.Bit45 = c63;
+				owner.Bit45 = c63;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(c63, 2);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c63, 3);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c63, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
@@ -252,27 +252,27 @@ namespace CalculatorApp
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
 				}, amd ?? (amd = ApplyBit45NameBinding)));
 				var @__that = new __Class_5();
-				__that.Checked_OnBitToggled_That = (aks as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
+				__that.Checked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
 				c63.Checked += @__that.Checked_OnBitToggled;
 				(c63 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
 				{
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
 				}, ame ?? (ame = ApplyBit45IsEnabledBinding)));
-				__that.Unchecked_OnBitToggled_That = (aks as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
+				__that.Unchecked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
 				c63.Unchecked += __that.Unchecked_OnBitToggled;
 				// _component_34 holds bit 45.
-				aks._component_34 = c63;
+				owner._component_34 = c63;
 				c63.CreationComplete();
 			}
 
 			internal global::Windows.UI.Xaml.Data.Binding ApplyBit45NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.BinaryDisplayValue : null, null, new string[] { "Model.BinaryDisplayValue" });
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.BinaryDisplayValue : null, null, new string[] { "Model.BinaryDisplayValue" });
 			}
 
 			internal global::Windows.UI.Xaml.Data.Binding ApplyBit45IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.IsQwordEnabled : null, null, new string[] { "Model.IsQwordEnabled" });
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.IsQwordEnabled : null, null, new string[] { "Model.IsQwordEnabled" });
 			}
 
 			/// <summary>
@@ -282,7 +282,7 @@ namespace CalculatorApp
 			internal void BuildBit44(global::CalculatorApp.Controls.FlipButtons c64)
 			{
 				nameScope.RegisterName("Bit44", c64);
-				aks.Bit44 = c64;
+				owner.Bit44 = c64;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(c64, 2);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c64, 4);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c64, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
@@ -294,16 +294,16 @@ namespace CalculatorApp
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
 				}, amf ?? (amf = ApplyBit44NameBinding)));
 				var @__that = new __Class_6();
-				__that.Checked_OnBitToggled_That = (aks as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
+				__that.Checked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
 				c64.Checked += @__that.Checked_OnBitToggled;
 				(c64 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
 				{
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
 				}, amg ?? (amg = ApplyBit44IsEnabledBinding)));
-				__that.Unchecked_OnBitToggled_That = (aks as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
+				__that.Unchecked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
 				c64.Unchecked += __that.Unchecked_OnBitToggled;
 				// _component_35 holds bit 44.
-				aks._component_35 = c64;
+				owner._component_35 = c64;
 				c64.CreationComplete();
 			}
 
@@ -313,7 +313,7 @@ namespace CalculatorApp
 			/// </summary>
 			internal global::Windows.UI.Xaml.Data.Binding ApplyBit44NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.BinaryDisplayValue : null, null, new string[] { "Model.BinaryDisplayValue" });
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.BinaryDisplayValue : null, null, new string[] { "Model.BinaryDisplayValue" });
 			}
 
 			/// <summary>
@@ -322,7 +322,7 @@ namespace CalculatorApp
 			/// </summary>
 			internal global::Windows.UI.Xaml.Data.Binding ApplyBit44IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.IsQwordEnabled : null, null, new string[] { "Model.IsQwordEnabled" });
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.IsQwordEnabled : null, null, new string[] { "Model.IsQwordEnabled" });
 			}
 		}
 	}

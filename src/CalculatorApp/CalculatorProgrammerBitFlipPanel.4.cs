@@ -23,7 +23,7 @@ namespace CalculatorApp
 			{
 				var c2 = new cx();
 				nameScope.RegisterName("Bit37", c);
-				aks.Bit37 = c;
+				owner.Bit37 = c;
 				// Bits 37 to 32 all share row 2. The columns are 13, 14, 16, 17, 18 and 19, so
 				// column 15 stays empty between bit 36 and bit 35.
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(c, 2);
@@ -45,7 +45,7 @@ namespace CalculatorApp
 				// The handler holder keeps a weak reference to the panel rather than the panel
 				// itself, so the subscription on the button does not keep the panel alive once
 				// nothing else refers to it.
-				c2.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				c2.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				c.Checked += c2.azs;
 				// IsEnabled is bound one way to Model.IsQwordEnabled with no converter, so the
 				// button can be used only while that flag is true. This binding is set between the
@@ -57,13 +57,13 @@ namespace CalculatorApp
 				}, amu ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bindings1_)));
 				// Unchecked uses the same holder as Checked, so both directions of the toggle
 				// reach the panel through one weak reference.
-				c2.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				c2.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				c.Unchecked += c2.azt;
 
 				// The button is also stored in a numbered component field besides Bit37. The
 				// numbers run from _component_42 for bit 37 to _component_47 for bit 32, so they
 				// must stay in step with the bit order.
-				aks._component_42 = c;
+				owner._component_42 = c;
 
 				// CreationComplete is called last, after the name, style, bindings and handlers
 				// are all in place.
@@ -77,7 +77,7 @@ namespace CalculatorApp
 			/// </summary>
 			internal global::Windows.UI.Xaml.Data.Binding Bindings0_(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
 			{
-				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, aks, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, new string[] { "Model.BinaryDisplayValue" });
+				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, owner, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, new string[] { "Model.BinaryDisplayValue" });
 			}
 			/// <summary>
 			/// Supplies the x:Bind getter for IsEnabled from Model.IsQwordEnabled. As with the name
@@ -86,7 +86,7 @@ namespace CalculatorApp
 			/// </summary>
 			internal global::Windows.UI.Xaml.Data.Binding Bindings1_(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
 			{
-				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, aks, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, new string[] { "Model.IsQwordEnabled" });
+				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, owner, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, new string[] { "Model.IsQwordEnabled" });
 			}
 			/// <summary>
 			/// Same wiring as Bit37, here for bit 36 at column 14.
@@ -95,7 +95,7 @@ namespace CalculatorApp
 			{
 				var c2 = new cy();
 				nameScope.RegisterName("Bit36", c);
-				aks.Bit36 = c;
+				owner.Bit36 = c;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(c, 2);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c, 14);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
@@ -105,26 +105,26 @@ namespace CalculatorApp
 					ConverterParameter = "36",
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
 				}, amv ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bindings2_)));
-				c2.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				c2.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				c.Checked += c2.azu;
 				c.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
 				{
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
 				}, amw ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bindings3_)));
-				c2.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				c2.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				c.Unchecked += c2.azv;
 
-				aks._component_43 = c;
+				owner._component_43 = c;
 
 				c.CreationComplete();
 			}
 			internal global::Windows.UI.Xaml.Data.Binding Bindings2_(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
 			{
-				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, aks, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, new string[] { "Model.BinaryDisplayValue" });
+				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, owner, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, new string[] { "Model.BinaryDisplayValue" });
 			}
 			internal global::Windows.UI.Xaml.Data.Binding Bindings3_(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
 			{
-				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, aks, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, new string[] { "Model.IsQwordEnabled" });
+				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, owner, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, new string[] { "Model.IsQwordEnabled" });
 			}
 			/// <summary>
 			/// Same wiring for bit 35. It sits at column 16, one past the gap left at column 15.
@@ -133,7 +133,7 @@ namespace CalculatorApp
 			{
 				var c2 = new cz();
 				nameScope.RegisterName("Bit35", c);
-				aks.Bit35 = c;
+				owner.Bit35 = c;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(c, 2);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c, 16);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
@@ -143,26 +143,26 @@ namespace CalculatorApp
 					ConverterParameter = "35",
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
 				}, amx ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bindings4_)));
-				c2.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				c2.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				c.Checked += c2.azw;
 				c.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
 				{
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
 				}, amy ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bindings5_)));
-				c2.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				c2.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				c.Unchecked += c2.azx;
 
-				aks._component_44 = c;
+				owner._component_44 = c;
 
 				c.CreationComplete();
 			}
 			internal global::Windows.UI.Xaml.Data.Binding Bindings4_(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
 			{
-				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, aks, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, new string[] { "Model.BinaryDisplayValue" });
+				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, owner, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, new string[] { "Model.BinaryDisplayValue" });
 			}
 			internal global::Windows.UI.Xaml.Data.Binding Bindings5_(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
 			{
-				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, aks, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, new string[] { "Model.IsQwordEnabled" });
+				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, owner, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, new string[] { "Model.IsQwordEnabled" });
 			}
 			/// <summary>
 			/// Same wiring for bit 34 at column 17.
@@ -171,7 +171,7 @@ namespace CalculatorApp
 			{
 				var c2 = new da();
 				nameScope.RegisterName("Bit34", c);
-				aks.Bit34 = c;
+				owner.Bit34 = c;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(c, 2);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c, 17);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
@@ -181,26 +181,26 @@ namespace CalculatorApp
 					ConverterParameter = "34",
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
 				}, amz ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bindings6_)));
-				c2.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				c2.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				c.Checked += c2.azy;
 				c.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
 				{
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
 				}, ana ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bindings7_)));
-				c2.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				c2.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				c.Unchecked += c2.azz;
 
-				aks._component_45 = c;
+				owner._component_45 = c;
 
 				c.CreationComplete();
 			}
 			internal global::Windows.UI.Xaml.Data.Binding Bindings6_(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
 			{
-				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, aks, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, new string[] { "Model.BinaryDisplayValue" });
+				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, owner, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, new string[] { "Model.BinaryDisplayValue" });
 			}
 			internal global::Windows.UI.Xaml.Data.Binding Bindings7_(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
 			{
-				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, aks, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, new string[] { "Model.IsQwordEnabled" });
+				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, owner, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, new string[] { "Model.IsQwordEnabled" });
 			}
 			/// <summary>
 			/// Same wiring for bit 33 at column 18.
@@ -209,7 +209,7 @@ namespace CalculatorApp
 			{
 				var c2 = new db();
 				nameScope.RegisterName("Bit33", c);
-				aks.Bit33 = c;
+				owner.Bit33 = c;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(c, 2);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c, 18);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
@@ -219,26 +219,26 @@ namespace CalculatorApp
 					ConverterParameter = "33",
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
 				}, anb ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bindings8_)));
-				c2.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				c2.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				c.Checked += c2.baa;
 				c.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
 				{
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
 				}, anc ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bindings9_)));
-				c2.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				c2.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				c.Unchecked += c2.bab;
 
-				aks._component_46 = c;
+				owner._component_46 = c;
 
 				c.CreationComplete();
 			}
 			internal global::Windows.UI.Xaml.Data.Binding Bindings8_(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
 			{
-				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, aks, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, new string[] { "Model.BinaryDisplayValue" });
+				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, owner, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, new string[] { "Model.BinaryDisplayValue" });
 			}
 			internal global::Windows.UI.Xaml.Data.Binding Bindings9_(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
 			{
-				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, aks, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, new string[] { "Model.IsQwordEnabled" });
+				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, owner, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, new string[] { "Model.IsQwordEnabled" });
 			}
 			/// <summary>
 			/// Same wiring for bit 32 at column 19. This is the lowest bit in this group and the
@@ -248,7 +248,7 @@ namespace CalculatorApp
 			{
 				var c2 = new dc();
 				nameScope.RegisterName("Bit32", c);
-				aks.Bit32 = c;
+				owner.Bit32 = c;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(c, 2);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c, 19);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
@@ -258,26 +258,26 @@ namespace CalculatorApp
 					ConverterParameter = "32",
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
 				}, ane ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bindings10_)));
-				c2.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				c2.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				c.Checked += c2.bac;
 				c.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
 				{
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
 				}, anf ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bindings11_)));
-				c2.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				c2.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				c.Unchecked += c2.bad;
 
-				aks._component_47 = c;
+				owner._component_47 = c;
 
 				c.CreationComplete();
 			}
 			internal global::Windows.UI.Xaml.Data.Binding Bindings10_(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
 			{
-				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, aks, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, new string[] { "Model.BinaryDisplayValue" });
+				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, owner, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, new string[] { "Model.BinaryDisplayValue" });
 			}
 			internal global::Windows.UI.Xaml.Data.Binding Bindings11_(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
 			{
-				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, aks, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, new string[] { "Model.IsQwordEnabled" });
+				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, owner, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, new string[] { "Model.IsQwordEnabled" });
 			}
 		}
 	}

@@ -15,7 +15,7 @@ namespace CalculatorApp
 				// The name is registered before the field is assigned, so lookups by name and by
 				// field refer to the same button.
 				nameScope.RegisterName("Bit31", c77);
-				aks.Bit31 = c77;
+				owner.Bit31 = c77;
 				// All six bits share row 4. Columns run 1, 2, 3, 4, then 6, 7, leaving column 5
 				// empty between Bit28 and Bit27.
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(c77, 4);
@@ -41,7 +41,7 @@ namespace CalculatorApp
 				// The handler holds the panel only through a weak reference, so subscribing to the
 				// button's events does not keep the panel alive. The same reference is given to
 				// the Unchecked handler below.
-				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				// Checked and Unchecked are wired to separate handler members. Both must be set so
 				// the panel hears a toggle in either direction.
 				c77.Checked += handlers.bae;
@@ -55,12 +55,12 @@ namespace CalculatorApp
 					anh = Apply32;
 				}
 				c77.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, anh));
-				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				c77.Unchecked += handlers.baf;
 
 				// The button is also kept in this slot. Each of the six buttons uses its own
 				// _component_ number, 48 to 53.
-				aks._component_48 = c77;
+				owner._component_48 = c77;
 				// Called last, after the style, bindings and handlers are all in place.
 				c77.CreationComplete();
 			}
@@ -70,7 +70,7 @@ namespace CalculatorApp
 				// CalculatorProgrammerBitFlipPanel, the lambda yields null rather than throwing.
 				// The path array must name the same property the lambda reads, or the binding will
 				// not refresh when BinaryDisplayValue changes.
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, aks, source =>
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, owner, source =>
 				{
 					var panel = source as global::CalculatorApp.CalculatorProgrammerBitFlipPanel;
 					if (panel == null)
@@ -87,7 +87,7 @@ namespace CalculatorApp
 			/// </summary>
 			internal global::Windows.UI.Xaml.Data.Binding Apply32(global::Windows.UI.Xaml.Data.Binding binding)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, aks, source =>
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, owner, source =>
 				{
 					var panel = source as global::CalculatorApp.CalculatorProgrammerBitFlipPanel;
 					if (panel == null)
@@ -104,7 +104,7 @@ namespace CalculatorApp
 			{
 				var handlers = new de();
 				nameScope.RegisterName("Bit30", c78);
-				aks.Bit30 = c78;
+				owner.Bit30 = c78;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(c78, 4);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c78, 2);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c78, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
@@ -121,7 +121,7 @@ namespace CalculatorApp
 				}
 				c78.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(nameBinding, ani));
 				// Weak reference, so the handler does not keep the panel alive.
-				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				c78.Checked += handlers.bag;
 
 				var enabledBinding = new global::Windows.UI.Xaml.Data.Binding();
@@ -131,10 +131,10 @@ namespace CalculatorApp
 					anj = Apply34;
 				}
 				c78.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, anj));
-				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				c78.Unchecked += handlers.bah;
 
-				aks._component_49 = c78;
+				owner._component_49 = c78;
 				c78.CreationComplete();
 			}
 			/// <summary>
@@ -143,7 +143,7 @@ namespace CalculatorApp
 			/// </summary>
 			internal global::Windows.UI.Xaml.Data.Binding Apply33(global::Windows.UI.Xaml.Data.Binding binding)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, aks, source =>
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, owner, source =>
 				{
 					var panel = source as global::CalculatorApp.CalculatorProgrammerBitFlipPanel;
 					if (panel == null)
@@ -158,7 +158,7 @@ namespace CalculatorApp
 			/// </summary>
 			internal global::Windows.UI.Xaml.Data.Binding Apply34(global::Windows.UI.Xaml.Data.Binding binding)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, aks, source =>
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, owner, source =>
 				{
 					var panel = source as global::CalculatorApp.CalculatorProgrammerBitFlipPanel;
 					if (panel == null)
@@ -175,7 +175,7 @@ namespace CalculatorApp
 			{
 				var handlers = new df();
 				nameScope.RegisterName("Bit29", c79);
-				aks.Bit29 = c79;
+				owner.Bit29 = c79;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(c79, 4);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c79, 3);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c79, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
@@ -191,7 +191,7 @@ namespace CalculatorApp
 				}
 				c79.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(nameBinding, ank));
 				// Weak reference, so the handler does not keep the panel alive.
-				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				c79.Checked += handlers.bai;
 
 				var enabledBinding = new global::Windows.UI.Xaml.Data.Binding();
@@ -201,15 +201,15 @@ namespace CalculatorApp
 					anl = Apply36;
 				}
 				c79.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, anl));
-				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				c79.Unchecked += handlers.baj;
 
-				aks._component_50 = c79;
+				owner._component_50 = c79;
 				c79.CreationComplete();
 			}
 			internal global::Windows.UI.Xaml.Data.Binding Apply35(global::Windows.UI.Xaml.Data.Binding binding)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, aks, source =>
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, owner, source =>
 				{
 					var panel = source as global::CalculatorApp.CalculatorProgrammerBitFlipPanel;
 					if (panel == null)
@@ -221,7 +221,7 @@ namespace CalculatorApp
 			}
 			internal global::Windows.UI.Xaml.Data.Binding Apply36(global::Windows.UI.Xaml.Data.Binding binding)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, aks, source =>
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, owner, source =>
 				{
 					var panel = source as global::CalculatorApp.CalculatorProgrammerBitFlipPanel;
 					if (panel == null)
@@ -238,7 +238,7 @@ namespace CalculatorApp
 			{
 				var handlers = new dg();
 				nameScope.RegisterName("Bit28", c80);
-				aks.Bit28 = c80;
+				owner.Bit28 = c80;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(c80, 4);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c80, 4);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c80, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
@@ -254,7 +254,7 @@ namespace CalculatorApp
 				}
 				c80.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(nameBinding, anm));
 				// Weak reference, so the handler does not keep the panel alive.
-				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				c80.Checked += handlers.bak;
 
 				var enabledBinding = new global::Windows.UI.Xaml.Data.Binding();
@@ -264,15 +264,15 @@ namespace CalculatorApp
 					ann = Apply38;
 				}
 				c80.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, ann));
-				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				c80.Unchecked += handlers.bal;
 
-				aks._component_51 = c80;
+				owner._component_51 = c80;
 				c80.CreationComplete();
 			}
 			internal global::Windows.UI.Xaml.Data.Binding Apply37(global::Windows.UI.Xaml.Data.Binding binding)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, aks, source =>
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, owner, source =>
 				{
 					var panel = source as global::CalculatorApp.CalculatorProgrammerBitFlipPanel;
 					if (panel == null)
@@ -284,7 +284,7 @@ namespace CalculatorApp
 			}
 			internal global::Windows.UI.Xaml.Data.Binding Apply38(global::Windows.UI.Xaml.Data.Binding binding)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, aks, source =>
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, owner, source =>
 				{
 					var panel = source as global::CalculatorApp.CalculatorProgrammerBitFlipPanel;
 					if (panel == null)
@@ -301,7 +301,7 @@ namespace CalculatorApp
 			{
 				var handlers = new dh();
 				nameScope.RegisterName("Bit27", c81);
-				aks.Bit27 = c81;
+				owner.Bit27 = c81;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(c81, 4);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c81, 6);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c81, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
@@ -317,7 +317,7 @@ namespace CalculatorApp
 				}
 				c81.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(nameBinding, ano));
 				// Weak reference, so the handler does not keep the panel alive.
-				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				c81.Checked += handlers.bam;
 
 				var enabledBinding = new global::Windows.UI.Xaml.Data.Binding();
@@ -327,15 +327,15 @@ namespace CalculatorApp
 					anp = Apply40;
 				}
 				c81.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, anp));
-				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				c81.Unchecked += handlers.ban;
 
-				aks._component_52 = c81;
+				owner._component_52 = c81;
 				c81.CreationComplete();
 			}
 			internal global::Windows.UI.Xaml.Data.Binding Apply39(global::Windows.UI.Xaml.Data.Binding binding)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, aks, source =>
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, owner, source =>
 				{
 					var panel = source as global::CalculatorApp.CalculatorProgrammerBitFlipPanel;
 					if (panel == null)
@@ -347,7 +347,7 @@ namespace CalculatorApp
 			}
 			internal global::Windows.UI.Xaml.Data.Binding Apply40(global::Windows.UI.Xaml.Data.Binding binding)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, aks, source =>
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, owner, source =>
 				{
 					var panel = source as global::CalculatorApp.CalculatorProgrammerBitFlipPanel;
 					if (panel == null)
@@ -364,7 +364,7 @@ namespace CalculatorApp
 			{
 				var handlers = new di();
 				nameScope.RegisterName("Bit26", c82);
-				aks.Bit26 = c82;
+				owner.Bit26 = c82;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(c82, 4);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c82, 7);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c82, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
@@ -380,7 +380,7 @@ namespace CalculatorApp
 				}
 				c82.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(nameBinding, anq));
 				// Weak reference, so the handler does not keep the panel alive.
-				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				c82.Checked += handlers.bao;
 
 				var enabledBinding = new global::Windows.UI.Xaml.Data.Binding();
@@ -390,15 +390,15 @@ namespace CalculatorApp
 					anr = Apply42;
 				}
 				c82.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, anr));
-				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				c82.Unchecked += handlers.bap;
 
-				aks._component_53 = c82;
+				owner._component_53 = c82;
 				c82.CreationComplete();
 			}
 			internal global::Windows.UI.Xaml.Data.Binding Apply41(global::Windows.UI.Xaml.Data.Binding binding)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, aks, source =>
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, owner, source =>
 				{
 					var panel = source as global::CalculatorApp.CalculatorProgrammerBitFlipPanel;
 					if (panel == null)
@@ -414,7 +414,7 @@ namespace CalculatorApp
 			/// </summary>
 			internal global::Windows.UI.Xaml.Data.Binding Apply42(global::Windows.UI.Xaml.Data.Binding binding)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, aks, source =>
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, owner, source =>
 				{
 					var panel = source as global::CalculatorApp.CalculatorProgrammerBitFlipPanel;
 					if (panel == null)

@@ -29,7 +29,7 @@ namespace CalculatorApp
                 // The name is registered in the name scope and also assigned to the panel field,
                 // so lookup by name and direct field access both reach this button.
                 nameScope.RegisterName(@"Bit13", button);
-                aks.Bit13 = button;
+                owner.Bit13 = button;
                 // All seven buttons share row 6. The columns run 3, 4, 6, 7, 8, 9, 11 from bit 13
                 // down to bit 7, leaving columns 5 and 10 free between groups.
                 global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 6);
@@ -44,7 +44,7 @@ namespace CalculatorApp
                 button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = global::System.String.Intern("13"), Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aoq ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit13NameBinding)));
                 // The handler holds only a weak reference to the panel, so the button's Checked
                 // subscription does not keep the panel alive after it leaves the tree.
-                handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+                handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
                 // The weak reference is stored on the handler object before the handler is
                 // attached, so the first Checked event already finds its target.
                 button.Checked += handlers.bbo;
@@ -53,11 +53,11 @@ namespace CalculatorApp
                 button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aor ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit13EnabledBinding)));
                 // Unchecked gets its own weak reference slot on the same handler object, and it is
                 // filled before the handler is attached, for the same reason as Checked.
-                handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+                handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
                 button.Unchecked += handlers.bbp;
                 // The button is also kept in a component field so the panel holds a strong
                 // reference to it alongside the named Bit13 property.
-                aks._component_66 = button;
+                owner._component_66 = button;
                 // CreationComplete is called last, after style, bindings and handlers are all in
                 // place, so the button is finished only once fully set up.
                 button.CreationComplete();
@@ -68,125 +68,125 @@ namespace CalculatorApp
             /// to reach this binding.
             /// </summary>
             internal global::Windows.UI.Xaml.Data.Binding Bit13NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
-            => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, (object @___ctx) => (@___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
+            => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object @___ctx) => (@___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
             /// <summary>
             /// IsWordEnabled is read through the same null-tolerant cast; if the context is not
             /// this panel, the binding receives null.
             /// </summary>
             internal global::Windows.UI.Xaml.Data.Binding Bit13EnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
-            => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, (object @___ctx) => (@___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsWordEnabled, null, "Model.IsWordEnabled");
+            => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object @___ctx) => (@___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsWordEnabled, null, "Model.IsWordEnabled");
             internal void awg(CalculatorApp.Controls.FlipButtons button)
             {
                 var handlers = new dy();
                 // This builder matches the bit 13 one except for the name, column 4, converter
                 // parameter "12", handler type and component field.
                 nameScope.RegisterName(@"Bit12", button);
-                aks.Bit12 = button;
+                owner.Bit12 = button;
                 global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 6);
                 global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 4);
                 global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
                 button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = global::System.String.Intern("12"), Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aos ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit12NameBinding)));
-                handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+                handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
                 button.Checked += handlers.bbq;
                 button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aot ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit12EnabledBinding)));
-                handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+                handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
                 button.Unchecked += handlers.bbr;
-                aks._component_67 = button;
+                owner._component_67 = button;
                 button.CreationComplete();
             }
             internal global::Windows.UI.Xaml.Data.Binding Bit12NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
-            => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, (object @___ctx) => (@___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
+            => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object @___ctx) => (@___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
             internal global::Windows.UI.Xaml.Data.Binding Bit12EnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
-            => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, (object @___ctx) => (@___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsWordEnabled, null, "Model.IsWordEnabled");
+            => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object @___ctx) => (@___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsWordEnabled, null, "Model.IsWordEnabled");
             internal void awj(CalculatorApp.Controls.FlipButtons button)
             {
                 var handlers = new dz();
                 // Column 6 comes after the free column 5, which starts the next group of bits.
                 nameScope.RegisterName(@"Bit11", button);
-                aks.Bit11 = button;
+                owner.Bit11 = button;
                 global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 6);
                 global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 6);
                 global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
                 button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = global::System.String.Intern("11"), Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aou ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit11NameBinding)));
-                handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+                handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
                 button.Checked += handlers.bbs;
                 button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aov ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit11EnabledBinding)));
-                handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+                handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
                 button.Unchecked += handlers.bbt;
-                aks._component_68 = button;
+                owner._component_68 = button;
                 button.CreationComplete();
             }
             internal global::Windows.UI.Xaml.Data.Binding Bit11NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
-            => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, (object @___ctx) => (@___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
+            => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object @___ctx) => (@___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
             internal global::Windows.UI.Xaml.Data.Binding Bit11EnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
-            => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, (object @___ctx) => (@___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsWordEnabled, null, "Model.IsWordEnabled");
+            => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object @___ctx) => (@___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsWordEnabled, null, "Model.IsWordEnabled");
             internal void awm(CalculatorApp.Controls.FlipButtons button)
             {
                 var handlers = new ea();
                 nameScope.RegisterName(@"Bit10", button);
-                aks.Bit10 = button;
+                owner.Bit10 = button;
                 global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 6);
                 global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 7);
                 global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
                 button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = global::System.String.Intern("10"), Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aow ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit10NameBinding)));
-                handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+                handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
                 button.Checked += handlers.bbu;
                 button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aox ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit10EnabledBinding)));
-                handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+                handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
                 button.Unchecked += handlers.bbv;
-                aks._component_69 = button;
+                owner._component_69 = button;
                 button.CreationComplete();
             }
             internal global::Windows.UI.Xaml.Data.Binding Bit10NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
-            => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, (object @___ctx) => (@___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
+            => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object @___ctx) => (@___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
             internal global::Windows.UI.Xaml.Data.Binding Bit10EnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
-            => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, (object @___ctx) => (@___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsWordEnabled, null, "Model.IsWordEnabled");
+            => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object @___ctx) => (@___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsWordEnabled, null, "Model.IsWordEnabled");
             internal void awp(CalculatorApp.Controls.FlipButtons button)
             {
                 var handlers = new eb();
                 // Each bit uses its own handler class instance, so the Checked and Unchecked weak
                 // references are never shared between buttons.
                 nameScope.RegisterName(@"Bit9", button);
-                aks.Bit9 = button;
+                owner.Bit9 = button;
                 global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 6);
                 global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 8);
                 global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
                 button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = global::System.String.Intern("9"), Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aoy ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit9NameBinding)));
-                handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+                handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
                 button.Checked += handlers.bbw;
                 button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aoz ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit9EnabledBinding)));
-                handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+                handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
                 button.Unchecked += handlers.bbx;
-                aks._component_70 = button;
+                owner._component_70 = button;
                 button.CreationComplete();
             }
             internal global::Windows.UI.Xaml.Data.Binding Bit9NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
-            => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, (object @___ctx) => (@___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
+            => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object @___ctx) => (@___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
             internal global::Windows.UI.Xaml.Data.Binding Bit9EnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
-            => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, (object @___ctx) => (@___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsWordEnabled, null, "Model.IsWordEnabled");
+            => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object @___ctx) => (@___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsWordEnabled, null, "Model.IsWordEnabled");
             internal void aws(CalculatorApp.Controls.FlipButtons button)
             {
                 var handlers = new ec();
                 // Bit 8 is the lowest bit that binds to IsWordEnabled; the column-10 gap separates
                 // it from bit 7.
                 nameScope.RegisterName(@"Bit8", button);
-                aks.Bit8 = button;
+                owner.Bit8 = button;
                 global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 6);
                 global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 9);
                 global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
                 button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = global::System.String.Intern("8"), Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, apa ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit8NameBinding)));
-                handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+                handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
                 button.Checked += handlers.bby;
                 button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, apb ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit8EnabledBinding)));
-                handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+                handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
                 button.Unchecked += handlers.bbz;
-                aks._component_71 = button;
+                owner._component_71 = button;
                 button.CreationComplete();
             }
             internal global::Windows.UI.Xaml.Data.Binding Bit8NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
-            => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, (object @___ctx) => (@___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
+            => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object @___ctx) => (@___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
             internal global::Windows.UI.Xaml.Data.Binding Bit8EnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
-            => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, (object @___ctx) => (@___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsWordEnabled, null, "Model.IsWordEnabled");
+            => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object @___ctx) => (@___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsWordEnabled, null, "Model.IsWordEnabled");
             /// <summary>
             /// Bit 7 gets no IsEnabled binding and no Bit7EnabledBinding accessor, so its enabled
             /// state never follows Model.IsWordEnabled.
@@ -195,22 +195,22 @@ namespace CalculatorApp
             {
                 var handlers = new ed();
                 nameScope.RegisterName(@"Bit7", button);
-                aks.Bit7 = button;
+                owner.Bit7 = button;
                 global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 6);
                 global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 11);
                 global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
                 // The converter parameter "7" has to match this button's bit index, as on the
                 // other buttons.
                 button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = global::System.String.Intern("7"), Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, apc ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit7NameBinding)));
-                handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+                handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
                 // The weak-reference handlers are wired the same way as on the higher bits, even
                 // though this button stays enabled.
                 button.Checked += handlers.bca;
-                handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+                handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
                 button.Unchecked += handlers.bcb;
                 // Bit 7 is held in the last component field, _component_72, which matches the
                 // order the builders run in from bit 13 downward.
-                aks._component_72 = button;
+                owner._component_72 = button;
                 button.CreationComplete();
             }
             /// <summary>
@@ -218,7 +218,7 @@ namespace CalculatorApp
             /// it.
             /// </summary>
             internal global::Windows.UI.Xaml.Data.Binding Bit7NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
-            => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, (object @___ctx) => (@___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
+            => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object @___ctx) => (@___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
         }
     }
 }

@@ -23,7 +23,7 @@ namespace CalculatorApp
 				// The name is registered so the visual states and code behind can find this button
 				// by "Bit6"; every button in the row needs a distinct name.
 				nameScope.RegisterName("Bit6", c102);
-				aks.Bit6 = c102;
+				owner.Bit6 = c102;
 				// Bits 6 to 4 sit in columns 12 to 14, then bit 3 skips to 16; the gap column
 				// separates nibbles, so new bits must keep that spacing.
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(c102, 6);
@@ -35,20 +35,20 @@ namespace CalculatorApp
 				// index as converter parameter, so screen readers hear each bit's current state;
 				// the OneWay mode means the button never writes back through this binding.
 				c102.SetBinding(Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter),context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "6", Mode  = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b
-							=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, (object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, default, "Model.BinaryDisplayValue")));
+							=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, default, "Model.BinaryDisplayValue")));
 
 				// The handlers hold the panel only through a weak reference, so a button outliving
 				// the panel does not keep it alive; once the panel is collected the handler does
 				// nothing.
-				var _checkedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) aks).WeakReference;
+				var _checkedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) owner).WeakReference;
 				// Checked and Unchecked both go to OnBitToggled, so one handler sees every flip
 				// and reads the new state from the sender.
 				c102.Checked += (s, data) => (_checkedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
-				var _uncheckedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) aks).WeakReference;
+				var _uncheckedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) owner).WeakReference;
 				c102.Unchecked += (s, data) => (_uncheckedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
 				// The button is also kept in a numbered component slot, which holds a reference to
 				// it for the life of the panel.
-				aks._component_73 = c102;
+				owner._component_73 = c102;
 				((global::CalculatorApp.Controls.FlipButtons)c102).CreationComplete();
 			}
 			#endregion
@@ -57,18 +57,18 @@ namespace CalculatorApp
 			internal void ConfigureBit5(global::CalculatorApp.Controls.FlipButtons c103)
 			{
 				nameScope.RegisterName("Bit5", c103);
-				aks.Bit5 = c103;
+				owner.Bit5 = c103;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(c103, 6);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c103, 13);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c103, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				c103.SetBinding(Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter),context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "5", Mode  = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b
-							=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, (object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, default, "Model.BinaryDisplayValue")));
+							=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, default, "Model.BinaryDisplayValue")));
 
-				var _checkedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) aks).WeakReference;
+				var _checkedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) owner).WeakReference;
 				c103.Checked += (s, data) => (_checkedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
-				var _uncheckedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) aks).WeakReference;
+				var _uncheckedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) owner).WeakReference;
 				c103.Unchecked += (s, data) => (_uncheckedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
-				aks._component_74 = c103;
+				owner._component_74 = c103;
 				((global::CalculatorApp.Controls.FlipButtons)c103).CreationComplete();
 			}
 			#endregion
@@ -77,18 +77,18 @@ namespace CalculatorApp
 			internal void ConfigureBit4(global::CalculatorApp.Controls.FlipButtons c104)
 			{
 				nameScope.RegisterName("Bit4", c104);
-				aks.Bit4 = c104;
+				owner.Bit4 = c104;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(c104, 6);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c104, 14);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c104, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				c104.SetBinding(Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter),context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "4", Mode  = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b
-							=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, (object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, default, "Model.BinaryDisplayValue")));
+							=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, default, "Model.BinaryDisplayValue")));
 
-				var _checkedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) aks).WeakReference;
+				var _checkedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) owner).WeakReference;
 				c104.Checked += (s, data) => (_checkedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
-				var _uncheckedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) aks).WeakReference;
+				var _uncheckedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) owner).WeakReference;
 				c104.Unchecked += (s, data) => (_uncheckedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
-				aks._component_75 = c104;
+				owner._component_75 = c104;
 				((global::CalculatorApp.Controls.FlipButtons)c104).CreationComplete();
 			}
 			#endregion
@@ -97,19 +97,19 @@ namespace CalculatorApp
 			internal void ConfigureBit3(global::CalculatorApp.Controls.FlipButtons c105)
 			{
 				nameScope.RegisterName("Bit3", c105);
-				aks.Bit3 = c105;
+				owner.Bit3 = c105;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(c105, 6);
 				// Column 15 is left empty as the nibble gap between bit 4 and bit 3.
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c105, 16);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c105, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				c105.SetBinding(Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter),context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "3", Mode  = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b
-							=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, (object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, default, "Model.BinaryDisplayValue")));
+							=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, default, "Model.BinaryDisplayValue")));
 
-				var _checkedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) aks).WeakReference;
+				var _checkedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) owner).WeakReference;
 				c105.Checked += (s, data) => (_checkedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
-				var _uncheckedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) aks).WeakReference;
+				var _uncheckedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) owner).WeakReference;
 				c105.Unchecked += (s, data) => (_uncheckedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
-				aks._component_76 = c105;
+				owner._component_76 = c105;
 				((global::CalculatorApp.Controls.FlipButtons)c105).CreationComplete();
 			}
 			#endregion
@@ -118,18 +118,18 @@ namespace CalculatorApp
 			internal void ConfigureBit2(global::CalculatorApp.Controls.FlipButtons c106)
 			{
 				nameScope.RegisterName("Bit2", c106);
-				aks.Bit2 = c106;
+				owner.Bit2 = c106;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(c106, 6);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c106, 17);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c106, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				c106.SetBinding(Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter),context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "2", Mode  = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b
-							=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, (object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, default, "Model.BinaryDisplayValue")));
+							=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, default, "Model.BinaryDisplayValue")));
 
-				var _checkedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) aks).WeakReference;
+				var _checkedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) owner).WeakReference;
 				c106.Checked += (s, data) => (_checkedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
-				var _uncheckedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) aks).WeakReference;
+				var _uncheckedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) owner).WeakReference;
 				c106.Unchecked += (s, data) => (_uncheckedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
-				aks._component_77 = c106;
+				owner._component_77 = c106;
 				((global::CalculatorApp.Controls.FlipButtons)c106).CreationComplete();
 			}
 			#endregion
@@ -138,18 +138,18 @@ namespace CalculatorApp
 			internal void ConfigureBit1(global::CalculatorApp.Controls.FlipButtons c107)
 			{
 				nameScope.RegisterName("Bit1", c107);
-				aks.Bit1 = c107;
+				owner.Bit1 = c107;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(c107, 6);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c107, 18);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c107, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				c107.SetBinding(Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter),context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "1", Mode  = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b
-							=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, (object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, default, "Model.BinaryDisplayValue")));
+							=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, default, "Model.BinaryDisplayValue")));
 
-				var _checkedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) aks).WeakReference;
+				var _checkedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) owner).WeakReference;
 				c107.Checked += (s, data) => (_checkedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
-				var _uncheckedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) aks).WeakReference;
+				var _uncheckedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) owner).WeakReference;
 				c107.Unchecked += (s, data) => (_uncheckedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
-				aks._component_78 = c107;
+				owner._component_78 = c107;
 				((global::CalculatorApp.Controls.FlipButtons)c107).CreationComplete();
 			}
 			#endregion
@@ -158,7 +158,7 @@ namespace CalculatorApp
 			internal void ConfigureBit0(global::CalculatorApp.Controls.FlipButtons c108)
 			{
 				nameScope.RegisterName("Bit0", c108);
-				aks.Bit0 = c108;
+				owner.Bit0 = c108;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(c108, 6);
 				// Bit 0 is the rightmost column, 19, keeping the least significant bit at the
 				// right edge as in the written binary value.
@@ -167,13 +167,13 @@ namespace CalculatorApp
 				// Converter parameter "0" must match the bit the button sits on; a mismatch would
 				// announce the wrong bit's state.
 				c108.SetBinding(Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter),context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "0", Mode  = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b
-							=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, (object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, default, "Model.BinaryDisplayValue")));
+							=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, default, "Model.BinaryDisplayValue")));
 
-				var _checkedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) aks).WeakReference;
+				var _checkedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) owner).WeakReference;
 				c108.Checked += (s, data) => (_checkedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
-				var _uncheckedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) aks).WeakReference;
+				var _uncheckedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) owner).WeakReference;
 				c108.Unchecked += (s, data) => (_uncheckedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
-				aks._component_79 = c108;
+				owner._component_79 = c108;
 				((global::CalculatorApp.Controls.FlipButtons)c108).CreationComplete();
 			}
 			#endregion
@@ -182,7 +182,7 @@ namespace CalculatorApp
 			internal void ConfigureBitFlipPanel(global::Windows.UI.Xaml.Controls.Grid c109)
 			{
 				nameScope.RegisterName("BitFlipPanel", c109);
-				aks.BitFlipPanel = c109;
+				owner.BitFlipPanel = c109;
 				// The x:Uid ties the panel to localized resources keyed by this name, so renaming
 				// it breaks its translated strings.
 				Uno.UI.Helpers.MarkupHelper.SetXUid(c109, "BitFlipPanel");
@@ -224,22 +224,22 @@ namespace CalculatorApp
 				// changing those resources moves the switch point too.
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c110, global::Windows.UI.Xaml.AdaptiveTrigger.MinWindowHeightProperty, "AppMinWindowHeight", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c110, global::Windows.UI.Xaml.AdaptiveTrigger.MinWindowWidthProperty, "AppMinWindowWidth", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				aks._component_80 = c110;
+				owner._component_80 = c110;
 			}
 			#endregion
 
 			internal void RegisterMinSizeLayout(global::Windows.UI.Xaml.VisualState c111)
 			{
 				nameScope.RegisterName("MinSizeLayout", c111);
-				aks.MinSizeLayout = c111;
+				owner.MinSizeLayout = c111;
 			}
 
 			internal void RegisterDefaultLayout(global::Windows.UI.Xaml.VisualState c113)
 			{
 				nameScope.RegisterName("DefaultLayout", c113);
-				aks.DefaultLayout = c113;
+				owner.DefaultLayout = c113;
 				// The DefaultLayout setters are built only when the state is first needed, so the
-				// sixteen label subjects on aks must already exist by then; reordering their
+				// sixteen label subjects on owner must already exist by then; reordering their
 				// creation after the first state change would leave the setters pointing at
 				// nothing.
 				Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c113, () =>
@@ -248,39 +248,39 @@ namespace CalculatorApp
 					// Every fourth bit label, from 60 down to 0, gets font size 10 here;
 					// DefaultLayout is the state that shrinks the labels, while MinSizeLayout
 					// carries no setters and leaves them at their styled size.
-					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(aks._Label60Subject, "FontSize"), "10"));
-					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(aks._Label56Subject, "FontSize"), "10"));
-					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(aks._Label52Subject, "FontSize"), "10"));
-					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(aks._Label48Subject, "FontSize"), "10"));
-					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(aks._Label44Subject, "FontSize"), "10"));
-					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(aks._Label40Subject, "FontSize"), "10"));
-					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(aks._Label36Subject, "FontSize"), "10"));
-					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(aks._Label32Subject, "FontSize"), "10"));
-					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(aks._Label28Subject, "FontSize"), "10"));
-					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(aks._Label24Subject, "FontSize"), "10"));
-					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(aks._Label20Subject, "FontSize"), "10"));
-					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(aks._Label16Subject, "FontSize"), "10"));
-					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(aks._Label12Subject, "FontSize"), "10"));
-					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(aks._Label8Subject, "FontSize"), "10"));
-					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(aks._Label4Subject, "FontSize"), "10"));
-					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(aks._Label0Subject, "FontSize"), "10"));
+					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label60Subject, "FontSize"), "10"));
+					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label56Subject, "FontSize"), "10"));
+					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label52Subject, "FontSize"), "10"));
+					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label48Subject, "FontSize"), "10"));
+					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label44Subject, "FontSize"), "10"));
+					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label40Subject, "FontSize"), "10"));
+					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label36Subject, "FontSize"), "10"));
+					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label32Subject, "FontSize"), "10"));
+					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label28Subject, "FontSize"), "10"));
+					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label24Subject, "FontSize"), "10"));
+					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label20Subject, "FontSize"), "10"));
+					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label16Subject, "FontSize"), "10"));
+					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label12Subject, "FontSize"), "10"));
+					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label8Subject, "FontSize"), "10"));
+					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label4Subject, "FontSize"), "10"));
+					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label0Subject, "FontSize"), "10"));
 				});
 			}
 
 			internal void RegisterSizing(global::Windows.UI.Xaml.VisualStateGroup c114)
 			{
 				nameScope.RegisterName("Sizing", c114);
-				aks.Sizing = c114;
+				owner.Sizing = c114;
 			}
 
 			internal void OnLoading(global::Windows.UI.Xaml.FrameworkElement sender, object args)
 			{
 				// Bindings are refreshed when loading starts, so each accessible name reflects the
 				// current value before the panel is shown.
-				aks.Bindings.Update();
+				owner.Bindings.Update();
 				// Resource lookups are refreshed too, so styles and thresholds pick up the
 				// resources in effect at load time.
-				aks.Bindings.UpdateResources();
+				owner.Bindings.UpdateResources();
 			}
 		}
 	}

@@ -105,7 +105,7 @@ namespace CalculatorApp
 			var __nameScope = new NameScope();
 			NameScope.SetNameScope(this, __nameScope);
 			Application.Current.Resources["FlippingToggleButtonStyle"] = new Style(typeof(FlipButtons)) { Setters = { new Setter(TemplateProperty, new ControlTemplate(this, owner => new _CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2_CalculatorAppCalculatorProgrammerBitFlipPanelSC0().Build(owner))) } };
-			var builder = new bu { nameScope = __nameScope, aks = this };
+			var builder = new bu { nameScope = __nameScope, owner = this };
 			var grid = new Grid();
 			for (var row = 0; row < 8; row++)
 			{
@@ -215,7 +215,7 @@ namespace CalculatorApp
 			public UIElement Build(object __ResourceOwner_200)
 			{
 				var __nameScope = new NameScope();
-				var locals = new pg { nameScope = __nameScope, eqe = this };
+				var locals = new pg { nameScope = __nameScope, template = this };
 				var contentPresenter = new ContentPresenter { Name = "ContentPresenter" };
 				__nameScope.RegisterName("ContentPresenter", contentPresenter);
 				_ContentPresenterSubject.ElementInstance = contentPresenter;
@@ -248,7 +248,7 @@ namespace CalculatorApp
 			internal sealed partial class pg
 			{
 				public NameScope nameScope;
-				public _CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2_CalculatorAppCalculatorProgrammerBitFlipPanelSC0 eqe;
+				public _CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2_CalculatorAppCalculatorProgrammerBitFlipPanelSC0 template;
 				public global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler6 eqf, eqg, eqi, eqj, eqm, eqp, eqt, equ;
 				public global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler7 eqv;
 				public global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler9 eqh, eqs;

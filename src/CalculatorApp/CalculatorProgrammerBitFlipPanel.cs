@@ -19,7 +19,7 @@ namespace CalculatorApp
 				internal void erj(global::Windows.UI.Xaml.VisualState state)
 				{
 					nameScope.RegisterName("CheckedPointerOver", state);
-					eqe.CheckedPointerOver = state;
+					template.CheckedPointerOver = state;
 					// Everything inside this callback is deferred; the name set here must match
 					// the one registered above or lookups by name and by field will disagree.
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
@@ -29,13 +29,13 @@ namespace CalculatorApp
 						// Every checked variant repeats this pair, because only one visual state
 						// in a group is active at a time and nothing is inherited from the plain
 						// Checked state.
-						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(eqe._BinaryZeroSubject, "Visibility"), "Collapsed"));
-						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(eqe._BinaryOneSubject, "Visibility"), "Visible"));
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(template._BinaryZeroSubject, "Visibility"), "Collapsed"));
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(template._BinaryOneSubject, "Visibility"), "Visible"));
 						// Theme resources are resolved once now and also tagged with their key, so
 						// the setter value can be re-resolved when the theme changes instead of
 						// keeping the brush picked at creation.
-						state.Setters.Add((SetterBase)SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(eqe._BinaryOneSubject, "Foreground"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightAltBaseHighBrush", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "SystemControlHighlightAltBaseHighBrush", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false));
-						state.Setters.Add((SetterBase)SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(eqe._ContentPanelSubject, "Background"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightTransparentBrush", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "SystemControlHighlightTransparentBrush", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false));
+						state.Setters.Add((SetterBase)SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(template._BinaryOneSubject, "Foreground"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightAltBaseHighBrush", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "SystemControlHighlightAltBaseHighBrush", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false));
+						state.Setters.Add((SetterBase)SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(template._ContentPanelSubject, "Background"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightTransparentBrush", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "SystemControlHighlightTransparentBrush", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false));
 
 						var visualState = state;
 						var storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard
@@ -69,7 +69,7 @@ namespace CalculatorApp
 					keyFrame.SetBinding(global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, new global::Windows.UI.Xaml.Data.Binding
 					{
 						Path = "Text",
-						ElementName = eqe._BinaryOneSubject,
+						ElementName = template._BinaryOneSubject,
 						Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
 					}
 					);
@@ -77,8 +77,8 @@ namespace CalculatorApp
 					// can reach it. Its name scope is set so the ElementName binding resolves
 					// against this control's names; without it the element lookup has no scope to
 					// search.
-					eqe._component_3 = keyFrame;
-					global::Windows.UI.Xaml.NameScope.SetNameScope(eqe._component_3, nameScope);
+					template._component_3 = keyFrame;
+					global::Windows.UI.Xaml.NameScope.SetNameScope(template._component_3, nameScope);
 				}
 				/// <summary>
 				/// Points the animation at the content presenter by both name and direct reference.
@@ -88,7 +88,7 @@ namespace CalculatorApp
 				internal void erl(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 				{
 					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ContentPresenter");
-					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, eqe._ContentPresenterSubject);
+					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, template._ContentPresenterSubject);
 					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Content");
 				}
 				/// <summary>
@@ -99,14 +99,14 @@ namespace CalculatorApp
 				internal void erm(global::Windows.UI.Xaml.VisualState state)
 				{
 					nameScope.RegisterName("CheckedPressed", state);
-					eqe.CheckedPressed = state;
+					template.CheckedPressed = state;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
 					{
 						state.Name = "CheckedPressed";
-						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(eqe._BinaryZeroSubject, "Visibility"), "Collapsed"));
-						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(eqe._BinaryOneSubject, "Visibility"), "Visible"));
-						state.Setters.Add((SetterBase)SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(eqe._BinaryOneSubject, "Foreground"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightAltBaseMediumLowBrush", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "SystemControlHighlightAltBaseMediumLowBrush", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false));
-						state.Setters.Add((SetterBase)SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(eqe._ContentPanelSubject, "Background"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightTransparentBrush", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "SystemControlHighlightTransparentBrush", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false));
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(template._BinaryZeroSubject, "Visibility"), "Collapsed"));
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(template._BinaryOneSubject, "Visibility"), "Visible"));
+						state.Setters.Add((SetterBase)SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(template._BinaryOneSubject, "Foreground"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightAltBaseMediumLowBrush", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "SystemControlHighlightAltBaseMediumLowBrush", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false));
+						state.Setters.Add((SetterBase)SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(template._ContentPanelSubject, "Background"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightTransparentBrush", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "SystemControlHighlightTransparentBrush", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false));
 
 						var visualState = state;
 						var storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard
@@ -140,18 +140,18 @@ namespace CalculatorApp
 					keyFrame.SetBinding(global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, new global::Windows.UI.Xaml.Data.Binding
 					{
 						Path = "Text",
-						ElementName = eqe._BinaryOneSubject
+						ElementName = template._BinaryOneSubject
 					}
 					);
 					// Stored in a separate slot from the pointer-over frame so both are refreshed
 					// by ers.
-					eqe._component_4 = keyFrame;
-					global::Windows.UI.Xaml.NameScope.SetNameScope(eqe._component_4, nameScope);
+					template._component_4 = keyFrame;
+					global::Windows.UI.Xaml.NameScope.SetNameScope(template._component_4, nameScope);
 				}
 				internal void ero(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 				{
 					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ContentPresenter");
-					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, eqe._ContentPresenterSubject);
+					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, template._ContentPresenterSubject);
 					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Content");
 				}
 				/// <summary>
@@ -161,7 +161,7 @@ namespace CalculatorApp
 				internal void erp(global::Windows.UI.Xaml.Media.Animation.PointerDownThemeAnimation animation)
 				{
 					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ContentPanel");
-					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, eqe._ContentPanelSubject);
+					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, template._ContentPanelSubject);
 				}
 				/// <summary>
 				/// Only registers the disabled checked state; this method gives it no setters or
@@ -170,12 +170,12 @@ namespace CalculatorApp
 				internal void erq(global::Windows.UI.Xaml.VisualState state)
 				{
 					nameScope.RegisterName("CheckedDisabled", state);
-					eqe.CheckedDisabled = state;
+					template.CheckedDisabled = state;
 				}
 				internal void err(global::Windows.UI.Xaml.VisualStateGroup group)
 				{
 					nameScope.RegisterName("CommonStates", group);
-					eqe.CommonStates = group;
+					template.CommonStates = group;
 				}
 				/// <summary>
 				/// Re-evaluates theme resource bindings on every stored component. A slot that is
@@ -184,11 +184,11 @@ namespace CalculatorApp
 				/// </summary>
 				internal void ers(global::Windows.UI.Xaml.FrameworkElement sender, object args)
 				{
-					global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(eqe._component_0);
-					global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(eqe._component_1);
-					global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(eqe._component_2);
-					global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(eqe._component_3);
-					global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(eqe._component_4);
+					global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(template._component_0);
+					global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(template._component_1);
+					global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(template._component_2);
+					global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(template._component_3);
+					global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(template._component_4);
 				}
 			}
 		}

@@ -29,7 +29,7 @@ namespace CalculatorApp
 				// The name must match the bit number exactly. Lookups by name in this scope find
 				// this button through that string.
 				nameScope.RegisterName("Bit19", button);
-				aks.Bit19 = button;
+				owner.Bit19 = button;
 				// Row 4 holds bits 19 to 16. Columns run 16 to 19 as the bit number falls, so the
 				// higher bit sits further left.
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 4);
@@ -43,18 +43,18 @@ namespace CalculatorApp
 				// The handler holds only a weak reference to the panel. Because of this, a button
 				// kept alive by the event system does not keep the panel alive. The reference has
 				// to be set before the Checked subscription on the next line.
-				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				button.Checked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.bbc);
 				// There is no converter, so IsDwordEnabled goes straight into IsEnabled. When it
 				// is false, bits 16 to 19 cannot be toggled.
 				button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aof ?? (aof = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyBit19EnabledBinding))));
 				// Unchecked gets its own weak reference slot on the same handler object, filled
 				// before the subscription below.
-				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				button.Unchecked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.bbd);
 				// The button is also kept in a numbered component field. Components 60 to 65 cover
 				// bits 19 down to 14, in that order.
-				aks._component_60 = button;
+				owner._component_60 = button;
 				// This is called last so that the style, bindings and handlers are all in place
 				// when the button finishes initializing.
 				button.CreationComplete();
@@ -70,7 +70,7 @@ namespace CalculatorApp
 			{
 				// The ?. applies only to the cast. If Model itself is null, reading
 				// BinaryDisplayValue still throws.
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, (global::System.Func<object, global::System.Object>)((object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue), (global::System.Action<object, global::System.Object>)null, ("Model.BinaryDisplayValue"));
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (global::System.Func<object, global::System.Object>)((object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue), (global::System.Action<object, global::System.Object>)null, ("Model.BinaryDisplayValue"));
 			}
 
 			/// <summary>
@@ -79,7 +79,7 @@ namespace CalculatorApp
 			/// </summary>
 			internal global::Windows.UI.Xaml.Data.Binding ApplyBit19EnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, (global::System.Func<object, global::System.Object>)((object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsDwordEnabled), (global::System.Action<object, global::System.Object>)null, ("Model.IsDwordEnabled"));
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (global::System.Func<object, global::System.Object>)((object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsDwordEnabled), (global::System.Action<object, global::System.Object>)null, ("Model.IsDwordEnabled"));
 			}
 
 			/// <summary>
@@ -90,20 +90,20 @@ namespace CalculatorApp
 			{
 				var handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.ds();
 				nameScope.RegisterName("Bit18", button);
-				aks.Bit18 = button;
+				owner.Bit18 = button;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 4);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 17);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				// ConverterParameter "18" has to match the registered name and the field Bit18.
 				// The delegate is cached in aog.
 				button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "18", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aog ?? (aog = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyBit18NameBinding))));
-				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				button.Checked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.bbe);
 				button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aoh ?? (aoh = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyBit18EnabledBinding))));
-				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				button.Unchecked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.bbf);
 				// Component 61 follows 60 because bits are numbered downward.
-				aks._component_61 = button;
+				owner._component_61 = button;
 				button.CreationComplete();
 			}
 
@@ -113,7 +113,7 @@ namespace CalculatorApp
 			/// </summary>
 			internal global::Windows.UI.Xaml.Data.Binding ApplyBit18NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, (global::System.Func<object, global::System.Object>)((object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue), (global::System.Action<object, global::System.Object>)null, ("Model.BinaryDisplayValue"));
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (global::System.Func<object, global::System.Object>)((object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue), (global::System.Action<object, global::System.Object>)null, ("Model.BinaryDisplayValue"));
 			}
 
 			/// <summary>
@@ -121,7 +121,7 @@ namespace CalculatorApp
 			/// </summary>
 			internal global::Windows.UI.Xaml.Data.Binding ApplyBit18EnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, (global::System.Func<object, global::System.Object>)((object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsDwordEnabled), (global::System.Action<object, global::System.Object>)null, ("Model.IsDwordEnabled"));
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (global::System.Func<object, global::System.Object>)((object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsDwordEnabled), (global::System.Action<object, global::System.Object>)null, ("Model.IsDwordEnabled"));
 			}
 
 			/// <summary>
@@ -132,19 +132,19 @@ namespace CalculatorApp
 			{
 				var handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.dt();
 				nameScope.RegisterName("Bit17", button);
-				aks.Bit17 = button;
+				owner.Bit17 = button;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 4);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 18);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				// ConverterParameter "17" selects this bit in the automation name. The delegate is
 				// cached in aoi.
 				button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "17", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aoi ?? (aoi = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyBit17NameBinding))));
-				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				button.Checked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.bbg);
 				button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aoj ?? (aoj = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyBit17EnabledBinding))));
-				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				button.Unchecked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.bbh);
-				aks._component_62 = button;
+				owner._component_62 = button;
 				button.CreationComplete();
 			}
 
@@ -154,7 +154,7 @@ namespace CalculatorApp
 			/// </summary>
 			internal global::Windows.UI.Xaml.Data.Binding ApplyBit17NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, (global::System.Func<object, global::System.Object>)((object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue), (global::System.Action<object, global::System.Object>)null, ("Model.BinaryDisplayValue"));
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (global::System.Func<object, global::System.Object>)((object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue), (global::System.Action<object, global::System.Object>)null, ("Model.BinaryDisplayValue"));
 			}
 
 			/// <summary>
@@ -162,7 +162,7 @@ namespace CalculatorApp
 			/// </summary>
 			internal global::Windows.UI.Xaml.Data.Binding ApplyBit17EnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, (global::System.Func<object, global::System.Object>)((object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsDwordEnabled), (global::System.Action<object, global::System.Object>)null, ("Model.IsDwordEnabled"));
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (global::System.Func<object, global::System.Object>)((object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsDwordEnabled), (global::System.Action<object, global::System.Object>)null, ("Model.IsDwordEnabled"));
 			}
 
 			/// <summary>
@@ -173,19 +173,19 @@ namespace CalculatorApp
 			{
 				var handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.du();
 				nameScope.RegisterName("Bit16", button);
-				aks.Bit16 = button;
+				owner.Bit16 = button;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 4);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 19);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				// ConverterParameter "16" selects this bit in the automation name. The delegate is
 				// cached in aok.
 				button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "16", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aok ?? (aok = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyBit16NameBinding))));
-				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				button.Checked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.bbi);
 				button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aol ?? (aol = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyBit16EnabledBinding))));
-				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				button.Unchecked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.bbj);
-				aks._component_63 = button;
+				owner._component_63 = button;
 				button.CreationComplete();
 			}
 
@@ -194,7 +194,7 @@ namespace CalculatorApp
 			/// </summary>
 			internal global::Windows.UI.Xaml.Data.Binding ApplyBit16NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, (global::System.Func<object, global::System.Object>)((object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue), (global::System.Action<object, global::System.Object>)null, ("Model.BinaryDisplayValue"));
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (global::System.Func<object, global::System.Object>)((object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue), (global::System.Action<object, global::System.Object>)null, ("Model.BinaryDisplayValue"));
 			}
 
 			/// <summary>
@@ -202,7 +202,7 @@ namespace CalculatorApp
 			/// </summary>
 			internal global::Windows.UI.Xaml.Data.Binding ApplyBit16EnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, (global::System.Func<object, global::System.Object>)((object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsDwordEnabled), (global::System.Action<object, global::System.Object>)null, ("Model.IsDwordEnabled"));
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (global::System.Func<object, global::System.Object>)((object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsDwordEnabled), (global::System.Action<object, global::System.Object>)null, ("Model.IsDwordEnabled"));
 			}
 
 			/// <summary>
@@ -213,7 +213,7 @@ namespace CalculatorApp
 			{
 				var handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.dv();
 				nameScope.RegisterName("Bit15", button);
-				aks.Bit15 = button;
+				owner.Bit15 = button;
 				// Row 6 holds bits 15 and 14 in the part shown. Columns 1 and 2 count up as the
 				// bit number falls, the same left-to-right order used in row 4.
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 6);
@@ -222,15 +222,15 @@ namespace CalculatorApp
 				// ConverterParameter "15" selects this bit in the automation name. The delegate is
 				// cached in aom.
 				button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "15", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aom ?? (aom = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyBit15NameBinding))));
-				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				button.Checked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.bbk);
 				// This enabled binding uses ApplyBit15EnabledBinding, which reads IsWordEnabled,
 				// not IsDwordEnabled. Bit 15 therefore follows a different word-size flag from
 				// bits 16 to 19.
 				button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aon ?? (aon = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyBit15EnabledBinding))));
-				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				button.Unchecked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.bbl);
-				aks._component_64 = button;
+				owner._component_64 = button;
 				button.CreationComplete();
 			}
 
@@ -239,7 +239,7 @@ namespace CalculatorApp
 			/// </summary>
 			internal global::Windows.UI.Xaml.Data.Binding ApplyBit15NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, (global::System.Func<object, global::System.Object>)((object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue), (global::System.Action<object, global::System.Object>)null, ("Model.BinaryDisplayValue"));
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (global::System.Func<object, global::System.Object>)((object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue), (global::System.Action<object, global::System.Object>)null, ("Model.BinaryDisplayValue"));
 			}
 
 			/// <summary>
@@ -248,7 +248,7 @@ namespace CalculatorApp
 			/// </summary>
 			internal global::Windows.UI.Xaml.Data.Binding ApplyBit15EnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, (global::System.Func<object, global::System.Object>)((object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsWordEnabled), (global::System.Action<object, global::System.Object>)null, ("Model.IsWordEnabled"));
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (global::System.Func<object, global::System.Object>)((object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsWordEnabled), (global::System.Action<object, global::System.Object>)null, ("Model.IsWordEnabled"));
 			}
 
 			/// <summary>
@@ -259,20 +259,20 @@ namespace CalculatorApp
 			{
 				var handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.dw();
 				nameScope.RegisterName("Bit14", button);
-				aks.Bit14 = button;
+				owner.Bit14 = button;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 6);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 2);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				// ConverterParameter "14" selects this bit in the automation name. The delegate is
 				// cached in aoo.
 				button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "14", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aoo ?? (aoo = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyBit14NameBinding))));
-				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				button.Checked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.bbm);
 				button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aop ?? (aop = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyBit14EnabledBinding))));
-				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)aks).WeakReference;
+				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				button.Unchecked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.bbn);
 				// Component 65 is the last field filled in this segment.
-				aks._component_65 = button;
+				owner._component_65 = button;
 				button.CreationComplete();
 			}
 
@@ -281,7 +281,7 @@ namespace CalculatorApp
 			/// </summary>
 			internal global::Windows.UI.Xaml.Data.Binding ApplyBit14NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, (global::System.Func<object, global::System.Object>)((object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue), (global::System.Action<object, global::System.Object>)null, ("Model.BinaryDisplayValue"));
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (global::System.Func<object, global::System.Object>)((object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue), (global::System.Action<object, global::System.Object>)null, ("Model.BinaryDisplayValue"));
 			}
 
 			/// <summary>
@@ -289,7 +289,7 @@ namespace CalculatorApp
 			/// </summary>
 			internal global::Windows.UI.Xaml.Data.Binding ApplyBit14EnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, aks, (global::System.Func<object, global::System.Object>)((object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsWordEnabled), (global::System.Action<object, global::System.Object>)null, ("Model.IsWordEnabled"));
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (global::System.Func<object, global::System.Object>)((object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsWordEnabled), (global::System.Action<object, global::System.Object>)null, ("Model.IsWordEnabled"));
 			}
 		}
 	}

@@ -16,7 +16,7 @@ namespace CalculatorApp
 					// Registering the name lets storyboards and ElementName bindings in this scope
 					// find the element by "BinaryZero".
 					nameScope.RegisterName("BinaryZero", (object)c118);
-					eqe.BinaryZero = c118;
+					template.BinaryZero = c118;
 					// The x:Uid lets localised resources apply values to this element by its uid.
 					global::Uno.UI.Helpers.MarkupHelper.SetXUid((object)c118, "BinaryZero");
 					((global::Windows.UI.Xaml.UIElement)c118).SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.FrameworkElement.MarginProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
@@ -61,7 +61,7 @@ namespace CalculatorApp
 					// Registered so that the key frame's ElementName binding and the Checked
 					// setters can reach it by "BinaryOne".
 					nameScope.RegisterName("BinaryOne", (object)c119);
-					eqe.BinaryOne = c119;
+					template.BinaryOne = c119;
 					global::Uno.UI.Helpers.MarkupHelper.SetXUid((object)c119, "BinaryOne");
 					((global::Windows.UI.Xaml.UIElement)c119).SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.FrameworkElement.MarginProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
 					{
@@ -90,7 +90,7 @@ namespace CalculatorApp
 					// Same as for BinaryZero: the "1" is hidden from the control and content
 					// automation views.
 					global::Windows.UI.Xaml.Automation.AutomationProperties.SetAccessibilityView((global::Windows.UI.Xaml.DependencyObject)c119, global::Windows.UI.Xaml.Automation.Peers.AccessibilityView.Raw);
-					eqe._component_1 = c119;
+					template._component_1 = c119;
 					((global::Windows.UI.Xaml.FrameworkElement)c119).CreationComplete();
 				}
 				internal void ApplyContentPanel(global::Windows.UI.Xaml.Controls.Grid c120)
@@ -98,7 +98,7 @@ namespace CalculatorApp
 					// ContentPanel is registered by name because the Pressed animation targets it
 					// by that name.
 					nameScope.RegisterName("ContentPanel", (object)c120);
-					eqe.ContentPanel = c120;
+					template.ContentPanel = c120;
 					((global::Windows.UI.Xaml.UIElement)c120).SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
 					{
 						// The panel's background follows the templated parent's Background. The
@@ -144,12 +144,12 @@ namespace CalculatorApp
 					// The state is registered by name, which allows it to be found by name in this
 					// scope.
 					nameScope.RegisterName("Normal", (object)c122);
-					eqe.Normal = c122;
+					template.Normal = c122;
 				}
 				internal void ApplyPointerOverState(global::Windows.UI.Xaml.VisualState c123)
 				{
 					nameScope.RegisterName("PointerOver", (object)c123);
-					eqe.PointerOver = c123;
+					template.PointerOver = c123;
 					// The setters and storyboard of this state are only built when the state is
 					// first needed, not when the panel is created.
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy((global::Windows.UI.Xaml.VisualState)c123, () =>
@@ -161,7 +161,7 @@ namespace CalculatorApp
 						// resolved at first use.
 						c123.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
 							new global::Windows.UI.Xaml.Setter(
-								new global::Windows.UI.Xaml.TargetPropertyPath(eqe._BinaryZeroSubject, "Foreground"),
+								new global::Windows.UI.Xaml.TargetPropertyPath(template._BinaryZeroSubject, "Foreground"),
 								global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"SystemControlHighlightAltBaseMediumBrush", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)),
 							@"SystemControlHighlightAltBaseMediumBrush",
 							global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_,
@@ -173,7 +173,7 @@ namespace CalculatorApp
 						// the hover.
 						c123.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
 							new global::Windows.UI.Xaml.Setter(
-								new global::Windows.UI.Xaml.TargetPropertyPath(eqe._ContentPanelSubject, "Background"),
+								new global::Windows.UI.Xaml.TargetPropertyPath(template._ContentPanelSubject, "Background"),
 								global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"SystemControlHighlightTransparentBrush", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)),
 							@"SystemControlHighlightTransparentBrush",
 							global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_,
@@ -187,7 +187,7 @@ namespace CalculatorApp
 				internal void ApplyPressedState(global::Windows.UI.Xaml.VisualState c124)
 				{
 					nameScope.RegisterName("Pressed", (object)c124);
-					eqe.Pressed = c124;
+					template.Pressed = c124;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy((global::Windows.UI.Xaml.VisualState)c124, () =>
 					{
 						c124.Name = "Pressed";
@@ -195,7 +195,7 @@ namespace CalculatorApp
 						// On press the 0 goes to a lower-contrast brush than on hover.
 						c124.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
 							new global::Windows.UI.Xaml.Setter(
-								new global::Windows.UI.Xaml.TargetPropertyPath(eqe._BinaryZeroSubject, "Foreground"),
+								new global::Windows.UI.Xaml.TargetPropertyPath(template._BinaryZeroSubject, "Foreground"),
 								global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"SystemControlHighlightAltBaseMediumLowBrush", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)),
 							@"SystemControlHighlightAltBaseMediumLowBrush",
 							global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_,
@@ -205,7 +205,7 @@ namespace CalculatorApp
 
 						c124.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
 							new global::Windows.UI.Xaml.Setter(
-								new global::Windows.UI.Xaml.TargetPropertyPath(eqe._ContentPanelSubject, "Background"),
+								new global::Windows.UI.Xaml.TargetPropertyPath(template._ContentPanelSubject, "Background"),
 								global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"SystemControlHighlightTransparentBrush", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)),
 							@"SystemControlHighlightTransparentBrush",
 							global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_,
@@ -225,7 +225,7 @@ namespace CalculatorApp
 										// reference, so it does not depend on a name lookup at run
 										// time.
 										global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c125, "ContentPanel");
-										global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c125, eqe._ContentPanelSubject);
+										global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c125, template._ContentPanelSubject);
 									})))
 							}
 						};
@@ -235,7 +235,7 @@ namespace CalculatorApp
 				internal void ApplyDisabledState(global::Windows.UI.Xaml.VisualState c126)
 				{
 					nameScope.RegisterName("Disabled", (object)c126);
-					eqe.Disabled = c126;
+					template.Disabled = c126;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy((global::Windows.UI.Xaml.VisualState)c126, () =>
 					{
 						c126.Name = "Disabled";
@@ -244,7 +244,7 @@ namespace CalculatorApp
 						// is not greyed here.
 						c126.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
 							new global::Windows.UI.Xaml.Setter(
-								new global::Windows.UI.Xaml.TargetPropertyPath(eqe._BinaryZeroSubject, "Foreground"),
+								new global::Windows.UI.Xaml.TargetPropertyPath(template._BinaryZeroSubject, "Foreground"),
 								global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"SystemControlDisabledBaseLowBrush", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)),
 							@"SystemControlDisabledBaseLowBrush",
 							global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_,
@@ -258,7 +258,7 @@ namespace CalculatorApp
 				internal void ApplyCheckedState(global::Windows.UI.Xaml.VisualState c127)
 				{
 					nameScope.RegisterName("Checked", (object)c127);
-					eqe.Checked = c127;
+					template.Checked = c127;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy((global::Windows.UI.Xaml.VisualState)c127, () =>
 					{
 						c127.Name = "Checked";
@@ -267,14 +267,14 @@ namespace CalculatorApp
 						// is applied. Hiding the 0 and showing the 1 together means only one digit
 						// is visible at a time.
 						c127.Setters.Add(new global::Windows.UI.Xaml.Setter(
-							new global::Windows.UI.Xaml.TargetPropertyPath(eqe._BinaryZeroSubject, "Visibility"),
+							new global::Windows.UI.Xaml.TargetPropertyPath(template._BinaryZeroSubject, "Visibility"),
 							"Collapsed"
 						));
 
 						// BinaryOne is made Visible only by this setter. Outside Checked its
 						// visibility comes from wherever it is declared.
 						c127.Setters.Add(new global::Windows.UI.Xaml.Setter(
-							new global::Windows.UI.Xaml.TargetPropertyPath(eqe._BinaryOneSubject, "Visibility"),
+							new global::Windows.UI.Xaml.TargetPropertyPath(template._BinaryOneSubject, "Visibility"),
 							"Visible"
 						));
 						c127.Storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard()
@@ -309,17 +309,17 @@ namespace CalculatorApp
 						// shown when checked is always the 1's text, even if that text changes
 						// after the state is built.
 						Path = "Text",
-						ElementName = eqe._BinaryOneSubject,
+						ElementName = template._BinaryOneSubject,
 						Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
 					});
 
 					// A reference to the key frame is kept in _component_2 so it can be given the
 					// name scope on the next line.
-					eqe._component_2 = c128;
+					template._component_2 = c128;
 					// The key frame is not in the visual tree, so it is given this name scope
 					// explicitly; without it the ElementName binding above would have no scope to
 					// resolve against, and the Value would stay unset.
-					global::Windows.UI.Xaml.NameScope.SetNameScope((global::Windows.UI.Xaml.DependencyObject)eqe._component_2, nameScope);
+					global::Windows.UI.Xaml.NameScope.SetNameScope((global::Windows.UI.Xaml.DependencyObject)template._component_2, nameScope);
 				}
 				internal void ApplyCheckedContentAnimation(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c129)
 				{
@@ -328,7 +328,7 @@ namespace CalculatorApp
 					// the presenter's content is replaced. Leaving the state lets the animated
 					// value go, and the original content returns.
 					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c129, "ContentPresenter");
-					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c129, eqe._ContentPresenterSubject);
+					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c129, template._ContentPresenterSubject);
 					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)c129, "Content");
 
 				}

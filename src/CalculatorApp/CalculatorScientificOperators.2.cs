@@ -18,7 +18,7 @@ namespace CalculatorApp
 		private sealed partial class fp
 		{
 			/// <summary>
-			/// Fills visual state c95 with the portrait layout setters and attaches a storyboard
+			/// Fills visual state state with the portrait layout setters and attaches a storyboard
 			/// whose completion calls WideLayout_Completed on the owning control. Setters are
 			/// applied in insertion order when the state activates.
 			/// </summary>
@@ -26,32 +26,32 @@ namespace CalculatorApp
 			{
 				// State name used by the visual state manager; GoToState calls must use "Portrait"
 				// exactly or this state is never entered.
-				c95.Name="Portrait";
+				state.Name="Portrait";
 // Star sizing "1*" gives this row an equal share of the remaining height; the four rows set here
 // split leftover space evenly, e.g. 400 px among four 1* rows gives 100 px each.
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._R1Subject,new global::Windows.UI.Xaml.PropertyPath("Height")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._R1Subject,new global::Windows.UI.Xaml.PropertyPath("Height")),
 				
 				value: "1*"
 				
 								)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._R3Subject,new global::Windows.UI.Xaml.PropertyPath("Height")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._R3Subject,new global::Windows.UI.Xaml.PropertyPath("Height")),
 				
 				value: "1*"
 				
 								)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._OpR2Subject,new global::Windows.UI.Xaml.PropertyPath("Height")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._OpR2Subject,new global::Windows.UI.Xaml.PropertyPath("Height")),
 				
 				value: "1*"
 				
 								)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._OpR3Subject,new global::Windows.UI.Xaml.PropertyPath("Height")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._OpR3Subject,new global::Windows.UI.Xaml.PropertyPath("Height")),
 				
 				value: "1*"
 				
@@ -59,15 +59,15 @@ c95.Setters.Add(
 		);
 // Rows hidden in other layouts are shown in portrait, so their buttons take part in layout and hit
 // testing.
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._Row1Subject,new global::Windows.UI.Xaml.PropertyPath("Visibility")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._Row1Subject,new global::Windows.UI.Xaml.PropertyPath("Visibility")),
 				
 				value: "Visible"
 				
 								)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._Row2Subject,new global::Windows.UI.Xaml.PropertyPath("Visibility")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._Row2Subject,new global::Windows.UI.Xaml.PropertyPath("Visibility")),
 				
 				value: "Visible"
 				
@@ -75,8 +75,8 @@ c95.Setters.Add(
 		);
 // Attached property path syntax targets Grid.Row on the element; the string form
 // "(Windows.UI.Xaml.Controls:Grid.Row)" must match exactly or the setter resolves to nothing.
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._InvRow1Subject,new global::Windows.UI.Xaml.PropertyPath("(Windows.UI.Xaml.Controls:Grid.Row)")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._InvRow1Subject,new global::Windows.UI.Xaml.PropertyPath("(Windows.UI.Xaml.Controls:Grid.Row)")),
 				
 				value: "1"
 				
@@ -84,15 +84,15 @@ c95.Setters.Add(
 		);
 // Row2 goes to grid row 2, between the first inverse row in row 1 and the second inverse row in
 // row 3, so the three rows stack in order 1, 2, 3 without overlap.
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._Row2Subject,new global::Windows.UI.Xaml.PropertyPath("(Windows.UI.Xaml.Controls:Grid.Row)")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._Row2Subject,new global::Windows.UI.Xaml.PropertyPath("(Windows.UI.Xaml.Controls:Grid.Row)")),
 				
 				value: "2"
 				
 								)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._InvRow2Subject,new global::Windows.UI.Xaml.PropertyPath("(Windows.UI.Xaml.Controls:Grid.Row)")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._InvRow2Subject,new global::Windows.UI.Xaml.PropertyPath("(Windows.UI.Xaml.Controls:Grid.Row)")),
 				
 				value: "3"
 				
@@ -100,15 +100,15 @@ c95.Setters.Add(
 		);
 // Inverse rows are made visible here, so portrait shows both inverse rows together with the normal
 // rows.
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._InvRow1Subject,new global::Windows.UI.Xaml.PropertyPath("Visibility")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._InvRow1Subject,new global::Windows.UI.Xaml.PropertyPath("Visibility")),
 				
 				value: "Visible"
 				
 								)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._InvRow2Subject,new global::Windows.UI.Xaml.PropertyPath("Visibility")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._InvRow2Subject,new global::Windows.UI.Xaml.PropertyPath("Visibility")),
 				
 				value: "Visible"
 				
@@ -117,264 +117,264 @@ c95.Setters.Add(
 // Every operator key gets the shared caption size resource. The initial value is resolved
 // statically, and ApplyThemeResourceUpdateValues registers the key so the value can be refreshed
 // when theme resources update. Renaming the key means changing both string arguments together.
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._negateButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._negateButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
 				
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("CalcStandardOperatorCaptionSize", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._piButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._piButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
 				
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("CalcStandardOperatorCaptionSize", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._factorialButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._factorialButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
 				
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("CalcStandardOperatorCaptionSize", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._openParenthesisButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._openParenthesisButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
 				
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("CalcStandardOperatorCaptionSize", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._closeParenthesisButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._closeParenthesisButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
 				
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("CalcStandardOperatorCaptionSize", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._sinButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._sinButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
 				
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("CalcStandardOperatorCaptionSize", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._cosButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._cosButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
 				
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("CalcStandardOperatorCaptionSize", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._tanButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._tanButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
 				
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("CalcStandardOperatorCaptionSize", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._sinhButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._sinhButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
 				
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("CalcStandardOperatorCaptionSize", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._coshButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._coshButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
 				
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("CalcStandardOperatorCaptionSize", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._tanhButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._tanhButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
 				
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("CalcStandardOperatorCaptionSize", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._invsinButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._invsinButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
 				
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("CalcStandardOperatorCaptionSize", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._invcosButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._invcosButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
 				
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("CalcStandardOperatorCaptionSize", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._invtanButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._invtanButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
 				
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("CalcStandardOperatorCaptionSize", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._invsinhButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._invsinhButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
 				
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("CalcStandardOperatorCaptionSize", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._invcoshButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._invcoshButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
 				
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("CalcStandardOperatorCaptionSize", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._invtanhButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._invtanhButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
 				
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("CalcStandardOperatorCaptionSize", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._powerButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._powerButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
 				
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("CalcStandardOperatorCaptionSize", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._powerOf10ButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._powerOf10ButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
 				
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("CalcStandardOperatorCaptionSize", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._logBase10ButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._logBase10ButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
 				
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("CalcStandardOperatorCaptionSize", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._expButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._expButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
 				
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("CalcStandardOperatorCaptionSize", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._modButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._modButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
 				
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("CalcStandardOperatorCaptionSize", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._ySquareRootButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._ySquareRootButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
 				
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("CalcStandardOperatorCaptionSize", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._powerOfEButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._powerOfEButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
 				
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("CalcStandardOperatorCaptionSize", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._logBaseEButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._logBaseEButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
 				
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("CalcStandardOperatorCaptionSize", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._dmsButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._dmsButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
 				
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("CalcStandardOperatorCaptionSize", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._degreesButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._degreesButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
 				
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("CalcStandardOperatorCaptionSize", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._xpower2ButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._xpower2ButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
 				
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("CalcStandardOperatorCaptionSize", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._xpower3ButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._xpower3ButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
 				
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("CalcStandardOperatorCaptionSize", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._squareRootButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._squareRootButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
 				
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("CalcStandardOperatorCaptionSize", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._invertButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._invertButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
 				
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("CalcStandardOperatorCaptionSize", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._clearEntryButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._clearEntryButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
 				
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("CalcStandardOperatorCaptionSize", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._clearButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._clearButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
 				
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("CalcStandardOperatorCaptionSize", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._backSpaceButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._backSpaceButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
 				
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("CalcStandardOperatorCaptionSize", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._divideButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._divideButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
 				
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("CalcStandardOperatorCaptionSize", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._multiplyButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._multiplyButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
 				
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("CalcStandardOperatorCaptionSize", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._minusButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._minusButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
 				
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("CalcStandardOperatorCaptionSize", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._plusButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._plusButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
 				
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("CalcStandardOperatorCaptionSize", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._equalButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._equalButtonSubject,new global::Windows.UI.Xaml.PropertyPath("FontSize")),
 				
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("CalcStandardOperatorCaptionSize", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
 // The number pad takes its button style from the NumericButtonStyle12 resource in portrait; the
 // key must exist, or the resolved value is whatever the resolver returns for a missing key.
-c95.Setters.Add(
-			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)ccb.bxe._NumberPadSubject,new global::Windows.UI.Xaml.PropertyPath("ButtonStyle")),
+state.Setters.Add(
+			new global::Windows.UI.Xaml.Setter( new global::Windows.UI.Xaml.TargetPropertyPath((object)locals.operators._NumberPadSubject,new global::Windows.UI.Xaml.PropertyPath("ButtonStyle")),
 				
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("NumericButtonStyle12", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("NumericButtonStyle12", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
 				// Alias so the storyboard assignment below targets the same VisualState instance.
-				VisualState c=c95;
+				VisualState c=state;
 				// Empty storyboard: it changes nothing visually and is present so Completed fires
 				// after the state change, which notifies the control.
 				Storyboard d= new global::Windows.UI.Xaml.Media.Animation.Storyboard(){
 				};
-				// The handler is cached on ccb.bxl and built only once, so every use shares one
+				// The handler is cached on locals.bxl and built only once, so every use shares one
 				// delegate instance rather than allocating a new lambda.
-				global::Calculator.Skia.Gtk.CalculatorScientificOperators_4fd6f8914c8d0253096a1462e2c17615XamlApplyExtensions.XamlApplyHandler9 h = ccb.bxl;
+				global::Calculator.Skia.Gtk.CalculatorScientificOperators_4fd6f8914c8d0253096a1462e2c17615XamlApplyExtensions.XamlApplyHandler9 h = locals.bxl;
 				if(h == null)
 				{
-					h = ccb.bxl = (Storyboard c96) =>
+					h = locals.bxl = (Storyboard c96) =>
 						{
 							// Holds the control through a weak reference, so the Completed
 							// subscription does not keep the control alive after it is released.
-							var Completed_WideLayout_Completed_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)ccb.bxe).WeakReference;
+							var Completed_WideLayout_Completed_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)locals.operators).WeakReference;
 							// If the control has been collected when Completed fires, Target is
 							// null and the conditional call skips WideLayout_Completed without
 							// throwing.

@@ -216,7 +216,7 @@ namespace CalculatorApp
 			var wideLayout = CreateWideLayoutState();
 			wideLayout.StateTriggers.Add(new global::Windows.UI.Xaml.AdaptiveTrigger { MinWindowWidth = 1024, MinWindowHeight = 900 });
 			var portrait = new global::Windows.UI.Xaml.VisualState { StateTriggers = { new global::Windows.UI.Xaml.AdaptiveTrigger { MinWindowHeight = 1024 } } };
-			global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(portrait, new fp { c95 = portrait, ccb = new InitializeComponent_BuildLocals { bxe = this } }.ccc);
+			global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(portrait, new fp { state = portrait, locals = new InitializeComponent_BuildLocals { operators = this } }.ccc);
 			var defaultLayout = new global::Windows.UI.Xaml.VisualState { StateTriggers = { new global::Windows.UI.Xaml.AdaptiveTrigger() } };
 			InitializeDefaultLayoutState(defaultLayout);
 			global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(root, new[] {
@@ -249,14 +249,14 @@ namespace CalculatorApp
 
 		private sealed partial class fp
 		{
-			public global::Windows.UI.Xaml.VisualState c95;
-			public InitializeComponent_BuildLocals ccb;
+			public global::Windows.UI.Xaml.VisualState state;
+			public InitializeComponent_BuildLocals locals;
 		}
 
 		/// <summary>What the layout states' builders share: the panel and the handler they cache.</summary>
 		private sealed class InitializeComponent_BuildLocals
 		{
-			public CalculatorScientificOperators bxe;
+			public CalculatorScientificOperators operators;
 			public global::Calculator.Skia.Gtk.CalculatorScientificOperators_4fd6f8914c8d0253096a1462e2c17615XamlApplyExtensions.XamlApplyHandler9 bxl;
 		}
 	}

@@ -80,7 +80,7 @@ namespace CalculatorApp
         private sealed partial class gg
         {
             internal Windows.UI.Xaml.NameScope nameScope;
-            internal CalculatorStandardOperators cdj;
+            internal CalculatorStandardOperators operators;
 
             /// <summary>
             /// The parenthesised "(namespace:Type.Property)" form lets PropertyPath target an
@@ -93,13 +93,13 @@ namespace CalculatorApp
 
             /// <summary>
             /// The state is registered and stored right away, so it can be found by name before its
-            /// setters exist. The lambda reads the cdj fields only when it runs, so they must be
+            /// setters exist. The lambda reads the operators fields only when it runs, so they must be
             /// set by then.
             /// </summary>
             internal void BuildPortrait768x1366State(VisualState visualState)
             {
                 nameScope.RegisterName("Portrait768x1366", visualState);
-                cdj.Portrait768x1366 = visualState;
+                operators.Portrait768x1366 = visualState;
                 Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(visualState, () =>
                 {
                     visualState.Name = "Portrait768x1366";
@@ -108,20 +108,20 @@ namespace CalculatorApp
                     // this state drops these setters, and the keys go back to their base values.
                     object[] captionButtons =
                     {
-                        cdj._percentButtonSubject,
-                        cdj._squareRootButtonSubject,
-                        cdj._xpower2ButtonSubject,
-                        cdj._xpower3ButtonSubject,
-                        cdj._invertButtonSubject,
-                        cdj._negateButtonSubject,
-                        cdj._clearEntryButtonSubject,
-                        cdj._clearButtonSubject,
-                        cdj._backSpaceButtonSubject,
-                        cdj._divideButtonSubject,
-                        cdj._multiplyButtonSubject,
-                        cdj._minusButtonSubject,
-                        cdj._plusButtonSubject,
-                        cdj._equalButtonSubject,
+                        operators._percentButtonSubject,
+                        operators._squareRootButtonSubject,
+                        operators._xpower2ButtonSubject,
+                        operators._xpower3ButtonSubject,
+                        operators._invertButtonSubject,
+                        operators._negateButtonSubject,
+                        operators._clearEntryButtonSubject,
+                        operators._clearButtonSubject,
+                        operators._backSpaceButtonSubject,
+                        operators._divideButtonSubject,
+                        operators._multiplyButtonSubject,
+                        operators._minusButtonSubject,
+                        operators._plusButtonSubject,
+                        operators._equalButtonSubject,
                     };
                     foreach (var button in captionButtons)
                     {
@@ -129,79 +129,79 @@ namespace CalculatorApp
                     }
 
                     // The number pad is restyled as one element rather than per digit.
-                    AddSetter(visualState, cdj._NumberPadSubject, "ButtonStyle", StaticResource("NumericButtonStyle18"));
+                    AddSetter(visualState, operators._NumberPadSubject, "ButtonStyle", StaticResource("NumericButtonStyle18"));
                 });
             }
 
             internal void BuildLandscape13InchLaptopState(VisualState visualState)
             {
                 nameScope.RegisterName("Landscape13InchLaptop", visualState);
-                cdj.Landscape13InchLaptop = visualState;
+                operators.Landscape13InchLaptop = visualState;
                 Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(visualState, () =>
                 {
                     visualState.Name = "Landscape13InchLaptop";
 
                     // Column 0 takes a star share and row 0 drops to zero height. This frees the
                     // space beside the number pad that the function grid moves into.
-                    AddSetter(visualState, cdj._C0Subject, "Width", "1*");
-                    AddSetter(visualState, cdj._R0Subject, "Height", "0");
+                    AddSetter(visualState, operators._C0Subject, "Width", "1*");
+                    AddSetter(visualState, operators._R0Subject, "Height", "0");
 
                     // The function grid spans five rows of the outer grid, starting at row 1, so
                     // it sits next to the number pad instead of above it.
-                    AddSetter(visualState, cdj._StandardFunctionsSubject, GridRow, "1");
-                    AddSetter(visualState, cdj._StandardFunctionsSubject, GridColumn, "1");
-                    AddSetter(visualState, cdj._StandardFunctionsSubject, GridRowSpan, "5");
-                    AddSetter(visualState, cdj._StandardFunctionsSubject, GridColumnSpan, "1");
+                    AddSetter(visualState, operators._StandardFunctionsSubject, GridRow, "1");
+                    AddSetter(visualState, operators._StandardFunctionsSubject, GridColumn, "1");
+                    AddSetter(visualState, operators._StandardFunctionsSubject, GridRowSpan, "5");
+                    AddSetter(visualState, operators._StandardFunctionsSubject, GridColumnSpan, "1");
 
                     // Four equal star rows together with three zero-width columns collapse the
                     // function grid into a single column of stacked keys.
-                    AddSetter(visualState, cdj._FnR1Subject, "Height", "1*");
-                    AddSetter(visualState, cdj._FnR2Subject, "Height", "1*");
-                    AddSetter(visualState, cdj._FnR3Subject, "Height", "1*");
-                    AddSetter(visualState, cdj._FnR4Subject, "Height", "1*");
-                    AddSetter(visualState, cdj._FnC1Subject, "Width", "0");
-                    AddSetter(visualState, cdj._FnC2Subject, "Width", "0");
-                    AddSetter(visualState, cdj._FnC3Subject, "Width", "0");
+                    AddSetter(visualState, operators._FnR1Subject, "Height", "1*");
+                    AddSetter(visualState, operators._FnR2Subject, "Height", "1*");
+                    AddSetter(visualState, operators._FnR3Subject, "Height", "1*");
+                    AddSetter(visualState, operators._FnR4Subject, "Height", "1*");
+                    AddSetter(visualState, operators._FnC1Subject, "Width", "0");
+                    AddSetter(visualState, operators._FnC2Subject, "Width", "0");
+                    AddSetter(visualState, operators._FnC3Subject, "Width", "0");
 
                     // These cells are in the outer grid's coordinates, since the keys leave the
                     // collapsed function columns. The negate key lands in row 5, column 2, beside
                     // the number pad.
-                    AddSetter(visualState, cdj._squareRootButtonSubject, GridRow, "1");
-                    AddSetter(visualState, cdj._squareRootButtonSubject, GridColumn, "0");
-                    AddSetter(visualState, cdj._xpower2ButtonSubject, GridRow, "2");
-                    AddSetter(visualState, cdj._xpower2ButtonSubject, GridColumn, "0");
+                    AddSetter(visualState, operators._squareRootButtonSubject, GridRow, "1");
+                    AddSetter(visualState, operators._squareRootButtonSubject, GridColumn, "0");
+                    AddSetter(visualState, operators._xpower2ButtonSubject, GridRow, "2");
+                    AddSetter(visualState, operators._xpower2ButtonSubject, GridColumn, "0");
                     // x³ is only made visible here; its markup row 3 is the row FnR3 opens, and it
                     // takes the large caption below like the other keys.
-                    AddSetter(visualState, cdj._xpower3ButtonSubject, "Visibility", "Visible");
-                    AddSetter(visualState, cdj._invertButtonSubject, GridRow, "4");
-                    AddSetter(visualState, cdj._invertButtonSubject, GridColumn, "0");
-                    AddSetter(visualState, cdj._negateButtonSubject, GridRow, "5");
-                    AddSetter(visualState, cdj._negateButtonSubject, GridColumn, "2");
+                    AddSetter(visualState, operators._xpower3ButtonSubject, "Visibility", "Visible");
+                    AddSetter(visualState, operators._invertButtonSubject, GridRow, "4");
+                    AddSetter(visualState, operators._invertButtonSubject, GridColumn, "0");
+                    AddSetter(visualState, operators._negateButtonSubject, GridRow, "5");
+                    AddSetter(visualState, operators._negateButtonSubject, GridColumn, "2");
 
                     // Same keys as the portrait list, with the larger caption resource.
                     object[] largeCaptionButtons =
                     {
-                        cdj._percentButtonSubject,
-                        cdj._squareRootButtonSubject,
-                        cdj._xpower2ButtonSubject,
-                        cdj._xpower3ButtonSubject,
-                        cdj._invertButtonSubject,
-                        cdj._negateButtonSubject,
-                        cdj._clearEntryButtonSubject,
-                        cdj._clearButtonSubject,
-                        cdj._backSpaceButtonSubject,
-                        cdj._divideButtonSubject,
-                        cdj._multiplyButtonSubject,
-                        cdj._minusButtonSubject,
-                        cdj._plusButtonSubject,
-                        cdj._equalButtonSubject,
+                        operators._percentButtonSubject,
+                        operators._squareRootButtonSubject,
+                        operators._xpower2ButtonSubject,
+                        operators._xpower3ButtonSubject,
+                        operators._invertButtonSubject,
+                        operators._negateButtonSubject,
+                        operators._clearEntryButtonSubject,
+                        operators._clearButtonSubject,
+                        operators._backSpaceButtonSubject,
+                        operators._divideButtonSubject,
+                        operators._multiplyButtonSubject,
+                        operators._minusButtonSubject,
+                        operators._plusButtonSubject,
+                        operators._equalButtonSubject,
                     };
                     foreach (var button in largeCaptionButtons)
                     {
                         AddSetter(visualState, button, "FontSize", StaticResource("CalcStandardOperatorCaptionSizeLarge"));
                     }
 
-                    AddSetter(visualState, cdj._NumberPadSubject, "ButtonStyle", StaticResource("NumericButtonStyle34"));
+                    AddSetter(visualState, operators._NumberPadSubject, "ButtonStyle", StaticResource("NumericButtonStyle34"));
                 });
             }
 

@@ -33,7 +33,7 @@ namespace CalculatorApp
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.TwoWay
 				}
 			);
-			cgo._component_2 = item;
+			calculator._component_2 = item;
 			item.CreationComplete();
 		}
 
@@ -44,11 +44,11 @@ namespace CalculatorApp
 		/// </summary>
 		internal void chn(global::Windows.UI.Xaml.Controls.ComboBox comboBox)
 		{			nameScope.RegisterName("DateCalculationOption", comboBox);
-			cgo.DateCalculationOption = comboBox;
+			calculator.DateCalculationOption = comboBox;
 			global::Uno.UI.Helpers.MarkupHelper.SetXUid(comboBox, "DateCalculationOption");
 			global::Windows.UI.Xaml.Controls.Grid.SetRow(comboBox, 1);
 			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(comboBox, global::Windows.UI.Xaml.Controls.ComboBox.StyleProperty, "DateCalculation_ComboStyle", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-			cgo._component_3 = comboBox;
+			calculator._component_3 = comboBox;
 			comboBox.CreationComplete();
 		}
 		/// <summary>
@@ -57,11 +57,11 @@ namespace CalculatorApp
 		/// </summary>
 		internal void cho(global::Windows.UI.Xaml.Controls.TextBlock label)
 		{			nameScope.RegisterName("Date_FromLabel", label);
-			cgo.Date_FromLabel = label;
+			calculator.Date_FromLabel = label;
 			global::Uno.UI.Helpers.MarkupHelper.SetXUid(label, "Date_FromLabel");
 			global::Windows.UI.Xaml.Controls.Grid.SetRow(label, 1);
 			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(label, global::Windows.UI.Xaml.Controls.TextBlock.ForegroundProperty, "SystemControlPageTextBaseHighBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-			cgo._component_4 = label;
+			calculator._component_4 = label;
 			label.CreationComplete();
 		}
 		/// <summary>
@@ -72,7 +72,7 @@ namespace CalculatorApp
 		internal void chp(global::Windows.UI.Xaml.Controls.CalendarDatePicker picker)
 		{			var handlers = new global::CalculatorApp.DateCalculator.gq();
 			nameScope.RegisterName("DateDiff_FromDate", picker);
-			cgo.DateDiff_FromDate = picker;
+			calculator.DateDiff_FromDate = picker;
 			global::Windows.UI.Xaml.Controls.Grid.SetRow(picker, 2);
 			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(picker, global::Windows.UI.Xaml.Controls.CalendarDatePicker.StyleProperty, "DateCalculation_CalendarPickerStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 			// LabeledBy is a OneTime binding resolved through ApplyFromLabelBinding against the
@@ -92,18 +92,18 @@ namespace CalculatorApp
 			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(picker, global::Windows.UI.Xaml.Controls.CalendarDatePicker.CalendarViewStyleProperty, "DateCalculation_CalendarViewStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 			// Each weak reference is stored before its event is subscribed, so the handler has its
 			// target whenever the event fires.
-			handlers.Closed_CalendarFlyoutClosed_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)cgo).WeakReference;
+			handlers.Closed_CalendarFlyoutClosed_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)calculator).WeakReference;
 			picker.Closed += new global::System.EventHandler<global::System.Object>(handlers.ciu);
-			handlers.DateChanged_FromDate_DateChanged_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)cgo).WeakReference;
+			handlers.DateChanged_FromDate_DateChanged_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)calculator).WeakReference;
 			picker.DateChanged += new global::Windows.Foundation.TypedEventHandler<global::Windows.UI.Xaml.Controls.CalendarDatePicker, global::Windows.UI.Xaml.Controls.CalendarDatePickerDateChangedEventArgs>(handlers.civ);
-			cgo._component_5 = picker;
+			calculator._component_5 = picker;
 			picker.CreationComplete();
 		}
 		internal global::Windows.UI.Xaml.Data.Binding ApplyFromLabelBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 		{
 			// If the context is not a DateCalculator, the lambda yields null and the picker ends
 			// up with no label.
-			return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, cgo, ___ctx => (___ctx as global::CalculatorApp.DateCalculator)?.Date_FromLabel, null);
+			return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, calculator, ___ctx => (___ctx as global::CalculatorApp.DateCalculator)?.Date_FromLabel, null);
 		}
 		/// <summary>
 		/// Row 4 places the "to" label between the "from" picker in row 2 and the "to" picker in
@@ -111,11 +111,11 @@ namespace CalculatorApp
 		/// </summary>
 		internal void chr(global::Windows.UI.Xaml.Controls.TextBlock label)
 		{			nameScope.RegisterName("Date_ToLabel", label);
-			cgo.Date_ToLabel = label;
+			calculator.Date_ToLabel = label;
 			global::Uno.UI.Helpers.MarkupHelper.SetXUid(label, "Date_ToLabel");
 			global::Windows.UI.Xaml.Controls.Grid.SetRow(label, 4);
 			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(label, global::Windows.UI.Xaml.Controls.TextBlock.ForegroundProperty, "SystemControlPageTextBaseHighBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-			cgo._component_6 = label;
+			calculator._component_6 = label;
 			label.CreationComplete();
 		}
 		/// <summary>
@@ -125,7 +125,7 @@ namespace CalculatorApp
 		internal void chs(global::Windows.UI.Xaml.Controls.CalendarDatePicker picker)
 		{			var handlers = new global::CalculatorApp.DateCalculator.gr();
 			nameScope.RegisterName("DateDiff_ToDate", picker);
-			cgo.DateDiff_ToDate = picker;
+			calculator.DateDiff_ToDate = picker;
 			global::Windows.UI.Xaml.Controls.Grid.SetRow(picker, 5);
 			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(picker, global::Windows.UI.Xaml.Controls.CalendarDatePicker.StyleProperty, "DateCalculation_CalendarPickerStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 			// Same as chp: Date_ToLabel is assigned in chr, so chr must run before this binding is
@@ -141,16 +141,16 @@ namespace CalculatorApp
 				)
 			);
 			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(picker, global::Windows.UI.Xaml.Controls.CalendarDatePicker.CalendarViewStyleProperty, "DateCalculation_CalendarViewStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-			handlers.Closed_CalendarFlyoutClosed_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)cgo).WeakReference;
+			handlers.Closed_CalendarFlyoutClosed_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)calculator).WeakReference;
 			picker.Closed += new global::System.EventHandler<global::System.Object>(handlers.ciw);
-			handlers.DateChanged_ToDate_DateChanged_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)cgo).WeakReference;
+			handlers.DateChanged_ToDate_DateChanged_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)calculator).WeakReference;
 			picker.DateChanged += new global::Windows.Foundation.TypedEventHandler<global::Windows.UI.Xaml.Controls.CalendarDatePicker, global::Windows.UI.Xaml.Controls.CalendarDatePickerDateChangedEventArgs>(handlers.cix);
-			cgo._component_7 = picker;
+			calculator._component_7 = picker;
 			picker.CreationComplete();
 		}
 		internal global::Windows.UI.Xaml.Data.Binding ApplyToLabelBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 		{
-			return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, cgo, ___ctx => (___ctx as global::CalculatorApp.DateCalculator)?.Date_ToLabel, null);
+			return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, calculator, ___ctx => (___ctx as global::CalculatorApp.DateCalculator)?.Date_ToLabel, null);
 		}
 		/// <summary>
 		/// The difference caption is not registered in the name scope and has no field on the page.
@@ -160,7 +160,7 @@ namespace CalculatorApp
 		{			global::Uno.UI.Helpers.MarkupHelper.SetXUid(label, "Date_DifferenceLabel");
 			global::Windows.UI.Xaml.Controls.Grid.SetRow(label, 7);
 			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(label, global::Windows.UI.Xaml.Controls.TextBlock.ForegroundProperty, "SystemControlPageTextBaseHighBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-			cgo._component_8 = label;
+			calculator._component_8 = label;
 			label.CreationComplete();
 		}
 		/// <summary>
@@ -169,7 +169,7 @@ namespace CalculatorApp
 		/// </summary>
 		internal void chv(global::Windows.UI.Xaml.Controls.TextBlock label)
 		{			nameScope.RegisterName("DateDiffAllUnitsResultLabel", label);
-			cgo.DateDiffAllUnitsResultLabel = label;
+			calculator.DateDiffAllUnitsResultLabel = label;
 			global::Windows.UI.Xaml.Controls.Grid.SetRow(label, 8);
 			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(label, global::Windows.UI.Xaml.Controls.TextBlock.StyleProperty, "SubtitleTextBlockStyle", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 			global::Windows.UI.Xaml.Automation.AutomationProperties.SetLiveSetting(label, global::Windows.UI.Xaml.Automation.Peers.AutomationLiveSetting.Polite);
@@ -189,7 +189,7 @@ namespace CalculatorApp
 					Path = "StrDateDiffResult"
 				}
 			);
-			cgo._component_9 = label;
+			calculator._component_9 = label;
 			label.CreationComplete();
 		}
 		/// <summary>
@@ -218,7 +218,7 @@ namespace CalculatorApp
 					Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BooleanToVisibilityNegationConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 				}
 			);
-			cgo._component_10 = label;
+			calculator._component_10 = label;
 			label.CreationComplete();
 		}
 		/// <summary>
@@ -228,7 +228,7 @@ namespace CalculatorApp
 		/// </summary>
 		internal void chx(global::Windows.UI.Xaml.Controls.Grid grid)
 		{			nameScope.RegisterName("DateDiffGrid", grid);
-			cgo.DateDiffGrid = grid;
+			calculator.DateDiffGrid = grid;
 			global::Windows.UI.Xaml.Controls.Grid.SetRow(grid, 2);
 			grid.SetBinding(
 				global::Windows.UI.Xaml.UIElement.VisibilityProperty, 

@@ -28,7 +28,7 @@ namespace CalculatorApp
 		/// </summary>
 		internal void ApplyXamlElement(object element, global::Windows.UI.Xaml.NameScope nameScope)
 		{
-			var handlers = xamlHandlers ??= new gp { cgo = this, nameScope = nameScope };
+			var handlers = xamlHandlers ??= new gp { calculator = this, nameScope = nameScope };
 			switch (element)
 			{
 				case global::Windows.UI.Xaml.Controls.ComboBoxItem item:
@@ -146,7 +146,7 @@ namespace CalculatorApp
 
 		private sealed partial class gp
 		{
-			public DateCalculator cgo;
+			public DateCalculator calculator;
 			public global::Windows.UI.Xaml.NameScope nameScope;
 			public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler cgp, cgq;
 
@@ -156,7 +156,7 @@ namespace CalculatorApp
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(item, "Date_DifferenceOption");
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(item, global::Windows.UI.Xaml.Controls.ComboBoxItem.ContentTemplateProperty, "ComboBoxItemContentTemplate", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				item.SetBinding(global::Windows.UI.Xaml.Controls.Primitives.SelectorItem.IsSelectedProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "IsDateDiffMode", Mode = global::Windows.UI.Xaml.Data.BindingMode.TwoWay });
-				cgo._component_1 = item;
+				calculator._component_1 = item;
 				item.CreationComplete();
 			}
 		}

@@ -13,7 +13,7 @@ namespace CalculatorApp
 				internal void eop(global::Windows.UI.Xaml.Controls.ContentPresenter c245)
 				{
 					nameScope.RegisterName("ContentPresenter", c245);
-					enu.ContentPresenter = c245;
+					template.ContentPresenter = c245;
 					c245.SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding{Path = (global::Windows.UI.Xaml.PropertyPath)"HorizontalContentAlignment", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), }
 );
 					c245.SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.FrameworkElement.VerticalAlignmentProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding{Path = (global::Windows.UI.Xaml.PropertyPath)"VerticalContentAlignment", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), }
@@ -36,9 +36,9 @@ namespace CalculatorApp
 				internal void eoq(global::Windows.UI.Xaml.Shapes.Rectangle c246)
 				{
 					nameScope.RegisterName("SelectedPipe", c246);
-					enu.SelectedPipe = c246;
+					template.SelectedPipe = c246;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c246, (global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.Shapes.Shape.FillProperty, (object)"AppControlTransparentAccentColorBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-					enu._component_1 = c246;
+					template._component_1 = c246;
 					#if __WASM__
 					c246.SetXamlOwner(this);
 					#endif
@@ -47,7 +47,7 @@ namespace CalculatorApp
 				internal void eor(global::Windows.UI.Xaml.Controls.Grid c248)
 				{
 					nameScope.RegisterName("Grid", c248);
-					enu.Grid = c248;
+					template.Grid = c248;
 					c248.SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.Controls.Grid.PaddingProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding{Path = (global::Windows.UI.Xaml.PropertyPath)"Padding", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), }
 );
 					c248.SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding{Path = (global::Windows.UI.Xaml.PropertyPath)"Background", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), }
@@ -91,13 +91,13 @@ namespace CalculatorApp
 				internal void eos(global::Windows.UI.Xaml.VisualState c251)
 				{
 					nameScope.RegisterName("Disabled", c251);
-					enu.Disabled = c251;
+					template.Disabled = c251;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c251, () =>
 					{
 						c251.Name = "Disabled";
-						c251.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(enu._SelectedPipeSubject, (global::Windows.UI.Xaml.PropertyPath)"Visibility"), "Collapsed"));
-						c251.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(enu._ContentPresenterSubject, (global::Windows.UI.Xaml.PropertyPath)"Foreground"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("PivotHeaderItemForegroundDisabled", typeof (object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "PivotHeaderItemForegroundDisabled", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, isThemeResourceExtension: true, isHotReloadSupported: false));
-						c251.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(enu._GridSubject, (global::Windows.UI.Xaml.PropertyPath)"Background"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("PivotHeaderItemBackgroundDisabled", typeof (object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "PivotHeaderItemBackgroundDisabled", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, isThemeResourceExtension: true, isHotReloadSupported: false));
+						c251.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(template._SelectedPipeSubject, (global::Windows.UI.Xaml.PropertyPath)"Visibility"), "Collapsed"));
+						c251.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(template._ContentPresenterSubject, (global::Windows.UI.Xaml.PropertyPath)"Foreground"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("PivotHeaderItemForegroundDisabled", typeof (object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "PivotHeaderItemForegroundDisabled", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, isThemeResourceExtension: true, isHotReloadSupported: false));
+						c251.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(template._GridSubject, (global::Windows.UI.Xaml.PropertyPath)"Background"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("PivotHeaderItemBackgroundDisabled", typeof (object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "PivotHeaderItemBackgroundDisabled", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, isThemeResourceExtension: true, isHotReloadSupported: false));
 					}
 					);
 					#if __WASM__
@@ -107,7 +107,7 @@ namespace CalculatorApp
 				internal void eot(global::Windows.UI.Xaml.VisualState c252)
 				{
 					nameScope.RegisterName("Unselected", c252);
-					enu.Unselected = c252;
+					template.Unselected = c252;
 					#if __WASM__
 					c252.SetXamlOwner(this);
 					#endif
@@ -115,12 +115,12 @@ namespace CalculatorApp
 				internal void eou(global::Windows.UI.Xaml.VisualState c253)
 				{
 					nameScope.RegisterName("UnselectedLocked", c253);
-					enu.UnselectedLocked = c253;
+					template.UnselectedLocked = c253;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c253, () =>
 					{
 						c253.Name = "UnselectedLocked";
-						c253.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(enu._SelectedPipeSubject, (global::Windows.UI.Xaml.PropertyPath)"Visibility"), "Collapsed"));
-						c253.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(enu._ContentPresenterSubject, (global::Windows.UI.Xaml.PropertyPath)"(Windows.UI.Xaml:UIElement.Opacity)"), "0"));
+						c253.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(template._SelectedPipeSubject, (global::Windows.UI.Xaml.PropertyPath)"Visibility"), "Collapsed"));
+						c253.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(template._ContentPresenterSubject, (global::Windows.UI.Xaml.PropertyPath)"(Windows.UI.Xaml:UIElement.Opacity)"), "0"));
 						c253.Storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard{Children = {Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Media.Animation.DoubleAnimation{Duration = new global::Windows.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0))}
 , enx ?? (enx = new global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler43(eov)))}
 }
@@ -133,11 +133,11 @@ namespace CalculatorApp
 				internal void eov(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c254)
 				{
 					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c254, "ContentPresenterTranslateTransform");
-					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c254, enu._ContentPresenterTranslateTransformSubject);
+					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c254, template._ContentPresenterTranslateTransformSubject);
 					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c254, "X");
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c254, (global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, (object)"PivotHeaderItemLockedTranslation", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-					enu._component_2 = c254;
-					global::Windows.UI.Xaml.NameScope.SetNameScope(enu._component_2, nameScope);
+					template._component_2 = c254;
+					global::Windows.UI.Xaml.NameScope.SetNameScope(template._component_2, nameScope);
 					#if __WASM__
 					c254.SetXamlOwner(this);
 					#endif
@@ -145,7 +145,7 @@ namespace CalculatorApp
 				internal void eow(global::Windows.UI.Xaml.VisualState c255)
 				{
 					nameScope.RegisterName("Selected", c255);
-					enu.Selected = c255;
+					template.Selected = c255;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c255, () =>
 					{
 						c255.Name = "Selected";
@@ -169,7 +169,7 @@ namespace CalculatorApp
 				internal void eox(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c257)
 				{
 					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c257, "SelectedPipe");
-					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c257, enu._SelectedPipeSubject);
+					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c257, template._SelectedPipeSubject);
 					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c257, "Visibility");
 					#if __WASM__
 					c257.SetXamlOwner(this);
@@ -178,8 +178,8 @@ namespace CalculatorApp
 				internal void eoy(global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c258)
 				{
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c258, (global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, (object)"PivotHeaderItemForegroundSelected", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-					enu._component_3 = c258;
-					global::Windows.UI.Xaml.NameScope.SetNameScope(enu._component_3, nameScope);
+					template._component_3 = c258;
+					global::Windows.UI.Xaml.NameScope.SetNameScope(template._component_3, nameScope);
 					#if __WASM__
 					c258.SetXamlOwner(this);
 					#endif
@@ -187,7 +187,7 @@ namespace CalculatorApp
 				internal void eoz(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c259)
 				{
 					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c259, "ContentPresenter");
-					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c259, enu._ContentPresenterSubject);
+					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c259, template._ContentPresenterSubject);
 					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c259, "Foreground");
 					#if __WASM__
 					c259.SetXamlOwner(this);
@@ -196,8 +196,8 @@ namespace CalculatorApp
 				internal void epa(global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c260)
 				{
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c260, (global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, (object)"PivotHeaderItemBackgroundSelected", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-					enu._component_4 = c260;
-					global::Windows.UI.Xaml.NameScope.SetNameScope(enu._component_4, nameScope);
+					template._component_4 = c260;
+					global::Windows.UI.Xaml.NameScope.SetNameScope(template._component_4, nameScope);
 					#if __WASM__
 					c260.SetXamlOwner(this);
 					#endif
@@ -205,7 +205,7 @@ namespace CalculatorApp
 				internal void epb(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c261)
 				{
 					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c261, "Grid");
-					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c261, enu._GridSubject);
+					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c261, template._GridSubject);
 					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c261, "Background");
 					#if __WASM__
 					c261.SetXamlOwner(this);
@@ -214,13 +214,13 @@ namespace CalculatorApp
 				internal void epc(global::Windows.UI.Xaml.VisualState c262)
 				{
 					nameScope.RegisterName("UnselectedPointerOver", c262);
-					enu.UnselectedPointerOver = c262;
+					template.UnselectedPointerOver = c262;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c262, () =>
 					{
 						c262.Name = "UnselectedPointerOver";
-						c262.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(enu._SelectedPipeSubject, (global::Windows.UI.Xaml.PropertyPath)"Visibility"), "Collapsed"));
-						c262.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(enu._ContentPresenterSubject, (global::Windows.UI.Xaml.PropertyPath)"Foreground"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("PivotHeaderItemForegroundUnselectedPointerOver", typeof (object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "PivotHeaderItemForegroundUnselectedPointerOver", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, isThemeResourceExtension: true, isHotReloadSupported: false));
-						c262.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(enu._GridSubject, (global::Windows.UI.Xaml.PropertyPath)"Background"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("PivotHeaderItemBackgroundUnselectedPointerOver", typeof (object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "PivotHeaderItemBackgroundUnselectedPointerOver", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, isThemeResourceExtension: true, isHotReloadSupported: false));
+						c262.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(template._SelectedPipeSubject, (global::Windows.UI.Xaml.PropertyPath)"Visibility"), "Collapsed"));
+						c262.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(template._ContentPresenterSubject, (global::Windows.UI.Xaml.PropertyPath)"Foreground"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("PivotHeaderItemForegroundUnselectedPointerOver", typeof (object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "PivotHeaderItemForegroundUnselectedPointerOver", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, isThemeResourceExtension: true, isHotReloadSupported: false));
+						c262.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(template._GridSubject, (global::Windows.UI.Xaml.PropertyPath)"Background"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("PivotHeaderItemBackgroundUnselectedPointerOver", typeof (object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "PivotHeaderItemBackgroundUnselectedPointerOver", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, isThemeResourceExtension: true, isHotReloadSupported: false));
 					}
 					);
 					#if __WASM__

@@ -13,7 +13,7 @@ namespace CalculatorApp
             var nameScope = new global::Windows.UI.Xaml.NameScope();
             global::Windows.UI.Xaml.NameScope.SetNameScope(this, nameScope);
             base.IsParsing = true;
-            var __initializer = new ii { nameScope = nameScope, cyc = this };
+            var __initializer = new ii { nameScope = nameScope, converter = this };
             this.Resources["VisibilityNegationConverter"] = new global::CalculatorApp.Common.VisibilityNegationConverter();
             this.Resources["AlwaysSelectedConverter"] = new global::CalculatorApp.Common.AlwaysSelectedCollectionViewConverter();
             this.Resources["ValidSelectedItemConverter"] = new global::CalculatorApp.Common.ValidSelectedItemConverter();

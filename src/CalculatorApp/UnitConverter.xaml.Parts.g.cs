@@ -10,91 +10,91 @@ namespace CalculatorApp
 			internal void dcy(global::Windows.UI.Xaml.VisualState element)
 			{
 				nameScope.RegisterName("Portrait", element);
-				cyc.ConfigurePortraitState(element);
+				converter.ConfigurePortraitState(element);
 			}
 
 			internal void dcz(global::Windows.UI.Xaml.VisualState element)
 			{
 				nameScope.RegisterName("Wide640", element);
-				cyc.ConfigureWide640State(element);
+				converter.ConfigureWide640State(element);
 			}
 
 			internal void dda(global::Windows.UI.Xaml.AdaptiveTrigger element)
 			{
-				cyc.ConfigureMinSizeTrigger(element);
-				cyc._component_23 = element;
+				converter.ConfigureMinSizeTrigger(element);
+				converter._component_23 = element;
 			}
 
 			internal void ddb(global::Windows.UI.Xaml.VisualState element)
 			{
 				nameScope.RegisterName("MinSizeLayout", element);
-				cyc.ConfigureMinSizeLayoutState(element);
+				converter.ConfigureMinSizeLayoutState(element);
 			}
 
 			internal void ddc(global::Windows.UI.Xaml.VisualState element)
 			{
 				nameScope.RegisterName("DefaultLayout", element);
-				cyc.ConfigureDefaultLayoutState(element);
+				converter.ConfigureDefaultLayoutState(element);
 			}
 
 			internal void ddd(global::Windows.UI.Xaml.VisualStateGroup element)
 			{
 				nameScope.RegisterName("Sizing", element);
-				cyc.ConfigureSizingGroup(element);
+				converter.ConfigureSizingGroup(element);
 			}
 
 			internal void dde(global::Windows.UI.Xaml.VisualState element)
 			{
 				nameScope.RegisterName("DefaultTimestamp", element);
-				cyc.ConfigureDefaultTimestampState(element);
+				converter.ConfigureDefaultTimestampState(element);
 			}
 
 			internal void ddf(global::Windows.UI.Xaml.VisualState element)
 			{
 				nameScope.RegisterName("WeekOldTimestamp", element);
-				cyc.ConfigureWeekOldTimestampState(element);
+				converter.ConfigureWeekOldTimestampState(element);
 			}
 
 			internal void ddg(global::Windows.UI.Xaml.VisualStateGroup element)
 			{
 				nameScope.RegisterName("CurrencyTimestampStates", element);
-				cyc.ConfigureCurrencyTimestampStatesGroup(element);
+				converter.ConfigureCurrencyTimestampStatesGroup(element);
 			}
 
 			internal void ddh(global::Windows.UI.Xaml.VisualState element)
 			{
 				nameScope.RegisterName("ChargesMayApplyCurrencyStatus", element);
-				cyc.ConfigureChargesMayApplyCurrencyStatusState(element);
+				converter.ConfigureChargesMayApplyCurrencyStatusState(element);
 			}
 
 			internal void ddi(global::Windows.UI.Xaml.VisualState element)
 			{
 				nameScope.RegisterName("FailedCurrencyStatus", element);
-				cyc.ConfigureFailedCurrencyStatusState(element);
+				converter.ConfigureFailedCurrencyStatusState(element);
 			}
 
 			internal void ddj(global::Windows.UI.Xaml.VisualStateGroup element)
 			{
 				nameScope.RegisterName("CurrencySecondaryStatusStates", element);
-				cyc.ConfigureCurrencySecondaryStatusStatesGroup(element);
+				converter.ConfigureCurrencySecondaryStatusStatesGroup(element);
 			}
 
 			internal void ddk(global::Windows.UI.Xaml.VisualState element)
 			{
 				nameScope.RegisterName("CurrencySymbolLeftState", element);
-				cyc.ConfigureCurrencySymbolLeftState(element);
+				converter.ConfigureCurrencySymbolLeftState(element);
 			}
 
 			internal void ddl(global::Windows.UI.Xaml.VisualState element)
 			{
 				nameScope.RegisterName("CurrencySymbolRightState", element);
-				cyc.ConfigureCurrencySymbolRightState(element);
+				converter.ConfigureCurrencySymbolRightState(element);
 			}
 
 			internal void ddm(global::Windows.UI.Xaml.VisualStateGroup element)
 			{
 				nameScope.RegisterName("CurrencySymbolStates", element);
-				cyc.ConfigureCurrencySymbolStatesGroup(element);
+				converter.ConfigureCurrencySymbolStatesGroup(element);
 			}
 		}
 

@@ -26,131 +26,131 @@ namespace CalculatorApp
 			{
 				var handlers = new UnitConverter.ij();
 				nameScope.RegisterName(@"Value1", value1);
-				cyc.Value1 = value1;
+				converter.Value1 = value1;
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(value1, 1);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(value1, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "ValueMediumStyle", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				handlers.ContextCanceled_OnContextCanceled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)cyc).WeakReference;
+				handlers.ContextCanceled_OnContextCanceled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)converter).WeakReference;
 				value1.ContextCanceled += handlers.ddp;
-				handlers.ContextRequested_OnContextRequested_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)cyc).WeakReference;
+				handlers.ContextRequested_OnContextRequested_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)converter).WeakReference;
 				value1.ContextRequested += handlers.ddq;
 				value1.SetBinding(global::CalculatorApp.Controls.CalculationResult.DisplayValueProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding {Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay}, cyg ?? (cyg = ApplyValue1Binding)));
 				value1.SetBinding(global::Windows.UI.Xaml.FrameworkElement.FlowDirectionProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding {Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime}, cyh ?? (cyh = ApplyValue1FlowDirectionBinding)));
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(value1, global::Windows.UI.Xaml.Controls.Control.FontSizeProperty, "CalcResultFontSizeM", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				value1.SetBinding(global::CalculatorApp.Controls.CalculationResult.IsActiveProperty, new global::Windows.UI.Xaml.Data.Binding(){Path = new global::Windows.UI.Xaml.PropertyPath(@"Value1Active"), Mode = global::Windows.UI.Xaml.Data.BindingMode.TwoWay});
-				handlers.KeyDown_OnValueKeyDown_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)cyc).WeakReference;
+				handlers.KeyDown_OnValueKeyDown_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)converter).WeakReference;
 				value1.KeyDown += handlers.ddr;
-				handlers.ValueSelected_OnValueSelected_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)cyc).WeakReference;
+				handlers.ValueSelected_OnValueSelected_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)converter).WeakReference;
 				value1.ValueSelected += handlers.dds;
-				cyc._component_3 = value1;
+				converter._component_3 = value1;
 				value1.CreationComplete();
 			}
 
 			private global::Windows.UI.Xaml.Data.Binding ApplyValue1Binding(global::Windows.UI.Xaml.Data.Binding ___b)
-				=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, cyc, ___ctx => (___ctx as global::CalculatorApp.UnitConverter)?.Model.Value1, (global::System.Action<object, object>)null, new string[] { "Model.Value1" });
+				=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => (___ctx as global::CalculatorApp.UnitConverter)?.Model.Value1, (global::System.Action<object, object>)null, new string[] { "Model.Value1" });
 			private global::Windows.UI.Xaml.Data.Binding ApplyValue1FlowDirectionBinding(global::Windows.UI.Xaml.Data.Binding ___b)
-				=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, cyc, ___ctx => (___ctx as global::CalculatorApp.UnitConverter)?.LayoutDirection, (string[])null);
+				=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => (___ctx as global::CalculatorApp.UnitConverter)?.LayoutDirection, (string[])null);
 			internal void SetupValue1Container(global::Windows.UI.Xaml.Controls.Grid value1Container)
 			{
 				nameScope.RegisterName(@"Value1Container", value1Container);
-				cyc.Value1Container = value1Container;
+				converter.Value1Container = value1Container;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(value1Container, 1);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(value1Container, 1);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(value1Container, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "ValueContainerStyle", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				value1Container.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding{Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"BooleanToVisibilityNegationConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)}, cyi ?? (cyi = ApplyValue1ContainerVisibilityBinding)));
-				cyc._component_4 = value1Container;
+				converter._component_4 = value1Container;
 				value1Container.CreationComplete();
 			}
 
 			private global::Windows.UI.Xaml.Data.Binding ApplyValue1ContainerVisibilityBinding(global::Windows.UI.Xaml.Data.Binding ___b)
-				=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, cyc, ___ctx => (___ctx as global::CalculatorApp.UnitConverter)?.Model.IsCurrencyLoadingVisible, (global::System.Action<object, object>)null, new string[] { "Model.IsCurrencyLoadingVisible" });
+				=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => (___ctx as global::CalculatorApp.UnitConverter)?.Model.IsCurrencyLoadingVisible, (global::System.Action<object, object>)null, new string[] { "Model.IsCurrencyLoadingVisible" });
 			internal void SetupUnits1(global::Windows.UI.Xaml.Controls.ComboBox units1)
 			{
 				var handlers = new UnitConverter.ik();
 				nameScope.RegisterName(@"Units1", units1);
-				cyc.Units1 = units1;
+				converter.Units1 = units1;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(units1, 2);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(units1, 1);
 				units1.SetBinding(global::Windows.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding {Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime}, cyj ?? (cyj = ApplyUnits1AlignmentBinding)));
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(units1, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "ComboStyle", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				handlers.DropDownClosed_UpdateDropDownState_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)cyc).WeakReference;
+				handlers.DropDownClosed_UpdateDropDownState_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)converter).WeakReference;
 				units1.DropDownClosed += handlers.ddt;
-				handlers.DropDownOpened_UpdateDropDownState_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)cyc).WeakReference;
+				handlers.DropDownOpened_UpdateDropDownState_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)converter).WeakReference;
 				units1.DropDownOpened += handlers.ddu;
 				units1.SetBinding(global::Windows.UI.Xaml.FrameworkElement.FlowDirectionProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding {Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime}, cyk ?? (cyk = ApplyUnits1FlowDirectionBinding)));
 				units1.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, new global::Windows.UI.Xaml.Data.Binding(){Path = new global::Windows.UI.Xaml.PropertyPath(@"IsDropDownEnabled")});
-				handlers.IsEnabledChanged_Units1_IsEnabledChanged_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)cyc).WeakReference;
+				handlers.IsEnabledChanged_Units1_IsEnabledChanged_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)converter).WeakReference;
 				units1.IsEnabledChanged += handlers.ddv;
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(units1, global::Windows.UI.Xaml.Controls.ItemsControl.ItemTemplateProperty, "UnitTemplate", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				units1.SetBinding(global::Windows.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty, new global::Windows.UI.Xaml.Data.Binding {Path = new global::Windows.UI.Xaml.PropertyPath(@"Units")});
 				units1.SetBinding(global::Windows.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty, new global::Windows.UI.Xaml.Data.Binding{Path = new global::Windows.UI.Xaml.PropertyPath(@"Unit1"), Mode = global::Windows.UI.Xaml.Data.BindingMode.TwoWay});
 				units1.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding{Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"BooleanToVisibilityNegationConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)}, cyl ?? (cyl = ApplyUnits1VisibilityBinding)));
-				cyc._component_5 = units1;
+				converter._component_5 = units1;
 				units1.CreationComplete();
 			}
 
 			private global::Windows.UI.Xaml.Data.Binding ApplyUnits1AlignmentBinding(global::Windows.UI.Xaml.Data.Binding ___b)
-				=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, cyc, ___ctx => (___ctx as global::CalculatorApp.UnitConverter)?.FlowDirectionHorizontalAlignment, (string[])null);
+				=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => (___ctx as global::CalculatorApp.UnitConverter)?.FlowDirectionHorizontalAlignment, (string[])null);
 			private global::Windows.UI.Xaml.Data.Binding ApplyUnits1FlowDirectionBinding(global::Windows.UI.Xaml.Data.Binding ___b)
-				=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, cyc, ___ctx => (___ctx as global::CalculatorApp.UnitConverter)?.LayoutDirection, (string[])null);
+				=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => (___ctx as global::CalculatorApp.UnitConverter)?.LayoutDirection, (string[])null);
 			private global::Windows.UI.Xaml.Data.Binding ApplyUnits1VisibilityBinding(global::Windows.UI.Xaml.Data.Binding ___b)
-				=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, cyc, ___ctx => (___ctx as global::CalculatorApp.UnitConverter)?.Model.IsCurrencyLoadingVisible, (global::System.Action<object, object>)null, new string[] { "Model.IsCurrencyLoadingVisible" });
+				=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => (___ctx as global::CalculatorApp.UnitConverter)?.Model.IsCurrencyLoadingVisible, (global::System.Action<object, object>)null, new string[] { "Model.IsCurrencyLoadingVisible" });
 			internal void SetupCurrencySymbol2Block(global::Windows.UI.Xaml.Controls.TextBlock currencySymbol2Block)
 			{
 				nameScope.RegisterName(@"CurrencySymbol2Block", currencySymbol2Block);
-				cyc.CurrencySymbol2Block = currencySymbol2Block;
+				converter.CurrencySymbol2Block = currencySymbol2Block;
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(currencySymbol2Block, 0);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(currencySymbol2Block, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "CurrencySymbolMediumStyle", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				currencySymbol2Block.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding {Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay}, cym ?? (cym = ApplyCurrencySymbol2TextBinding)));
 				currencySymbol2Block.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding {Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay}, cyn ?? (cyn = ApplyCurrencySymbol2VisibilityBinding)));
-				cyc._component_6 = currencySymbol2Block;
+				converter._component_6 = currencySymbol2Block;
 				currencySymbol2Block.CreationComplete();
 			}
 
 			private global::Windows.UI.Xaml.Data.Binding ApplyCurrencySymbol2TextBinding(global::Windows.UI.Xaml.Data.Binding ___b)
-				=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, cyc, ___ctx => (___ctx as global::CalculatorApp.UnitConverter)?.Model.CurrencySymbol2, (global::System.Action<object, object>)null, new string[] { "Model.CurrencySymbol2" });
+				=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => (___ctx as global::CalculatorApp.UnitConverter)?.Model.CurrencySymbol2, (global::System.Action<object, object>)null, new string[] { "Model.CurrencySymbol2" });
 			private global::Windows.UI.Xaml.Data.Binding ApplyCurrencySymbol2VisibilityBinding(global::Windows.UI.Xaml.Data.Binding ___b)
-				=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, cyc, ___ctx => (___ctx as global::CalculatorApp.UnitConverter)?.Model.CurrencySymbolVisibility, (global::System.Action<object, object>)null, new string[] { "Model.CurrencySymbolVisibility" });
+				=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => (___ctx as global::CalculatorApp.UnitConverter)?.Model.CurrencySymbolVisibility, (global::System.Action<object, object>)null, new string[] { "Model.CurrencySymbolVisibility" });
 			internal void SetupValue2(global::CalculatorApp.Controls.CalculationResult value2)
 			{
 				var handlers = new UnitConverter.il();
 				nameScope.RegisterName(@"Value2", value2);
-				cyc.Value2 = value2;
+				converter.Value2 = value2;
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(value2, 1);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(value2, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "ValueMediumStyle", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				handlers.ContextCanceled_OnContextCanceled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)cyc).WeakReference;
+				handlers.ContextCanceled_OnContextCanceled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)converter).WeakReference;
 				value2.ContextCanceled += handlers.ddw;
-				handlers.ContextRequested_OnContextRequested_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)cyc).WeakReference;
+				handlers.ContextRequested_OnContextRequested_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)converter).WeakReference;
 				value2.ContextRequested += handlers.ddx;
 				value2.SetBinding(global::CalculatorApp.Controls.CalculationResult.DisplayValueProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding {Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay}, cyo ?? (cyo = ApplyValue2Binding)));
 				value2.SetBinding(global::Windows.UI.Xaml.FrameworkElement.FlowDirectionProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding {Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime}, cyp ?? (cyp = ApplyValue2FlowDirectionBinding)));
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(value2, global::Windows.UI.Xaml.Controls.Control.FontSizeProperty, "CalcResultFontSizeM", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				value2.SetBinding(global::CalculatorApp.Controls.CalculationResult.IsActiveProperty, new global::Windows.UI.Xaml.Data.Binding(){Path = new global::Windows.UI.Xaml.PropertyPath(@"Value2Active"), Mode = global::Windows.UI.Xaml.Data.BindingMode.TwoWay});
-				handlers.KeyDown_OnValueKeyDown_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)cyc).WeakReference;
+				handlers.KeyDown_OnValueKeyDown_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)converter).WeakReference;
 				value2.KeyDown += handlers.ddy;
-				handlers.ValueSelected_OnValueSelected_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)cyc).WeakReference;
+				handlers.ValueSelected_OnValueSelected_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)converter).WeakReference;
 				value2.ValueSelected += handlers.ddz;
-				cyc._component_7 = value2;
+				converter._component_7 = value2;
 				value2.CreationComplete();
 			}
 
 			private global::Windows.UI.Xaml.Data.Binding ApplyValue2Binding(global::Windows.UI.Xaml.Data.Binding ___b)
-				=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, cyc, ___ctx => (___ctx as global::CalculatorApp.UnitConverter)?.Model.Value2, (global::System.Action<object, object>)null, new string[] { "Model.Value2" });
+				=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => (___ctx as global::CalculatorApp.UnitConverter)?.Model.Value2, (global::System.Action<object, object>)null, new string[] { "Model.Value2" });
 			private global::Windows.UI.Xaml.Data.Binding ApplyValue2FlowDirectionBinding(global::Windows.UI.Xaml.Data.Binding ___b)
-				=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, cyc, ___ctx => (___ctx as global::CalculatorApp.UnitConverter)?.LayoutDirection, (string[])null);
+				=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => (___ctx as global::CalculatorApp.UnitConverter)?.LayoutDirection, (string[])null);
 			internal void SetupValue2Container(global::Windows.UI.Xaml.Controls.Grid value2Container)
 			{
 				nameScope.RegisterName(@"Value2Container", value2Container);
-				cyc.Value2Container = value2Container;
+				converter.Value2Container = value2Container;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(value2Container, 3);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(value2Container, 1);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(value2Container, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "ValueContainerStyle", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				value2Container.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding{Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"BooleanToVisibilityNegationConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)}, cyq ?? (cyq = ApplyValue2ContainerVisibilityBinding)));
-				cyc._component_8 = value2Container;
+				converter._component_8 = value2Container;
 				value2Container.CreationComplete();
 			}
 
 			private global::Windows.UI.Xaml.Data.Binding ApplyValue2ContainerVisibilityBinding(global::Windows.UI.Xaml.Data.Binding ___b)
-				=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, cyc, ___ctx => (___ctx as global::CalculatorApp.UnitConverter)?.Model.IsCurrencyLoadingVisible, (global::System.Action<object, object>)null, new string[] { "Model.IsCurrencyLoadingVisible" });
+				=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => (___ctx as global::CalculatorApp.UnitConverter)?.Model.IsCurrencyLoadingVisible, (global::System.Action<object, object>)null, new string[] { "Model.IsCurrencyLoadingVisible" });
 		}
 	}
 }
