@@ -25,7 +25,7 @@ namespace CalculatorApp
 			/// only then completes creation. The style is applied before the bindings, so both are
 			/// in place before CreationComplete runs.
 			/// </summary>
-			internal void BuildBit62(global::CalculatorApp.Controls.FlipButtons bit62)
+			internal void ApplyBit62(global::CalculatorApp.Controls.FlipButtons bit62)
 			{
 				// Each button gets its own handler object, because each object keeps only one pair
 				// of weak references and one pair of callbacks.
@@ -41,18 +41,18 @@ namespace CalculatorApp
 				// name ("62" for Bit62). The converter gets the whole BinaryDisplayValue, so this
 				// parameter is the only thing that tells one button's accessible name from
 				// another's.
-				bit62.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "62", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, akv ?? (akv = Bit62NameBinding)));
+				bit62.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "62", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit62NameHandler ?? (bit62NameHandler = Bit62NameBinding)));
 				// The Checked handler holds a weak reference, not owner itself, so the subscription
 				// on bit62 does not keep owner alive by itself. The weak reference must be set
 				// before the handler is attached, or an early Checked event would find no target.
 				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.owner).WeakReference;
-				bit62.Checked += handlers.axu;
+				bit62.Checked += handlers.Checked_OnBitToggled;
 				// IsEnabled is one-way from Model.IsQwordEnabled, so this button turns off
 				// whenever 64-bit word size is not active. No value flows back from the button to
 				// the model.
-				bit62.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, akw ?? (akw = Bit62IsEnabledBinding)));
+				bit62.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit62IsEnabledHandler ?? (bit62IsEnabledHandler = Bit62IsEnabledBinding)));
 				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.owner).WeakReference;
-				bit62.Unchecked += handlers.axv;
+				bit62.Unchecked += handlers.Unchecked_OnBitToggled;
 				// The component is stored before CreationComplete, so the button is reachable
 				// through owner by the time creation finishes.
 				this.owner._component_17 = bit62;
@@ -88,7 +88,7 @@ namespace CalculatorApp
 					"Model.IsQwordEnabled");
 			}
 
-			internal void BuildBit61(global::CalculatorApp.Controls.FlipButtons bit61)
+			internal void ApplyBit61(global::CalculatorApp.Controls.FlipButtons bit61)
 			{
 				global::CalculatorApp.CalculatorProgrammerBitFlipPanel.bx handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.bx();
 				nameScope.RegisterName("Bit61", bit61);
@@ -99,15 +99,15 @@ namespace CalculatorApp
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(bit61, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				// The "61" here must match Bit61. A copied block that keeps the old number gives a
 				// wrong accessible name while still looking right on screen.
-				bit61.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "61", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, akx ?? (akx = Bit61NameBinding)));
+				bit61.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "61", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit61NameHandler ?? (bit61NameHandler = Bit61NameBinding)));
 				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.owner).WeakReference;
-				bit61.Checked += handlers.axw;
-				bit61.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aky ?? (aky = Bit61IsEnabledBinding)));
+				bit61.Checked += handlers.Checked_OnBitToggled;
+				bit61.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit61IsEnabledHandler ?? (bit61IsEnabledHandler = Bit61IsEnabledBinding)));
 				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.owner).WeakReference;
-				// Checked and Unchecked use separate callbacks, axw and axx, each with its own
+				// Checked and Unchecked use separate callbacks, Checked_OnBitToggled and Unchecked_OnBitToggled, each with its own
 				// weak reference to owner. Both directions of the toggle are reported back to the
 				// panel.
-				bit61.Unchecked += handlers.axx;
+				bit61.Unchecked += handlers.Unchecked_OnBitToggled;
 				this.owner._component_18 = bit61;
 				((global::Windows.UI.Xaml.IFrameworkElement)bit61).CreationComplete();
 			}
@@ -132,7 +132,7 @@ namespace CalculatorApp
 					"Model.IsQwordEnabled");
 			}
 
-			internal void BuildBit60(global::CalculatorApp.Controls.FlipButtons bit60)
+			internal void ApplyBit60(global::CalculatorApp.Controls.FlipButtons bit60)
 			{
 				global::CalculatorApp.CalculatorProgrammerBitFlipPanel.bz handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.bz();
 				nameScope.RegisterName("Bit60", bit60);
@@ -140,12 +140,12 @@ namespace CalculatorApp
 				// Bit60 takes column 4, and the next column, 5, stays empty before Bit59.
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(bit60, 4);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(bit60, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				bit60.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "60", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, akz ?? (akz = Bit60NameBinding)));
+				bit60.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "60", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit60NameHandler ?? (bit60NameHandler = Bit60NameBinding)));
 				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.owner).WeakReference;
-				bit60.Checked += handlers.axy;
-				bit60.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ala ?? (ala = Bit60IsEnabledBinding)));
+				bit60.Checked += handlers.Checked_OnBitToggled;
+				bit60.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit60IsEnabledHandler ?? (bit60IsEnabledHandler = Bit60IsEnabledBinding)));
 				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.owner).WeakReference;
-				bit60.Unchecked += handlers.axz;
+				bit60.Unchecked += handlers.Unchecked_OnBitToggled;
 				this.owner._component_19 = bit60;
 				((global::Windows.UI.Xaml.IFrameworkElement)bit60).CreationComplete();
 			}
@@ -170,7 +170,7 @@ namespace CalculatorApp
 					"Model.IsQwordEnabled");
 			}
 
-			internal void BuildBit59(global::CalculatorApp.Controls.FlipButtons bit59)
+			internal void ApplyBit59(global::CalculatorApp.Controls.FlipButtons bit59)
 			{
 				global::CalculatorApp.CalculatorProgrammerBitFlipPanel.ca handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.ca();
 				nameScope.RegisterName("Bit59", bit59);
@@ -181,12 +181,12 @@ namespace CalculatorApp
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(bit59, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				// Like the other buttons, this one binds its name one-way through the shared
 				// BitFlipAutomationNameConverter, with "59" as its index.
-				bit59.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "59", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, alb ?? (alb = Bit59NameBinding)));
+				bit59.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "59", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit59NameHandler ?? (bit59NameHandler = Bit59NameBinding)));
 				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.owner).WeakReference;
-				bit59.Checked += handlers.aya;
-				bit59.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, alc ?? (alc = Bit59IsEnabledBinding)));
+				bit59.Checked += handlers.Checked_OnBitToggled;
+				bit59.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit59IsEnabledHandler ?? (bit59IsEnabledHandler = Bit59IsEnabledBinding)));
 				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.owner).WeakReference;
-				bit59.Unchecked += handlers.ayb;
+				bit59.Unchecked += handlers.Unchecked_OnBitToggled;
 				this.owner._component_20 = bit59;
 				((global::Windows.UI.Xaml.IFrameworkElement)bit59).CreationComplete();
 			}
@@ -211,7 +211,7 @@ namespace CalculatorApp
 					"Model.IsQwordEnabled");
 			}
 
-			internal void BuildBit58(global::CalculatorApp.Controls.FlipButtons bit58)
+			internal void ApplyBit58(global::CalculatorApp.Controls.FlipButtons bit58)
 			{
 				global::CalculatorApp.CalculatorProgrammerBitFlipPanel.cb handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.cb();
 				nameScope.RegisterName("Bit58", bit58);
@@ -219,14 +219,14 @@ namespace CalculatorApp
 				// Bit58 goes in column 7.
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(bit58, 7);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(bit58, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				bit58.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "58", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ald ?? (ald = Bit58NameBinding)));
+				bit58.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "58", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit58NameHandler ?? (bit58NameHandler = Bit58NameBinding)));
 				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.owner).WeakReference;
-				bit58.Checked += handlers.ayc;
-				bit58.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ale ?? (ale = Bit58IsEnabledBinding)));
+				bit58.Checked += handlers.Checked_OnBitToggled;
+				bit58.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit58IsEnabledHandler ?? (bit58IsEnabledHandler = Bit58IsEnabledBinding)));
 				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.owner).WeakReference;
 				// Unchecked must be attached along with Checked, or clearing this bit would not be
 				// reported back to the panel.
-				bit58.Unchecked += handlers.ayd;
+				bit58.Unchecked += handlers.Unchecked_OnBitToggled;
 				this.owner._component_21 = bit58;
 				((global::Windows.UI.Xaml.IFrameworkElement)bit58).CreationComplete();
 			}
@@ -251,7 +251,7 @@ namespace CalculatorApp
 					"Model.IsQwordEnabled");
 			}
 
-			internal void BuildBit57(global::CalculatorApp.Controls.FlipButtons bit57)
+			internal void ApplyBit57(global::CalculatorApp.Controls.FlipButtons bit57)
 			{
 				global::CalculatorApp.CalculatorProgrammerBitFlipPanel.cc handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.cc();
 				nameScope.RegisterName("Bit57", bit57);
@@ -259,12 +259,12 @@ namespace CalculatorApp
 				// Bit57 goes in column 8, the last column used in this group.
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(bit57, 8);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(bit57, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				bit57.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "57", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, alf ?? (alf = Bit57NameBinding)));
+				bit57.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "57", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit57NameHandler ?? (bit57NameHandler = Bit57NameBinding)));
 				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.owner).WeakReference;
-				bit57.Checked += handlers.aye;
-				bit57.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, alg ?? (alg = Bit57IsEnabledBinding)));
+				bit57.Checked += handlers.Checked_OnBitToggled;
+				bit57.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit57IsEnabledHandler ?? (bit57IsEnabledHandler = Bit57IsEnabledBinding)));
 				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.owner).WeakReference;
-				bit57.Unchecked += handlers.ayf;
+				bit57.Unchecked += handlers.Unchecked_OnBitToggled;
 				this.owner._component_22 = bit57;
 				((global::Windows.UI.Xaml.IFrameworkElement)bit57).CreationComplete();
 			}

@@ -64,8 +64,8 @@ namespace CalculatorApp
 			/// Each binding handler field is filled the first time its binding is applied and
 			/// reused afterwards, so the lambda is built at most once per builder.
 			/// </summary>
-			public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bindingHandler0;
-			public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bindingHandler1;
+			public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bit63NameHandler;
+			public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bit63IsEnabledHandler;
 			public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bindingHandler2;
 			public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bindingHandler3;
 			public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bindingHandler4;
@@ -403,7 +403,7 @@ namespace CalculatorApp
 			{
 				// One handler holder is made per button, so the checked and unchecked delegates
 				// for this button share the same weak owner references.
-				var handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.bv();
+				var handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.Bit63ToggleHandlers();
 				nameScope.RegisterName("Bit63", button);
 				owner.Bit63=button;
 				// Column 1 is the first button column of the group whose label, Label60, sits in
@@ -415,7 +415,7 @@ namespace CalculatorApp
 				// converter receives the whole binary value and the bit index, so the name can
 				// change whenever the value changes.
 				button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter=(global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter="63", Mode=global::Windows.UI.Xaml.Data.BindingMode.OneWay}
-					, bindingHandler0 ?? (bindingHandler0 = (___b) => {
+					, bit63NameHandler ?? (bit63NameHandler = (___b) => {
 						// The x:Bind accessor returns null when the context is not this panel
 						// type. The path string given with it is what lets the binding track
 						// changes to Model and to BinaryDisplayValue.
@@ -427,19 +427,19 @@ namespace CalculatorApp
 				// subscription on the button does not keep the panel alive through the handler
 				// holder.
 				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.owner).WeakReference;
-				// Checking and unchecking go through two separate delegates, axs and axt, and each
+				// Checking and unchecking go through two separate delegates, Checked_OnBitToggled and Unchecked_OnBitToggled, and each
 				// reads its own weak reference. Both must be set before the matching event can
 				// fire, or the handler has no owner.
-				button.Checked+=handlers.axs;
+				button.Checked+=handlers.Checked_OnBitToggled;
 				// IsEnabled uses a one-way binding whose value comes from the shared aql provider.
-				// It is assigned once and cached in bindingHandler1.
+				// It is assigned once and cached in bit63IsEnabledHandler.
 				button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode=global::Windows.UI.Xaml.Data.BindingMode.OneWay}
-					, bindingHandler1 ?? (bindingHandler1 = Bit63IsEnabledBinding)
+					, bit63IsEnabledHandler ?? (bit63IsEnabledHandler = Bit63IsEnabledBinding)
 				));
 				// The unchecked reference is set from the same owner as the checked one, so both
 				// directions of the toggle reach the same panel.
 				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.owner).WeakReference;
-				button.Unchecked+=handlers.axt;
+				button.Unchecked+=handlers.Unchecked_OnBitToggled;
 				// Slot 16 follows the sixteen label slots, so the first button comes after every
 				// label in the component order.
 				owner._component_16 = button;

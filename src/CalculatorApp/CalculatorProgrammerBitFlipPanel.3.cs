@@ -51,7 +51,7 @@ namespace CalculatorApp
 			/// default row 0, next to bit 48 in column 19. From bit 47 on, the buttons move to row
 			/// 2 starting at column 1.
 			/// </summary>
-			internal void BuildBit49(global::CalculatorApp.Controls.FlipButtons c59)
+			internal void ApplyBit49(global::CalculatorApp.Controls.FlipButtons c59)
 			{
 				// The name is registered before any binding is attached, so anything that looks up
 				// "Bit49" by name during setup already finds this instance.
@@ -67,11 +67,11 @@ namespace CalculatorApp
 					Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_),
 					ConverterParameter = "49",
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
-				}, alv ?? (alv = ApplyBit49NameBinding)));
+				}, bit49NameHandler ?? (bit49NameHandler = Bit49NameBinding)));
 				// Each button gets its own handler holder type. Its Checked and Unchecked handlers
 				// both route to the panel's OnBitToggled, so checking and unchecking both report
 				// the flip.
-				var @__that = new __Class_1();
+				var @__that = new Bit49ToggleHandlers();
 				// Only a weak reference to the panel is stored, so the event subscription on the
 				// button does not by itself keep the panel alive. Once the panel is collected, the
 				// toggle has nothing to report to.
@@ -82,7 +82,7 @@ namespace CalculatorApp
 					// There is no converter, so IsEnabled takes Model.IsQwordEnabled directly. A
 					// false value disables this button along with the other upper bits shown here.
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
-				}, alw ?? (alw = ApplyBit49IsEnabledBinding)));
+				}, bit49IsEnabledHandler ?? (bit49IsEnabledHandler = Bit49IsEnabledBinding)));
 				// The Unchecked reference is set only after the IsEnabled binding, but before the
 				// handler is attached. Attaching first would let an early Unchecked event run
 				// without a target.
@@ -97,15 +97,15 @@ namespace CalculatorApp
 			}
 
 			/// <summary>
-			/// The binding provider is created once and cached in alv by the caller through ??=.
+			/// The binding provider is created once and cached in bit49NameHandler by the caller through ??=.
 			/// Later builds reuse the same delegate.
 			/// </summary>
-			internal global::Windows.UI.Xaml.Data.Binding ApplyBit49NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding Bit49NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.BinaryDisplayValue : null, null, new string[] { "Model.BinaryDisplayValue" });
 			}
 
-			internal global::Windows.UI.Xaml.Data.Binding ApplyBit49IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding Bit49IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.IsQwordEnabled : null, null, new string[] { "Model.IsQwordEnabled" });
 			}
@@ -114,7 +114,7 @@ namespace CalculatorApp
 			/// Builds bit 48 the same way as bit 49, in row 0, column 19. This is the last column
 			/// used in the first row shown.
 			/// </summary>
-			internal void BuildBit48(global::CalculatorApp.Controls.FlipButtons c60)
+			internal void ApplyBit48(global::CalculatorApp.Controls.FlipButtons c60)
 			{
 				nameScope.RegisterName("Bit48", c60);
 				owner.Bit48 = c60;
@@ -126,14 +126,14 @@ namespace CalculatorApp
 					Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_),
 					ConverterParameter = "48",
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
-				}, alx ?? (alx = ApplyBit48NameBinding)));
-				var @__that = new __Class_2();
+				}, bit48NameHandler ?? (bit48NameHandler = Bit48NameBinding)));
+				var @__that = new Bit48ToggleHandlers();
 				__that.Checked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
 				c60.Checked += @__that.Checked_OnBitToggled;
 				(c60 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
 				{
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
-				}, aly ?? (aly = ApplyBit48IsEnabledBinding)));
+				}, bit48IsEnabledHandler ?? (bit48IsEnabledHandler = Bit48IsEnabledBinding)));
 				__that.Unchecked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
 				c60.Unchecked += __that.Unchecked_OnBitToggled;
 				// _component_31 holds bit 48.
@@ -141,12 +141,12 @@ namespace CalculatorApp
 				c60.CreationComplete();
 			}
 
-			internal global::Windows.UI.Xaml.Data.Binding ApplyBit48NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding Bit48NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.BinaryDisplayValue : null, null, new string[] { "Model.BinaryDisplayValue" });
 			}
 
-			internal global::Windows.UI.Xaml.Data.Binding ApplyBit48IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding Bit48IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.IsQwordEnabled : null, null, new string[] { "Model.IsQwordEnabled" });
 			}
@@ -155,7 +155,7 @@ namespace CalculatorApp
 			/// Builds bit 47. It starts row 2 at column 1, so bits 47 to 44 fill columns 1 to 4
 			/// from left to right, with the higher bit on the left.
 			/// </summary>
-			internal void BuildBit47(global::CalculatorApp.Controls.FlipButtons c61)
+			internal void ApplyBit47(global::CalculatorApp.Controls.FlipButtons c61)
 			{
 				nameScope.RegisterName("Bit47", c61);
 				owner.Bit47 = c61;
@@ -168,14 +168,14 @@ namespace CalculatorApp
 					Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_),
 					ConverterParameter = "47",
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
-				}, alz ?? (alz = ApplyBit47NameBinding)));
-				var @__that = new __Class_3();
+				}, bit47NameHandler ?? (bit47NameHandler = Bit47NameBinding)));
+				var @__that = new Bit47ToggleHandlers();
 				__that.Checked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
 				c61.Checked += @__that.Checked_OnBitToggled;
 				(c61 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
 				{
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
-				}, ama ?? (ama = ApplyBit47IsEnabledBinding)));
+				}, bit47IsEnabledHandler ?? (bit47IsEnabledHandler = Bit47IsEnabledBinding)));
 				__that.Unchecked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
 				c61.Unchecked += __that.Unchecked_OnBitToggled;
 				// _component_32 holds bit 47.
@@ -183,12 +183,12 @@ namespace CalculatorApp
 				c61.CreationComplete();
 			}
 
-			internal global::Windows.UI.Xaml.Data.Binding ApplyBit47NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding Bit47NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.BinaryDisplayValue : null, null, new string[] { "Model.BinaryDisplayValue" });
 			}
 
-			internal global::Windows.UI.Xaml.Data.Binding ApplyBit47IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding Bit47IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.IsQwordEnabled : null, null, new string[] { "Model.IsQwordEnabled" });
 			}
@@ -196,7 +196,7 @@ namespace CalculatorApp
 			/// <summary>
 			/// Builds bit 46 in row 2, column 2.
 			/// </summary>
-			internal void BuildBit46(global::CalculatorApp.Controls.FlipButtons c62)
+			internal void ApplyBit46(global::CalculatorApp.Controls.FlipButtons c62)
 			{
 				nameScope.RegisterName("Bit46", c62);
 				owner.Bit46 = c62;
@@ -209,14 +209,14 @@ namespace CalculatorApp
 					Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_),
 					ConverterParameter = "46",
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
-				}, amb ?? (amb = ApplyBit46NameBinding)));
-				var @__that = new __Class_4();
+				}, bit46NameHandler ?? (bit46NameHandler = Bit46NameBinding)));
+				var @__that = new Bit46ToggleHandlers();
 				__that.Checked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
 				c62.Checked += @__that.Checked_OnBitToggled;
 				(c62 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
 				{
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
-				}, amc ?? (amc = ApplyBit46IsEnabledBinding)));
+				}, bit46IsEnabledHandler ?? (bit46IsEnabledHandler = Bit46IsEnabledBinding)));
 				__that.Unchecked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
 				c62.Unchecked += __that.Unchecked_OnBitToggled;
 				// _component_33 holds bit 46.
@@ -224,12 +224,12 @@ namespace CalculatorApp
 				c62.CreationComplete();
 			}
 
-			internal global::Windows.UI.Xaml.Data.Binding ApplyBit46NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding Bit46NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.BinaryDisplayValue : null, null, new string[] { "Model.BinaryDisplayValue" });
 			}
 
-			internal global::Windows.UI.Xaml.Data.Binding ApplyBit46IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding Bit46IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.IsQwordEnabled : null, null, new string[] { "Model.IsQwordEnabled" });
 			}
@@ -237,7 +237,7 @@ namespace CalculatorApp
 			/// <summary>
 			/// Builds bit 45 in row 2, column 3.
 			/// </summary>
-			internal void BuildBit45(global::CalculatorApp.Controls.FlipButtons c63)
+			internal void ApplyBit45(global::CalculatorApp.Controls.FlipButtons c63)
 			{
 				nameScope.RegisterName("Bit45", c63);
 				owner.Bit45 = c63;
@@ -250,14 +250,14 @@ namespace CalculatorApp
 					Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_),
 					ConverterParameter = "45",
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
-				}, amd ?? (amd = ApplyBit45NameBinding)));
-				var @__that = new __Class_5();
+				}, bit45NameHandler ?? (bit45NameHandler = Bit45NameBinding)));
+				var @__that = new Bit45ToggleHandlers();
 				__that.Checked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
 				c63.Checked += @__that.Checked_OnBitToggled;
 				(c63 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
 				{
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
-				}, ame ?? (ame = ApplyBit45IsEnabledBinding)));
+				}, bit45IsEnabledHandler ?? (bit45IsEnabledHandler = Bit45IsEnabledBinding)));
 				__that.Unchecked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
 				c63.Unchecked += __that.Unchecked_OnBitToggled;
 				// _component_34 holds bit 45.
@@ -265,12 +265,12 @@ namespace CalculatorApp
 				c63.CreationComplete();
 			}
 
-			internal global::Windows.UI.Xaml.Data.Binding ApplyBit45NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding Bit45NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.BinaryDisplayValue : null, null, new string[] { "Model.BinaryDisplayValue" });
 			}
 
-			internal global::Windows.UI.Xaml.Data.Binding ApplyBit45IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding Bit45IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.IsQwordEnabled : null, null, new string[] { "Model.IsQwordEnabled" });
 			}
@@ -279,7 +279,7 @@ namespace CalculatorApp
 			/// Builds bit 44 in row 2, column 4. The column is always the bit's distance below 48,
 			/// for example 48 - 44 = 4.
 			/// </summary>
-			internal void BuildBit44(global::CalculatorApp.Controls.FlipButtons c64)
+			internal void ApplyBit44(global::CalculatorApp.Controls.FlipButtons c64)
 			{
 				nameScope.RegisterName("Bit44", c64);
 				owner.Bit44 = c64;
@@ -292,14 +292,14 @@ namespace CalculatorApp
 					Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_),
 					ConverterParameter = "44",
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
-				}, amf ?? (amf = ApplyBit44NameBinding)));
-				var @__that = new __Class_6();
+				}, bit44NameHandler ?? (bit44NameHandler = Bit44NameBinding)));
+				var @__that = new Bit44ToggleHandlers();
 				__that.Checked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
 				c64.Checked += @__that.Checked_OnBitToggled;
 				(c64 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
 				{
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
-				}, amg ?? (amg = ApplyBit44IsEnabledBinding)));
+				}, bit44IsEnabledHandler ?? (bit44IsEnabledHandler = Bit44IsEnabledBinding)));
 				__that.Unchecked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
 				c64.Unchecked += __that.Unchecked_OnBitToggled;
 				// _component_35 holds bit 44.
@@ -311,7 +311,7 @@ namespace CalculatorApp
 			/// Like every name binding here, this one depends only on Model.BinaryDisplayValue.
 			/// Which bit is described comes from the converter parameter, not from this provider.
 			/// </summary>
-			internal global::Windows.UI.Xaml.Data.Binding ApplyBit44NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding Bit44NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.BinaryDisplayValue : null, null, new string[] { "Model.BinaryDisplayValue" });
 			}
@@ -320,7 +320,7 @@ namespace CalculatorApp
 			/// Like every enabled binding here, this one depends only on Model.IsQwordEnabled, so
 			/// all six buttons are turned on or off together.
 			/// </summary>
-			internal global::Windows.UI.Xaml.Data.Binding ApplyBit44IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding Bit44IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.IsQwordEnabled : null, null, new string[] { "Model.IsQwordEnabled" });
 			}

@@ -19,9 +19,9 @@ namespace CalculatorApp
 			/// it repeat the same steps for bits 36 down to 32, changing only the name, the column,
 			/// the converter parameter, the handler holder and the component field.
 			/// </summary>
-			internal void SetupBindings_Bit37(global::CalculatorApp.Controls.FlipButtons c)
+			internal void ApplyBit37(global::CalculatorApp.Controls.FlipButtons c)
 			{
-				var c2 = new cx();
+				var c2 = new Bit37ToggleHandlers();
 				nameScope.RegisterName("Bit37", c);
 				owner.Bit37 = c;
 				// Bits 37 to 32 all share row 2. The columns are 13, 14, 16, 17, 18 and 19, so
@@ -41,12 +41,12 @@ namespace CalculatorApp
 					Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_),
 					ConverterParameter = "37",
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
-				}, amt ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bindings0_)));
+				}, bit37NameHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit37NameBinding)));
 				// The handler holder keeps a weak reference to the panel rather than the panel
 				// itself, so the subscription on the button does not keep the panel alive once
 				// nothing else refers to it.
 				c2.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c.Checked += c2.azs;
+				c.Checked += c2.Checked_OnBitToggled;
 				// IsEnabled is bound one way to Model.IsQwordEnabled with no converter, so the
 				// button can be used only while that flag is true. This binding is set between the
 				// Checked and Unchecked subscriptions; both events are wired before
@@ -54,11 +54,11 @@ namespace CalculatorApp
 				c.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
 				{
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
-				}, amu ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bindings1_)));
+				}, bit37IsEnabledHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit37IsEnabledBinding)));
 				// Unchecked uses the same holder as Checked, so both directions of the toggle
 				// reach the panel through one weak reference.
 				c2.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c.Unchecked += c2.azt;
+				c.Unchecked += c2.Unchecked_OnBitToggled;
 
 				// The button is also stored in a numbered component field besides Bit37. The
 				// numbers run from _component_42 for bit 37 to _component_47 for bit 32, so they
@@ -75,7 +75,7 @@ namespace CalculatorApp
 			/// "Model.BinaryDisplayValue" is the path the binding listens to for changes, so it
 			/// must stay in line with the lambda.
 			/// </summary>
-			internal global::Windows.UI.Xaml.Data.Binding Bindings0_(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
+			internal global::Windows.UI.Xaml.Data.Binding Bit37NameBinding(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
 			{
 				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, owner, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, new string[] { "Model.BinaryDisplayValue" });
 			}
@@ -84,16 +84,16 @@ namespace CalculatorApp
 			/// getter, a context of any other type yields null, and the string path must name the
 			/// same property that the lambda reads.
 			/// </summary>
-			internal global::Windows.UI.Xaml.Data.Binding Bindings1_(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
+			internal global::Windows.UI.Xaml.Data.Binding Bit37IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
 			{
 				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, owner, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, new string[] { "Model.IsQwordEnabled" });
 			}
 			/// <summary>
 			/// Same wiring as Bit37, here for bit 36 at column 14.
 			/// </summary>
-			internal void SetupBindings_Bit36(global::CalculatorApp.Controls.FlipButtons c)
+			internal void ApplyBit36(global::CalculatorApp.Controls.FlipButtons c)
 			{
-				var c2 = new cy();
+				var c2 = new Bit36ToggleHandlers();
 				nameScope.RegisterName("Bit36", c);
 				owner.Bit36 = c;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(c, 2);
@@ -104,34 +104,34 @@ namespace CalculatorApp
 					Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_),
 					ConverterParameter = "36",
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
-				}, amv ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bindings2_)));
+				}, bit36NameHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit36NameBinding)));
 				c2.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c.Checked += c2.azu;
+				c.Checked += c2.Checked_OnBitToggled;
 				c.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
 				{
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
-				}, amw ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bindings3_)));
+				}, bit36IsEnabledHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit36IsEnabledBinding)));
 				c2.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c.Unchecked += c2.azv;
+				c.Unchecked += c2.Unchecked_OnBitToggled;
 
 				owner._component_43 = c;
 
 				c.CreationComplete();
 			}
-			internal global::Windows.UI.Xaml.Data.Binding Bindings2_(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
+			internal global::Windows.UI.Xaml.Data.Binding Bit36NameBinding(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
 			{
 				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, owner, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, new string[] { "Model.BinaryDisplayValue" });
 			}
-			internal global::Windows.UI.Xaml.Data.Binding Bindings3_(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
+			internal global::Windows.UI.Xaml.Data.Binding Bit36IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
 			{
 				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, owner, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, new string[] { "Model.IsQwordEnabled" });
 			}
 			/// <summary>
 			/// Same wiring for bit 35. It sits at column 16, one past the gap left at column 15.
 			/// </summary>
-			internal void SetupBindings_Bit35(global::CalculatorApp.Controls.FlipButtons c)
+			internal void ApplyBit35(global::CalculatorApp.Controls.FlipButtons c)
 			{
-				var c2 = new cz();
+				var c2 = new Bit35ToggleHandlers();
 				nameScope.RegisterName("Bit35", c);
 				owner.Bit35 = c;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(c, 2);
@@ -142,34 +142,34 @@ namespace CalculatorApp
 					Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_),
 					ConverterParameter = "35",
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
-				}, amx ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bindings4_)));
+				}, bit35NameHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit35NameBinding)));
 				c2.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c.Checked += c2.azw;
+				c.Checked += c2.Checked_OnBitToggled;
 				c.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
 				{
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
-				}, amy ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bindings5_)));
+				}, bit35IsEnabledHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit35IsEnabledBinding)));
 				c2.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c.Unchecked += c2.azx;
+				c.Unchecked += c2.Unchecked_OnBitToggled;
 
 				owner._component_44 = c;
 
 				c.CreationComplete();
 			}
-			internal global::Windows.UI.Xaml.Data.Binding Bindings4_(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
+			internal global::Windows.UI.Xaml.Data.Binding Bit35NameBinding(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
 			{
 				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, owner, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, new string[] { "Model.BinaryDisplayValue" });
 			}
-			internal global::Windows.UI.Xaml.Data.Binding Bindings5_(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
+			internal global::Windows.UI.Xaml.Data.Binding Bit35IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
 			{
 				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, owner, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, new string[] { "Model.IsQwordEnabled" });
 			}
 			/// <summary>
 			/// Same wiring for bit 34 at column 17.
 			/// </summary>
-			internal void SetupBindings_Bit34(global::CalculatorApp.Controls.FlipButtons c)
+			internal void ApplyBit34(global::CalculatorApp.Controls.FlipButtons c)
 			{
-				var c2 = new da();
+				var c2 = new Bit34ToggleHandlers();
 				nameScope.RegisterName("Bit34", c);
 				owner.Bit34 = c;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(c, 2);
@@ -180,34 +180,34 @@ namespace CalculatorApp
 					Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_),
 					ConverterParameter = "34",
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
-				}, amz ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bindings6_)));
+				}, bit34NameHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit34NameBinding)));
 				c2.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c.Checked += c2.azy;
+				c.Checked += c2.Checked_OnBitToggled;
 				c.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
 				{
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
-				}, ana ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bindings7_)));
+				}, bit34IsEnabledHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit34IsEnabledBinding)));
 				c2.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c.Unchecked += c2.azz;
+				c.Unchecked += c2.Unchecked_OnBitToggled;
 
 				owner._component_45 = c;
 
 				c.CreationComplete();
 			}
-			internal global::Windows.UI.Xaml.Data.Binding Bindings6_(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
+			internal global::Windows.UI.Xaml.Data.Binding Bit34NameBinding(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
 			{
 				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, owner, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, new string[] { "Model.BinaryDisplayValue" });
 			}
-			internal global::Windows.UI.Xaml.Data.Binding Bindings7_(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
+			internal global::Windows.UI.Xaml.Data.Binding Bit34IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
 			{
 				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, owner, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, new string[] { "Model.IsQwordEnabled" });
 			}
 			/// <summary>
 			/// Same wiring for bit 33 at column 18.
 			/// </summary>
-			internal void SetupBindings_Bit33(global::CalculatorApp.Controls.FlipButtons c)
+			internal void ApplyBit33(global::CalculatorApp.Controls.FlipButtons c)
 			{
-				var c2 = new db();
+				var c2 = new Bit33ToggleHandlers();
 				nameScope.RegisterName("Bit33", c);
 				owner.Bit33 = c;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(c, 2);
@@ -218,25 +218,25 @@ namespace CalculatorApp
 					Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_),
 					ConverterParameter = "33",
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
-				}, anb ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bindings8_)));
+				}, bit33NameHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit33NameBinding)));
 				c2.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c.Checked += c2.baa;
+				c.Checked += c2.Checked_OnBitToggled;
 				c.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
 				{
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
-				}, anc ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bindings9_)));
+				}, bit33IsEnabledHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit33IsEnabledBinding)));
 				c2.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c.Unchecked += c2.bab;
+				c.Unchecked += c2.Unchecked_OnBitToggled;
 
 				owner._component_46 = c;
 
 				c.CreationComplete();
 			}
-			internal global::Windows.UI.Xaml.Data.Binding Bindings8_(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
+			internal global::Windows.UI.Xaml.Data.Binding Bit33NameBinding(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
 			{
 				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, owner, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, new string[] { "Model.BinaryDisplayValue" });
 			}
-			internal global::Windows.UI.Xaml.Data.Binding Bindings9_(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
+			internal global::Windows.UI.Xaml.Data.Binding Bit33IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
 			{
 				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, owner, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, new string[] { "Model.IsQwordEnabled" });
 			}
@@ -244,9 +244,9 @@ namespace CalculatorApp
 			/// Same wiring for bit 32 at column 19. This is the lowest bit in this group and the
 			/// rightmost column used.
 			/// </summary>
-			internal void SetupBindings_Bit32(global::CalculatorApp.Controls.FlipButtons c)
+			internal void ApplyBit32(global::CalculatorApp.Controls.FlipButtons c)
 			{
-				var c2 = new dc();
+				var c2 = new Bit32ToggleHandlers();
 				nameScope.RegisterName("Bit32", c);
 				owner.Bit32 = c;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(c, 2);
@@ -257,25 +257,25 @@ namespace CalculatorApp
 					Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_),
 					ConverterParameter = "32",
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
-				}, ane ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bindings10_)));
+				}, bit32NameHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit32NameBinding)));
 				c2.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c.Checked += c2.bac;
+				c.Checked += c2.Checked_OnBitToggled;
 				c.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
 				{
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
-				}, anf ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bindings11_)));
+				}, bit32IsEnabledHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit32IsEnabledBinding)));
 				c2.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c.Unchecked += c2.bad;
+				c.Unchecked += c2.Unchecked_OnBitToggled;
 
 				owner._component_47 = c;
 
 				c.CreationComplete();
 			}
-			internal global::Windows.UI.Xaml.Data.Binding Bindings10_(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
+			internal global::Windows.UI.Xaml.Data.Binding Bit32NameBinding(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
 			{
 				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, owner, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, new string[] { "Model.BinaryDisplayValue" });
 			}
-			internal global::Windows.UI.Xaml.Data.Binding Bindings11_(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
+			internal global::Windows.UI.Xaml.Data.Binding Bit32IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___error_protecting_binding_creation)
 			{
 				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___error_protecting_binding_creation, owner, ___ctx => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsQwordEnabled, null, new string[] { "Model.IsQwordEnabled" });
 			}

@@ -9,9 +9,9 @@ namespace CalculatorApp
 			/// and differ only in the bit number, the grid column, the cached delegate fields, the
 			/// handler type and the _component_ slot.
 			/// </summary>
-			internal void aub(global::CalculatorApp.Controls.FlipButtons c77)
+			internal void ApplyBit31(global::CalculatorApp.Controls.FlipButtons c77)
 			{
-				var handlers = new dd();
+				var handlers = new Bit31ToggleHandlers();
 				// The name is registered before the field is assigned, so lookups by name and by
 				// field refer to the same button.
 				nameScope.RegisterName("Bit31", c77);
@@ -33,30 +33,30 @@ namespace CalculatorApp
 				nameBinding.Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay;
 				// The apply delegate is created once and cached in the field, so later runs of
 				// this method reuse the same instance instead of allocating a new one.
-				if (ang == null)
+				if (bit31NameHandler == null)
 				{
-					ang = Apply31;
+					bit31NameHandler = Bit31NameBinding;
 				}
-				c77.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(nameBinding, ang));
+				c77.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(nameBinding, bit31NameHandler));
 				// The handler holds the panel only through a weak reference, so subscribing to the
 				// button's events does not keep the panel alive. The same reference is given to
 				// the Unchecked handler below.
 				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				// Checked and Unchecked are wired to separate handler members. Both must be set so
 				// the panel hears a toggle in either direction.
-				c77.Checked += handlers.bae;
+				c77.Checked += handlers.Checked_OnBitToggled;
 
 				var enabledBinding = new global::Windows.UI.Xaml.Data.Binding();
 				// The enabled binding has no converter; IsDwordEnabled is used as the value
 				// directly.
 				enabledBinding.Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay;
-				if (anh == null)
+				if (bit31IsEnabledHandler == null)
 				{
-					anh = Apply32;
+					bit31IsEnabledHandler = Bit31IsEnabledBinding;
 				}
-				c77.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, anh));
+				c77.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, bit31IsEnabledHandler));
 				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c77.Unchecked += handlers.baf;
+				c77.Unchecked += handlers.Unchecked_OnBitToggled;
 
 				// The button is also kept in this slot. Each of the six buttons uses its own
 				// _component_ number, 48 to 53.
@@ -64,7 +64,7 @@ namespace CalculatorApp
 				// Called last, after the style, bindings and handlers are all in place.
 				c77.CreationComplete();
 			}
-			internal global::Windows.UI.Xaml.Data.Binding Apply31(global::Windows.UI.Xaml.Data.Binding binding)
+			internal global::Windows.UI.Xaml.Data.Binding Bit31NameBinding(global::Windows.UI.Xaml.Data.Binding binding)
 			{
 				// Produces the accessible name source. If the source is not a
 				// CalculatorProgrammerBitFlipPanel, the lambda yields null rather than throwing.
@@ -85,7 +85,7 @@ namespace CalculatorApp
 			/// enabled or disabled together. When the source is not the panel, the lambda returns
 			/// null instead of a bool.
 			/// </summary>
-			internal global::Windows.UI.Xaml.Data.Binding Apply32(global::Windows.UI.Xaml.Data.Binding binding)
+			internal global::Windows.UI.Xaml.Data.Binding Bit31IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding binding)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, owner, source =>
 				{
@@ -100,9 +100,9 @@ namespace CalculatorApp
 			/// <summary>
 			/// Sets up Bit30 in column 2, with the same steps as the Bit31 method.
 			/// </summary>
-			internal void aue(global::CalculatorApp.Controls.FlipButtons c78)
+			internal void ApplyBit30(global::CalculatorApp.Controls.FlipButtons c78)
 			{
-				var handlers = new de();
+				var handlers = new Bit30ToggleHandlers();
 				nameScope.RegisterName("Bit30", c78);
 				owner.Bit30 = c78;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(c78, 4);
@@ -115,33 +115,33 @@ namespace CalculatorApp
 				nameBinding.ConverterParameter = "30";
 				nameBinding.Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay;
 				// Cached once, like the Bit31 delegates.
-				if (ani == null)
+				if (bit30NameHandler == null)
 				{
-					ani = Apply33;
+					bit30NameHandler = Bit30NameBinding;
 				}
-				c78.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(nameBinding, ani));
+				c78.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(nameBinding, bit30NameHandler));
 				// Weak reference, so the handler does not keep the panel alive.
 				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c78.Checked += handlers.bag;
+				c78.Checked += handlers.Checked_OnBitToggled;
 
 				var enabledBinding = new global::Windows.UI.Xaml.Data.Binding();
 				enabledBinding.Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay;
-				if (anj == null)
+				if (bit30IsEnabledHandler == null)
 				{
-					anj = Apply34;
+					bit30IsEnabledHandler = Bit30IsEnabledBinding;
 				}
-				c78.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, anj));
+				c78.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, bit30IsEnabledHandler));
 				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c78.Unchecked += handlers.bah;
+				c78.Unchecked += handlers.Unchecked_OnBitToggled;
 
 				owner._component_49 = c78;
 				c78.CreationComplete();
 			}
 			/// <summary>
-			/// Same source as Apply31: BinaryDisplayValue, or null when the source is not the
+			/// Same source as Bit31NameBinding: BinaryDisplayValue, or null when the source is not the
 			/// panel.
 			/// </summary>
-			internal global::Windows.UI.Xaml.Data.Binding Apply33(global::Windows.UI.Xaml.Data.Binding binding)
+			internal global::Windows.UI.Xaml.Data.Binding Bit30NameBinding(global::Windows.UI.Xaml.Data.Binding binding)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, owner, source =>
 				{
@@ -154,9 +154,9 @@ namespace CalculatorApp
 				}, null, new[] { "Model.BinaryDisplayValue" });
 			}
 			/// <summary>
-			/// Same enabled source as Apply32: IsDwordEnabled.
+			/// Same enabled source as Bit31IsEnabledBinding: IsDwordEnabled.
 			/// </summary>
-			internal global::Windows.UI.Xaml.Data.Binding Apply34(global::Windows.UI.Xaml.Data.Binding binding)
+			internal global::Windows.UI.Xaml.Data.Binding Bit30IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding binding)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, owner, source =>
 				{
@@ -171,9 +171,9 @@ namespace CalculatorApp
 			/// <summary>
 			/// Sets up Bit29 in column 3.
 			/// </summary>
-			internal void auh(global::CalculatorApp.Controls.FlipButtons c79)
+			internal void ApplyBit29(global::CalculatorApp.Controls.FlipButtons c79)
 			{
-				var handlers = new df();
+				var handlers = new Bit29ToggleHandlers();
 				nameScope.RegisterName("Bit29", c79);
 				owner.Bit29 = c79;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(c79, 4);
@@ -185,29 +185,29 @@ namespace CalculatorApp
 				// Must stay equal to the bit in the name Bit29.
 				nameBinding.ConverterParameter = "29";
 				nameBinding.Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay;
-				if (ank == null)
+				if (bit29NameHandler == null)
 				{
-					ank = Apply35;
+					bit29NameHandler = Bit29NameBinding;
 				}
-				c79.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(nameBinding, ank));
+				c79.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(nameBinding, bit29NameHandler));
 				// Weak reference, so the handler does not keep the panel alive.
 				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c79.Checked += handlers.bai;
+				c79.Checked += handlers.Checked_OnBitToggled;
 
 				var enabledBinding = new global::Windows.UI.Xaml.Data.Binding();
 				enabledBinding.Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay;
-				if (anl == null)
+				if (bit29IsEnabledHandler == null)
 				{
-					anl = Apply36;
+					bit29IsEnabledHandler = Bit29IsEnabledBinding;
 				}
-				c79.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, anl));
+				c79.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, bit29IsEnabledHandler));
 				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c79.Unchecked += handlers.baj;
+				c79.Unchecked += handlers.Unchecked_OnBitToggled;
 
 				owner._component_50 = c79;
 				c79.CreationComplete();
 			}
-			internal global::Windows.UI.Xaml.Data.Binding Apply35(global::Windows.UI.Xaml.Data.Binding binding)
+			internal global::Windows.UI.Xaml.Data.Binding Bit29NameBinding(global::Windows.UI.Xaml.Data.Binding binding)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, owner, source =>
 				{
@@ -219,7 +219,7 @@ namespace CalculatorApp
 					return panel.Model.BinaryDisplayValue;
 				}, null, new[] { "Model.BinaryDisplayValue" });
 			}
-			internal global::Windows.UI.Xaml.Data.Binding Apply36(global::Windows.UI.Xaml.Data.Binding binding)
+			internal global::Windows.UI.Xaml.Data.Binding Bit29IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding binding)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, owner, source =>
 				{
@@ -234,9 +234,9 @@ namespace CalculatorApp
 			/// <summary>
 			/// Sets up Bit28 in column 4, the last column before the empty column 5.
 			/// </summary>
-			internal void auk(global::CalculatorApp.Controls.FlipButtons c80)
+			internal void ApplyBit28(global::CalculatorApp.Controls.FlipButtons c80)
 			{
-				var handlers = new dg();
+				var handlers = new Bit28ToggleHandlers();
 				nameScope.RegisterName("Bit28", c80);
 				owner.Bit28 = c80;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(c80, 4);
@@ -248,29 +248,29 @@ namespace CalculatorApp
 				// Must stay equal to the bit in the name Bit28.
 				nameBinding.ConverterParameter = "28";
 				nameBinding.Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay;
-				if (anm == null)
+				if (bit28NameHandler == null)
 				{
-					anm = Apply37;
+					bit28NameHandler = Bit28NameBinding;
 				}
-				c80.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(nameBinding, anm));
+				c80.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(nameBinding, bit28NameHandler));
 				// Weak reference, so the handler does not keep the panel alive.
 				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c80.Checked += handlers.bak;
+				c80.Checked += handlers.Checked_OnBitToggled;
 
 				var enabledBinding = new global::Windows.UI.Xaml.Data.Binding();
 				enabledBinding.Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay;
-				if (ann == null)
+				if (bit28IsEnabledHandler == null)
 				{
-					ann = Apply38;
+					bit28IsEnabledHandler = Bit28IsEnabledBinding;
 				}
-				c80.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, ann));
+				c80.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, bit28IsEnabledHandler));
 				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c80.Unchecked += handlers.bal;
+				c80.Unchecked += handlers.Unchecked_OnBitToggled;
 
 				owner._component_51 = c80;
 				c80.CreationComplete();
 			}
-			internal global::Windows.UI.Xaml.Data.Binding Apply37(global::Windows.UI.Xaml.Data.Binding binding)
+			internal global::Windows.UI.Xaml.Data.Binding Bit28NameBinding(global::Windows.UI.Xaml.Data.Binding binding)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, owner, source =>
 				{
@@ -282,7 +282,7 @@ namespace CalculatorApp
 					return panel.Model.BinaryDisplayValue;
 				}, null, new[] { "Model.BinaryDisplayValue" });
 			}
-			internal global::Windows.UI.Xaml.Data.Binding Apply38(global::Windows.UI.Xaml.Data.Binding binding)
+			internal global::Windows.UI.Xaml.Data.Binding Bit28IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding binding)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, owner, source =>
 				{
@@ -297,9 +297,9 @@ namespace CalculatorApp
 			/// <summary>
 			/// Sets up Bit27. It is placed in column 6, skipping column 5.
 			/// </summary>
-			internal void aun(global::CalculatorApp.Controls.FlipButtons c81)
+			internal void ApplyBit27(global::CalculatorApp.Controls.FlipButtons c81)
 			{
-				var handlers = new dh();
+				var handlers = new Bit27ToggleHandlers();
 				nameScope.RegisterName("Bit27", c81);
 				owner.Bit27 = c81;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(c81, 4);
@@ -311,29 +311,29 @@ namespace CalculatorApp
 				// Must stay equal to the bit in the name Bit27.
 				nameBinding.ConverterParameter = "27";
 				nameBinding.Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay;
-				if (ano == null)
+				if (bit27NameHandler == null)
 				{
-					ano = Apply39;
+					bit27NameHandler = Bit27NameBinding;
 				}
-				c81.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(nameBinding, ano));
+				c81.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(nameBinding, bit27NameHandler));
 				// Weak reference, so the handler does not keep the panel alive.
 				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c81.Checked += handlers.bam;
+				c81.Checked += handlers.Checked_OnBitToggled;
 
 				var enabledBinding = new global::Windows.UI.Xaml.Data.Binding();
 				enabledBinding.Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay;
-				if (anp == null)
+				if (bit27IsEnabledHandler == null)
 				{
-					anp = Apply40;
+					bit27IsEnabledHandler = Bit27IsEnabledBinding;
 				}
-				c81.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, anp));
+				c81.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, bit27IsEnabledHandler));
 				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c81.Unchecked += handlers.ban;
+				c81.Unchecked += handlers.Unchecked_OnBitToggled;
 
 				owner._component_52 = c81;
 				c81.CreationComplete();
 			}
-			internal global::Windows.UI.Xaml.Data.Binding Apply39(global::Windows.UI.Xaml.Data.Binding binding)
+			internal global::Windows.UI.Xaml.Data.Binding Bit27NameBinding(global::Windows.UI.Xaml.Data.Binding binding)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, owner, source =>
 				{
@@ -345,7 +345,7 @@ namespace CalculatorApp
 					return panel.Model.BinaryDisplayValue;
 				}, null, new[] { "Model.BinaryDisplayValue" });
 			}
-			internal global::Windows.UI.Xaml.Data.Binding Apply40(global::Windows.UI.Xaml.Data.Binding binding)
+			internal global::Windows.UI.Xaml.Data.Binding Bit27IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding binding)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, owner, source =>
 				{
@@ -360,9 +360,9 @@ namespace CalculatorApp
 			/// <summary>
 			/// Sets up Bit26 in column 7, the last button in this row.
 			/// </summary>
-			internal void auq(global::CalculatorApp.Controls.FlipButtons c82)
+			internal void ApplyBit26(global::CalculatorApp.Controls.FlipButtons c82)
 			{
-				var handlers = new di();
+				var handlers = new Bit26ToggleHandlers();
 				nameScope.RegisterName("Bit26", c82);
 				owner.Bit26 = c82;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(c82, 4);
@@ -374,29 +374,29 @@ namespace CalculatorApp
 				// Must stay equal to the bit in the name Bit26.
 				nameBinding.ConverterParameter = "26";
 				nameBinding.Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay;
-				if (anq == null)
+				if (bit26NameHandler == null)
 				{
-					anq = Apply41;
+					bit26NameHandler = Bit26NameBinding;
 				}
-				c82.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(nameBinding, anq));
+				c82.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(nameBinding, bit26NameHandler));
 				// Weak reference, so the handler does not keep the panel alive.
 				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c82.Checked += handlers.bao;
+				c82.Checked += handlers.Checked_OnBitToggled;
 
 				var enabledBinding = new global::Windows.UI.Xaml.Data.Binding();
 				enabledBinding.Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay;
-				if (anr == null)
+				if (bit26IsEnabledHandler == null)
 				{
-					anr = Apply42;
+					bit26IsEnabledHandler = Bit26IsEnabledBinding;
 				}
-				c82.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, anr));
+				c82.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, bit26IsEnabledHandler));
 				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c82.Unchecked += handlers.bap;
+				c82.Unchecked += handlers.Unchecked_OnBitToggled;
 
 				owner._component_53 = c82;
 				c82.CreationComplete();
 			}
-			internal global::Windows.UI.Xaml.Data.Binding Apply41(global::Windows.UI.Xaml.Data.Binding binding)
+			internal global::Windows.UI.Xaml.Data.Binding Bit26NameBinding(global::Windows.UI.Xaml.Data.Binding binding)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, owner, source =>
 				{
@@ -412,7 +412,7 @@ namespace CalculatorApp
 			/// Like the other enabled sources, this reads IsDwordEnabled, so Bit26 is enabled
 			/// together with bits 27 to 31.
 			/// </summary>
-			internal global::Windows.UI.Xaml.Data.Binding Apply42(global::Windows.UI.Xaml.Data.Binding binding)
+			internal global::Windows.UI.Xaml.Data.Binding Bit26IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding binding)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, owner, source =>
 				{

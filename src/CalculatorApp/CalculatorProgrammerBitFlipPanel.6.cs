@@ -23,9 +23,9 @@ namespace CalculatorApp
         CalculatorApp.Controls.FlipButtons _component_72;
         private sealed partial class bu
         {
-            internal void awd(CalculatorApp.Controls.FlipButtons button)
+            internal void ApplyBit13(CalculatorApp.Controls.FlipButtons button)
             {
-                var handlers = new dx();
+                var handlers = new Bit13ToggleHandlers();
                 // The name is registered in the name scope and also assigned to the panel field,
                 // so lookup by name and direct field access both reach this button.
                 nameScope.RegisterName(@"Bit13", button);
@@ -41,20 +41,20 @@ namespace CalculatorApp
                 // the same whole binary string and the converter picks out its own bit for the
                 // accessible name; the index string must match the button's bit number or a screen
                 // reader announces the wrong bit.
-                button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = global::System.String.Intern("13"), Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aoq ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit13NameBinding)));
+                button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = global::System.String.Intern("13"), Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit13NameHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit13NameBinding)));
                 // The handler holds only a weak reference to the panel, so the button's Checked
                 // subscription does not keep the panel alive after it leaves the tree.
                 handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
                 // The weak reference is stored on the handler object before the handler is
                 // attached, so the first Checked event already finds its target.
-                button.Checked += handlers.bbo;
+                button.Checked += handlers.Checked_OnBitToggled;
                 // The IsEnabled binding has no converter, so Model.IsWordEnabled must itself be a
                 // boolean; while it is false, bits 8 to 13 cannot be toggled.
-                button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aor ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit13EnabledBinding)));
+                button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit13IsEnabledHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit13IsEnabledBinding)));
                 // Unchecked gets its own weak reference slot on the same handler object, and it is
                 // filled before the handler is attached, for the same reason as Checked.
                 handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-                button.Unchecked += handlers.bbp;
+                button.Unchecked += handlers.Unchecked_OnBitToggled;
                 // The button is also kept in a component field so the panel holds a strong
                 // reference to it alongside the named Bit13 property.
                 owner._component_66 = button;
@@ -73,11 +73,11 @@ namespace CalculatorApp
             /// IsWordEnabled is read through the same null-tolerant cast; if the context is not
             /// this panel, the binding receives null.
             /// </summary>
-            internal global::Windows.UI.Xaml.Data.Binding Bit13EnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+            internal global::Windows.UI.Xaml.Data.Binding Bit13IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
             => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object @___ctx) => (@___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsWordEnabled, null, "Model.IsWordEnabled");
-            internal void awg(CalculatorApp.Controls.FlipButtons button)
+            internal void ApplyBit12(CalculatorApp.Controls.FlipButtons button)
             {
-                var handlers = new dy();
+                var handlers = new Bit12ToggleHandlers();
                 // This builder matches the bit 13 one except for the name, column 4, converter
                 // parameter "12", handler type and component field.
                 nameScope.RegisterName(@"Bit12", button);
@@ -85,65 +85,65 @@ namespace CalculatorApp
                 global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 6);
                 global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 4);
                 global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-                button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = global::System.String.Intern("12"), Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aos ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit12NameBinding)));
+                button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = global::System.String.Intern("12"), Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit12NameHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit12NameBinding)));
                 handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-                button.Checked += handlers.bbq;
-                button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aot ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit12EnabledBinding)));
+                button.Checked += handlers.Checked_OnBitToggled;
+                button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit12IsEnabledHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit12IsEnabledBinding)));
                 handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-                button.Unchecked += handlers.bbr;
+                button.Unchecked += handlers.Unchecked_OnBitToggled;
                 owner._component_67 = button;
                 button.CreationComplete();
             }
             internal global::Windows.UI.Xaml.Data.Binding Bit12NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
             => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object @___ctx) => (@___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
-            internal global::Windows.UI.Xaml.Data.Binding Bit12EnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+            internal global::Windows.UI.Xaml.Data.Binding Bit12IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
             => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object @___ctx) => (@___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsWordEnabled, null, "Model.IsWordEnabled");
-            internal void awj(CalculatorApp.Controls.FlipButtons button)
+            internal void ApplyBit11(CalculatorApp.Controls.FlipButtons button)
             {
-                var handlers = new dz();
+                var handlers = new Bit11ToggleHandlers();
                 // Column 6 comes after the free column 5, which starts the next group of bits.
                 nameScope.RegisterName(@"Bit11", button);
                 owner.Bit11 = button;
                 global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 6);
                 global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 6);
                 global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-                button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = global::System.String.Intern("11"), Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aou ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit11NameBinding)));
+                button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = global::System.String.Intern("11"), Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit11NameHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit11NameBinding)));
                 handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-                button.Checked += handlers.bbs;
-                button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aov ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit11EnabledBinding)));
+                button.Checked += handlers.Checked_OnBitToggled;
+                button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit11IsEnabledHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit11IsEnabledBinding)));
                 handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-                button.Unchecked += handlers.bbt;
+                button.Unchecked += handlers.Unchecked_OnBitToggled;
                 owner._component_68 = button;
                 button.CreationComplete();
             }
             internal global::Windows.UI.Xaml.Data.Binding Bit11NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
             => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object @___ctx) => (@___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
-            internal global::Windows.UI.Xaml.Data.Binding Bit11EnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+            internal global::Windows.UI.Xaml.Data.Binding Bit11IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
             => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object @___ctx) => (@___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsWordEnabled, null, "Model.IsWordEnabled");
-            internal void awm(CalculatorApp.Controls.FlipButtons button)
+            internal void ApplyBit10(CalculatorApp.Controls.FlipButtons button)
             {
-                var handlers = new ea();
+                var handlers = new Bit10ToggleHandlers();
                 nameScope.RegisterName(@"Bit10", button);
                 owner.Bit10 = button;
                 global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 6);
                 global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 7);
                 global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-                button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = global::System.String.Intern("10"), Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aow ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit10NameBinding)));
+                button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = global::System.String.Intern("10"), Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit10NameHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit10NameBinding)));
                 handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-                button.Checked += handlers.bbu;
-                button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aox ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit10EnabledBinding)));
+                button.Checked += handlers.Checked_OnBitToggled;
+                button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit10IsEnabledHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit10IsEnabledBinding)));
                 handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-                button.Unchecked += handlers.bbv;
+                button.Unchecked += handlers.Unchecked_OnBitToggled;
                 owner._component_69 = button;
                 button.CreationComplete();
             }
             internal global::Windows.UI.Xaml.Data.Binding Bit10NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
             => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object @___ctx) => (@___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
-            internal global::Windows.UI.Xaml.Data.Binding Bit10EnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+            internal global::Windows.UI.Xaml.Data.Binding Bit10IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
             => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object @___ctx) => (@___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsWordEnabled, null, "Model.IsWordEnabled");
-            internal void awp(CalculatorApp.Controls.FlipButtons button)
+            internal void ApplyBit9(CalculatorApp.Controls.FlipButtons button)
             {
-                var handlers = new eb();
+                var handlers = new Bit9ToggleHandlers();
                 // Each bit uses its own handler class instance, so the Checked and Unchecked weak
                 // references are never shared between buttons.
                 nameScope.RegisterName(@"Bit9", button);
@@ -151,22 +151,22 @@ namespace CalculatorApp
                 global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 6);
                 global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 8);
                 global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-                button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = global::System.String.Intern("9"), Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aoy ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit9NameBinding)));
+                button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = global::System.String.Intern("9"), Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit9NameHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit9NameBinding)));
                 handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-                button.Checked += handlers.bbw;
-                button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aoz ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit9EnabledBinding)));
+                button.Checked += handlers.Checked_OnBitToggled;
+                button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit9IsEnabledHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit9IsEnabledBinding)));
                 handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-                button.Unchecked += handlers.bbx;
+                button.Unchecked += handlers.Unchecked_OnBitToggled;
                 owner._component_70 = button;
                 button.CreationComplete();
             }
             internal global::Windows.UI.Xaml.Data.Binding Bit9NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
             => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object @___ctx) => (@___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
-            internal global::Windows.UI.Xaml.Data.Binding Bit9EnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+            internal global::Windows.UI.Xaml.Data.Binding Bit9IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
             => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object @___ctx) => (@___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsWordEnabled, null, "Model.IsWordEnabled");
-            internal void aws(CalculatorApp.Controls.FlipButtons button)
+            internal void ApplyBit8(CalculatorApp.Controls.FlipButtons button)
             {
-                var handlers = new ec();
+                var handlers = new Bit8ToggleHandlers();
                 // Bit 8 is the lowest bit that binds to IsWordEnabled; the column-10 gap separates
                 // it from bit 7.
                 nameScope.RegisterName(@"Bit8", button);
@@ -174,26 +174,26 @@ namespace CalculatorApp
                 global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 6);
                 global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 9);
                 global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-                button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = global::System.String.Intern("8"), Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, apa ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit8NameBinding)));
+                button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = global::System.String.Intern("8"), Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit8NameHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit8NameBinding)));
                 handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-                button.Checked += handlers.bby;
-                button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, apb ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit8EnabledBinding)));
+                button.Checked += handlers.Checked_OnBitToggled;
+                button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit8IsEnabledHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit8IsEnabledBinding)));
                 handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-                button.Unchecked += handlers.bbz;
+                button.Unchecked += handlers.Unchecked_OnBitToggled;
                 owner._component_71 = button;
                 button.CreationComplete();
             }
             internal global::Windows.UI.Xaml.Data.Binding Bit8NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
             => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object @___ctx) => (@___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, null, "Model.BinaryDisplayValue");
-            internal global::Windows.UI.Xaml.Data.Binding Bit8EnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+            internal global::Windows.UI.Xaml.Data.Binding Bit8IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
             => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object @___ctx) => (@___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsWordEnabled, null, "Model.IsWordEnabled");
             /// <summary>
             /// Bit 7 gets no IsEnabled binding and no Bit7EnabledBinding accessor, so its enabled
             /// state never follows Model.IsWordEnabled.
             /// </summary>
-            internal void awv(CalculatorApp.Controls.FlipButtons button)
+            internal void ApplyBit7(CalculatorApp.Controls.FlipButtons button)
             {
-                var handlers = new ed();
+                var handlers = new Bit7ToggleHandlers();
                 nameScope.RegisterName(@"Bit7", button);
                 owner.Bit7 = button;
                 global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 6);
@@ -201,13 +201,13 @@ namespace CalculatorApp
                 global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
                 // The converter parameter "7" has to match this button's bit index, as on the
                 // other buttons.
-                button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = global::System.String.Intern("7"), Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, apc ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit7NameBinding)));
+                button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = global::System.String.Intern("7"), Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit7NameHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit7NameBinding)));
                 handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
                 // The weak-reference handlers are wired the same way as on the higher bits, even
                 // though this button stays enabled.
-                button.Checked += handlers.bca;
+                button.Checked += handlers.Checked_OnBitToggled;
                 handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-                button.Unchecked += handlers.bcb;
+                button.Unchecked += handlers.Unchecked_OnBitToggled;
                 // Bit 7 is held in the last component field, _component_72, which matches the
                 // order the builders run in from bit 13 downward.
                 owner._component_72 = button;

@@ -18,7 +18,7 @@ namespace CalculatorApp
 		private sealed partial class bu
 		{
 			#region Bit6 components
-			internal void ConfigureBit6(global::CalculatorApp.Controls.FlipButtons c102)
+			internal void ApplyBit6(global::CalculatorApp.Controls.FlipButtons c102)
 			{
 				// The name is registered so the visual states and code behind can find this button
 				// by "Bit6"; every button in the row needs a distinct name.
@@ -54,7 +54,7 @@ namespace CalculatorApp
 			#endregion
 
 			#region Bit5 components
-			internal void ConfigureBit5(global::CalculatorApp.Controls.FlipButtons c103)
+			internal void ApplyBit5(global::CalculatorApp.Controls.FlipButtons c103)
 			{
 				nameScope.RegisterName("Bit5", c103);
 				owner.Bit5 = c103;
@@ -74,7 +74,7 @@ namespace CalculatorApp
 			#endregion
 
 			#region Bit4 components
-			internal void ConfigureBit4(global::CalculatorApp.Controls.FlipButtons c104)
+			internal void ApplyBit4(global::CalculatorApp.Controls.FlipButtons c104)
 			{
 				nameScope.RegisterName("Bit4", c104);
 				owner.Bit4 = c104;
@@ -94,7 +94,7 @@ namespace CalculatorApp
 			#endregion
 
 			#region Bit3 components
-			internal void ConfigureBit3(global::CalculatorApp.Controls.FlipButtons c105)
+			internal void ApplyBit3(global::CalculatorApp.Controls.FlipButtons c105)
 			{
 				nameScope.RegisterName("Bit3", c105);
 				owner.Bit3 = c105;
@@ -115,7 +115,7 @@ namespace CalculatorApp
 			#endregion
 
 			#region Bit2 components
-			internal void ConfigureBit2(global::CalculatorApp.Controls.FlipButtons c106)
+			internal void ApplyBit2(global::CalculatorApp.Controls.FlipButtons c106)
 			{
 				nameScope.RegisterName("Bit2", c106);
 				owner.Bit2 = c106;
@@ -135,7 +135,7 @@ namespace CalculatorApp
 			#endregion
 
 			#region Bit1 components
-			internal void ConfigureBit1(global::CalculatorApp.Controls.FlipButtons c107)
+			internal void ApplyBit1(global::CalculatorApp.Controls.FlipButtons c107)
 			{
 				nameScope.RegisterName("Bit1", c107);
 				owner.Bit1 = c107;
@@ -155,7 +155,7 @@ namespace CalculatorApp
 			#endregion
 
 			#region Bit0 components
-			internal void ConfigureBit0(global::CalculatorApp.Controls.FlipButtons c108)
+			internal void ApplyBit0(global::CalculatorApp.Controls.FlipButtons c108)
 			{
 				nameScope.RegisterName("Bit0", c108);
 				owner.Bit0 = c108;

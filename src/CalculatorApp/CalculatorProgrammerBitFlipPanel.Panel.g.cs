@@ -141,12 +141,12 @@ namespace CalculatorApp
 			grid.Children.Add(new TextBlock { Name = "Label4", Text = "4" }.Apply(builder.ApplyLabel4));
 			grid.Children.Add(new TextBlock { Name = "Label0", Text = "0" }.Apply(builder.ApplyLabel0));
 			grid.Children.Add(new FlipButtons { Name = "Bit63" }.Apply(builder.ApplyBit63));
-			grid.Children.Add(new FlipButtons { Name = "Bit62" }.Apply(builder.BuildBit62));
-			grid.Children.Add(new FlipButtons { Name = "Bit61" }.Apply(builder.BuildBit61));
-			grid.Children.Add(new FlipButtons { Name = "Bit60" }.Apply(builder.BuildBit60));
-			grid.Children.Add(new FlipButtons { Name = "Bit59" }.Apply(builder.BuildBit59));
-			grid.Children.Add(new FlipButtons { Name = "Bit58" }.Apply(builder.BuildBit58));
-			grid.Children.Add(new FlipButtons { Name = "Bit57" }.Apply(builder.BuildBit57));
+			grid.Children.Add(new FlipButtons { Name = "Bit62" }.Apply(builder.ApplyBit62));
+			grid.Children.Add(new FlipButtons { Name = "Bit61" }.Apply(builder.ApplyBit61));
+			grid.Children.Add(new FlipButtons { Name = "Bit60" }.Apply(builder.ApplyBit60));
+			grid.Children.Add(new FlipButtons { Name = "Bit59" }.Apply(builder.ApplyBit59));
+			grid.Children.Add(new FlipButtons { Name = "Bit58" }.Apply(builder.ApplyBit58));
+			grid.Children.Add(new FlipButtons { Name = "Bit57" }.Apply(builder.ApplyBit57));
 			grid.Children.Add(Bit56 = new FlipButtons { Name = "Bit56" });
 			grid.Children.Add(Bit55 = new FlipButtons { Name = "Bit55" });
 			grid.Children.Add(Bit54 = new FlipButtons { Name = "Bit54" });
@@ -155,55 +155,55 @@ namespace CalculatorApp
 			grid.Children.Add(Bit51 = new FlipButtons { Name = "Bit51" });
 			grid.Children.Add(Bit50 = new FlipButtons { Name = "Bit50" });
 			InitializeBits56To50();
-			grid.Children.Add(new FlipButtons { Name = "Bit49" }.Apply(builder.BuildBit49));
-			grid.Children.Add(new FlipButtons { Name = "Bit48" }.Apply(builder.BuildBit48));
-			grid.Children.Add(new FlipButtons { Name = "Bit47" }.Apply(builder.BuildBit47));
-			grid.Children.Add(new FlipButtons { Name = "Bit46" }.Apply(builder.BuildBit46));
-			grid.Children.Add(new FlipButtons { Name = "Bit45" }.Apply(builder.BuildBit45));
-			grid.Children.Add(new FlipButtons { Name = "Bit44" }.Apply(builder.BuildBit44));
+			grid.Children.Add(new FlipButtons { Name = "Bit49" }.Apply(builder.ApplyBit49));
+			grid.Children.Add(new FlipButtons { Name = "Bit48" }.Apply(builder.ApplyBit48));
+			grid.Children.Add(new FlipButtons { Name = "Bit47" }.Apply(builder.ApplyBit47));
+			grid.Children.Add(new FlipButtons { Name = "Bit46" }.Apply(builder.ApplyBit46));
+			grid.Children.Add(new FlipButtons { Name = "Bit45" }.Apply(builder.ApplyBit45));
+			grid.Children.Add(new FlipButtons { Name = "Bit44" }.Apply(builder.ApplyBit44));
 			InitializeBits43To38();
 			foreach (var bit in new[] { Bit43, Bit42, Bit41, Bit40, Bit39, Bit38 })
 			{
 				grid.Children.Add(bit);
 			}
-			grid.Children.Add(new FlipButtons { Name = "Bit37" }.Apply(builder.SetupBindings_Bit37));
-			grid.Children.Add(new FlipButtons { Name = "Bit36" }.Apply(builder.SetupBindings_Bit36));
-			grid.Children.Add(new FlipButtons { Name = "Bit35" }.Apply(builder.SetupBindings_Bit35));
-			grid.Children.Add(new FlipButtons { Name = "Bit34" }.Apply(builder.SetupBindings_Bit34));
-			grid.Children.Add(new FlipButtons { Name = "Bit33" }.Apply(builder.SetupBindings_Bit33));
-			grid.Children.Add(new FlipButtons { Name = "Bit32" }.Apply(builder.SetupBindings_Bit32));
-			grid.Children.Add(new FlipButtons { Name = "Bit31" }.Apply(builder.aub));
-			grid.Children.Add(new FlipButtons { Name = "Bit30" }.Apply(builder.aue));
-			grid.Children.Add(new FlipButtons { Name = "Bit29" }.Apply(builder.auh));
-			grid.Children.Add(new FlipButtons { Name = "Bit28" }.Apply(builder.auk));
-			grid.Children.Add(new FlipButtons { Name = "Bit27" }.Apply(builder.aun));
-			grid.Children.Add(new FlipButtons { Name = "Bit26" }.Apply(builder.auq));
-			grid.Children.Add(new FlipButtons { Name = "Bit25" }.Apply(builder.aut));
-			grid.Children.Add(new FlipButtons { Name = "Bit24" }.Apply(builder.auw));
-			grid.Children.Add(new FlipButtons { Name = "Bit23" }.Apply(builder.auz));
-			grid.Children.Add(new FlipButtons { Name = "Bit22" }.Apply(builder.avc));
-			grid.Children.Add(new FlipButtons { Name = "Bit21" }.Apply(builder.avf));
-			grid.Children.Add(new FlipButtons { Name = "Bit20" }.Apply(builder.avi));
-			grid.Children.Add(new FlipButtons { Name = "Bit19" }.Apply(builder.avl));
-			grid.Children.Add(new FlipButtons { Name = "Bit18" }.Apply(builder.avo));
-			grid.Children.Add(new FlipButtons { Name = "Bit17" }.Apply(builder.avr));
-			grid.Children.Add(new FlipButtons { Name = "Bit16" }.Apply(builder.avu));
-			grid.Children.Add(new FlipButtons { Name = "Bit15" }.Apply(builder.avx));
-			grid.Children.Add(new FlipButtons { Name = "Bit14" }.Apply(builder.awa));
-			grid.Children.Add(new FlipButtons { Name = "Bit13" }.Apply(builder.awd));
-			grid.Children.Add(new FlipButtons { Name = "Bit12" }.Apply(builder.awg));
-			grid.Children.Add(new FlipButtons { Name = "Bit11" }.Apply(builder.awj));
-			grid.Children.Add(new FlipButtons { Name = "Bit10" }.Apply(builder.awm));
-			grid.Children.Add(new FlipButtons { Name = "Bit9" }.Apply(builder.awp));
-			grid.Children.Add(new FlipButtons { Name = "Bit8" }.Apply(builder.aws));
-			grid.Children.Add(new FlipButtons { Name = "Bit7" }.Apply(builder.awv));
-			grid.Children.Add(new FlipButtons { Name = "Bit6" }.Apply(builder.ConfigureBit6));
-			grid.Children.Add(new FlipButtons { Name = "Bit5" }.Apply(builder.ConfigureBit5));
-			grid.Children.Add(new FlipButtons { Name = "Bit4" }.Apply(builder.ConfigureBit4));
-			grid.Children.Add(new FlipButtons { Name = "Bit3" }.Apply(builder.ConfigureBit3));
-			grid.Children.Add(new FlipButtons { Name = "Bit2" }.Apply(builder.ConfigureBit2));
-			grid.Children.Add(new FlipButtons { Name = "Bit1" }.Apply(builder.ConfigureBit1));
-			grid.Children.Add(new FlipButtons { Name = "Bit0" }.Apply(builder.ConfigureBit0));
+			grid.Children.Add(new FlipButtons { Name = "Bit37" }.Apply(builder.ApplyBit37));
+			grid.Children.Add(new FlipButtons { Name = "Bit36" }.Apply(builder.ApplyBit36));
+			grid.Children.Add(new FlipButtons { Name = "Bit35" }.Apply(builder.ApplyBit35));
+			grid.Children.Add(new FlipButtons { Name = "Bit34" }.Apply(builder.ApplyBit34));
+			grid.Children.Add(new FlipButtons { Name = "Bit33" }.Apply(builder.ApplyBit33));
+			grid.Children.Add(new FlipButtons { Name = "Bit32" }.Apply(builder.ApplyBit32));
+			grid.Children.Add(new FlipButtons { Name = "Bit31" }.Apply(builder.ApplyBit31));
+			grid.Children.Add(new FlipButtons { Name = "Bit30" }.Apply(builder.ApplyBit30));
+			grid.Children.Add(new FlipButtons { Name = "Bit29" }.Apply(builder.ApplyBit29));
+			grid.Children.Add(new FlipButtons { Name = "Bit28" }.Apply(builder.ApplyBit28));
+			grid.Children.Add(new FlipButtons { Name = "Bit27" }.Apply(builder.ApplyBit27));
+			grid.Children.Add(new FlipButtons { Name = "Bit26" }.Apply(builder.ApplyBit26));
+			grid.Children.Add(new FlipButtons { Name = "Bit25" }.Apply(builder.ApplyBit25));
+			grid.Children.Add(new FlipButtons { Name = "Bit24" }.Apply(builder.ApplyBit24));
+			grid.Children.Add(new FlipButtons { Name = "Bit23" }.Apply(builder.ApplyBit23));
+			grid.Children.Add(new FlipButtons { Name = "Bit22" }.Apply(builder.ApplyBit22));
+			grid.Children.Add(new FlipButtons { Name = "Bit21" }.Apply(builder.ApplyBit21));
+			grid.Children.Add(new FlipButtons { Name = "Bit20" }.Apply(builder.ApplyBit20));
+			grid.Children.Add(new FlipButtons { Name = "Bit19" }.Apply(builder.ApplyBit19));
+			grid.Children.Add(new FlipButtons { Name = "Bit18" }.Apply(builder.ApplyBit18));
+			grid.Children.Add(new FlipButtons { Name = "Bit17" }.Apply(builder.ApplyBit17));
+			grid.Children.Add(new FlipButtons { Name = "Bit16" }.Apply(builder.ApplyBit16));
+			grid.Children.Add(new FlipButtons { Name = "Bit15" }.Apply(builder.ApplyBit15));
+			grid.Children.Add(new FlipButtons { Name = "Bit14" }.Apply(builder.ApplyBit14));
+			grid.Children.Add(new FlipButtons { Name = "Bit13" }.Apply(builder.ApplyBit13));
+			grid.Children.Add(new FlipButtons { Name = "Bit12" }.Apply(builder.ApplyBit12));
+			grid.Children.Add(new FlipButtons { Name = "Bit11" }.Apply(builder.ApplyBit11));
+			grid.Children.Add(new FlipButtons { Name = "Bit10" }.Apply(builder.ApplyBit10));
+			grid.Children.Add(new FlipButtons { Name = "Bit9" }.Apply(builder.ApplyBit9));
+			grid.Children.Add(new FlipButtons { Name = "Bit8" }.Apply(builder.ApplyBit8));
+			grid.Children.Add(new FlipButtons { Name = "Bit7" }.Apply(builder.ApplyBit7));
+			grid.Children.Add(new FlipButtons { Name = "Bit6" }.Apply(builder.ApplyBit6));
+			grid.Children.Add(new FlipButtons { Name = "Bit5" }.Apply(builder.ApplyBit5));
+			grid.Children.Add(new FlipButtons { Name = "Bit4" }.Apply(builder.ApplyBit4));
+			grid.Children.Add(new FlipButtons { Name = "Bit3" }.Apply(builder.ApplyBit3));
+			grid.Children.Add(new FlipButtons { Name = "Bit2" }.Apply(builder.ApplyBit2));
+			grid.Children.Add(new FlipButtons { Name = "Bit1" }.Apply(builder.ApplyBit1));
+			grid.Children.Add(new FlipButtons { Name = "Bit0" }.Apply(builder.ApplyBit0));
 			builder.ConfigureBitFlipPanel(grid);
 			grid.Loading += builder.OnLoading;
 			Content = grid;
@@ -289,316 +289,316 @@ namespace CalculatorApp
 
 		private sealed partial class bu
 		{
-			private Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler akv, akw, akx, aky, akz, ala, alb, alc, ald, ale, alf, alg, alv, alw, alx, aly, alz, ama, amb, amc, amd, ame, amf, amg, amt, amu, amv, amw, amx, amy, amz, ana, anb, anc, ane, anf, ang, anh, ani, anj, ank, anl, anm, ann, ano, anp, anq, anr, ans, ant, anu, anv, anw, anx, any, anz, aoa, aob, aoc, aod, aoe, aof, aog, aoh, aoi, aoj, aok, aol, aom, aon, aoo, aop, aoq, aor, aos, aot, aou, aov, aow, aox, aoy, aoz, apa, apb, apc;
+			private Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bit62NameHandler, bit62IsEnabledHandler, bit61NameHandler, bit61IsEnabledHandler, bit60NameHandler, bit60IsEnabledHandler, bit59NameHandler, bit59IsEnabledHandler, bit58NameHandler, bit58IsEnabledHandler, bit57NameHandler, bit57IsEnabledHandler, bit49NameHandler, bit49IsEnabledHandler, bit48NameHandler, bit48IsEnabledHandler, bit47NameHandler, bit47IsEnabledHandler, bit46NameHandler, bit46IsEnabledHandler, bit45NameHandler, bit45IsEnabledHandler, bit44NameHandler, bit44IsEnabledHandler, bit37NameHandler, bit37IsEnabledHandler, bit36NameHandler, bit36IsEnabledHandler, bit35NameHandler, bit35IsEnabledHandler, bit34NameHandler, bit34IsEnabledHandler, bit33NameHandler, bit33IsEnabledHandler, bit32NameHandler, bit32IsEnabledHandler, bit31NameHandler, bit31IsEnabledHandler, bit30NameHandler, bit30IsEnabledHandler, bit29NameHandler, bit29IsEnabledHandler, bit28NameHandler, bit28IsEnabledHandler, bit27NameHandler, bit27IsEnabledHandler, bit26NameHandler, bit26IsEnabledHandler, bit25NameHandler, bit25IsEnabledHandler, bit24NameHandler, bit24IsEnabledHandler, bit23NameHandler, bit23IsEnabledHandler, bit22NameHandler, bit22IsEnabledHandler, bit21NameHandler, bit21IsEnabledHandler, bit20NameHandler, bit20IsEnabledHandler, bit19NameHandler, bit19IsEnabledHandler, bit18NameHandler, bit18IsEnabledHandler, bit17NameHandler, bit17IsEnabledHandler, bit16NameHandler, bit16IsEnabledHandler, bit15NameHandler, bit15IsEnabledHandler, bit14NameHandler, bit14IsEnabledHandler, bit13NameHandler, bit13IsEnabledHandler, bit12NameHandler, bit12IsEnabledHandler, bit11NameHandler, bit11IsEnabledHandler, bit10NameHandler, bit10IsEnabledHandler, bit9NameHandler, bit9IsEnabledHandler, bit8NameHandler, bit8IsEnabledHandler, bit7NameHandler;
 		}
 
 		// Each bit's toggle handlers hold the panel weakly and hand the toggle to OnBitToggled.
-		private sealed class bv
+		private sealed class Bit63ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
-			public void axs(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
-			public void axt(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
 		private sealed class bw
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
-			public void axu(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
-			public void axv(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
 		private sealed class bx
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
-			public void axw(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
-			public void axx(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
 		private sealed class bz
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
-			public void axy(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
-			public void axz(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
 		private sealed class ca
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
-			public void aya(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
-			public void ayb(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
 		private sealed class cb
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
-			public void ayc(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
-			public void ayd(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
 		private sealed class cc
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
-			public void aye(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
-			public void ayf(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class __Class_1
+		private sealed class Bit49ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
 			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class __Class_2
+		private sealed class Bit48ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
 			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class __Class_3
+		private sealed class Bit47ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
 			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class __Class_4
+		private sealed class Bit46ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
 			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class __Class_5
+		private sealed class Bit45ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
 			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class __Class_6
+		private sealed class Bit44ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
 			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class cx
+		private sealed class Bit37ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
-			public void azs(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
-			public void azt(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class cy
+		private sealed class Bit36ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
-			public void azu(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
-			public void azv(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class cz
+		private sealed class Bit35ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
-			public void azw(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
-			public void azx(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class da
+		private sealed class Bit34ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
-			public void azy(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
-			public void azz(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class db
+		private sealed class Bit33ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
-			public void baa(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
-			public void bab(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class dc
+		private sealed class Bit32ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
-			public void bac(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
-			public void bad(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class dd
+		private sealed class Bit31ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
-			public void bae(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
-			public void baf(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class de
+		private sealed class Bit30ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
-			public void bag(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
-			public void bah(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class df
+		private sealed class Bit29ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
-			public void bai(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
-			public void baj(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class dg
+		private sealed class Bit28ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
-			public void bak(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
-			public void bal(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class dh
+		private sealed class Bit27ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
-			public void bam(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
-			public void ban(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class di
+		private sealed class Bit26ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
-			public void bao(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
-			public void bap(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class dj
+		private sealed class Bit25ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
-			public void baq(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
-			public void bar(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class dk
+		private sealed class Bit24ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
-			public void bas(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
-			public void bat(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class dl
+		private sealed class Bit23ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
-			public void bau(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
-			public void bav(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class dm
+		private sealed class Bit22ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
-			public void baw(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
-			public void bax(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class dn
+		private sealed class Bit21ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
-			public void bay(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
-			public void baz(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class dq
+		private sealed class Bit20ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
-			public void bba(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
-			public void bbb(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class dr
+		private sealed class Bit19ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
 			public void bbc(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 			public void bbd(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class ds
+		private sealed class Bit18ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
 			public void bbe(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 			public void bbf(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class dt
+		private sealed class Bit17ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
 			public void bbg(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 			public void bbh(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class du
+		private sealed class Bit16ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
 			public void bbi(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 			public void bbj(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class dv
+		private sealed class Bit15ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
 			public void bbk(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 			public void bbl(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class dw
+		private sealed class Bit14ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
 			public void bbm(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 			public void bbn(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class dx
+		private sealed class Bit13ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
-			public void bbo(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
-			public void bbp(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class dy
+		private sealed class Bit12ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
-			public void bbq(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
-			public void bbr(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class dz
+		private sealed class Bit11ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
-			public void bbs(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
-			public void bbt(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class ea
+		private sealed class Bit10ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
-			public void bbu(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
-			public void bbv(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class eb
+		private sealed class Bit9ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
-			public void bbw(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
-			public void bbx(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class ec
+		private sealed class Bit8ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
-			public void bby(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
-			public void bbz(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class ed
+		private sealed class Bit7ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
-			public void bca(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
-			public void bcb(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 	}
 }

@@ -21,11 +21,11 @@ namespace CalculatorApp
 			/// only the bit number, grid cell, handler class and cached binding fields change.
 			/// Every step must finish before CreationComplete runs at the end.
 			/// </summary>
-			internal void avl(global::CalculatorApp.Controls.FlipButtons button)
+			internal void ApplyBit19(global::CalculatorApp.Controls.FlipButtons button)
 			{
 				// A new handler object is made for each button. This keeps its Checked and
 				// Unchecked delegates separate from those of the other bits.
-				var handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.dr();
+				var handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.Bit19ToggleHandlers();
 				// The name must match the bit number exactly. Lookups by name in this scope find
 				// this button through that string.
 				nameScope.RegisterName("Bit19", button);
@@ -37,9 +37,9 @@ namespace CalculatorApp
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				// The converter gets the bit index as the string "19" alongside the binary display
 				// value. The spoken name therefore depends on both, and changing the parameter
-				// here renames the wrong bit. The handler delegate is cached in aoe, so later
+				// here renames the wrong bit. The handler delegate is cached in bit19NameHandler, so later
 				// calls reuse it instead of allocating a new one.
-				button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "19", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aoe ?? (aoe = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyBit19NameBinding))));
+				button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "19", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit19NameHandler ?? (bit19NameHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit19NameBinding))));
 				// The handler holds only a weak reference to the panel. Because of this, a button
 				// kept alive by the event system does not keep the panel alive. The reference has
 				// to be set before the Checked subscription on the next line.
@@ -47,7 +47,7 @@ namespace CalculatorApp
 				button.Checked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.bbc);
 				// There is no converter, so IsDwordEnabled goes straight into IsEnabled. When it
 				// is false, bits 16 to 19 cannot be toggled.
-				button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aof ?? (aof = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyBit19EnabledBinding))));
+				button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit19IsEnabledHandler ?? (bit19IsEnabledHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit19IsEnabledBinding))));
 				// Unchecked gets its own weak reference slot on the same handler object, filled
 				// before the subscription below.
 				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
@@ -66,7 +66,7 @@ namespace CalculatorApp
 			/// the binding is OneWay. The path string has to match the lambda, since change
 			/// notification follows that path.
 			/// </summary>
-			internal global::Windows.UI.Xaml.Data.Binding ApplyBit19NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding Bit19NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				// The ?. applies only to the cast. If Model itself is null, reading
 				// BinaryDisplayValue still throws.
@@ -77,7 +77,7 @@ namespace CalculatorApp
 			/// This is the x:Bind getter for the bit-19 enabled state. Bits 16 to 19 all read
 			/// IsDwordEnabled.
 			/// </summary>
-			internal global::Windows.UI.Xaml.Data.Binding ApplyBit19EnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding Bit19IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (global::System.Func<object, global::System.Object>)((object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsDwordEnabled), (global::System.Action<object, global::System.Object>)null, ("Model.IsDwordEnabled"));
 			}
@@ -86,20 +86,20 @@ namespace CalculatorApp
 			/// Sets up the bit-18 toggle in row 4, column 17. The steps and their order are the
 			/// same as for bit 19.
 			/// </summary>
-			internal void avo(global::CalculatorApp.Controls.FlipButtons button)
+			internal void ApplyBit18(global::CalculatorApp.Controls.FlipButtons button)
 			{
-				var handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.ds();
+				var handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.Bit18ToggleHandlers();
 				nameScope.RegisterName("Bit18", button);
 				owner.Bit18 = button;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 4);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 17);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				// ConverterParameter "18" has to match the registered name and the field Bit18.
-				// The delegate is cached in aog.
-				button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "18", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aog ?? (aog = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyBit18NameBinding))));
+				// The delegate is cached in bit18NameHandler.
+				button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "18", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit18NameHandler ?? (bit18NameHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit18NameBinding))));
 				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				button.Checked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.bbe);
-				button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aoh ?? (aoh = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyBit18EnabledBinding))));
+				button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit18IsEnabledHandler ?? (bit18IsEnabledHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit18IsEnabledBinding))));
 				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				button.Unchecked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.bbf);
 				// Component 61 follows 60 because bits are numbered downward.
@@ -111,7 +111,7 @@ namespace CalculatorApp
 			/// This is the name getter for bit 18. It reads the same BinaryDisplayValue as every
 			/// other bit, and only the converter parameter tells them apart.
 			/// </summary>
-			internal global::Windows.UI.Xaml.Data.Binding ApplyBit18NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding Bit18NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (global::System.Func<object, global::System.Object>)((object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue), (global::System.Action<object, global::System.Object>)null, ("Model.BinaryDisplayValue"));
 			}
@@ -119,7 +119,7 @@ namespace CalculatorApp
 			/// <summary>
 			/// Bit 18 is enabled by IsDwordEnabled, the same as the rest of row 4.
 			/// </summary>
-			internal global::Windows.UI.Xaml.Data.Binding ApplyBit18EnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding Bit18IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (global::System.Func<object, global::System.Object>)((object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsDwordEnabled), (global::System.Action<object, global::System.Object>)null, ("Model.IsDwordEnabled"));
 			}
@@ -128,20 +128,20 @@ namespace CalculatorApp
 			/// Sets up the bit-17 toggle in row 4, column 18, with the same step order as the
 			/// methods above.
 			/// </summary>
-			internal void avr(global::CalculatorApp.Controls.FlipButtons button)
+			internal void ApplyBit17(global::CalculatorApp.Controls.FlipButtons button)
 			{
-				var handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.dt();
+				var handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.Bit17ToggleHandlers();
 				nameScope.RegisterName("Bit17", button);
 				owner.Bit17 = button;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 4);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 18);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				// ConverterParameter "17" selects this bit in the automation name. The delegate is
-				// cached in aoi.
-				button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "17", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aoi ?? (aoi = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyBit17NameBinding))));
+				// cached in bit17NameHandler.
+				button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "17", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit17NameHandler ?? (bit17NameHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit17NameBinding))));
 				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				button.Checked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.bbg);
-				button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aoj ?? (aoj = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyBit17EnabledBinding))));
+				button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit17IsEnabledHandler ?? (bit17IsEnabledHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit17IsEnabledBinding))));
 				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				button.Unchecked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.bbh);
 				owner._component_62 = button;
@@ -152,7 +152,7 @@ namespace CalculatorApp
 			/// This is the name getter for bit 17, null-tolerant on the context the same way as for
 			/// bit 19.
 			/// </summary>
-			internal global::Windows.UI.Xaml.Data.Binding ApplyBit17NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding Bit17NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (global::System.Func<object, global::System.Object>)((object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue), (global::System.Action<object, global::System.Object>)null, ("Model.BinaryDisplayValue"));
 			}
@@ -160,7 +160,7 @@ namespace CalculatorApp
 			/// <summary>
 			/// Bit 17 is enabled by IsDwordEnabled.
 			/// </summary>
-			internal global::Windows.UI.Xaml.Data.Binding ApplyBit17EnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding Bit17IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (global::System.Func<object, global::System.Object>)((object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsDwordEnabled), (global::System.Action<object, global::System.Object>)null, ("Model.IsDwordEnabled"));
 			}
@@ -169,20 +169,20 @@ namespace CalculatorApp
 			/// Sets up the bit-16 toggle in row 4, column 19. This is the rightmost cell of the 19
 			/// to 16 group and the lowest bit that depends on IsDwordEnabled.
 			/// </summary>
-			internal void avu(global::CalculatorApp.Controls.FlipButtons button)
+			internal void ApplyBit16(global::CalculatorApp.Controls.FlipButtons button)
 			{
-				var handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.du();
+				var handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.Bit16ToggleHandlers();
 				nameScope.RegisterName("Bit16", button);
 				owner.Bit16 = button;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 4);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 19);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				// ConverterParameter "16" selects this bit in the automation name. The delegate is
-				// cached in aok.
-				button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "16", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aok ?? (aok = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyBit16NameBinding))));
+				// cached in bit16NameHandler.
+				button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "16", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit16NameHandler ?? (bit16NameHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit16NameBinding))));
 				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				button.Checked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.bbi);
-				button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aol ?? (aol = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyBit16EnabledBinding))));
+				button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit16IsEnabledHandler ?? (bit16IsEnabledHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit16IsEnabledBinding))));
 				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				button.Unchecked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.bbj);
 				owner._component_63 = button;
@@ -192,7 +192,7 @@ namespace CalculatorApp
 			/// <summary>
 			/// This is the name getter for bit 16.
 			/// </summary>
-			internal global::Windows.UI.Xaml.Data.Binding ApplyBit16NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding Bit16NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (global::System.Func<object, global::System.Object>)((object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue), (global::System.Action<object, global::System.Object>)null, ("Model.BinaryDisplayValue"));
 			}
@@ -200,7 +200,7 @@ namespace CalculatorApp
 			/// <summary>
 			/// Bit 16 is enabled by IsDwordEnabled. Bit 15 and below switch to IsWordEnabled.
 			/// </summary>
-			internal global::Windows.UI.Xaml.Data.Binding ApplyBit16EnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding Bit16IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (global::System.Func<object, global::System.Object>)((object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsDwordEnabled), (global::System.Action<object, global::System.Object>)null, ("Model.IsDwordEnabled"));
 			}
@@ -209,9 +209,9 @@ namespace CalculatorApp
 			/// Sets up the bit-15 toggle. It starts a new group in row 6 at column 1, so these bits
 			/// do not continue on from row 4.
 			/// </summary>
-			internal void avx(global::CalculatorApp.Controls.FlipButtons button)
+			internal void ApplyBit15(global::CalculatorApp.Controls.FlipButtons button)
 			{
-				var handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.dv();
+				var handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.Bit15ToggleHandlers();
 				nameScope.RegisterName("Bit15", button);
 				owner.Bit15 = button;
 				// Row 6 holds bits 15 and 14 in the part shown. Columns 1 and 2 count up as the
@@ -220,14 +220,14 @@ namespace CalculatorApp
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 1);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				// ConverterParameter "15" selects this bit in the automation name. The delegate is
-				// cached in aom.
-				button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "15", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aom ?? (aom = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyBit15NameBinding))));
+				// cached in bit15NameHandler.
+				button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "15", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit15NameHandler ?? (bit15NameHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit15NameBinding))));
 				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				button.Checked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.bbk);
-				// This enabled binding uses ApplyBit15EnabledBinding, which reads IsWordEnabled,
+				// This enabled binding uses Bit15IsEnabledBinding, which reads IsWordEnabled,
 				// not IsDwordEnabled. Bit 15 therefore follows a different word-size flag from
 				// bits 16 to 19.
-				button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aon ?? (aon = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyBit15EnabledBinding))));
+				button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit15IsEnabledHandler ?? (bit15IsEnabledHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit15IsEnabledBinding))));
 				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				button.Unchecked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.bbl);
 				owner._component_64 = button;
@@ -237,7 +237,7 @@ namespace CalculatorApp
 			/// <summary>
 			/// This is the name getter for bit 15.
 			/// </summary>
-			internal global::Windows.UI.Xaml.Data.Binding ApplyBit15NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding Bit15NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (global::System.Func<object, global::System.Object>)((object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue), (global::System.Action<object, global::System.Object>)null, ("Model.BinaryDisplayValue"));
 			}
@@ -246,7 +246,7 @@ namespace CalculatorApp
 			/// Bits 15 and 14 are gated by IsWordEnabled. If a bit is moved into another word-size
 			/// group, both this path string and the lambda must change together.
 			/// </summary>
-			internal global::Windows.UI.Xaml.Data.Binding ApplyBit15EnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding Bit15IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (global::System.Func<object, global::System.Object>)((object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsWordEnabled), (global::System.Action<object, global::System.Object>)null, ("Model.IsWordEnabled"));
 			}
@@ -255,20 +255,20 @@ namespace CalculatorApp
 			/// Sets up the bit-14 toggle in row 6, column 2, with the same step order as the
 			/// methods above.
 			/// </summary>
-			internal void awa(global::CalculatorApp.Controls.FlipButtons button)
+			internal void ApplyBit14(global::CalculatorApp.Controls.FlipButtons button)
 			{
-				var handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.dw();
+				var handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.Bit14ToggleHandlers();
 				nameScope.RegisterName("Bit14", button);
 				owner.Bit14 = button;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 6);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 2);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				// ConverterParameter "14" selects this bit in the automation name. The delegate is
-				// cached in aoo.
-				button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "14", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aoo ?? (aoo = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyBit14NameBinding))));
+				// cached in bit14NameHandler.
+				button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "14", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit14NameHandler ?? (bit14NameHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit14NameBinding))));
 				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				button.Checked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.bbm);
-				button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aop ?? (aop = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyBit14EnabledBinding))));
+				button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit14IsEnabledHandler ?? (bit14IsEnabledHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit14IsEnabledBinding))));
 				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				button.Unchecked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.bbn);
 				// Component 65 is the last field filled in this segment.
@@ -279,7 +279,7 @@ namespace CalculatorApp
 			/// <summary>
 			/// This is the name getter for bit 14.
 			/// </summary>
-			internal global::Windows.UI.Xaml.Data.Binding ApplyBit14NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding Bit14NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (global::System.Func<object, global::System.Object>)((object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue), (global::System.Action<object, global::System.Object>)null, ("Model.BinaryDisplayValue"));
 			}
@@ -287,7 +287,7 @@ namespace CalculatorApp
 			/// <summary>
 			/// Bit 14 is enabled by IsWordEnabled, the same as bit 15.
 			/// </summary>
-			internal global::Windows.UI.Xaml.Data.Binding ApplyBit14EnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding Bit14IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (global::System.Func<object, global::System.Object>)((object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.IsWordEnabled), (global::System.Action<object, global::System.Object>)null, ("Model.IsWordEnabled"));
 			}

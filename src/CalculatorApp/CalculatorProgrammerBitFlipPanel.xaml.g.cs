@@ -6,26 +6,26 @@ namespace CalculatorApp
 	{
 		private sealed partial class bu
 		{
-			internal void aut(global::CalculatorApp.Controls.FlipButtons c83)
+			internal void ApplyBit25(global::CalculatorApp.Controls.FlipButtons c83)
 			{
-				var set = new dj();
+				var set = new Bit25ToggleHandlers();
 
 				nameScope.RegisterName("Bit25", c83);
 				owner.Bit25 = c83;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow((global::Windows.UI.Xaml.UIElement)c83, (int)4);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn((global::Windows.UI.Xaml.UIElement)c83, (int)8);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c83, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				((global::Windows.UI.Xaml.UIElement)c83).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "25", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ans ?? (ans = auu)));
+				((global::Windows.UI.Xaml.UIElement)c83).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "25", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit25NameHandler ?? (bit25NameHandler = Bit25NameBinding)));
 				set.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c83.Checked += set.baq;
-				((global::Windows.UI.Xaml.UIElement)c83).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ant ?? (ant = auv)));
+				c83.Checked += set.Checked_OnBitToggled;
+				((global::Windows.UI.Xaml.UIElement)c83).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit25IsEnabledHandler ?? (bit25IsEnabledHandler = Bit25IsEnabledBinding)));
 				set.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c83.Unchecked += set.bar;
+				c83.Unchecked += set.Unchecked_OnBitToggled;
 				owner._component_54 = c83;
 				c83.CreationComplete();
 			}
 
-			internal global::Windows.UI.Xaml.Data.Binding auu(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding Bit25NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object ___ctx) =>
 				{
@@ -37,7 +37,7 @@ namespace CalculatorApp
 				}, null, "Model.BinaryDisplayValue");
 			}
 
-			internal global::Windows.UI.Xaml.Data.Binding auv(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding Bit25IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object ___ctx) =>
 				{
@@ -49,26 +49,26 @@ namespace CalculatorApp
 				}, null, "Model.IsDwordEnabled");
 			}
 
-			internal void auw(global::CalculatorApp.Controls.FlipButtons c84)
+			internal void ApplyBit24(global::CalculatorApp.Controls.FlipButtons c84)
 			{
-				var set = new dk();
+				var set = new Bit24ToggleHandlers();
 
 				nameScope.RegisterName("Bit24", c84);
 				owner.Bit24 = c84;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow((global::Windows.UI.Xaml.UIElement)c84, (int)4);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn((global::Windows.UI.Xaml.UIElement)c84, (int)9);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c84, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				((global::Windows.UI.Xaml.UIElement)c84).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "24", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, anu ?? (anu = aux)));
+				((global::Windows.UI.Xaml.UIElement)c84).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "24", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit24NameHandler ?? (bit24NameHandler = Bit24NameBinding)));
 				set.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c84.Checked += set.bas;
-				((global::Windows.UI.Xaml.UIElement)c84).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, anv ?? (anv = auy)));
+				c84.Checked += set.Checked_OnBitToggled;
+				((global::Windows.UI.Xaml.UIElement)c84).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit24IsEnabledHandler ?? (bit24IsEnabledHandler = Bit24IsEnabledBinding)));
 				set.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c84.Unchecked += set.bat;
+				c84.Unchecked += set.Unchecked_OnBitToggled;
 				owner._component_55 = c84;
 				c84.CreationComplete();
 			}
 
-			internal global::Windows.UI.Xaml.Data.Binding aux(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding Bit24NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object ___ctx) =>
 				{
@@ -80,7 +80,7 @@ namespace CalculatorApp
 				}, null, "Model.BinaryDisplayValue");
 			}
 
-			internal global::Windows.UI.Xaml.Data.Binding auy(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding Bit24IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object ___ctx) =>
 				{
@@ -92,26 +92,26 @@ namespace CalculatorApp
 				}, null, "Model.IsDwordEnabled");
 			}
 
-			internal void auz(global::CalculatorApp.Controls.FlipButtons c85)
+			internal void ApplyBit23(global::CalculatorApp.Controls.FlipButtons c85)
 			{
-				var set = new dl();
+				var set = new Bit23ToggleHandlers();
 
 				nameScope.RegisterName("Bit23", c85);
 				owner.Bit23 = c85;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow((global::Windows.UI.Xaml.UIElement)c85, (int)4);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn((global::Windows.UI.Xaml.UIElement)c85, (int)11);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c85, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				((global::Windows.UI.Xaml.UIElement)c85).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "23", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, anw ?? (anw = ava)));
+				((global::Windows.UI.Xaml.UIElement)c85).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "23", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit23NameHandler ?? (bit23NameHandler = Bit23NameBinding)));
 				set.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c85.Checked += set.bau;
-				((global::Windows.UI.Xaml.UIElement)c85).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, anx ?? (anx = avb)));
+				c85.Checked += set.Checked_OnBitToggled;
+				((global::Windows.UI.Xaml.UIElement)c85).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit23IsEnabledHandler ?? (bit23IsEnabledHandler = Bit23IsEnabledBinding)));
 				set.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c85.Unchecked += set.bav;
+				c85.Unchecked += set.Unchecked_OnBitToggled;
 				owner._component_56 = c85;
 				c85.CreationComplete();
 			}
 
-			internal global::Windows.UI.Xaml.Data.Binding ava(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding Bit23NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object ___ctx) =>
 				{
@@ -123,7 +123,7 @@ namespace CalculatorApp
 				}, null, "Model.BinaryDisplayValue");
 			}
 
-			internal global::Windows.UI.Xaml.Data.Binding avb(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding Bit23IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object ___ctx) =>
 				{
@@ -135,26 +135,26 @@ namespace CalculatorApp
 				}, null, "Model.IsDwordEnabled");
 			}
 
-			internal void avc(global::CalculatorApp.Controls.FlipButtons c86)
+			internal void ApplyBit22(global::CalculatorApp.Controls.FlipButtons c86)
 			{
-				var set = new dm();
+				var set = new Bit22ToggleHandlers();
 
 				nameScope.RegisterName("Bit22", c86);
 				owner.Bit22 = c86;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow((global::Windows.UI.Xaml.UIElement)c86, (int)4);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn((global::Windows.UI.Xaml.UIElement)c86, (int)12);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c86, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				((global::Windows.UI.Xaml.UIElement)c86).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "22", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, any ?? (any = avd)));
+				((global::Windows.UI.Xaml.UIElement)c86).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "22", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit22NameHandler ?? (bit22NameHandler = Bit22NameBinding)));
 				set.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c86.Checked += set.baw;
-				((global::Windows.UI.Xaml.UIElement)c86).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, anz ?? (anz = ave)));
+				c86.Checked += set.Checked_OnBitToggled;
+				((global::Windows.UI.Xaml.UIElement)c86).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit22IsEnabledHandler ?? (bit22IsEnabledHandler = Bit22IsEnabledBinding)));
 				set.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c86.Unchecked += set.bax;
+				c86.Unchecked += set.Unchecked_OnBitToggled;
 				owner._component_57 = c86;
 				c86.CreationComplete();
 			}
 
-			internal global::Windows.UI.Xaml.Data.Binding avd(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding Bit22NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object ___ctx) =>
 				{
@@ -166,7 +166,7 @@ namespace CalculatorApp
 				}, null, "Model.BinaryDisplayValue");
 			}
 
-			internal global::Windows.UI.Xaml.Data.Binding ave(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding Bit22IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object ___ctx) =>
 				{
@@ -178,26 +178,26 @@ namespace CalculatorApp
 				}, null, "Model.IsDwordEnabled");
 			}
 
-			internal void avf(global::CalculatorApp.Controls.FlipButtons c87)
+			internal void ApplyBit21(global::CalculatorApp.Controls.FlipButtons c87)
 			{
-				var set = new dn();
+				var set = new Bit21ToggleHandlers();
 
 				nameScope.RegisterName("Bit21", c87);
 				owner.Bit21 = c87;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow((global::Windows.UI.Xaml.UIElement)c87, (int)4);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn((global::Windows.UI.Xaml.UIElement)c87, (int)13);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c87, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				((global::Windows.UI.Xaml.UIElement)c87).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "21", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aoa ?? (aoa = avg)));
+				((global::Windows.UI.Xaml.UIElement)c87).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "21", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit21NameHandler ?? (bit21NameHandler = Bit21NameBinding)));
 				set.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c87.Checked += set.bay;
-				((global::Windows.UI.Xaml.UIElement)c87).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aob ?? (aob = avh)));
+				c87.Checked += set.Checked_OnBitToggled;
+				((global::Windows.UI.Xaml.UIElement)c87).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit21IsEnabledHandler ?? (bit21IsEnabledHandler = Bit21IsEnabledBinding)));
 				set.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c87.Unchecked += set.baz;
+				c87.Unchecked += set.Unchecked_OnBitToggled;
 				owner._component_58 = c87;
 				c87.CreationComplete();
 			}
 
-			internal global::Windows.UI.Xaml.Data.Binding avg(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding Bit21NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object ___ctx) =>
 				{
@@ -209,7 +209,7 @@ namespace CalculatorApp
 				}, null, "Model.BinaryDisplayValue");
 			}
 
-			internal global::Windows.UI.Xaml.Data.Binding avh(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding Bit21IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object ___ctx) =>
 				{
@@ -221,26 +221,26 @@ namespace CalculatorApp
 				}, null, "Model.IsDwordEnabled");
 			}
 
-			internal void avi(global::CalculatorApp.Controls.FlipButtons c88)
+			internal void ApplyBit20(global::CalculatorApp.Controls.FlipButtons c88)
 			{
-				var set = new dq();
+				var set = new Bit20ToggleHandlers();
 
 				nameScope.RegisterName("Bit20", c88);
 				owner.Bit20 = c88;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow((global::Windows.UI.Xaml.UIElement)c88, (int)4);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn((global::Windows.UI.Xaml.UIElement)c88, (int)14);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c88, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				((global::Windows.UI.Xaml.UIElement)c88).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "20", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aoc ?? (aoc = avj)));
+				((global::Windows.UI.Xaml.UIElement)c88).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "20", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit20NameHandler ?? (bit20NameHandler = Bit20NameBinding)));
 				set.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c88.Checked += set.bba;
-				((global::Windows.UI.Xaml.UIElement)c88).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, aod ?? (aod = avk)));
+				c88.Checked += set.Checked_OnBitToggled;
+				((global::Windows.UI.Xaml.UIElement)c88).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit20IsEnabledHandler ?? (bit20IsEnabledHandler = Bit20IsEnabledBinding)));
 				set.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c88.Unchecked += set.bbb;
+				c88.Unchecked += set.Unchecked_OnBitToggled;
 				owner._component_59 = c88;
 				c88.CreationComplete();
 			}
 
-			internal global::Windows.UI.Xaml.Data.Binding avj(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding Bit20NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object ___ctx) =>
 				{
@@ -252,7 +252,7 @@ namespace CalculatorApp
 				}, null, "Model.BinaryDisplayValue");
 			}
 
-			internal global::Windows.UI.Xaml.Data.Binding avk(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding Bit20IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object ___ctx) =>
 				{
