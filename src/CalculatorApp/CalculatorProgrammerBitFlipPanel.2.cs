@@ -4,7 +4,7 @@ namespace CalculatorApp
 	{
 		#pragma warning disable 1591
 
-		sealed private partial class bu
+		sealed private partial class InitializeComponent_BuildLocals
 		{
 			internal global::Windows.UI.Xaml.Data.Binding Bit63IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
@@ -29,7 +29,7 @@ namespace CalculatorApp
 			{
 				// Each button gets its own handler object, because each object keeps only one pair
 				// of weak references and one pair of callbacks.
-				global::CalculatorApp.CalculatorProgrammerBitFlipPanel.bw handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.bw();
+				global::CalculatorApp.CalculatorProgrammerBitFlipPanel.Bit62ToggleHandlers handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.Bit62ToggleHandlers();
 				nameScope.RegisterName("Bit62", bit62);
 				owner.Bit62 = bit62;
 				// The columns are not contiguous across this group: Bit60 uses column 4 and Bit59
@@ -90,7 +90,7 @@ namespace CalculatorApp
 
 			internal void ApplyBit61(global::CalculatorApp.Controls.FlipButtons bit61)
 			{
-				global::CalculatorApp.CalculatorProgrammerBitFlipPanel.bx handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.bx();
+				global::CalculatorApp.CalculatorProgrammerBitFlipPanel.Bit61ToggleHandlers handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.Bit61ToggleHandlers();
 				nameScope.RegisterName("Bit61", bit61);
 				owner.Bit61 = bit61;
 				// Bit61 sits in column 3, which is one column to the right of Bit62, so the bits
@@ -134,7 +134,7 @@ namespace CalculatorApp
 
 			internal void ApplyBit60(global::CalculatorApp.Controls.FlipButtons bit60)
 			{
-				global::CalculatorApp.CalculatorProgrammerBitFlipPanel.bz handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.bz();
+				global::CalculatorApp.CalculatorProgrammerBitFlipPanel.Bit60ToggleHandlers handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.Bit60ToggleHandlers();
 				nameScope.RegisterName("Bit60", bit60);
 				owner.Bit60 = bit60;
 				// Bit60 takes column 4, and the next column, 5, stays empty before Bit59.
@@ -172,7 +172,7 @@ namespace CalculatorApp
 
 			internal void ApplyBit59(global::CalculatorApp.Controls.FlipButtons bit59)
 			{
-				global::CalculatorApp.CalculatorProgrammerBitFlipPanel.ca handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.ca();
+				global::CalculatorApp.CalculatorProgrammerBitFlipPanel.Bit59ToggleHandlers handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.Bit59ToggleHandlers();
 				nameScope.RegisterName("Bit59", bit59);
 				owner.Bit59 = bit59;
 				// Bit59 starts after the gap at column 5. From here the columns are again one
@@ -213,7 +213,7 @@ namespace CalculatorApp
 
 			internal void ApplyBit58(global::CalculatorApp.Controls.FlipButtons bit58)
 			{
-				global::CalculatorApp.CalculatorProgrammerBitFlipPanel.cb handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.cb();
+				global::CalculatorApp.CalculatorProgrammerBitFlipPanel.Bit58ToggleHandlers handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.Bit58ToggleHandlers();
 				nameScope.RegisterName("Bit58", bit58);
 				owner.Bit58 = bit58;
 				// Bit58 goes in column 7.
@@ -253,7 +253,7 @@ namespace CalculatorApp
 
 			internal void ApplyBit57(global::CalculatorApp.Controls.FlipButtons bit57)
 			{
-				global::CalculatorApp.CalculatorProgrammerBitFlipPanel.cc handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.cc();
+				global::CalculatorApp.CalculatorProgrammerBitFlipPanel.Bit57ToggleHandlers handlers = new global::CalculatorApp.CalculatorProgrammerBitFlipPanel.Bit57ToggleHandlers();
 				nameScope.RegisterName("Bit57", bit57);
 				owner.Bit57 = bit57;
 				// Bit57 goes in column 8, the last column used in this group.

@@ -39,7 +39,7 @@ namespace CalculatorApp
 {
     public sealed partial class CalculatorProgrammerBitFlipPanel : global::Windows.UI.Xaml.Controls.UserControl
     {
-		private sealed partial class bu
+		private sealed partial class InitializeComponent_BuildLocals
 		{
 			/// <summary>
 			/// Each named element is registered in this scope so that lookups by its XAML name,
@@ -431,7 +431,7 @@ namespace CalculatorApp
 				// reads its own weak reference. Both must be set before the matching event can
 				// fire, or the handler has no owner.
 				button.Checked+=handlers.Checked_OnBitToggled;
-				// IsEnabled uses a one-way binding whose value comes from the shared aql provider.
+				// IsEnabled uses a one-way binding whose value comes from Bit63IsEnabledBinding.
 				// It is assigned once and cached in bit63IsEnabledHandler.
 				button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode=global::Windows.UI.Xaml.Data.BindingMode.OneWay}
 					, bit63IsEnabledHandler ?? (bit63IsEnabledHandler = Bit63IsEnabledBinding)

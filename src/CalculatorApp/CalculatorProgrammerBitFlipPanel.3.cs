@@ -28,7 +28,7 @@ namespace CalculatorApp
 {
 	public sealed partial class CalculatorProgrammerBitFlipPanel : global::Windows.UI.Xaml.Controls.UserControl
 	{
-		private sealed partial class bu
+		private sealed partial class InitializeComponent_BuildLocals
 		{
 			internal global::Windows.UI.Xaml.Data.Binding ApplyBit50NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
@@ -51,15 +51,15 @@ namespace CalculatorApp
 			/// default row 0, next to bit 48 in column 19. From bit 47 on, the buttons move to row
 			/// 2 starting at column 1.
 			/// </summary>
-			internal void ApplyBit49(global::CalculatorApp.Controls.FlipButtons c59)
+			internal void ApplyBit49(global::CalculatorApp.Controls.FlipButtons button)
 			{
 				// The name is registered before any binding is attached, so anything that looks up
 				// "Bit49" by name during setup already finds this instance.
-				nameScope.RegisterName("Bit49", c59);
-				owner.Bit49 = c59;
-				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c59, 18);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c59, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				(c59 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
+				nameScope.RegisterName("Bit49", button);
+				owner.Bit49 = button;
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 18);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				(button as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
 				{
 					// The converter turns the binary display string into this button's spoken
 					// name. ConverterParameter "49" tells it which bit to describe, so each
@@ -71,13 +71,13 @@ namespace CalculatorApp
 				// Each button gets its own handler holder type. Its Checked and Unchecked handlers
 				// both route to the panel's OnBitToggled, so checking and unchecking both report
 				// the flip.
-				var @__that = new Bit49ToggleHandlers();
+				var handlers = new Bit49ToggleHandlers();
 				// Only a weak reference to the panel is stored, so the event subscription on the
 				// button does not by itself keep the panel alive. Once the panel is collected, the
 				// toggle has nothing to report to.
-				__that.Checked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
-				c59.Checked += @__that.Checked_OnBitToggled;
-				(c59 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
+				handlers.Checked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
+				button.Checked += handlers.Checked_OnBitToggled;
+				(button as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
 				{
 					// There is no converter, so IsEnabled takes Model.IsQwordEnabled directly. A
 					// false value disables this button along with the other upper bits shown here.
@@ -86,14 +86,14 @@ namespace CalculatorApp
 				// The Unchecked reference is set only after the IsEnabled binding, but before the
 				// handler is attached. Attaching first would let an early Unchecked event run
 				// without a target.
-				__that.Unchecked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
-				c59.Unchecked += __that.Unchecked_OnBitToggled;
+				handlers.Unchecked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
+				button.Unchecked += handlers.Unchecked_OnBitToggled;
 				// Assigning the same instance to _component_30 exposes it under a second field.
 				// _component_30 to _component_35 follow bits 49 to 44 in order.
-				owner._component_30 = c59;
+				owner._component_30 = button;
 				// CreationComplete is the last step, after name, grid position, style, bindings
 				// and handlers are all set.
-				c59.CreationComplete();
+				button.CreationComplete();
 			}
 
 			/// <summary>
@@ -114,31 +114,31 @@ namespace CalculatorApp
 			/// Builds bit 48 the same way as bit 49, in row 0, column 19. This is the last column
 			/// used in the first row shown.
 			/// </summary>
-			internal void ApplyBit48(global::CalculatorApp.Controls.FlipButtons c60)
+			internal void ApplyBit48(global::CalculatorApp.Controls.FlipButtons button)
 			{
-				nameScope.RegisterName("Bit48", c60);
-				owner.Bit48 = c60;
-				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c60, 19);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c60, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				(c60 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
+				nameScope.RegisterName("Bit48", button);
+				owner.Bit48 = button;
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 19);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				(button as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
 				{
 					// The parameter "48" selects bit 48 in the automation name.
 					Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_),
 					ConverterParameter = "48",
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
 				}, bit48NameHandler ?? (bit48NameHandler = Bit48NameBinding)));
-				var @__that = new Bit48ToggleHandlers();
-				__that.Checked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
-				c60.Checked += @__that.Checked_OnBitToggled;
-				(c60 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
+				var handlers = new Bit48ToggleHandlers();
+				handlers.Checked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
+				button.Checked += handlers.Checked_OnBitToggled;
+				(button as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
 				{
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
 				}, bit48IsEnabledHandler ?? (bit48IsEnabledHandler = Bit48IsEnabledBinding)));
-				__that.Unchecked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
-				c60.Unchecked += __that.Unchecked_OnBitToggled;
+				handlers.Unchecked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
+				button.Unchecked += handlers.Unchecked_OnBitToggled;
 				// _component_31 holds bit 48.
-				owner._component_31 = c60;
-				c60.CreationComplete();
+				owner._component_31 = button;
+				button.CreationComplete();
 			}
 
 			internal global::Windows.UI.Xaml.Data.Binding Bit48NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
@@ -155,32 +155,32 @@ namespace CalculatorApp
 			/// Builds bit 47. It starts row 2 at column 1, so bits 47 to 44 fill columns 1 to 4
 			/// from left to right, with the higher bit on the left.
 			/// </summary>
-			internal void ApplyBit47(global::CalculatorApp.Controls.FlipButtons c61)
+			internal void ApplyBit47(global::CalculatorApp.Controls.FlipButtons button)
 			{
-				nameScope.RegisterName("Bit47", c61);
-				owner.Bit47 = c61;
-				global::Windows.UI.Xaml.Controls.Grid.SetRow(c61, 2);
-				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c61, 1);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c61, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				(c61 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
+				nameScope.RegisterName("Bit47", button);
+				owner.Bit47 = button;
+				global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 2);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 1);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				(button as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
 				{
 					// The parameter "47" selects bit 47.
 					Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_),
 					ConverterParameter = "47",
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
 				}, bit47NameHandler ?? (bit47NameHandler = Bit47NameBinding)));
-				var @__that = new Bit47ToggleHandlers();
-				__that.Checked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
-				c61.Checked += @__that.Checked_OnBitToggled;
-				(c61 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
+				var handlers = new Bit47ToggleHandlers();
+				handlers.Checked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
+				button.Checked += handlers.Checked_OnBitToggled;
+				(button as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
 				{
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
 				}, bit47IsEnabledHandler ?? (bit47IsEnabledHandler = Bit47IsEnabledBinding)));
-				__that.Unchecked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
-				c61.Unchecked += __that.Unchecked_OnBitToggled;
+				handlers.Unchecked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
+				button.Unchecked += handlers.Unchecked_OnBitToggled;
 				// _component_32 holds bit 47.
-				owner._component_32 = c61;
-				c61.CreationComplete();
+				owner._component_32 = button;
+				button.CreationComplete();
 			}
 
 			internal global::Windows.UI.Xaml.Data.Binding Bit47NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
@@ -196,32 +196,32 @@ namespace CalculatorApp
 			/// <summary>
 			/// Builds bit 46 in row 2, column 2.
 			/// </summary>
-			internal void ApplyBit46(global::CalculatorApp.Controls.FlipButtons c62)
+			internal void ApplyBit46(global::CalculatorApp.Controls.FlipButtons button)
 			{
-				nameScope.RegisterName("Bit46", c62);
-				owner.Bit46 = c62;
-				global::Windows.UI.Xaml.Controls.Grid.SetRow(c62, 2);
-				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c62, 2);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c62, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				(c62 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
+				nameScope.RegisterName("Bit46", button);
+				owner.Bit46 = button;
+				global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 2);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 2);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				(button as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
 				{
 					// The parameter "46" selects bit 46.
 					Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_),
 					ConverterParameter = "46",
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
 				}, bit46NameHandler ?? (bit46NameHandler = Bit46NameBinding)));
-				var @__that = new Bit46ToggleHandlers();
-				__that.Checked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
-				c62.Checked += @__that.Checked_OnBitToggled;
-				(c62 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
+				var handlers = new Bit46ToggleHandlers();
+				handlers.Checked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
+				button.Checked += handlers.Checked_OnBitToggled;
+				(button as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
 				{
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
 				}, bit46IsEnabledHandler ?? (bit46IsEnabledHandler = Bit46IsEnabledBinding)));
-				__that.Unchecked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
-				c62.Unchecked += __that.Unchecked_OnBitToggled;
+				handlers.Unchecked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
+				button.Unchecked += handlers.Unchecked_OnBitToggled;
 				// _component_33 holds bit 46.
-				owner._component_33 = c62;
-				c62.CreationComplete();
+				owner._component_33 = button;
+				button.CreationComplete();
 			}
 
 			internal global::Windows.UI.Xaml.Data.Binding Bit46NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
@@ -237,32 +237,32 @@ namespace CalculatorApp
 			/// <summary>
 			/// Builds bit 45 in row 2, column 3.
 			/// </summary>
-			internal void ApplyBit45(global::CalculatorApp.Controls.FlipButtons c63)
+			internal void ApplyBit45(global::CalculatorApp.Controls.FlipButtons button)
 			{
-				nameScope.RegisterName("Bit45", c63);
-				owner.Bit45 = c63;
-				global::Windows.UI.Xaml.Controls.Grid.SetRow(c63, 2);
-				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c63, 3);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c63, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				(c63 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
+				nameScope.RegisterName("Bit45", button);
+				owner.Bit45 = button;
+				global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 2);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 3);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				(button as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
 				{
 					// The parameter "45" selects bit 45.
 					Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_),
 					ConverterParameter = "45",
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
 				}, bit45NameHandler ?? (bit45NameHandler = Bit45NameBinding)));
-				var @__that = new Bit45ToggleHandlers();
-				__that.Checked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
-				c63.Checked += @__that.Checked_OnBitToggled;
-				(c63 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
+				var handlers = new Bit45ToggleHandlers();
+				handlers.Checked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
+				button.Checked += handlers.Checked_OnBitToggled;
+				(button as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
 				{
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
 				}, bit45IsEnabledHandler ?? (bit45IsEnabledHandler = Bit45IsEnabledBinding)));
-				__that.Unchecked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
-				c63.Unchecked += __that.Unchecked_OnBitToggled;
+				handlers.Unchecked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
+				button.Unchecked += handlers.Unchecked_OnBitToggled;
 				// _component_34 holds bit 45.
-				owner._component_34 = c63;
-				c63.CreationComplete();
+				owner._component_34 = button;
+				button.CreationComplete();
 			}
 
 			internal global::Windows.UI.Xaml.Data.Binding Bit45NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
@@ -279,32 +279,32 @@ namespace CalculatorApp
 			/// Builds bit 44 in row 2, column 4. The column is always the bit's distance below 48,
 			/// for example 48 - 44 = 4.
 			/// </summary>
-			internal void ApplyBit44(global::CalculatorApp.Controls.FlipButtons c64)
+			internal void ApplyBit44(global::CalculatorApp.Controls.FlipButtons button)
 			{
-				nameScope.RegisterName("Bit44", c64);
-				owner.Bit44 = c64;
-				global::Windows.UI.Xaml.Controls.Grid.SetRow(c64, 2);
-				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c64, 4);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c64, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				(c64 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
+				nameScope.RegisterName("Bit44", button);
+				owner.Bit44 = button;
+				global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 2);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 4);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				(button as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
 				{
 					// The parameter "44" selects bit 44.
 					Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_),
 					ConverterParameter = "44",
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
 				}, bit44NameHandler ?? (bit44NameHandler = Bit44NameBinding)));
-				var @__that = new Bit44ToggleHandlers();
-				__that.Checked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
-				c64.Checked += @__that.Checked_OnBitToggled;
-				(c64 as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
+				var handlers = new Bit44ToggleHandlers();
+				handlers.Checked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
+				button.Checked += handlers.Checked_OnBitToggled;
+				(button as global::Windows.UI.Xaml.UIElement).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding
 				{
 					Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
 				}, bit44IsEnabledHandler ?? (bit44IsEnabledHandler = Bit44IsEnabledBinding)));
-				__that.Unchecked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
-				c64.Unchecked += __that.Unchecked_OnBitToggled;
+				handlers.Unchecked_OnBitToggled_That = (owner as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
+				button.Unchecked += handlers.Unchecked_OnBitToggled;
 				// _component_35 holds bit 44.
-				owner._component_35 = c64;
-				c64.CreationComplete();
+				owner._component_35 = button;
+				button.CreationComplete();
 			}
 
 			/// <summary>

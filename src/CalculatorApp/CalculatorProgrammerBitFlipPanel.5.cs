@@ -2,25 +2,25 @@ namespace CalculatorApp
 {
 	public sealed partial class CalculatorProgrammerBitFlipPanel
 	{
-		private sealed partial class bu
+		private sealed partial class InitializeComponent_BuildLocals
 		{
 			/// <summary>
 			/// Sets up the Bit31 button. The other five setup methods below follow the same steps
 			/// and differ only in the bit number, the grid column, the cached delegate fields, the
 			/// handler type and the _component_ slot.
 			/// </summary>
-			internal void ApplyBit31(global::CalculatorApp.Controls.FlipButtons c77)
+			internal void ApplyBit31(global::CalculatorApp.Controls.FlipButtons button)
 			{
 				var handlers = new Bit31ToggleHandlers();
 				// The name is registered before the field is assigned, so lookups by name and by
 				// field refer to the same button.
-				nameScope.RegisterName("Bit31", c77);
-				owner.Bit31 = c77;
+				nameScope.RegisterName("Bit31", button);
+				owner.Bit31 = button;
 				// All six bits share row 4. Columns run 1, 2, 3, 4, then 6, 7, leaving column 5
 				// empty between Bit28 and Bit27.
-				global::Windows.UI.Xaml.Controls.Grid.SetRow(c77, 4);
-				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c77, 1);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c77, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 4);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 1);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 
 				var nameBinding = new global::Windows.UI.Xaml.Data.Binding();
 				nameBinding.Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
@@ -37,14 +37,14 @@ namespace CalculatorApp
 				{
 					bit31NameHandler = Bit31NameBinding;
 				}
-				c77.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(nameBinding, bit31NameHandler));
+				button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(nameBinding, bit31NameHandler));
 				// The handler holds the panel only through a weak reference, so subscribing to the
 				// button's events does not keep the panel alive. The same reference is given to
 				// the Unchecked handler below.
 				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
 				// Checked and Unchecked are wired to separate handler members. Both must be set so
 				// the panel hears a toggle in either direction.
-				c77.Checked += handlers.Checked_OnBitToggled;
+				button.Checked += handlers.Checked_OnBitToggled;
 
 				var enabledBinding = new global::Windows.UI.Xaml.Data.Binding();
 				// The enabled binding has no converter; IsDwordEnabled is used as the value
@@ -54,15 +54,15 @@ namespace CalculatorApp
 				{
 					bit31IsEnabledHandler = Bit31IsEnabledBinding;
 				}
-				c77.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, bit31IsEnabledHandler));
+				button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, bit31IsEnabledHandler));
 				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c77.Unchecked += handlers.Unchecked_OnBitToggled;
+				button.Unchecked += handlers.Unchecked_OnBitToggled;
 
 				// The button is also kept in this slot. Each of the six buttons uses its own
 				// _component_ number, 48 to 53.
-				owner._component_48 = c77;
+				owner._component_48 = button;
 				// Called last, after the style, bindings and handlers are all in place.
-				c77.CreationComplete();
+				button.CreationComplete();
 			}
 			internal global::Windows.UI.Xaml.Data.Binding Bit31NameBinding(global::Windows.UI.Xaml.Data.Binding binding)
 			{
@@ -100,14 +100,14 @@ namespace CalculatorApp
 			/// <summary>
 			/// Sets up Bit30 in column 2, with the same steps as the Bit31 method.
 			/// </summary>
-			internal void ApplyBit30(global::CalculatorApp.Controls.FlipButtons c78)
+			internal void ApplyBit30(global::CalculatorApp.Controls.FlipButtons button)
 			{
 				var handlers = new Bit30ToggleHandlers();
-				nameScope.RegisterName("Bit30", c78);
-				owner.Bit30 = c78;
-				global::Windows.UI.Xaml.Controls.Grid.SetRow(c78, 4);
-				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c78, 2);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c78, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				nameScope.RegisterName("Bit30", button);
+				owner.Bit30 = button;
+				global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 4);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 2);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 
 				var nameBinding = new global::Windows.UI.Xaml.Data.Binding();
 				nameBinding.Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
@@ -119,10 +119,10 @@ namespace CalculatorApp
 				{
 					bit30NameHandler = Bit30NameBinding;
 				}
-				c78.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(nameBinding, bit30NameHandler));
+				button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(nameBinding, bit30NameHandler));
 				// Weak reference, so the handler does not keep the panel alive.
 				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c78.Checked += handlers.Checked_OnBitToggled;
+				button.Checked += handlers.Checked_OnBitToggled;
 
 				var enabledBinding = new global::Windows.UI.Xaml.Data.Binding();
 				enabledBinding.Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay;
@@ -130,12 +130,12 @@ namespace CalculatorApp
 				{
 					bit30IsEnabledHandler = Bit30IsEnabledBinding;
 				}
-				c78.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, bit30IsEnabledHandler));
+				button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, bit30IsEnabledHandler));
 				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c78.Unchecked += handlers.Unchecked_OnBitToggled;
+				button.Unchecked += handlers.Unchecked_OnBitToggled;
 
-				owner._component_49 = c78;
-				c78.CreationComplete();
+				owner._component_49 = button;
+				button.CreationComplete();
 			}
 			/// <summary>
 			/// Same source as Bit31NameBinding: BinaryDisplayValue, or null when the source is not the
@@ -171,14 +171,14 @@ namespace CalculatorApp
 			/// <summary>
 			/// Sets up Bit29 in column 3.
 			/// </summary>
-			internal void ApplyBit29(global::CalculatorApp.Controls.FlipButtons c79)
+			internal void ApplyBit29(global::CalculatorApp.Controls.FlipButtons button)
 			{
 				var handlers = new Bit29ToggleHandlers();
-				nameScope.RegisterName("Bit29", c79);
-				owner.Bit29 = c79;
-				global::Windows.UI.Xaml.Controls.Grid.SetRow(c79, 4);
-				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c79, 3);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c79, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				nameScope.RegisterName("Bit29", button);
+				owner.Bit29 = button;
+				global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 4);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 3);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 
 				var nameBinding = new global::Windows.UI.Xaml.Data.Binding();
 				nameBinding.Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
@@ -189,10 +189,10 @@ namespace CalculatorApp
 				{
 					bit29NameHandler = Bit29NameBinding;
 				}
-				c79.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(nameBinding, bit29NameHandler));
+				button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(nameBinding, bit29NameHandler));
 				// Weak reference, so the handler does not keep the panel alive.
 				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c79.Checked += handlers.Checked_OnBitToggled;
+				button.Checked += handlers.Checked_OnBitToggled;
 
 				var enabledBinding = new global::Windows.UI.Xaml.Data.Binding();
 				enabledBinding.Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay;
@@ -200,12 +200,12 @@ namespace CalculatorApp
 				{
 					bit29IsEnabledHandler = Bit29IsEnabledBinding;
 				}
-				c79.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, bit29IsEnabledHandler));
+				button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, bit29IsEnabledHandler));
 				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c79.Unchecked += handlers.Unchecked_OnBitToggled;
+				button.Unchecked += handlers.Unchecked_OnBitToggled;
 
-				owner._component_50 = c79;
-				c79.CreationComplete();
+				owner._component_50 = button;
+				button.CreationComplete();
 			}
 			internal global::Windows.UI.Xaml.Data.Binding Bit29NameBinding(global::Windows.UI.Xaml.Data.Binding binding)
 			{
@@ -234,14 +234,14 @@ namespace CalculatorApp
 			/// <summary>
 			/// Sets up Bit28 in column 4, the last column before the empty column 5.
 			/// </summary>
-			internal void ApplyBit28(global::CalculatorApp.Controls.FlipButtons c80)
+			internal void ApplyBit28(global::CalculatorApp.Controls.FlipButtons button)
 			{
 				var handlers = new Bit28ToggleHandlers();
-				nameScope.RegisterName("Bit28", c80);
-				owner.Bit28 = c80;
-				global::Windows.UI.Xaml.Controls.Grid.SetRow(c80, 4);
-				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c80, 4);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c80, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				nameScope.RegisterName("Bit28", button);
+				owner.Bit28 = button;
+				global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 4);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 4);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 
 				var nameBinding = new global::Windows.UI.Xaml.Data.Binding();
 				nameBinding.Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
@@ -252,10 +252,10 @@ namespace CalculatorApp
 				{
 					bit28NameHandler = Bit28NameBinding;
 				}
-				c80.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(nameBinding, bit28NameHandler));
+				button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(nameBinding, bit28NameHandler));
 				// Weak reference, so the handler does not keep the panel alive.
 				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c80.Checked += handlers.Checked_OnBitToggled;
+				button.Checked += handlers.Checked_OnBitToggled;
 
 				var enabledBinding = new global::Windows.UI.Xaml.Data.Binding();
 				enabledBinding.Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay;
@@ -263,12 +263,12 @@ namespace CalculatorApp
 				{
 					bit28IsEnabledHandler = Bit28IsEnabledBinding;
 				}
-				c80.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, bit28IsEnabledHandler));
+				button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, bit28IsEnabledHandler));
 				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c80.Unchecked += handlers.Unchecked_OnBitToggled;
+				button.Unchecked += handlers.Unchecked_OnBitToggled;
 
-				owner._component_51 = c80;
-				c80.CreationComplete();
+				owner._component_51 = button;
+				button.CreationComplete();
 			}
 			internal global::Windows.UI.Xaml.Data.Binding Bit28NameBinding(global::Windows.UI.Xaml.Data.Binding binding)
 			{
@@ -297,14 +297,14 @@ namespace CalculatorApp
 			/// <summary>
 			/// Sets up Bit27. It is placed in column 6, skipping column 5.
 			/// </summary>
-			internal void ApplyBit27(global::CalculatorApp.Controls.FlipButtons c81)
+			internal void ApplyBit27(global::CalculatorApp.Controls.FlipButtons button)
 			{
 				var handlers = new Bit27ToggleHandlers();
-				nameScope.RegisterName("Bit27", c81);
-				owner.Bit27 = c81;
-				global::Windows.UI.Xaml.Controls.Grid.SetRow(c81, 4);
-				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c81, 6);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c81, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				nameScope.RegisterName("Bit27", button);
+				owner.Bit27 = button;
+				global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 4);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 6);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 
 				var nameBinding = new global::Windows.UI.Xaml.Data.Binding();
 				nameBinding.Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
@@ -315,10 +315,10 @@ namespace CalculatorApp
 				{
 					bit27NameHandler = Bit27NameBinding;
 				}
-				c81.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(nameBinding, bit27NameHandler));
+				button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(nameBinding, bit27NameHandler));
 				// Weak reference, so the handler does not keep the panel alive.
 				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c81.Checked += handlers.Checked_OnBitToggled;
+				button.Checked += handlers.Checked_OnBitToggled;
 
 				var enabledBinding = new global::Windows.UI.Xaml.Data.Binding();
 				enabledBinding.Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay;
@@ -326,12 +326,12 @@ namespace CalculatorApp
 				{
 					bit27IsEnabledHandler = Bit27IsEnabledBinding;
 				}
-				c81.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, bit27IsEnabledHandler));
+				button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, bit27IsEnabledHandler));
 				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c81.Unchecked += handlers.Unchecked_OnBitToggled;
+				button.Unchecked += handlers.Unchecked_OnBitToggled;
 
-				owner._component_52 = c81;
-				c81.CreationComplete();
+				owner._component_52 = button;
+				button.CreationComplete();
 			}
 			internal global::Windows.UI.Xaml.Data.Binding Bit27NameBinding(global::Windows.UI.Xaml.Data.Binding binding)
 			{
@@ -360,14 +360,14 @@ namespace CalculatorApp
 			/// <summary>
 			/// Sets up Bit26 in column 7, the last button in this row.
 			/// </summary>
-			internal void ApplyBit26(global::CalculatorApp.Controls.FlipButtons c82)
+			internal void ApplyBit26(global::CalculatorApp.Controls.FlipButtons button)
 			{
 				var handlers = new Bit26ToggleHandlers();
-				nameScope.RegisterName("Bit26", c82);
-				owner.Bit26 = c82;
-				global::Windows.UI.Xaml.Controls.Grid.SetRow(c82, 4);
-				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c82, 7);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c82, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				nameScope.RegisterName("Bit26", button);
+				owner.Bit26 = button;
+				global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 4);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 7);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 
 				var nameBinding = new global::Windows.UI.Xaml.Data.Binding();
 				nameBinding.Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
@@ -378,10 +378,10 @@ namespace CalculatorApp
 				{
 					bit26NameHandler = Bit26NameBinding;
 				}
-				c82.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(nameBinding, bit26NameHandler));
+				button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(nameBinding, bit26NameHandler));
 				// Weak reference, so the handler does not keep the panel alive.
 				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c82.Checked += handlers.Checked_OnBitToggled;
+				button.Checked += handlers.Checked_OnBitToggled;
 
 				var enabledBinding = new global::Windows.UI.Xaml.Data.Binding();
 				enabledBinding.Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay;
@@ -389,12 +389,12 @@ namespace CalculatorApp
 				{
 					bit26IsEnabledHandler = Bit26IsEnabledBinding;
 				}
-				c82.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, bit26IsEnabledHandler));
+				button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, bit26IsEnabledHandler));
 				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c82.Unchecked += handlers.Unchecked_OnBitToggled;
+				button.Unchecked += handlers.Unchecked_OnBitToggled;
 
-				owner._component_53 = c82;
-				c82.CreationComplete();
+				owner._component_53 = button;
+				button.CreationComplete();
 			}
 			internal global::Windows.UI.Xaml.Data.Binding Bit26NameBinding(global::Windows.UI.Xaml.Data.Binding binding)
 			{

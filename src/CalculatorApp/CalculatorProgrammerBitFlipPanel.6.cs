@@ -21,7 +21,7 @@ namespace CalculatorApp
         CalculatorApp.Controls.FlipButtons _component_70;
         CalculatorApp.Controls.FlipButtons _component_71;
         CalculatorApp.Controls.FlipButtons _component_72;
-        private sealed partial class bu
+        private sealed partial class InitializeComponent_BuildLocals
         {
             internal void ApplyBit13(CalculatorApp.Controls.FlipButtons button)
             {

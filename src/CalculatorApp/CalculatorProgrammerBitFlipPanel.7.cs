@@ -15,26 +15,26 @@ namespace CalculatorApp
 {
 	public sealed partial class CalculatorProgrammerBitFlipPanel : Windows.UI.Xaml.Controls.UserControl
 	{
-		private sealed partial class bu
+		private sealed partial class InitializeComponent_BuildLocals
 		{
 			#region Bit6 components
-			internal void ApplyBit6(global::CalculatorApp.Controls.FlipButtons c102)
+			internal void ApplyBit6(global::CalculatorApp.Controls.FlipButtons button)
 			{
 				// The name is registered so the visual states and code behind can find this button
 				// by "Bit6"; every button in the row needs a distinct name.
-				nameScope.RegisterName("Bit6", c102);
-				owner.Bit6 = c102;
+				nameScope.RegisterName("Bit6", button);
+				owner.Bit6 = button;
 				// Bits 6 to 4 sit in columns 12 to 14, then bit 3 skips to 16; the gap column
 				// separates nibbles, so new bits must keep that spacing.
-				global::Windows.UI.Xaml.Controls.Grid.SetRow(c102, 6);
-				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c102, 12);
+				global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 6);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 12);
 				// All bit buttons share one style, so a change to FlippingToggleButtonStyle
 				// affects the whole row at once.
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c102, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				// The accessible name is recomputed from the binary display value with the bit
 				// index as converter parameter, so screen readers hear each bit's current state;
 				// the OneWay mode means the button never writes back through this binding.
-				c102.SetBinding(Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter),context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "6", Mode  = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b
+				button.SetBinding(Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter),context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "6", Mode  = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b
 							=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, default, "Model.BinaryDisplayValue")));
 
 				// The handlers hold the panel only through a weak reference, so a button outliving
@@ -43,152 +43,152 @@ namespace CalculatorApp
 				var _checkedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) owner).WeakReference;
 				// Checked and Unchecked both go to OnBitToggled, so one handler sees every flip
 				// and reads the new state from the sender.
-				c102.Checked += (s, data) => (_checkedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
+				button.Checked += (s, data) => (_checkedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
 				var _uncheckedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) owner).WeakReference;
-				c102.Unchecked += (s, data) => (_uncheckedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
+				button.Unchecked += (s, data) => (_uncheckedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
 				// The button is also kept in a numbered component slot, which holds a reference to
 				// it for the life of the panel.
-				owner._component_73 = c102;
-				((global::CalculatorApp.Controls.FlipButtons)c102).CreationComplete();
+				owner._component_73 = button;
+				((global::CalculatorApp.Controls.FlipButtons)button).CreationComplete();
 			}
 			#endregion
 
 			#region Bit5 components
-			internal void ApplyBit5(global::CalculatorApp.Controls.FlipButtons c103)
+			internal void ApplyBit5(global::CalculatorApp.Controls.FlipButtons button)
 			{
-				nameScope.RegisterName("Bit5", c103);
-				owner.Bit5 = c103;
-				global::Windows.UI.Xaml.Controls.Grid.SetRow(c103, 6);
-				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c103, 13);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c103, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				c103.SetBinding(Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter),context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "5", Mode  = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b
+				nameScope.RegisterName("Bit5", button);
+				owner.Bit5 = button;
+				global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 6);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 13);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				button.SetBinding(Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter),context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "5", Mode  = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b
 							=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, default, "Model.BinaryDisplayValue")));
 
 				var _checkedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) owner).WeakReference;
-				c103.Checked += (s, data) => (_checkedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
+				button.Checked += (s, data) => (_checkedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
 				var _uncheckedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) owner).WeakReference;
-				c103.Unchecked += (s, data) => (_uncheckedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
-				owner._component_74 = c103;
-				((global::CalculatorApp.Controls.FlipButtons)c103).CreationComplete();
+				button.Unchecked += (s, data) => (_uncheckedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
+				owner._component_74 = button;
+				((global::CalculatorApp.Controls.FlipButtons)button).CreationComplete();
 			}
 			#endregion
 
 			#region Bit4 components
-			internal void ApplyBit4(global::CalculatorApp.Controls.FlipButtons c104)
+			internal void ApplyBit4(global::CalculatorApp.Controls.FlipButtons button)
 			{
-				nameScope.RegisterName("Bit4", c104);
-				owner.Bit4 = c104;
-				global::Windows.UI.Xaml.Controls.Grid.SetRow(c104, 6);
-				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c104, 14);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c104, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				c104.SetBinding(Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter),context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "4", Mode  = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b
+				nameScope.RegisterName("Bit4", button);
+				owner.Bit4 = button;
+				global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 6);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 14);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				button.SetBinding(Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter),context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "4", Mode  = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b
 							=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, default, "Model.BinaryDisplayValue")));
 
 				var _checkedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) owner).WeakReference;
-				c104.Checked += (s, data) => (_checkedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
+				button.Checked += (s, data) => (_checkedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
 				var _uncheckedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) owner).WeakReference;
-				c104.Unchecked += (s, data) => (_uncheckedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
-				owner._component_75 = c104;
-				((global::CalculatorApp.Controls.FlipButtons)c104).CreationComplete();
+				button.Unchecked += (s, data) => (_uncheckedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
+				owner._component_75 = button;
+				((global::CalculatorApp.Controls.FlipButtons)button).CreationComplete();
 			}
 			#endregion
 
 			#region Bit3 components
-			internal void ApplyBit3(global::CalculatorApp.Controls.FlipButtons c105)
+			internal void ApplyBit3(global::CalculatorApp.Controls.FlipButtons button)
 			{
-				nameScope.RegisterName("Bit3", c105);
-				owner.Bit3 = c105;
-				global::Windows.UI.Xaml.Controls.Grid.SetRow(c105, 6);
+				nameScope.RegisterName("Bit3", button);
+				owner.Bit3 = button;
+				global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 6);
 				// Column 15 is left empty as the nibble gap between bit 4 and bit 3.
-				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c105, 16);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c105, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				c105.SetBinding(Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter),context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "3", Mode  = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 16);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				button.SetBinding(Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter),context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "3", Mode  = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b
 							=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, default, "Model.BinaryDisplayValue")));
 
 				var _checkedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) owner).WeakReference;
-				c105.Checked += (s, data) => (_checkedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
+				button.Checked += (s, data) => (_checkedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
 				var _uncheckedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) owner).WeakReference;
-				c105.Unchecked += (s, data) => (_uncheckedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
-				owner._component_76 = c105;
-				((global::CalculatorApp.Controls.FlipButtons)c105).CreationComplete();
+				button.Unchecked += (s, data) => (_uncheckedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
+				owner._component_76 = button;
+				((global::CalculatorApp.Controls.FlipButtons)button).CreationComplete();
 			}
 			#endregion
 
 			#region Bit2 components
-			internal void ApplyBit2(global::CalculatorApp.Controls.FlipButtons c106)
+			internal void ApplyBit2(global::CalculatorApp.Controls.FlipButtons button)
 			{
-				nameScope.RegisterName("Bit2", c106);
-				owner.Bit2 = c106;
-				global::Windows.UI.Xaml.Controls.Grid.SetRow(c106, 6);
-				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c106, 17);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c106, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				c106.SetBinding(Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter),context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "2", Mode  = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b
+				nameScope.RegisterName("Bit2", button);
+				owner.Bit2 = button;
+				global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 6);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 17);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				button.SetBinding(Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter),context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "2", Mode  = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b
 							=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, default, "Model.BinaryDisplayValue")));
 
 				var _checkedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) owner).WeakReference;
-				c106.Checked += (s, data) => (_checkedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
+				button.Checked += (s, data) => (_checkedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
 				var _uncheckedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) owner).WeakReference;
-				c106.Unchecked += (s, data) => (_uncheckedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
-				owner._component_77 = c106;
-				((global::CalculatorApp.Controls.FlipButtons)c106).CreationComplete();
+				button.Unchecked += (s, data) => (_uncheckedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
+				owner._component_77 = button;
+				((global::CalculatorApp.Controls.FlipButtons)button).CreationComplete();
 			}
 			#endregion
 
 			#region Bit1 components
-			internal void ApplyBit1(global::CalculatorApp.Controls.FlipButtons c107)
+			internal void ApplyBit1(global::CalculatorApp.Controls.FlipButtons button)
 			{
-				nameScope.RegisterName("Bit1", c107);
-				owner.Bit1 = c107;
-				global::Windows.UI.Xaml.Controls.Grid.SetRow(c107, 6);
-				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c107, 18);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c107, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				c107.SetBinding(Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter),context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "1", Mode  = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b
+				nameScope.RegisterName("Bit1", button);
+				owner.Bit1 = button;
+				global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 6);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 18);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				button.SetBinding(Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter),context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "1", Mode  = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b
 							=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, default, "Model.BinaryDisplayValue")));
 
 				var _checkedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) owner).WeakReference;
-				c107.Checked += (s, data) => (_checkedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
+				button.Checked += (s, data) => (_checkedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
 				var _uncheckedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) owner).WeakReference;
-				c107.Unchecked += (s, data) => (_uncheckedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
-				owner._component_78 = c107;
-				((global::CalculatorApp.Controls.FlipButtons)c107).CreationComplete();
+				button.Unchecked += (s, data) => (_uncheckedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
+				owner._component_78 = button;
+				((global::CalculatorApp.Controls.FlipButtons)button).CreationComplete();
 			}
 			#endregion
 
 			#region Bit0 components
-			internal void ApplyBit0(global::CalculatorApp.Controls.FlipButtons c108)
+			internal void ApplyBit0(global::CalculatorApp.Controls.FlipButtons button)
 			{
-				nameScope.RegisterName("Bit0", c108);
-				owner.Bit0 = c108;
-				global::Windows.UI.Xaml.Controls.Grid.SetRow(c108, 6);
+				nameScope.RegisterName("Bit0", button);
+				owner.Bit0 = button;
+				global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 6);
 				// Bit 0 is the rightmost column, 19, keeping the least significant bit at the
 				// right edge as in the written binary value.
-				global::Windows.UI.Xaml.Controls.Grid.SetColumn(c108, 19);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c108, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 19);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				// Converter parameter "0" must match the bit the button sits on; a mismatch would
 				// announce the wrong bit's state.
-				c108.SetBinding(Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter),context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "0", Mode  = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b
+				button.SetBinding(Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter),context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "0", Mode  = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ___b
 							=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, (object ___ctx) => (___ctx as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.Model.BinaryDisplayValue, default, "Model.BinaryDisplayValue")));
 
 				var _checkedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) owner).WeakReference;
-				c108.Checked += (s, data) => (_checkedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
+				button.Checked += (s, data) => (_checkedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
 				var _uncheckedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) owner).WeakReference;
-				c108.Unchecked += (s, data) => (_uncheckedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
-				owner._component_79 = c108;
-				((global::CalculatorApp.Controls.FlipButtons)c108).CreationComplete();
+				button.Unchecked += (s, data) => (_uncheckedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
+				owner._component_79 = button;
+				((global::CalculatorApp.Controls.FlipButtons)button).CreationComplete();
 			}
 			#endregion
 
 			#region BitFlipPanel components
-			internal void ConfigureBitFlipPanel(global::Windows.UI.Xaml.Controls.Grid c109)
+			internal void ConfigureBitFlipPanel(global::Windows.UI.Xaml.Controls.Grid grid)
 			{
-				nameScope.RegisterName("BitFlipPanel", c109);
-				owner.BitFlipPanel = c109;
+				nameScope.RegisterName("BitFlipPanel", grid);
+				owner.BitFlipPanel = grid;
 				// The x:Uid ties the panel to localized resources keyed by this name, so renaming
 				// it breaks its translated strings.
-				Uno.UI.Helpers.MarkupHelper.SetXUid(c109, "BitFlipPanel");
+				Uno.UI.Helpers.MarkupHelper.SetXUid(grid, "BitFlipPanel");
 				// Marking the panel as a level 1 heading lets screen readers jump straight to the
 				// bit row.
-				global::Windows.UI.Xaml.Automation.AutomationProperties.SetHeadingLevel(c109, global::Windows.UI.Xaml.Automation.Peers.AutomationHeadingLevel.Level1);
+				global::Windows.UI.Xaml.Automation.AutomationProperties.SetHeadingLevel(grid, global::Windows.UI.Xaml.Automation.Peers.AutomationHeadingLevel.Level1);
 
 				// The trigger is configured before it goes into StateTriggers so its thresholds
 				// are resolved from resources before the group can evaluate it.
@@ -211,66 +211,66 @@ namespace CalculatorApp
 
 				// The group is attached only after both states and their triggers are fully built,
 				// so the first evaluation sees the complete set.
-				global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(c109, new global::Windows.UI.Xaml.VisualStateGroup[] { sizing });
-				c109.CreationComplete();
+				global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(grid, new global::Windows.UI.Xaml.VisualStateGroup[] { sizing });
+				grid.CreationComplete();
 			}
 			#endregion
 
 			#region MinSizeLayout.(global::Windows.UI.Xaml.VisualState.StateTriggers)[0] = new global::Windows.UI.Xaml.AdaptiveTrigger()
-			internal void ConfigureMinSizeTrigger(global::Windows.UI.Xaml.AdaptiveTrigger c110)
+			internal void ConfigureMinSizeTrigger(global::Windows.UI.Xaml.AdaptiveTrigger trigger)
 			{
 				// Both thresholds come from the shared app minimum window size resources, so this
 				// state switches at exactly the size the app treats as its smallest full layout;
 				// changing those resources moves the switch point too.
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c110, global::Windows.UI.Xaml.AdaptiveTrigger.MinWindowHeightProperty, "AppMinWindowHeight", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c110, global::Windows.UI.Xaml.AdaptiveTrigger.MinWindowWidthProperty, "AppMinWindowWidth", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				owner._component_80 = c110;
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(trigger, global::Windows.UI.Xaml.AdaptiveTrigger.MinWindowHeightProperty, "AppMinWindowHeight", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(trigger, global::Windows.UI.Xaml.AdaptiveTrigger.MinWindowWidthProperty, "AppMinWindowWidth", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				owner._component_80 = trigger;
 			}
 			#endregion
 
-			internal void RegisterMinSizeLayout(global::Windows.UI.Xaml.VisualState c111)
+			internal void RegisterMinSizeLayout(global::Windows.UI.Xaml.VisualState state)
 			{
-				nameScope.RegisterName("MinSizeLayout", c111);
-				owner.MinSizeLayout = c111;
+				nameScope.RegisterName("MinSizeLayout", state);
+				owner.MinSizeLayout = state;
 			}
 
-			internal void RegisterDefaultLayout(global::Windows.UI.Xaml.VisualState c113)
+			internal void RegisterDefaultLayout(global::Windows.UI.Xaml.VisualState state)
 			{
-				nameScope.RegisterName("DefaultLayout", c113);
-				owner.DefaultLayout = c113;
+				nameScope.RegisterName("DefaultLayout", state);
+				owner.DefaultLayout = state;
 				// The DefaultLayout setters are built only when the state is first needed, so the
 				// sixteen label subjects on owner must already exist by then; reordering their
 				// creation after the first state change would leave the setters pointing at
 				// nothing.
-				Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c113, () =>
+				Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
 				{
-					c113.Name = "DefaultLayout";
+					state.Name = "DefaultLayout";
 					// Every fourth bit label, from 60 down to 0, gets font size 10 here;
 					// DefaultLayout is the state that shrinks the labels, while MinSizeLayout
 					// carries no setters and leaves them at their styled size.
-					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label60Subject, "FontSize"), "10"));
-					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label56Subject, "FontSize"), "10"));
-					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label52Subject, "FontSize"), "10"));
-					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label48Subject, "FontSize"), "10"));
-					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label44Subject, "FontSize"), "10"));
-					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label40Subject, "FontSize"), "10"));
-					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label36Subject, "FontSize"), "10"));
-					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label32Subject, "FontSize"), "10"));
-					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label28Subject, "FontSize"), "10"));
-					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label24Subject, "FontSize"), "10"));
-					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label20Subject, "FontSize"), "10"));
-					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label16Subject, "FontSize"), "10"));
-					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label12Subject, "FontSize"), "10"));
-					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label8Subject, "FontSize"), "10"));
-					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label4Subject, "FontSize"), "10"));
-					c113.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label0Subject, "FontSize"), "10"));
+					state.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label60Subject, "FontSize"), "10"));
+					state.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label56Subject, "FontSize"), "10"));
+					state.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label52Subject, "FontSize"), "10"));
+					state.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label48Subject, "FontSize"), "10"));
+					state.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label44Subject, "FontSize"), "10"));
+					state.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label40Subject, "FontSize"), "10"));
+					state.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label36Subject, "FontSize"), "10"));
+					state.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label32Subject, "FontSize"), "10"));
+					state.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label28Subject, "FontSize"), "10"));
+					state.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label24Subject, "FontSize"), "10"));
+					state.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label20Subject, "FontSize"), "10"));
+					state.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label16Subject, "FontSize"), "10"));
+					state.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label12Subject, "FontSize"), "10"));
+					state.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label8Subject, "FontSize"), "10"));
+					state.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label4Subject, "FontSize"), "10"));
+					state.Setters.Add(new Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(owner._Label0Subject, "FontSize"), "10"));
 				});
 			}
 
-			internal void RegisterSizing(global::Windows.UI.Xaml.VisualStateGroup c114)
+			internal void RegisterSizing(global::Windows.UI.Xaml.VisualStateGroup group)
 			{
-				nameScope.RegisterName("Sizing", c114);
-				owner.Sizing = c114;
+				nameScope.RegisterName("Sizing", group);
+				owner.Sizing = group;
 			}
 
 			internal void OnLoading(global::Windows.UI.Xaml.FrameworkElement sender, object args)

@@ -105,7 +105,7 @@ namespace CalculatorApp
 			var __nameScope = new NameScope();
 			NameScope.SetNameScope(this, __nameScope);
 			Application.Current.Resources["FlippingToggleButtonStyle"] = new Style(typeof(FlipButtons)) { Setters = { new Setter(TemplateProperty, new ControlTemplate(this, owner => new _CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2_CalculatorAppCalculatorProgrammerBitFlipPanelSC0().Build(owner))) } };
-			var builder = new bu { nameScope = __nameScope, owner = this };
+			var builder = new InitializeComponent_BuildLocals { nameScope = __nameScope, owner = this };
 			var grid = new Grid();
 			for (var row = 0; row < 8; row++)
 			{
@@ -215,7 +215,7 @@ namespace CalculatorApp
 			public UIElement Build(object __ResourceOwner_200)
 			{
 				var __nameScope = new NameScope();
-				var locals = new pg { nameScope = __nameScope, template = this };
+				var locals = new BuildLocals { nameScope = __nameScope, template = this };
 				var contentPresenter = new ContentPresenter { Name = "ContentPresenter" };
 				__nameScope.RegisterName("ContentPresenter", contentPresenter);
 				_ContentPresenterSubject.ElementInstance = contentPresenter;
@@ -227,7 +227,7 @@ namespace CalculatorApp
 					} }.Apply(locals.ApplyContentPanel)
 				} }.Apply(locals.ApplyContentPanelVisualStates);
 				_component_0 = root;
-				root.Loading += locals.ers;
+				root.Loading += locals.OnLoading;
 				NameScope.SetNameScope(root, __nameScope);
 				__nameScope.Owner = root;
 				Uno.UI.FrameworkElementHelper.AddObjectReference(root, this);
@@ -245,15 +245,15 @@ namespace CalculatorApp
 			private TextBlock BinaryOne { get => (TextBlock)_BinaryOneSubject.ElementInstance; set => _BinaryOneSubject.ElementInstance = value; }
 			private Grid ContentPanel { get => (Grid)_ContentPanelSubject.ElementInstance; set => _ContentPanelSubject.ElementInstance = value; }
 
-			internal sealed partial class pg
+			internal sealed partial class BuildLocals
 			{
 				public NameScope nameScope;
 				public _CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2_CalculatorAppCalculatorProgrammerBitFlipPanelSC0 template;
-				public global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler6 eqf, eqg, eqi, eqj, eqm, eqp, eqt, equ;
-				public global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler7 eqv;
-				public global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler9 eqh, eqs;
-				public global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler10 eqk, eqn, eqq;
-				public global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler11 eql, eqo, eqr;
+				public global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler6 normalStateHandler, pointerOverStateHandler, pressedStateHandler, disabledStateHandler, checkedStateHandler, checkedPointerOverStateHandler, checkedPressedStateHandler, checkedDisabledStateHandler;
+				public global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler7 commonStatesHandler;
+				public global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler9 pressedPanelAnimationHandler, checkedPressedPanelAnimationHandler;
+				public global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler10 checkedKeyFrameHandler, checkedPointerOverKeyFrameHandler, checkedPressedKeyFrameHandler;
+				public global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler11 checkedContentAnimationHandler, checkedPointerOverContentAnimationHandler, checkedPressedContentAnimationHandler;
 			}
 		}
 
@@ -287,7 +287,7 @@ namespace CalculatorApp
 			public void StopTracking() { }
 		}
 
-		private sealed partial class bu
+		private sealed partial class InitializeComponent_BuildLocals
 		{
 			private Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bit62NameHandler, bit62IsEnabledHandler, bit61NameHandler, bit61IsEnabledHandler, bit60NameHandler, bit60IsEnabledHandler, bit59NameHandler, bit59IsEnabledHandler, bit58NameHandler, bit58IsEnabledHandler, bit57NameHandler, bit57IsEnabledHandler, bit49NameHandler, bit49IsEnabledHandler, bit48NameHandler, bit48IsEnabledHandler, bit47NameHandler, bit47IsEnabledHandler, bit46NameHandler, bit46IsEnabledHandler, bit45NameHandler, bit45IsEnabledHandler, bit44NameHandler, bit44IsEnabledHandler, bit37NameHandler, bit37IsEnabledHandler, bit36NameHandler, bit36IsEnabledHandler, bit35NameHandler, bit35IsEnabledHandler, bit34NameHandler, bit34IsEnabledHandler, bit33NameHandler, bit33IsEnabledHandler, bit32NameHandler, bit32IsEnabledHandler, bit31NameHandler, bit31IsEnabledHandler, bit30NameHandler, bit30IsEnabledHandler, bit29NameHandler, bit29IsEnabledHandler, bit28NameHandler, bit28IsEnabledHandler, bit27NameHandler, bit27IsEnabledHandler, bit26NameHandler, bit26IsEnabledHandler, bit25NameHandler, bit25IsEnabledHandler, bit24NameHandler, bit24IsEnabledHandler, bit23NameHandler, bit23IsEnabledHandler, bit22NameHandler, bit22IsEnabledHandler, bit21NameHandler, bit21IsEnabledHandler, bit20NameHandler, bit20IsEnabledHandler, bit19NameHandler, bit19IsEnabledHandler, bit18NameHandler, bit18IsEnabledHandler, bit17NameHandler, bit17IsEnabledHandler, bit16NameHandler, bit16IsEnabledHandler, bit15NameHandler, bit15IsEnabledHandler, bit14NameHandler, bit14IsEnabledHandler, bit13NameHandler, bit13IsEnabledHandler, bit12NameHandler, bit12IsEnabledHandler, bit11NameHandler, bit11IsEnabledHandler, bit10NameHandler, bit10IsEnabledHandler, bit9NameHandler, bit9IsEnabledHandler, bit8NameHandler, bit8IsEnabledHandler, bit7NameHandler;
 		}
@@ -300,42 +300,42 @@ namespace CalculatorApp
 			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class bw
+		private sealed class Bit62ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
 			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class bx
+		private sealed class Bit61ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
 			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class bz
+		private sealed class Bit60ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
 			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class ca
+		private sealed class Bit59ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
 			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class cb
+		private sealed class Bit58ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
 			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
-		private sealed class cc
+		private sealed class Bit57ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
 			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
@@ -513,43 +513,43 @@ namespace CalculatorApp
 		private sealed class Bit19ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
-			public void bbc(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
-			public void bbd(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
 		private sealed class Bit18ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
-			public void bbe(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
-			public void bbf(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
 		private sealed class Bit17ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
-			public void bbg(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
-			public void bbh(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
 		private sealed class Bit16ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
-			public void bbi(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
-			public void bbj(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
 		private sealed class Bit15ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
-			public void bbk(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
-			public void bbl(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
 		private sealed class Bit14ToggleHandlers
 		{
 			public Uno.UI.DataBinding.ManagedWeakReference Checked_OnBitToggled_That, Unchecked_OnBitToggled_That;
-			public void bbm(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
-			public void bbn(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Checked_OnBitToggled(object sender, RoutedEventArgs e) => (Checked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
+			public void Unchecked_OnBitToggled(object sender, RoutedEventArgs e) => (Unchecked_OnBitToggled_That.Target as CalculatorProgrammerBitFlipPanel)?.OnBitToggled(sender, e);
 		}
 
 		private sealed class Bit13ToggleHandlers

@@ -8,7 +8,7 @@ namespace CalculatorApp
 	{
 		private partial class _CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2_CalculatorAppCalculatorProgrammerBitFlipPanelSC0
 		{
-			internal sealed partial class pg
+			internal sealed partial class BuildLocals
 			{
 				/// <summary>
 				/// Builds the visual state shown when a set bit is under the pointer. The state is
@@ -16,7 +16,7 @@ namespace CalculatorApp
 				/// setters and storyboard are filled in only when the lazy callback runs, so
 				/// anything reading the state before then sees it empty.
 				/// </summary>
-				internal void erj(global::Windows.UI.Xaml.VisualState state)
+				internal void ApplyCheckedPointerOverState(global::Windows.UI.Xaml.VisualState state)
 				{
 					nameScope.RegisterName("CheckedPointerOver", state);
 					template.CheckedPointerOver = state;
@@ -51,9 +51,9 @@ namespace CalculatorApp
 											// A key frame at time zero makes the content swap
 											// instant rather than animated.
 											KeyTime = global::System.TimeSpan.FromTicks(0)
-										}, eqn ?? (eqn = new global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler10(erk)))
+										}, checkedPointerOverKeyFrameHandler ?? (checkedPointerOverKeyFrameHandler = new global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler10(ApplyCheckedPointerOverKeyFrame)))
 									}
-								}, eqo ?? (eqo = new global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler11(erl)))
+								}, checkedPointerOverContentAnimationHandler ?? (checkedPointerOverContentAnimationHandler = new global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler11(ApplyCheckedPointerOverContentAnimation)))
 							}
 						};
 						visualState.Storyboard = storyboard;
@@ -64,7 +64,7 @@ namespace CalculatorApp
 				/// shows whatever that element displays instead of a fixed string. The binding is
 				/// one way: the key frame follows the text but never writes back.
 				/// </summary>
-				internal void erk(global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame keyFrame)
+				internal void ApplyCheckedPointerOverKeyFrame(global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame keyFrame)
 				{
 					keyFrame.SetBinding(global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, new global::Windows.UI.Xaml.Data.Binding
 					{
@@ -73,7 +73,7 @@ namespace CalculatorApp
 						Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
 					}
 					);
-					// The key frame is kept on the control so the resource-binding refresh in ers
+					// The key frame is kept on the control so the resource-binding refresh in OnLoading
 					// can reach it. Its name scope is set so the ElementName binding resolves
 					// against this control's names; without it the element lookup has no scope to
 					// search.
@@ -85,7 +85,7 @@ namespace CalculatorApp
 				/// The direct target means it does not depend on a name lookup succeeding when the
 				/// storyboard starts.
 				/// </summary>
-				internal void erl(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
+				internal void ApplyCheckedPointerOverContentAnimation(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 				{
 					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ContentPresenter");
 					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, template._ContentPresenterSubject);
@@ -96,7 +96,7 @@ namespace CalculatorApp
 				/// apart from a dimmer foreground and an added press animation on the content
 				/// panel.
 				/// </summary>
-				internal void erm(global::Windows.UI.Xaml.VisualState state)
+				internal void ApplyCheckedPressedState(global::Windows.UI.Xaml.VisualState state)
 				{
 					nameScope.RegisterName("CheckedPressed", state);
 					template.CheckedPressed = state;
@@ -122,20 +122,20 @@ namespace CalculatorApp
 											// Zero key time again, so the content switches at the
 											// very start of the press.
 											KeyTime = global::System.TimeSpan.FromTicks(0)
-										}, eqq ?? (eqq = new global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler10(ern)))
+										}, checkedPressedKeyFrameHandler ?? (checkedPressedKeyFrameHandler = new global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler10(ApplyCheckedPressedKeyFrame)))
 									}
-								}, eqr ?? (eqr = new global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler11(ero))),
-								global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2_XamlApply(new global::Windows.UI.Xaml.Media.Animation.PointerDownThemeAnimation(), eqs ?? (eqs = new global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler9(erp)))
+								}, checkedPressedContentAnimationHandler ?? (checkedPressedContentAnimationHandler = new global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler11(ApplyCheckedPressedContentAnimation))),
+								global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2_XamlApply(new global::Windows.UI.Xaml.Media.Animation.PointerDownThemeAnimation(), checkedPressedPanelAnimationHandler ?? (checkedPressedPanelAnimationHandler = new global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler9(ApplyCheckedPressedPanelAnimation)))
 							}
 						};
 						visualState.Storyboard = storyboard;
 					});
 				}
 				/// <summary>
-				/// Same binding as erk but with no Mode given, so the binding's default mode
+				/// Same binding as ApplyCheckedPointerOverKeyFrame but with no Mode given, so the binding's default mode
 				/// applies here and not the explicit one-way mode used for the pointer-over frame.
 				/// </summary>
-				internal void ern(global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame keyFrame)
+				internal void ApplyCheckedPressedKeyFrame(global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame keyFrame)
 				{
 					keyFrame.SetBinding(global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, new global::Windows.UI.Xaml.Data.Binding
 					{
@@ -144,11 +144,11 @@ namespace CalculatorApp
 					}
 					);
 					// Stored in a separate slot from the pointer-over frame so both are refreshed
-					// by ers.
+					// by OnLoading.
 					template._component_4 = keyFrame;
 					global::Windows.UI.Xaml.NameScope.SetNameScope(template._component_4, nameScope);
 				}
-				internal void ero(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
+				internal void ApplyCheckedPressedContentAnimation(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 				{
 					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ContentPresenter");
 					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, template._ContentPresenterSubject);
@@ -158,7 +158,7 @@ namespace CalculatorApp
 				/// The press animation is aimed at the content panel, the same element whose
 				/// background the setters change, so the whole tile reacts to the press.
 				/// </summary>
-				internal void erp(global::Windows.UI.Xaml.Media.Animation.PointerDownThemeAnimation animation)
+				internal void ApplyCheckedPressedPanelAnimation(global::Windows.UI.Xaml.Media.Animation.PointerDownThemeAnimation animation)
 				{
 					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ContentPanel");
 					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, template._ContentPanelSubject);
@@ -167,12 +167,12 @@ namespace CalculatorApp
 				/// Only registers the disabled checked state; this method gives it no setters or
 				/// storyboard, so entering it leaves the bit's look unchanged.
 				/// </summary>
-				internal void erq(global::Windows.UI.Xaml.VisualState state)
+				internal void ApplyCheckedDisabledState(global::Windows.UI.Xaml.VisualState state)
 				{
 					nameScope.RegisterName("CheckedDisabled", state);
 					template.CheckedDisabled = state;
 				}
-				internal void err(global::Windows.UI.Xaml.VisualStateGroup group)
+				internal void ApplyCommonStates(global::Windows.UI.Xaml.VisualStateGroup group)
 				{
 					nameScope.RegisterName("CommonStates", group);
 					template.CommonStates = group;
@@ -182,7 +182,7 @@ namespace CalculatorApp
 				/// still unset at the time this runs is passed on as is, so the refresh relies on
 				/// all five having been assigned first.
 				/// </summary>
-				internal void ers(global::Windows.UI.Xaml.FrameworkElement sender, object args)
+				internal void OnLoading(global::Windows.UI.Xaml.FrameworkElement sender, object args)
 				{
 					global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(template._component_0);
 					global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(template._component_1);

@@ -14,7 +14,7 @@ namespace CalculatorApp
 {
 	public sealed partial class CalculatorProgrammerBitFlipPanel : global::Windows.UI.Xaml.Controls.UserControl
 	{
-		private sealed partial class bu
+		private sealed partial class InitializeComponent_BuildLocals
 		{
 			/// <summary>
 			/// Sets up the bit-19 toggle. Each of the six setup methods repeats the same steps, and
@@ -44,14 +44,14 @@ namespace CalculatorApp
 				// kept alive by the event system does not keep the panel alive. The reference has
 				// to be set before the Checked subscription on the next line.
 				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				button.Checked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.bbc);
+				button.Checked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.Checked_OnBitToggled);
 				// There is no converter, so IsDwordEnabled goes straight into IsEnabled. When it
 				// is false, bits 16 to 19 cannot be toggled.
 				button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit19IsEnabledHandler ?? (bit19IsEnabledHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit19IsEnabledBinding))));
 				// Unchecked gets its own weak reference slot on the same handler object, filled
 				// before the subscription below.
 				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				button.Unchecked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.bbd);
+				button.Unchecked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.Unchecked_OnBitToggled);
 				// The button is also kept in a numbered component field. Components 60 to 65 cover
 				// bits 19 down to 14, in that order.
 				owner._component_60 = button;
@@ -98,10 +98,10 @@ namespace CalculatorApp
 				// The delegate is cached in bit18NameHandler.
 				button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "18", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit18NameHandler ?? (bit18NameHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit18NameBinding))));
 				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				button.Checked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.bbe);
+				button.Checked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.Checked_OnBitToggled);
 				button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit18IsEnabledHandler ?? (bit18IsEnabledHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit18IsEnabledBinding))));
 				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				button.Unchecked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.bbf);
+				button.Unchecked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.Unchecked_OnBitToggled);
 				// Component 61 follows 60 because bits are numbered downward.
 				owner._component_61 = button;
 				button.CreationComplete();
@@ -140,10 +140,10 @@ namespace CalculatorApp
 				// cached in bit17NameHandler.
 				button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "17", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit17NameHandler ?? (bit17NameHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit17NameBinding))));
 				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				button.Checked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.bbg);
+				button.Checked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.Checked_OnBitToggled);
 				button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit17IsEnabledHandler ?? (bit17IsEnabledHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit17IsEnabledBinding))));
 				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				button.Unchecked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.bbh);
+				button.Unchecked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.Unchecked_OnBitToggled);
 				owner._component_62 = button;
 				button.CreationComplete();
 			}
@@ -181,10 +181,10 @@ namespace CalculatorApp
 				// cached in bit16NameHandler.
 				button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "16", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit16NameHandler ?? (bit16NameHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit16NameBinding))));
 				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				button.Checked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.bbi);
+				button.Checked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.Checked_OnBitToggled);
 				button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit16IsEnabledHandler ?? (bit16IsEnabledHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit16IsEnabledBinding))));
 				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				button.Unchecked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.bbj);
+				button.Unchecked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.Unchecked_OnBitToggled);
 				owner._component_63 = button;
 				button.CreationComplete();
 			}
@@ -223,13 +223,13 @@ namespace CalculatorApp
 				// cached in bit15NameHandler.
 				button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "15", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit15NameHandler ?? (bit15NameHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit15NameBinding))));
 				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				button.Checked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.bbk);
+				button.Checked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.Checked_OnBitToggled);
 				// This enabled binding uses Bit15IsEnabledBinding, which reads IsWordEnabled,
 				// not IsDwordEnabled. Bit 15 therefore follows a different word-size flag from
 				// bits 16 to 19.
 				button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit15IsEnabledHandler ?? (bit15IsEnabledHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit15IsEnabledBinding))));
 				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				button.Unchecked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.bbl);
+				button.Unchecked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.Unchecked_OnBitToggled);
 				owner._component_64 = button;
 				button.CreationComplete();
 			}
@@ -267,10 +267,10 @@ namespace CalculatorApp
 				// cached in bit14NameHandler.
 				button.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "14", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit14NameHandler ?? (bit14NameHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit14NameBinding))));
 				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				button.Checked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.bbm);
+				button.Checked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.Checked_OnBitToggled);
 				button.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit14IsEnabledHandler ?? (bit14IsEnabledHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Bit14IsEnabledBinding))));
 				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				button.Unchecked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.bbn);
+				button.Unchecked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.Unchecked_OnBitToggled);
 				// Component 65 is the last field filled in this segment.
 				owner._component_65 = button;
 				button.CreationComplete();

@@ -9,43 +9,43 @@ namespace CalculatorApp
     {
 		private partial class _CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2_CalculatorAppCalculatorProgrammerBitFlipPanelSC0
 		{
-			internal sealed partial class pg
+			internal sealed partial class BuildLocals
 			{
-				internal void ApplyBinaryZero(global::Windows.UI.Xaml.Controls.TextBlock c118)
+				internal void ApplyBinaryZero(global::Windows.UI.Xaml.Controls.TextBlock textBlock)
 				{
 					// Registering the name lets storyboards and ElementName bindings in this scope
 					// find the element by "BinaryZero".
-					nameScope.RegisterName("BinaryZero", (object)c118);
-					template.BinaryZero = c118;
+					nameScope.RegisterName("BinaryZero", (object)textBlock);
+					template.BinaryZero = textBlock;
 					// The x:Uid lets localised resources apply values to this element by its uid.
-					global::Uno.UI.Helpers.MarkupHelper.SetXUid((object)c118, "BinaryZero");
-					((global::Windows.UI.Xaml.UIElement)c118).SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.FrameworkElement.MarginProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
+					global::Uno.UI.Helpers.MarkupHelper.SetXUid((object)textBlock, "BinaryZero");
+					((global::Windows.UI.Xaml.UIElement)textBlock).SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.FrameworkElement.MarginProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
 					{
 						// The text block's Margin is bound to the templated parent's Padding, so
 						// the parent's padding insets the digit.
 						Path = "Padding",
 						RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
 					});
-					((global::Windows.UI.Xaml.UIElement)c118).SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
+					((global::Windows.UI.Xaml.UIElement)textBlock).SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
 					{
 						// Alignment comes from the parent's content alignment properties, so the
 						// parent can place both digits the same way.
 						Path = "HorizontalContentAlignment",
 						RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
 					});
-					((global::Windows.UI.Xaml.UIElement)c118).SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.FrameworkElement.VerticalAlignmentProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
+					((global::Windows.UI.Xaml.UIElement)textBlock).SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.FrameworkElement.VerticalAlignmentProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
 					{
 						Path = "VerticalContentAlignment",
 						RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
 					});
-					((global::Windows.UI.Xaml.UIElement)c118).SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.Controls.TextBlock.ForegroundProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
+					((global::Windows.UI.Xaml.UIElement)textBlock).SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.Controls.TextBlock.ForegroundProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
 					{
 						// Only the 0 takes the parent's Foreground. The 1 uses the accent resource
 						// set further down.
 						Path = "Foreground",
 						RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
 					});
-					((global::Windows.UI.Xaml.UIElement)c118).SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.Controls.TextBlock.FontSizeProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
+					((global::Windows.UI.Xaml.UIElement)textBlock).SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.Controls.TextBlock.FontSizeProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
 					{
 						Path = "FontSize",
 						RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
@@ -53,27 +53,27 @@ namespace CalculatorApp
 					// A Raw accessibility view keeps this text block out of the control and
 					// content views of the automation tree. Assistive tools then read the control
 					// itself rather than a separate "0".
-					global::Windows.UI.Xaml.Automation.AutomationProperties.SetAccessibilityView((global::Windows.UI.Xaml.DependencyObject)c118, global::Windows.UI.Xaml.Automation.Peers.AccessibilityView.Raw);
-					((global::Windows.UI.Xaml.FrameworkElement)c118).CreationComplete();
+					global::Windows.UI.Xaml.Automation.AutomationProperties.SetAccessibilityView((global::Windows.UI.Xaml.DependencyObject)textBlock, global::Windows.UI.Xaml.Automation.Peers.AccessibilityView.Raw);
+					((global::Windows.UI.Xaml.FrameworkElement)textBlock).CreationComplete();
 				}
-				internal void ApplyBinaryOne(global::Windows.UI.Xaml.Controls.TextBlock c119)
+				internal void ApplyBinaryOne(global::Windows.UI.Xaml.Controls.TextBlock textBlock)
 				{
 					// Registered so that the key frame's ElementName binding and the Checked
 					// setters can reach it by "BinaryOne".
-					nameScope.RegisterName("BinaryOne", (object)c119);
-					template.BinaryOne = c119;
-					global::Uno.UI.Helpers.MarkupHelper.SetXUid((object)c119, "BinaryOne");
-					((global::Windows.UI.Xaml.UIElement)c119).SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.FrameworkElement.MarginProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
+					nameScope.RegisterName("BinaryOne", (object)textBlock);
+					template.BinaryOne = textBlock;
+					global::Uno.UI.Helpers.MarkupHelper.SetXUid((object)textBlock, "BinaryOne");
+					((global::Windows.UI.Xaml.UIElement)textBlock).SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.FrameworkElement.MarginProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
 					{
 						Path = "Padding",
 						RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
 					});
-					((global::Windows.UI.Xaml.UIElement)c119).SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
+					((global::Windows.UI.Xaml.UIElement)textBlock).SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
 					{
 						Path = "HorizontalContentAlignment",
 						RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
 					});
-					((global::Windows.UI.Xaml.UIElement)c119).SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.FrameworkElement.VerticalAlignmentProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
+					((global::Windows.UI.Xaml.UIElement)textBlock).SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.FrameworkElement.VerticalAlignmentProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
 					{
 						Path = "VerticalContentAlignment",
 						RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
@@ -81,85 +81,85 @@ namespace CalculatorApp
 					// BinaryOne takes its foreground from the accent brush resource instead of the
 					// templated parent. The state setters only recolour BinaryZero, so the 1 keeps
 					// the accent colour in every state, including disabled.
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)c119, (global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.Controls.TextBlock.ForegroundProperty, @"SystemControlForegroundAccentBrush", true, false, global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-					((global::Windows.UI.Xaml.UIElement)c119).SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.Controls.TextBlock.FontSizeProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)textBlock, (global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.Controls.TextBlock.ForegroundProperty, @"SystemControlForegroundAccentBrush", true, false, global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+					((global::Windows.UI.Xaml.UIElement)textBlock).SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.Controls.TextBlock.FontSizeProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
 					{
 						Path = "FontSize",
 						RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
 					});
 					// Same as for BinaryZero: the "1" is hidden from the control and content
 					// automation views.
-					global::Windows.UI.Xaml.Automation.AutomationProperties.SetAccessibilityView((global::Windows.UI.Xaml.DependencyObject)c119, global::Windows.UI.Xaml.Automation.Peers.AccessibilityView.Raw);
-					template._component_1 = c119;
-					((global::Windows.UI.Xaml.FrameworkElement)c119).CreationComplete();
+					global::Windows.UI.Xaml.Automation.AutomationProperties.SetAccessibilityView((global::Windows.UI.Xaml.DependencyObject)textBlock, global::Windows.UI.Xaml.Automation.Peers.AccessibilityView.Raw);
+					template._component_1 = textBlock;
+					((global::Windows.UI.Xaml.FrameworkElement)textBlock).CreationComplete();
 				}
-				internal void ApplyContentPanel(global::Windows.UI.Xaml.Controls.Grid c120)
+				internal void ApplyContentPanel(global::Windows.UI.Xaml.Controls.Grid grid)
 				{
 					// ContentPanel is registered by name because the Pressed animation targets it
 					// by that name.
-					nameScope.RegisterName("ContentPanel", (object)c120);
-					template.ContentPanel = c120;
-					((global::Windows.UI.Xaml.UIElement)c120).SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
+					nameScope.RegisterName("ContentPanel", (object)grid);
+					template.ContentPanel = grid;
+					((global::Windows.UI.Xaml.UIElement)grid).SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
 					{
 						// The panel's background follows the templated parent's Background. The
 						// hover and press setters replace it only while those states are active.
 						Path = "Background",
 						RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
 					});
-					((global::Windows.UI.Xaml.FrameworkElement)c120).CreationComplete();
+					((global::Windows.UI.Xaml.FrameworkElement)grid).CreationComplete();
 				}
-				internal void ApplyContentPanelVisualStates(global::Windows.UI.Xaml.Controls.Grid c121)
+				internal void ApplyContentPanelVisualStates(global::Windows.UI.Xaml.Controls.Grid grid)
 				{
-					var contentPanel = c121;
+					var contentPanel = grid;
 					// States are found by name through the VisualStateManager, so renaming the
 					// group or a state breaks any transition that asks for the old name.
 					var commonStates = new global::Windows.UI.Xaml.VisualStateGroup() { Name = @"CommonStates" };
 					// Each handler delegate is created once and kept in its field through ??=.
 					// Applying these states again reuses the same delegate instead of allocating a
 					// new one.
-					commonStates.States.Add(global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = @"Normal" }, eqf ?? (eqf = new global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler6(ApplyNormalState))));
-					commonStates.States.Add(global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = @"PointerOver" }, eqg ?? (eqg = new global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler6(ApplyPointerOverState))));
-					commonStates.States.Add(global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = @"Pressed" }, eqi ?? (eqi = new global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler6(ApplyPressedState))));
-					commonStates.States.Add(global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = @"Disabled" }, eqj ?? (eqj = new global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler6(ApplyDisabledState))));
-					commonStates.States.Add(global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = @"Checked" }, eqm ?? (eqm = new global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler6(ApplyCheckedState))));
-					// The checked hover, press and disabled states are built by erj, erm and erq.
+					commonStates.States.Add(global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = @"Normal" }, normalStateHandler ?? (normalStateHandler = new global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler6(ApplyNormalState))));
+					commonStates.States.Add(global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = @"PointerOver" }, pointerOverStateHandler ?? (pointerOverStateHandler = new global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler6(ApplyPointerOverState))));
+					commonStates.States.Add(global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = @"Pressed" }, pressedStateHandler ?? (pressedStateHandler = new global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler6(ApplyPressedState))));
+					commonStates.States.Add(global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = @"Disabled" }, disabledStateHandler ?? (disabledStateHandler = new global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler6(ApplyDisabledState))));
+					commonStates.States.Add(global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = @"Checked" }, checkedStateHandler ?? (checkedStateHandler = new global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler6(ApplyCheckedState))));
+					// The checked hover, press and disabled states are built by ApplyCheckedPointerOverState, ApplyCheckedPressedState and ApplyCheckedDisabledState.
 					// The handlers shown here do not cover them.
-					commonStates.States.Add(global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = @"CheckedPointerOver" }, eqp ?? (eqp = new global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler6(erj))));
-					commonStates.States.Add(global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = @"CheckedPressed" }, eqt ?? (eqt = new global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler6(erm))));
-					commonStates.States.Add(global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = @"CheckedDisabled" }, equ ?? (equ = new global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler6(erq))));
+					commonStates.States.Add(global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = @"CheckedPointerOver" }, checkedPointerOverStateHandler ?? (checkedPointerOverStateHandler = new global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler6(ApplyCheckedPointerOverState))));
+					commonStates.States.Add(global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = @"CheckedPressed" }, checkedPressedStateHandler ?? (checkedPressedStateHandler = new global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler6(ApplyCheckedPressedState))));
+					commonStates.States.Add(global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = @"CheckedDisabled" }, checkedDisabledStateHandler ?? (checkedDisabledStateHandler = new global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler6(ApplyCheckedDisabledState))));
 					// The groups are attached only after every state has been added, so the
 					// manager sees the full set at once.
 					global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups((global::Windows.UI.Xaml.FrameworkElement)contentPanel, new global::Windows.UI.Xaml.VisualStateGroup[]
 					{
-						global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2_XamlApply(commonStates, eqv ?? (eqv = new global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler7(err)))
+						global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2_XamlApply(commonStates, commonStatesHandler ?? (commonStatesHandler = new global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler7(ApplyCommonStates)))
 					});
-					((global::Windows.UI.Xaml.FrameworkElement)c121).CreationComplete();
+					((global::Windows.UI.Xaml.FrameworkElement)grid).CreationComplete();
 				}
 				/// <summary>
 				/// Normal has no setters or storyboard. Going back to it removes the other states'
 				/// values, so the bound and resource values apply again.
 				/// </summary>
-				internal void ApplyNormalState(global::Windows.UI.Xaml.VisualState c122)
+				internal void ApplyNormalState(global::Windows.UI.Xaml.VisualState state)
 				{
 					// The state is registered by name, which allows it to be found by name in this
 					// scope.
-					nameScope.RegisterName("Normal", (object)c122);
-					template.Normal = c122;
+					nameScope.RegisterName("Normal", (object)state);
+					template.Normal = state;
 				}
-				internal void ApplyPointerOverState(global::Windows.UI.Xaml.VisualState c123)
+				internal void ApplyPointerOverState(global::Windows.UI.Xaml.VisualState state)
 				{
-					nameScope.RegisterName("PointerOver", (object)c123);
-					template.PointerOver = c123;
+					nameScope.RegisterName("PointerOver", (object)state);
+					template.PointerOver = state;
 					// The setters and storyboard of this state are only built when the state is
 					// first needed, not when the panel is created.
-					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy((global::Windows.UI.Xaml.VisualState)c123, () =>
+					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy((global::Windows.UI.Xaml.VisualState)state, () =>
 					{
-						c123.Name = "PointerOver";
+						state.Name = "PointerOver";
 
 						// The setter keeps the resource key as well as the resolved brush. When
 						// the theme changes, its value is updated instead of holding the brush
 						// resolved at first use.
-						c123.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
+						state.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
 							new global::Windows.UI.Xaml.Setter(
 								new global::Windows.UI.Xaml.TargetPropertyPath(template._BinaryZeroSubject, "Foreground"),
 								global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"SystemControlHighlightAltBaseMediumBrush", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)),
@@ -171,7 +171,7 @@ namespace CalculatorApp
 
 						// The background stays transparent on hover, so only the 0's colour shows
 						// the hover.
-						c123.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
+						state.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
 							new global::Windows.UI.Xaml.Setter(
 								new global::Windows.UI.Xaml.TargetPropertyPath(template._ContentPanelSubject, "Background"),
 								global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"SystemControlHighlightTransparentBrush", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)),
@@ -184,16 +184,16 @@ namespace CalculatorApp
 					}
 					);
 				}
-				internal void ApplyPressedState(global::Windows.UI.Xaml.VisualState c124)
+				internal void ApplyPressedState(global::Windows.UI.Xaml.VisualState state)
 				{
-					nameScope.RegisterName("Pressed", (object)c124);
-					template.Pressed = c124;
-					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy((global::Windows.UI.Xaml.VisualState)c124, () =>
+					nameScope.RegisterName("Pressed", (object)state);
+					template.Pressed = state;
+					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy((global::Windows.UI.Xaml.VisualState)state, () =>
 					{
-						c124.Name = "Pressed";
+						state.Name = "Pressed";
 
 						// On press the 0 goes to a lower-contrast brush than on hover.
-						c124.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
+						state.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
 							new global::Windows.UI.Xaml.Setter(
 								new global::Windows.UI.Xaml.TargetPropertyPath(template._BinaryZeroSubject, "Foreground"),
 								global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"SystemControlHighlightAltBaseMediumLowBrush", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)),
@@ -203,7 +203,7 @@ namespace CalculatorApp
 							false
 						));
 
-						c124.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
+						state.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
 							new global::Windows.UI.Xaml.Setter(
 								new global::Windows.UI.Xaml.TargetPropertyPath(template._ContentPanelSubject, "Background"),
 								global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"SystemControlHighlightTransparentBrush", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)),
@@ -213,36 +213,36 @@ namespace CalculatorApp
 							false
 						));
 						// The pressed state also plays a pointer-down animation on ContentPanel.
-						c124.Storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard()
+						state.Storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard()
 						{
 							Children =
 							{
 								global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2_XamlApply(
 									new global::Windows.UI.Xaml.Media.Animation.PointerDownThemeAnimation(),
-									eqh ?? (eqh = new global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler9(c125 =>
+									pressedPanelAnimationHandler ?? (pressedPanelAnimationHandler = new global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler9(timeline =>
 									{
 										// The animation gets the target's name and a direct
 										// reference, so it does not depend on a name lookup at run
 										// time.
-										global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c125, "ContentPanel");
-										global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c125, template._ContentPanelSubject);
+										global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)timeline, "ContentPanel");
+										global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)timeline, template._ContentPanelSubject);
 									})))
 							}
 						};
 					}
 					);
 				}
-				internal void ApplyDisabledState(global::Windows.UI.Xaml.VisualState c126)
+				internal void ApplyDisabledState(global::Windows.UI.Xaml.VisualState state)
 				{
-					nameScope.RegisterName("Disabled", (object)c126);
-					template.Disabled = c126;
-					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy((global::Windows.UI.Xaml.VisualState)c126, () =>
+					nameScope.RegisterName("Disabled", (object)state);
+					template.Disabled = state;
+					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy((global::Windows.UI.Xaml.VisualState)state, () =>
 					{
-						c126.Name = "Disabled";
+						state.Name = "Disabled";
 
 						// Disabled only dims the 0. The 1's foreground is a fixed resource, so it
 						// is not greyed here.
-						c126.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
+						state.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
 							new global::Windows.UI.Xaml.Setter(
 								new global::Windows.UI.Xaml.TargetPropertyPath(template._BinaryZeroSubject, "Foreground"),
 								global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"SystemControlDisabledBaseLowBrush", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)),
@@ -255,29 +255,29 @@ namespace CalculatorApp
 					}
 					);
 				}
-				internal void ApplyCheckedState(global::Windows.UI.Xaml.VisualState c127)
+				internal void ApplyCheckedState(global::Windows.UI.Xaml.VisualState state)
 				{
-					nameScope.RegisterName("Checked", (object)c127);
-					template.Checked = c127;
-					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy((global::Windows.UI.Xaml.VisualState)c127, () =>
+					nameScope.RegisterName("Checked", (object)state);
+					template.Checked = state;
+					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy((global::Windows.UI.Xaml.VisualState)state, () =>
 					{
-						c127.Name = "Checked";
+						state.Name = "Checked";
 
 						// The string "Collapsed" is turned into a Visibility value when the setter
 						// is applied. Hiding the 0 and showing the 1 together means only one digit
 						// is visible at a time.
-						c127.Setters.Add(new global::Windows.UI.Xaml.Setter(
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(
 							new global::Windows.UI.Xaml.TargetPropertyPath(template._BinaryZeroSubject, "Visibility"),
 							"Collapsed"
 						));
 
 						// BinaryOne is made Visible only by this setter. Outside Checked its
 						// visibility comes from wherever it is declared.
-						c127.Setters.Add(new global::Windows.UI.Xaml.Setter(
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(
 							new global::Windows.UI.Xaml.TargetPropertyPath(template._BinaryOneSubject, "Visibility"),
 							"Visible"
 						));
-						c127.Storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard()
+						state.Storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard()
 						{
 							Children =
 							{
@@ -292,18 +292,18 @@ namespace CalculatorApp
 												// at the instant Checked is entered. There is no
 												// visible delay and no in-between value.
 												KeyTime = global::System.TimeSpan.FromTicks((long)0),
-											}, eqk ?? (eqk = new global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler10(ApplyCheckedKeyFrame)))
+											}, checkedKeyFrameHandler ?? (checkedKeyFrameHandler = new global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler10(ApplyCheckedKeyFrame)))
 										}
 									},
-									eql ?? (eql = new global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler11(ApplyCheckedContentAnimation)))
+									checkedContentAnimationHandler ?? (checkedContentAnimationHandler = new global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler11(ApplyCheckedContentAnimation)))
 							}
 						};
 					}
 					);
 				}
-				internal void ApplyCheckedKeyFrame(global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c128)
+				internal void ApplyCheckedKeyFrame(global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame keyFrame)
 				{
-					((global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame)c128).SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
+					((global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame)keyFrame).SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
 					{
 						// The key frame's Value follows BinaryOne's Text one way, so the content
 						// shown when checked is always the 1's text, even if that text changes
@@ -315,21 +315,21 @@ namespace CalculatorApp
 
 					// A reference to the key frame is kept in _component_2 so it can be given the
 					// name scope on the next line.
-					template._component_2 = c128;
+					template._component_2 = keyFrame;
 					// The key frame is not in the visual tree, so it is given this name scope
 					// explicitly; without it the ElementName binding above would have no scope to
 					// resolve against, and the Value would stay unset.
 					global::Windows.UI.Xaml.NameScope.SetNameScope((global::Windows.UI.Xaml.DependencyObject)template._component_2, nameScope);
 				}
-				internal void ApplyCheckedContentAnimation(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c129)
+				internal void ApplyCheckedContentAnimation(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames objectAnimation)
 				{
 					// The animation is targeted both by name and by direct reference to the
 					// ContentPresenter. Its target property is Content, so while Checked is active
 					// the presenter's content is replaced. Leaving the state lets the animated
 					// value go, and the original content returns.
-					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c129, "ContentPresenter");
-					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c129, template._ContentPresenterSubject);
-					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)c129, "Content");
+					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)objectAnimation, "ContentPresenter");
+					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)objectAnimation, template._ContentPresenterSubject);
+					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)objectAnimation, "Content");
 
 				}
 			}

@@ -4,25 +4,25 @@ namespace CalculatorApp
 {
 	public sealed partial class CalculatorProgrammerBitFlipPanel : global::Windows.UI.Xaml.Controls.UserControl
 	{
-		private sealed partial class bu
+		private sealed partial class InitializeComponent_BuildLocals
 		{
-			internal void ApplyBit25(global::CalculatorApp.Controls.FlipButtons c83)
+			internal void ApplyBit25(global::CalculatorApp.Controls.FlipButtons button)
 			{
-				var set = new Bit25ToggleHandlers();
+				var handlers = new Bit25ToggleHandlers();
 
-				nameScope.RegisterName("Bit25", c83);
-				owner.Bit25 = c83;
-				global::Windows.UI.Xaml.Controls.Grid.SetRow((global::Windows.UI.Xaml.UIElement)c83, (int)4);
-				global::Windows.UI.Xaml.Controls.Grid.SetColumn((global::Windows.UI.Xaml.UIElement)c83, (int)8);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c83, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				((global::Windows.UI.Xaml.UIElement)c83).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "25", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit25NameHandler ?? (bit25NameHandler = Bit25NameBinding)));
-				set.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c83.Checked += set.Checked_OnBitToggled;
-				((global::Windows.UI.Xaml.UIElement)c83).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit25IsEnabledHandler ?? (bit25IsEnabledHandler = Bit25IsEnabledBinding)));
-				set.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c83.Unchecked += set.Unchecked_OnBitToggled;
-				owner._component_54 = c83;
-				c83.CreationComplete();
+				nameScope.RegisterName("Bit25", button);
+				owner.Bit25 = button;
+				global::Windows.UI.Xaml.Controls.Grid.SetRow((global::Windows.UI.Xaml.UIElement)button, (int)4);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn((global::Windows.UI.Xaml.UIElement)button, (int)8);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				((global::Windows.UI.Xaml.UIElement)button).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "25", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit25NameHandler ?? (bit25NameHandler = Bit25NameBinding)));
+				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
+				button.Checked += handlers.Checked_OnBitToggled;
+				((global::Windows.UI.Xaml.UIElement)button).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit25IsEnabledHandler ?? (bit25IsEnabledHandler = Bit25IsEnabledBinding)));
+				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
+				button.Unchecked += handlers.Unchecked_OnBitToggled;
+				owner._component_54 = button;
+				button.CreationComplete();
 			}
 
 			internal global::Windows.UI.Xaml.Data.Binding Bit25NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
@@ -49,23 +49,23 @@ namespace CalculatorApp
 				}, null, "Model.IsDwordEnabled");
 			}
 
-			internal void ApplyBit24(global::CalculatorApp.Controls.FlipButtons c84)
+			internal void ApplyBit24(global::CalculatorApp.Controls.FlipButtons button)
 			{
-				var set = new Bit24ToggleHandlers();
+				var handlers = new Bit24ToggleHandlers();
 
-				nameScope.RegisterName("Bit24", c84);
-				owner.Bit24 = c84;
-				global::Windows.UI.Xaml.Controls.Grid.SetRow((global::Windows.UI.Xaml.UIElement)c84, (int)4);
-				global::Windows.UI.Xaml.Controls.Grid.SetColumn((global::Windows.UI.Xaml.UIElement)c84, (int)9);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c84, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				((global::Windows.UI.Xaml.UIElement)c84).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "24", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit24NameHandler ?? (bit24NameHandler = Bit24NameBinding)));
-				set.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c84.Checked += set.Checked_OnBitToggled;
-				((global::Windows.UI.Xaml.UIElement)c84).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit24IsEnabledHandler ?? (bit24IsEnabledHandler = Bit24IsEnabledBinding)));
-				set.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c84.Unchecked += set.Unchecked_OnBitToggled;
-				owner._component_55 = c84;
-				c84.CreationComplete();
+				nameScope.RegisterName("Bit24", button);
+				owner.Bit24 = button;
+				global::Windows.UI.Xaml.Controls.Grid.SetRow((global::Windows.UI.Xaml.UIElement)button, (int)4);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn((global::Windows.UI.Xaml.UIElement)button, (int)9);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				((global::Windows.UI.Xaml.UIElement)button).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "24", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit24NameHandler ?? (bit24NameHandler = Bit24NameBinding)));
+				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
+				button.Checked += handlers.Checked_OnBitToggled;
+				((global::Windows.UI.Xaml.UIElement)button).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit24IsEnabledHandler ?? (bit24IsEnabledHandler = Bit24IsEnabledBinding)));
+				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
+				button.Unchecked += handlers.Unchecked_OnBitToggled;
+				owner._component_55 = button;
+				button.CreationComplete();
 			}
 
 			internal global::Windows.UI.Xaml.Data.Binding Bit24NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
@@ -92,23 +92,23 @@ namespace CalculatorApp
 				}, null, "Model.IsDwordEnabled");
 			}
 
-			internal void ApplyBit23(global::CalculatorApp.Controls.FlipButtons c85)
+			internal void ApplyBit23(global::CalculatorApp.Controls.FlipButtons button)
 			{
-				var set = new Bit23ToggleHandlers();
+				var handlers = new Bit23ToggleHandlers();
 
-				nameScope.RegisterName("Bit23", c85);
-				owner.Bit23 = c85;
-				global::Windows.UI.Xaml.Controls.Grid.SetRow((global::Windows.UI.Xaml.UIElement)c85, (int)4);
-				global::Windows.UI.Xaml.Controls.Grid.SetColumn((global::Windows.UI.Xaml.UIElement)c85, (int)11);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c85, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				((global::Windows.UI.Xaml.UIElement)c85).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "23", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit23NameHandler ?? (bit23NameHandler = Bit23NameBinding)));
-				set.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c85.Checked += set.Checked_OnBitToggled;
-				((global::Windows.UI.Xaml.UIElement)c85).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit23IsEnabledHandler ?? (bit23IsEnabledHandler = Bit23IsEnabledBinding)));
-				set.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c85.Unchecked += set.Unchecked_OnBitToggled;
-				owner._component_56 = c85;
-				c85.CreationComplete();
+				nameScope.RegisterName("Bit23", button);
+				owner.Bit23 = button;
+				global::Windows.UI.Xaml.Controls.Grid.SetRow((global::Windows.UI.Xaml.UIElement)button, (int)4);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn((global::Windows.UI.Xaml.UIElement)button, (int)11);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				((global::Windows.UI.Xaml.UIElement)button).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "23", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit23NameHandler ?? (bit23NameHandler = Bit23NameBinding)));
+				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
+				button.Checked += handlers.Checked_OnBitToggled;
+				((global::Windows.UI.Xaml.UIElement)button).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit23IsEnabledHandler ?? (bit23IsEnabledHandler = Bit23IsEnabledBinding)));
+				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
+				button.Unchecked += handlers.Unchecked_OnBitToggled;
+				owner._component_56 = button;
+				button.CreationComplete();
 			}
 
 			internal global::Windows.UI.Xaml.Data.Binding Bit23NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
@@ -135,23 +135,23 @@ namespace CalculatorApp
 				}, null, "Model.IsDwordEnabled");
 			}
 
-			internal void ApplyBit22(global::CalculatorApp.Controls.FlipButtons c86)
+			internal void ApplyBit22(global::CalculatorApp.Controls.FlipButtons button)
 			{
-				var set = new Bit22ToggleHandlers();
+				var handlers = new Bit22ToggleHandlers();
 
-				nameScope.RegisterName("Bit22", c86);
-				owner.Bit22 = c86;
-				global::Windows.UI.Xaml.Controls.Grid.SetRow((global::Windows.UI.Xaml.UIElement)c86, (int)4);
-				global::Windows.UI.Xaml.Controls.Grid.SetColumn((global::Windows.UI.Xaml.UIElement)c86, (int)12);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c86, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				((global::Windows.UI.Xaml.UIElement)c86).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "22", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit22NameHandler ?? (bit22NameHandler = Bit22NameBinding)));
-				set.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c86.Checked += set.Checked_OnBitToggled;
-				((global::Windows.UI.Xaml.UIElement)c86).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit22IsEnabledHandler ?? (bit22IsEnabledHandler = Bit22IsEnabledBinding)));
-				set.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c86.Unchecked += set.Unchecked_OnBitToggled;
-				owner._component_57 = c86;
-				c86.CreationComplete();
+				nameScope.RegisterName("Bit22", button);
+				owner.Bit22 = button;
+				global::Windows.UI.Xaml.Controls.Grid.SetRow((global::Windows.UI.Xaml.UIElement)button, (int)4);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn((global::Windows.UI.Xaml.UIElement)button, (int)12);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				((global::Windows.UI.Xaml.UIElement)button).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "22", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit22NameHandler ?? (bit22NameHandler = Bit22NameBinding)));
+				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
+				button.Checked += handlers.Checked_OnBitToggled;
+				((global::Windows.UI.Xaml.UIElement)button).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit22IsEnabledHandler ?? (bit22IsEnabledHandler = Bit22IsEnabledBinding)));
+				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
+				button.Unchecked += handlers.Unchecked_OnBitToggled;
+				owner._component_57 = button;
+				button.CreationComplete();
 			}
 
 			internal global::Windows.UI.Xaml.Data.Binding Bit22NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
@@ -178,23 +178,23 @@ namespace CalculatorApp
 				}, null, "Model.IsDwordEnabled");
 			}
 
-			internal void ApplyBit21(global::CalculatorApp.Controls.FlipButtons c87)
+			internal void ApplyBit21(global::CalculatorApp.Controls.FlipButtons button)
 			{
-				var set = new Bit21ToggleHandlers();
+				var handlers = new Bit21ToggleHandlers();
 
-				nameScope.RegisterName("Bit21", c87);
-				owner.Bit21 = c87;
-				global::Windows.UI.Xaml.Controls.Grid.SetRow((global::Windows.UI.Xaml.UIElement)c87, (int)4);
-				global::Windows.UI.Xaml.Controls.Grid.SetColumn((global::Windows.UI.Xaml.UIElement)c87, (int)13);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c87, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				((global::Windows.UI.Xaml.UIElement)c87).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "21", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit21NameHandler ?? (bit21NameHandler = Bit21NameBinding)));
-				set.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c87.Checked += set.Checked_OnBitToggled;
-				((global::Windows.UI.Xaml.UIElement)c87).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit21IsEnabledHandler ?? (bit21IsEnabledHandler = Bit21IsEnabledBinding)));
-				set.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c87.Unchecked += set.Unchecked_OnBitToggled;
-				owner._component_58 = c87;
-				c87.CreationComplete();
+				nameScope.RegisterName("Bit21", button);
+				owner.Bit21 = button;
+				global::Windows.UI.Xaml.Controls.Grid.SetRow((global::Windows.UI.Xaml.UIElement)button, (int)4);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn((global::Windows.UI.Xaml.UIElement)button, (int)13);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				((global::Windows.UI.Xaml.UIElement)button).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "21", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit21NameHandler ?? (bit21NameHandler = Bit21NameBinding)));
+				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
+				button.Checked += handlers.Checked_OnBitToggled;
+				((global::Windows.UI.Xaml.UIElement)button).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit21IsEnabledHandler ?? (bit21IsEnabledHandler = Bit21IsEnabledBinding)));
+				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
+				button.Unchecked += handlers.Unchecked_OnBitToggled;
+				owner._component_58 = button;
+				button.CreationComplete();
 			}
 
 			internal global::Windows.UI.Xaml.Data.Binding Bit21NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
@@ -221,23 +221,23 @@ namespace CalculatorApp
 				}, null, "Model.IsDwordEnabled");
 			}
 
-			internal void ApplyBit20(global::CalculatorApp.Controls.FlipButtons c88)
+			internal void ApplyBit20(global::CalculatorApp.Controls.FlipButtons button)
 			{
-				var set = new Bit20ToggleHandlers();
+				var handlers = new Bit20ToggleHandlers();
 
-				nameScope.RegisterName("Bit20", c88);
-				owner.Bit20 = c88;
-				global::Windows.UI.Xaml.Controls.Grid.SetRow((global::Windows.UI.Xaml.UIElement)c88, (int)4);
-				global::Windows.UI.Xaml.Controls.Grid.SetColumn((global::Windows.UI.Xaml.UIElement)c88, (int)14);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c88, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				((global::Windows.UI.Xaml.UIElement)c88).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "20", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit20NameHandler ?? (bit20NameHandler = Bit20NameBinding)));
-				set.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c88.Checked += set.Checked_OnBitToggled;
-				((global::Windows.UI.Xaml.UIElement)c88).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit20IsEnabledHandler ?? (bit20IsEnabledHandler = Bit20IsEnabledBinding)));
-				set.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
-				c88.Unchecked += set.Unchecked_OnBitToggled;
-				owner._component_59 = c88;
-				c88.CreationComplete();
+				nameScope.RegisterName("Bit20", button);
+				owner.Bit20 = button;
+				global::Windows.UI.Xaml.Controls.Grid.SetRow((global::Windows.UI.Xaml.UIElement)button, (int)4);
+				global::Windows.UI.Xaml.Controls.Grid.SetColumn((global::Windows.UI.Xaml.UIElement)button, (int)14);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FlippingToggleButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				((global::Windows.UI.Xaml.UIElement)button).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BitFlipAutomationNameConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_), ConverterParameter = "20", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit20NameHandler ?? (bit20NameHandler = Bit20NameBinding)));
+				handlers.Checked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
+				button.Checked += handlers.Checked_OnBitToggled;
+				((global::Windows.UI.Xaml.UIElement)button).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, bit20IsEnabledHandler ?? (bit20IsEnabledHandler = Bit20IsEnabledBinding)));
+				handlers.Unchecked_OnBitToggled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)owner).WeakReference;
+				button.Unchecked += handlers.Unchecked_OnBitToggled;
+				owner._component_59 = button;
+				button.CreationComplete();
 			}
 
 			internal global::Windows.UI.Xaml.Data.Binding Bit20NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
