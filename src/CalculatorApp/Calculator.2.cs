@@ -171,7 +171,7 @@ namespace CalculatorApp
 
 				// Each part gets its name, its bindings, resources and grid place, and its states.
 				var builder = new PivotTemplateBuilder { nameScope = nameScope, owner = this };
-				builder.eme(RootElement);
+				builder.ApplyRootElement(RootElement);
 				builder.ApplyTitleContentControl(TitleContentControl);
 				builder.ApplyScrollViewer(ScrollViewer);
 				builder.ApplyPanel(Panel);

@@ -9,187 +9,175 @@ namespace CalculatorApp {
 	public sealed partial class Calculator : global::Windows.UI.Xaml.Controls.UserControl {
 		private partial class _Calculator_260092c4bc314459b65effad8a90e729_CalculatorAppCalculatorSC12 {
 			internal sealed partial class PivotTemplateBuilder {
-				private global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler32 ekk, ekn;
-				private global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler33 ekl, eko, eks, ekt, eku, ekv, ekx, eky;
-				internal void emv(global::Windows.UI.Xaml.VisualState state) => owner.RegisterNextButtonVisible(nameScope, state);
-				internal void emy(global::Windows.UI.Xaml.VisualStateGroup group) => owner.RegisterNavigationButtonsVisibility(nameScope, group);
-				internal void emz(global::Windows.UI.Xaml.VisualState state) => owner.RegisterHeaderDynamic(nameScope, state);
-				internal void ena(global::Windows.UI.Xaml.VisualState state) => owner.RegisterHeaderStatic(nameScope, state);
-				internal void end(global::Windows.UI.Xaml.VisualStateGroup group) => owner.RegisterHeaderStates(nameScope, group);
-				internal void eme(global::Windows.UI.Xaml.Controls.Grid c207) {
-					nameScope.RegisterName("RootElement", c207);
-					owner.RootElement = c207;
-					c207.SetBinding(global::Windows.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "HorizontalAlignment", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
-					c207.SetBinding(global::Windows.UI.Xaml.FrameworkElement.VerticalAlignmentProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "VerticalAlignment", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
-					c207.SetBinding(global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
-					global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(c207, new global::Windows.UI.Xaml.VisualStateGroup[] { global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualStateGroup { Name = "Orientation", States = { global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualState { Name = "Portrait" }, emf), 
-global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualState { Name = "Landscape" }, emi)
+				private global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler32 portraitPaddingKeyFrameHandler, landscapePaddingKeyFrameHandler;
+				private global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler33 portraitMarginAnimationHandler, landscapeMarginAnimationHandler, navigationNextOpacityHandler, navigationNextIsEnabledHandler, navigationPreviousOpacityHandler, navigationPreviousIsEnabledHandler, previousVisibleOpacityHandler, previousVisibleIsEnabledHandler;
+				internal void ApplyNextButtonVisibleState(global::Windows.UI.Xaml.VisualState state) => owner.RegisterNextButtonVisible(nameScope, state);
+				internal void ApplyNavigationButtonsVisibility(global::Windows.UI.Xaml.VisualStateGroup group) => owner.RegisterNavigationButtonsVisibility(nameScope, group);
+				internal void ApplyHeaderDynamicState(global::Windows.UI.Xaml.VisualState state) => owner.RegisterHeaderDynamic(nameScope, state);
+				internal void ApplyHeaderStaticState(global::Windows.UI.Xaml.VisualState state) => owner.RegisterHeaderStatic(nameScope, state);
+				internal void ApplyHeaderStates(global::Windows.UI.Xaml.VisualStateGroup group) => owner.RegisterHeaderStates(nameScope, group);
+				internal void ApplyRootElement(global::Windows.UI.Xaml.Controls.Grid grid) {
+					nameScope.RegisterName("RootElement", grid);
+					owner.RootElement = grid;
+					grid.SetBinding(global::Windows.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "HorizontalAlignment", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+					grid.SetBinding(global::Windows.UI.Xaml.FrameworkElement.VerticalAlignmentProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "VerticalAlignment", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+					grid.SetBinding(global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+					global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(grid, new global::Windows.UI.Xaml.VisualStateGroup[] { global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualStateGroup { Name = "Orientation", States = { global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualState { Name = "Portrait" }, ApplyPortraitState), 
+global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualState { Name = "Landscape" }, ApplyLandscapeState)
 }
 }
-, eml)
-,global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualStateGroup { Name = "NavigationButtonsVisibility", States = { global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualState { Name = "NavigationButtonsHidden" }, emm), 
-global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualState { Name = "NavigationButtonsVisible" }, emn), 
-global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualState { Name = "PreviousButtonVisible" }, ems), 
-global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualState { Name = "NextButtonVisible" }, emv)
+, ApplyOrientation)
+,global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualStateGroup { Name = "NavigationButtonsVisibility", States = { global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualState { Name = "NavigationButtonsHidden" }, ApplyNavigationButtonsHiddenState), 
+global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualState { Name = "NavigationButtonsVisible" }, ApplyNavigationButtonsVisibleState), 
+global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualState { Name = "PreviousButtonVisible" }, ApplyPreviousButtonVisibleState), 
+global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualState { Name = "NextButtonVisible" }, ApplyNextButtonVisibleState)
 }
 }
-, emy)
-,global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualStateGroup { Name = "HeaderStates", States = { global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualState { Name = "HeaderDynamic" }, emz), 
-global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualState { Name = "HeaderStatic" }, ena)
+, ApplyNavigationButtonsVisibility)
+,global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualStateGroup { Name = "HeaderStates", States = { global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualState { Name = "HeaderDynamic" }, ApplyHeaderDynamicState), 
+global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualState { Name = "HeaderStatic" }, ApplyHeaderStaticState)
 }
 }
-, end)
+, ApplyHeaderStates)
 }
 );
-					c207.CreationComplete();
+					grid.CreationComplete();
 				}
-				internal void emf(global::Windows.UI.Xaml.VisualState c208) {
-					nameScope.RegisterName("Portrait", c208);
-					owner.Portrait = c208;
-					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c208, 
+				internal void ApplyPortraitState(global::Windows.UI.Xaml.VisualState state) {
+					nameScope.RegisterName("Portrait", state);
+					owner.Portrait = state;
+					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, 
 					() => {
-						c208.Name = "Portrait";
-						global::Windows.UI.Xaml.VisualState d = c208;
-						global::Windows.UI.Xaml.Media.Animation.Storyboard e = new global::Windows.UI.Xaml.Media.Animation.Storyboard();
-						global::Windows.UI.Xaml.Media.Animation.TimelineCollection f = e.Children;
-						global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames h = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
-						h.KeyFrames.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame { KeyTime = global::System.TimeSpan.FromTicks(0)}, ekk ?? (ekk = emg)));
-						f.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(h, ekl ?? (ekl = emh)));
-						d.Storyboard = e;
+						state.Name = "Portrait";
+						global::Windows.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard();
+						global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames objectAnimation = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+						objectAnimation.KeyFrames.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame { KeyTime = global::System.TimeSpan.FromTicks(0)}, portraitPaddingKeyFrameHandler ?? (portraitPaddingKeyFrameHandler = ApplyPortraitPaddingKeyFrame)));
+						storyboard.Children.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(objectAnimation, portraitMarginAnimationHandler ?? (portraitMarginAnimationHandler = ApplyPortraitMarginAnimation)));
+						state.Storyboard = storyboard;
 					}
 				);
 				}
-				internal void emg(global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c209) {
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c209, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "PivotPortraitThemePadding", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-					owner._component_5 = c209;
+				internal void ApplyPortraitPaddingKeyFrame(global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame keyFrame) {
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "PivotPortraitThemePadding", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+					owner._component_5 = keyFrame;
 					global::Windows.UI.Xaml.NameScope.SetNameScope(owner._component_5, nameScope);
 				}
-				internal void emh(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c210) {
-					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c210, "TitleContentControl");
-					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c210, owner._TitleContentControlSubject);
-					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c210, "Margin");
+				internal void ApplyPortraitMarginAnimation(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames objectAnimation) {
+					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(objectAnimation, "TitleContentControl");
+					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(objectAnimation, owner._TitleContentControlSubject);
+					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(objectAnimation, "Margin");
 				}
-				internal void emi(global::Windows.UI.Xaml.VisualState c211) {
-					nameScope.RegisterName("Landscape", c211);
-					owner.Landscape = c211;
-					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c211, 
+				internal void ApplyLandscapeState(global::Windows.UI.Xaml.VisualState state) {
+					nameScope.RegisterName("Landscape", state);
+					owner.Landscape = state;
+					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, 
 					() => {
-						c211.Name = "Landscape";
-						global::Windows.UI.Xaml.VisualState d = c211;
-						global::Windows.UI.Xaml.Media.Animation.Storyboard e = new global::Windows.UI.Xaml.Media.Animation.Storyboard();
-						global::Windows.UI.Xaml.Media.Animation.TimelineCollection f = e.Children;
-						global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames h = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
-						h.KeyFrames.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame { KeyTime = global::System.TimeSpan.FromTicks(0)}, ekn ?? (ekn = emj)));
-						f.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(h, eko ?? (eko = emk)));
-						d.Storyboard = e;
+						state.Name = "Landscape";
+						global::Windows.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard();
+						global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames objectAnimation = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+						objectAnimation.KeyFrames.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame { KeyTime = global::System.TimeSpan.FromTicks(0)}, landscapePaddingKeyFrameHandler ?? (landscapePaddingKeyFrameHandler = ApplyLandscapePaddingKeyFrame)));
+						storyboard.Children.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(objectAnimation, landscapeMarginAnimationHandler ?? (landscapeMarginAnimationHandler = ApplyLandscapeMarginAnimation)));
+						state.Storyboard = storyboard;
 					}
 				);
 				}
-				internal void emj(global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame c212) {
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c212, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "PivotLandscapeThemePadding", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-					owner._component_6 = c212;
+				internal void ApplyLandscapePaddingKeyFrame(global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame keyFrame) {
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "PivotLandscapeThemePadding", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+					owner._component_6 = keyFrame;
 					global::Windows.UI.Xaml.NameScope.SetNameScope(owner._component_6, nameScope);
 				}
-				internal void emk(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c213) {
-					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c213, "TitleContentControl");
-					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c213, owner._TitleContentControlSubject);
-					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c213, "Margin");
+				internal void ApplyLandscapeMarginAnimation(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames objectAnimation) {
+					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(objectAnimation, "TitleContentControl");
+					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(objectAnimation, owner._TitleContentControlSubject);
+					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(objectAnimation, "Margin");
 				}
-				internal void eml(global::Windows.UI.Xaml.VisualStateGroup c214) {
-					nameScope.RegisterName("Orientation", c214);
-					owner.Orientation = c214;
+				internal void ApplyOrientation(global::Windows.UI.Xaml.VisualStateGroup group) {
+					nameScope.RegisterName("Orientation", group);
+					owner.Orientation = group;
 				}
-				internal void emm(global::Windows.UI.Xaml.VisualState c215) {
-					nameScope.RegisterName("NavigationButtonsHidden", c215);
-					owner.NavigationButtonsHidden = c215;
+				internal void ApplyNavigationButtonsHiddenState(global::Windows.UI.Xaml.VisualState state) {
+					nameScope.RegisterName("NavigationButtonsHidden", state);
+					owner.NavigationButtonsHidden = state;
 				}
-				internal void emn(global::Windows.UI.Xaml.VisualState c216) {
-					nameScope.RegisterName("NavigationButtonsVisible", c216);
-					owner.NavigationButtonsVisible = c216;
-					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c216, 
+				internal void ApplyNavigationButtonsVisibleState(global::Windows.UI.Xaml.VisualState state) {
+					nameScope.RegisterName("NavigationButtonsVisible", state);
+					owner.NavigationButtonsVisible = state;
+					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, 
 					() => {
-						c216.Name = "NavigationButtonsVisible";
-						global::Windows.UI.Xaml.VisualState c = c216;
-						global::Windows.UI.Xaml.Media.Animation.Storyboard d = new global::Windows.UI.Xaml.Media.Animation.Storyboard();
-						global::Windows.UI.Xaml.Media.Animation.TimelineCollection e = d.Children;
-						global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames f = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
-						f.KeyFrames.Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame { KeyTime = global::System.TimeSpan.FromTicks(0), Value = "1"});
-						e.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(f, eks ?? (eks = (global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c218) => {
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c218, "NextButton");
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c218, owner._NextButtonSubject);
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c218, "Opacity");
+						state.Name = "NavigationButtonsVisible";
+						global::Windows.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard();
+						global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames nextButtonOpacity = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+						nextButtonOpacity.KeyFrames.Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame { KeyTime = global::System.TimeSpan.FromTicks(0), Value = "1"});
+						storyboard.Children.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(nextButtonOpacity, navigationNextOpacityHandler ?? (navigationNextOpacityHandler = (global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames objectAnimation) => {
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(objectAnimation, "NextButton");
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(objectAnimation, owner._NextButtonSubject);
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(objectAnimation, "Opacity");
 						}
 						)
 						)
 						);
-						global::Windows.UI.Xaml.Media.Animation.TimelineCollection s = d.Children;
-						global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames t = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
-						t.KeyFrames.Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame { KeyTime = global::System.TimeSpan.FromTicks(0), Value = "True"});
-						s.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(t, ekt ?? (ekt = (global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c220) => {
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c220, "NextButton");
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c220, owner._NextButtonSubject);
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c220, "IsEnabled");
+						global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames nextButtonIsEnabled = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+						nextButtonIsEnabled.KeyFrames.Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame { KeyTime = global::System.TimeSpan.FromTicks(0), Value = "True"});
+						storyboard.Children.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(nextButtonIsEnabled, navigationNextIsEnabledHandler ?? (navigationNextIsEnabledHandler = (global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames objectAnimation) => {
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(objectAnimation, "NextButton");
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(objectAnimation, owner._NextButtonSubject);
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(objectAnimation, "IsEnabled");
 						}
 						)
 						)
 						);
-						global::Windows.UI.Xaml.Media.Animation.TimelineCollection at = d.Children;
-						global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames by = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
-						by.KeyFrames.Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame { KeyTime = global::System.TimeSpan.FromTicks(0), Value = "1"});
-						at.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(by, eku ?? (eku = (global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c222) => {
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c222, "PreviousButton");
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c222, owner._PreviousButtonSubject);
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c222, "Opacity");
+						global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames previousButtonOpacity = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+						previousButtonOpacity.KeyFrames.Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame { KeyTime = global::System.TimeSpan.FromTicks(0), Value = "1"});
+						storyboard.Children.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(previousButtonOpacity, navigationPreviousOpacityHandler ?? (navigationPreviousOpacityHandler = (global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames objectAnimation) => {
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(objectAnimation, "PreviousButton");
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(objectAnimation, owner._PreviousButtonSubject);
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(objectAnimation, "Opacity");
 						}
 						)
 						)
 						);
-						global::Windows.UI.Xaml.Media.Animation.TimelineCollection @in = d.Children;
-						global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames @is = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
-						@is.KeyFrames.Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame { KeyTime = global::System.TimeSpan.FromTicks(0), Value = "True"});
-						@in.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(@is, ekv ?? (ekv = (global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c224) => {
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c224, "PreviousButton");
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c224, owner._PreviousButtonSubject);
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c224, "IsEnabled");
+						global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames previousButtonIsEnabled = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+						previousButtonIsEnabled.KeyFrames.Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame { KeyTime = global::System.TimeSpan.FromTicks(0), Value = "True"});
+						storyboard.Children.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(previousButtonIsEnabled, navigationPreviousIsEnabledHandler ?? (navigationPreviousIsEnabledHandler = (global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames objectAnimation) => {
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(objectAnimation, "PreviousButton");
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(objectAnimation, owner._PreviousButtonSubject);
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(objectAnimation, "IsEnabled");
 						}
 						)
 						)
 						);
-						c.Storyboard = d;
+						state.Storyboard = storyboard;
 					}
 				);
 				}
-				internal void ems(global::Windows.UI.Xaml.VisualState c225) {
-					nameScope.RegisterName("PreviousButtonVisible", c225);
-					owner.PreviousButtonVisible = c225;
-					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c225, 
+				internal void ApplyPreviousButtonVisibleState(global::Windows.UI.Xaml.VisualState state) {
+					nameScope.RegisterName("PreviousButtonVisible", state);
+					owner.PreviousButtonVisible = state;
+					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, 
 					() => {
-						c225.Name = "PreviousButtonVisible";
-						global::Windows.UI.Xaml.VisualState c = c225;
-						global::Windows.UI.Xaml.Media.Animation.Storyboard d = new global::Windows.UI.Xaml.Media.Animation.Storyboard();
-						global::Windows.UI.Xaml.Media.Animation.TimelineCollection e = d.Children;
-						global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames f = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
-						f.KeyFrames.Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame { KeyTime = global::System.TimeSpan.FromTicks(0), Value = "1"});
-						e.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(f, ekx ?? (ekx = (global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c227) => {
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c227, "PreviousButton");
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c227, owner._PreviousButtonSubject);
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c227, "Opacity");
+						state.Name = "PreviousButtonVisible";
+						global::Windows.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard();
+						global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames previousButtonOpacity = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+						previousButtonOpacity.KeyFrames.Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame { KeyTime = global::System.TimeSpan.FromTicks(0), Value = "1"});
+						storyboard.Children.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(previousButtonOpacity, previousVisibleOpacityHandler ?? (previousVisibleOpacityHandler = (global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames objectAnimation) => {
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(objectAnimation, "PreviousButton");
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(objectAnimation, owner._PreviousButtonSubject);
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(objectAnimation, "Opacity");
 						}
 						)
 						)
 						);
-						global::Windows.UI.Xaml.Media.Animation.TimelineCollection s = d.Children;
-						global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames t = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
-						t.KeyFrames.Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame { KeyTime = global::System.TimeSpan.FromTicks(0), Value = "True"});
-						s.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(t, eky ?? (eky = (global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c229) => {
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c229, "PreviousButton");
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c229, owner._PreviousButtonSubject);
-							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c229, "IsEnabled");
+						global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames previousButtonIsEnabled = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+						previousButtonIsEnabled.KeyFrames.Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame { KeyTime = global::System.TimeSpan.FromTicks(0), Value = "True"});
+						storyboard.Children.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(previousButtonIsEnabled, previousVisibleIsEnabledHandler ?? (previousVisibleIsEnabledHandler = (global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames objectAnimation) => {
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(objectAnimation, "PreviousButton");
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(objectAnimation, owner._PreviousButtonSubject);
+							global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(objectAnimation, "IsEnabled");
 						}
 						)
 						)
 						);
-						c.Storyboard = d;
+						state.Storyboard = storyboard;
 					}
 				);
 				}
