@@ -12,7 +12,7 @@ namespace CalculatorApp
 {
 public sealed partial class Calculator : global::Windows.UI.Xaml.Controls.UserControl
 {
-private sealed partial class bm
+private sealed partial class DefaultLayoutStateBuilder
 {
 /// <summary>
 /// Fills the default layout state: the memory row gets a minimum height of 24, the memory buttons
@@ -37,10 +37,10 @@ global::Windows.UI.Xaml.VisualState defaultState = state;
 global::Windows.UI.Xaml.Media.Animation.Storyboard defaultStoryboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard();
 // The handler is built once and cached, so every later call reuses the same delegate instead of
 // building a new one.
-global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler24 applyHandler = locals.aer;
+global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler24 applyHandler = locals.storyboardCompletedHandler;
 if (applyHandler == null)
 {
-applyHandler = locals.aer = new global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler24((global::Windows.UI.Xaml.Media.Animation.Storyboard storyboard) =>
+applyHandler = locals.storyboardCompletedHandler = new global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler24((global::Windows.UI.Xaml.Media.Animation.Storyboard storyboard) =>
 {
 // The control is held weakly so that the subscription does not keep it alive; once it is
 // collected, the callback does nothing.

@@ -14,20 +14,20 @@ namespace CalculatorApp
 		private partial class _Calculator_260092c4bc314459b65effad8a90e729_CalculatorAppCalculatorSC10
 			{
 				
-				internal sealed partial class First_BuildLocals
+				internal sealed partial class BuildLocals
 				{
 				/// <summary>Sets up the root border Build creates: its name, theme resources and common states.</summary>
-				internal void ehz(global::Windows.UI.Xaml.Controls.Border c143)
+				internal void ApplyRoot(global::Windows.UI.Xaml.Controls.Border border)
 				{
 					var @this = xamlTemplate;
-					nameScope.RegisterName("Root", c143);
-					@this.Root = c143;
+					nameScope.RegisterName("Root", border);
+					@this.Root = border;
 					#pragma warning disable 0168, 0219
-					var _ = Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c143, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "PivotNextButtonBackground", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-					var _0 = Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c143, global::Windows.UI.Xaml.Controls.Border.BorderBrushProperty, "PivotNextButtonBorderBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-					var _1 = Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c143, global::Windows.UI.Xaml.Controls.Border.BorderThicknessProperty, "PivotNavButtonBorderThemeThickness", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+					var _ = Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(border, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "PivotNextButtonBackground", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+					var _0 = Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(border, global::Windows.UI.Xaml.Controls.Border.BorderBrushProperty, "PivotNextButtonBorderBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+					var _1 = Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(border, global::Windows.UI.Xaml.Controls.Border.BorderThicknessProperty, "PivotNavButtonBorderThemeThickness", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 					#pragma warning restore 0168, 0219
-					global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(c143, new global::Windows.UI.Xaml.VisualStateGroup[]
+					global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(border, new global::Windows.UI.Xaml.VisualStateGroup[]
 					{
 						new global::Windows.UI.Xaml.VisualStateGroup
 						{
@@ -205,12 +205,12 @@ namespace CalculatorApp
 							@this.CommonStates = c155;
 						})
 					});
-					@this._component_7 = c143;
+					@this._component_7 = border;
 					((FrameworkElement)@this._component_7).CreationComplete();
 				}
 
 				/// <summary>Looks the theme resources up again each time the root border loads.</summary>
-				internal void eiq(global::Windows.UI.Xaml.FrameworkElement c156, object c157)
+				internal void OnLoading(global::Windows.UI.Xaml.FrameworkElement element, object c157)
 				{
 					var @this = xamlTemplate;
 					{

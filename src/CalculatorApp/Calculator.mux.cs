@@ -8,7 +8,7 @@ namespace CalculatorApp
 	{
 			private partial class _Calculator_260092c4bc314459b65effad8a90e729_CalculatorAppCalculatorSC11
 			{
-					internal sealed partial class oj
+					internal sealed partial class BuildLocals
 					{
 							/// <summary>
 							/// Builds the root border of the template. Order matters: the name is
@@ -16,7 +16,7 @@ namespace CalculatorApp
 							/// attached, because the state animations resolve their target through
 							/// the Root field.
 							/// </summary>
-							internal void ejn( global::Windows.UI.Xaml.Controls.Border root)
+							internal void ApplyRoot( global::Windows.UI.Xaml.Controls.Border root)
 							{
 
 								nameScope.RegisterName("Root", root);
@@ -111,12 +111,12 @@ namespace CalculatorApp
 														KeyTime = global::Windows.UI.Xaml.Media.Animation.KeyTime.FromTimeSpan( global::System.TimeSpan.FromTicks(0) ),
 													}, 
 														
-														eix ?? (eix = new global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler32(ApplyPointerOverBackgroundValue))
+														pointerOverBackgroundValueHandler ?? (pointerOverBackgroundValueHandler = new global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler32(ApplyPointerOverBackgroundValue))
 													)
 												}
 											}, 
 												
-												eiy ?? (eiy = new global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler33(ApplyPointerOverBackgroundTarget))
+												pointerOverBackgroundTargetHandler ?? (pointerOverBackgroundTargetHandler = new global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler33(ApplyPointerOverBackgroundTarget))
 										),
 											global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames()
 											{
@@ -126,12 +126,12 @@ namespace CalculatorApp
 														KeyTime = global::Windows.UI.Xaml.Media.Animation.KeyTime.FromTimeSpan( global::System.TimeSpan.FromTicks(0) ),
 													}, 
 														
-														eiz ?? (eiz = new global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler32(ApplyPointerOverBorderBrushValue))
+														pointerOverBorderBrushValueHandler ?? (pointerOverBorderBrushValueHandler = new global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler32(ApplyPointerOverBorderBrushValue))
 													)
 												}
 											}, 
 												
-												eja ?? (eja = new global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler33(ApplyPointerOverBorderBrushTarget))
+												pointerOverBorderBrushTargetHandler ?? (pointerOverBorderBrushTargetHandler = new global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler33(ApplyPointerOverBorderBrushTarget))
 										),
 											global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames()
 											{
@@ -141,12 +141,12 @@ namespace CalculatorApp
 														KeyTime = global::Windows.UI.Xaml.Media.Animation.KeyTime.FromTimeSpan( global::System.TimeSpan.FromTicks(0) ),
 													}, 
 														
-														ejb ?? (ejb = new global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler32(ApplyPointerOverForegroundValue))
+														pointerOverForegroundValueHandler ?? (pointerOverForegroundValueHandler = new global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler32(ApplyPointerOverForegroundValue))
 													)
 												}
 											}, 
 												
-												ejc ?? (ejc = new global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler33(ApplyPointerOverForegroundTarget))
+												pointerOverForegroundTargetHandler ?? (pointerOverForegroundTargetHandler = new global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler33(ApplyPointerOverForegroundTarget))
 										)
 									}
 									};
@@ -177,7 +177,7 @@ namespace CalculatorApp
 
 							/// <summary>
 							/// Both a target name and a direct target are set; the direct target is
-							/// the Root subject, which refers to the border registered by ejn.
+							/// the Root subject, which refers to the border registered by ApplyRoot.
 							/// </summary>
 							internal void ApplyPointerOverBackgroundTarget( global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 							{
@@ -253,12 +253,12 @@ namespace CalculatorApp
 														KeyTime = global::Windows.UI.Xaml.Media.Animation.KeyTime.FromTimeSpan( global::System.TimeSpan.FromTicks(0) ),
 													}, 
 														
-														eje ?? (eje = new global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler32(ApplyPressedBackgroundValue))
+														pressedBackgroundValueHandler ?? (pressedBackgroundValueHandler = new global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler32(ApplyPressedBackgroundValue))
 													)
 												}
 											}, 
 												
-												ejf ?? (ejf = new global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler33(ApplyPressedBackgroundTarget))
+												pressedBackgroundTargetHandler ?? (pressedBackgroundTargetHandler = new global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler33(ApplyPressedBackgroundTarget))
 										),
 											global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames()
 											{
@@ -268,12 +268,12 @@ namespace CalculatorApp
 														KeyTime = global::Windows.UI.Xaml.Media.Animation.KeyTime.FromTimeSpan( global::System.TimeSpan.FromTicks(0) ),
 													}, 
 														
-														ejg ?? (ejg = new global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler32(ApplyPressedBorderBrushValue))
+														pressedBorderBrushValueHandler ?? (pressedBorderBrushValueHandler = new global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler32(ApplyPressedBorderBrushValue))
 													)
 												}
 											}, 
 												
-												ejh ?? (ejh = new global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler33(ApplyPressedBorderBrushTarget))
+												pressedBorderBrushTargetHandler ?? (pressedBorderBrushTargetHandler = new global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler33(ApplyPressedBorderBrushTarget))
 										),
 											global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames()
 											{
@@ -283,12 +283,12 @@ namespace CalculatorApp
 														KeyTime = global::Windows.UI.Xaml.Media.Animation.KeyTime.FromTimeSpan( global::System.TimeSpan.FromTicks(0) ),
 													}, 
 														
-														eji ?? (eji = new global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler32(ApplyPressedForegroundValue))
+														pressedForegroundValueHandler ?? (pressedForegroundValueHandler = new global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler32(ApplyPressedForegroundValue))
 													)
 												}
 											}, 
 												
-												ejj ?? (ejj = new global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler33(ApplyPressedForegroundTarget))
+												pressedForegroundTargetHandler ?? (pressedForegroundTargetHandler = new global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler33(ApplyPressedForegroundTarget))
 										)
 									}
 									};
@@ -376,7 +376,7 @@ namespace CalculatorApp
 							/// still null here, so this relies on the update call accepting a null
 							/// target.
 							/// </summary>
-							internal void eke( global::Windows.UI.Xaml.FrameworkElement element, object context)
+							internal void OnLoading( global::Windows.UI.Xaml.FrameworkElement element, object context)
 							{
 								global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(template._component_0);
 								global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(template._component_1);

@@ -102,13 +102,13 @@ namespace CalculatorApp
 				}
 );
 				var r = __rootInstance = __rootInstance_frame_0;
-				if (__rootInstance_frame_0 is global::Windows.UI.Xaml.FrameworkElement LoadingHet)
+				if (__rootInstance_frame_0 is global::Windows.UI.Xaml.FrameworkElement rootElement)
 				{
 				// Theme resources on the title bar are re-resolved each time the root starts
 				// loading. A theme change made while the template was detached is then picked up
 				// before layout. This relies on _component_0 having been set to the title bar
 				// border during construction above.
-				LoadingHet.Loading += (global::Windows.UI.Xaml.FrameworkElement a, object c) => global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_0);
+				rootElement.Loading += (global::Windows.UI.Xaml.FrameworkElement sender, object args) => global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_0);
 				};
 				if(r is global::Windows.UI.Xaml.DependencyObject dependencyObject)
 				{
@@ -197,18 +197,18 @@ namespace CalculatorApp
 				// Per-build state lives here, so each Build call gets its own name scope and
 				// handler set. Several arrow buttons can exist at once without sharing
 				// registrations.
-				var __BuildLocals = new First_BuildLocals { nameScope = __nameScope, xamlTemplate = this };
+				var __BuildLocals = new BuildLocals { nameScope = __nameScope, xamlTemplate = this };
 				global::Windows.UI.Xaml.Controls.Border __rootInstance = null;
 				// The arrow icon is centred at size 12 with layout rounding off.
 				// MirroredWhenRightToLeft flips the glyph in right-to-left layouts, so it always
 				// points toward the next item.
 				global::Windows.UI.Xaml.Controls.Border __rootInstance_frame_0 = global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.Border() { IsParsing = true, Name = @"Root", Child = 
-					global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.FontIcon() { IsParsing = true, Name = @"Arrow", HorizontalAlignment=global::Windows.UI.Xaml.HorizontalAlignment.Center, VerticalAlignment=global::Windows.UI.Xaml.VerticalAlignment.Center, FontSize=12, Glyph="\uE0E3", MirroredWhenRightToLeft=true, UseLayoutRounding=false }	, __BuildLocals.ArrowApply)}, __BuildLocals.ehz);
+					global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.FontIcon() { IsParsing = true, Name = @"Arrow", HorizontalAlignment=global::Windows.UI.Xaml.HorizontalAlignment.Center, VerticalAlignment=global::Windows.UI.Xaml.VerticalAlignment.Center, FontSize=12, Glyph="\uE0E3", MirroredWhenRightToLeft=true, UseLayoutRounding=false }	, __BuildLocals.ArrowApply)}, __BuildLocals.ApplyRoot);
 				var r = __rootInstance = __rootInstance_frame_0;
-				if (__rootInstance_frame_0 is global::Windows.UI.Xaml.FrameworkElement LoadingHet)
+				if (__rootInstance_frame_0 is global::Windows.UI.Xaml.FrameworkElement rootElement)
 				{
 				// The handler stored in the build locals runs on every Loading of the root.
-				LoadingHet.Loading += __BuildLocals.eiq;
+				rootElement.Loading += __BuildLocals.OnLoading;
 				};
 				if(r is global::Windows.UI.Xaml.DependencyObject dependencyObject)
 				{
@@ -217,7 +217,7 @@ namespace CalculatorApp
 						global::Windows.UI.Xaml.NameScope.SetNameScope(dependencyObject, __nameScope);
 						__nameScope.Owner = dependencyObject;
 					}
-					// This keeps the template object and its First_BuildLocals handlers alive with
+					// This keeps the template object and its BuildLocals handlers alive with
 					// the root border.
 					global::Uno.UI.FrameworkElementHelper.AddObjectReference(dependencyObject, this);
 				}
@@ -391,7 +391,7 @@ namespace CalculatorApp
 				}
 			}
 			private global::Windows.UI.Xaml.Data.ElementNameSubject _CommonStatesSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
-			internal sealed partial class First_BuildLocals
+			internal sealed partial class BuildLocals
 			{
 				public global::Windows.UI.Xaml.NameScope nameScope;
 				public global::CalculatorApp.Calculator._Calculator_260092c4bc314459b65effad8a90e729_CalculatorAppCalculatorSC10 xamlTemplate;
@@ -411,20 +411,20 @@ namespace CalculatorApp
 				public global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler33 applyHandler14;
 				public global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler23 applyHandler15;
 				public global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler25 applyHandler16;
-				internal void ArrowApply(global::Windows.UI.Xaml.Controls.FontIcon c142)
+				internal void ArrowApply(global::Windows.UI.Xaml.Controls.FontIcon icon)
 				{
 					// The name is registered before the theme resources are applied, so "Arrow" is
 					// already resolvable while those resources are applied.
-					nameScope.RegisterName(@"Arrow", c142);
-					xamlTemplate.Arrow = c142 ;
+					nameScope.RegisterName(@"Arrow", icon);
+					xamlTemplate.Arrow = icon ;
 					// Foreground and font family are theme resources. The glyph only renders
 					// correctly when SymbolThemeFontFamily resolves to a font containing it.
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c142, global::Windows.UI.Xaml.Controls.IconElement.ForegroundProperty, "PivotNextButtonForeground", isThemeResourceExtension: true, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c142, global::Windows.UI.Xaml.Controls.FontIcon.FontFamilyProperty, "SymbolThemeFontFamily", isThemeResourceExtension: true, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(icon, global::Windows.UI.Xaml.Controls.IconElement.ForegroundProperty, "PivotNextButtonForeground", isThemeResourceExtension: true, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(icon, global::Windows.UI.Xaml.Controls.FontIcon.FontFamilyProperty, "SymbolThemeFontFamily", isThemeResourceExtension: true, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 					// The icon is stored last, after its resources are set, and CreationComplete
 					// ends the parsing phase started with IsParsing = true.
-					xamlTemplate._component_0 = c142;
-					c142.CreationComplete();
+					xamlTemplate._component_0 = icon;
+					icon.CreationComplete();
 				}
 			}
 		}

@@ -8,10 +8,10 @@ namespace CalculatorApp
 			public global::Windows.UI.Xaml.UIElement Build(object __ResourceOwner_187)
 			{
 				var __nameScope = new global::Windows.UI.Xaml.NameScope();
-				var __BuildLocals = new oj { nameScope = __nameScope, template = this };
+				var __BuildLocals = new BuildLocals { nameScope = __nameScope, template = this };
 				var r = global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.Border() { IsParsing = true, Name = @"Root", Child =
-					global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.FontIcon() { IsParsing = true, Name = @"Arrow", HorizontalAlignment=global::Windows.UI.Xaml.HorizontalAlignment.Center, VerticalAlignment=global::Windows.UI.Xaml.VerticalAlignment.Center, FontSize=12, Glyph="\uE0E2", MirroredWhenRightToLeft=true, UseLayoutRounding=false }, __BuildLocals.ArrowApply)}, __BuildLocals.ejn);
-				r.Loading += __BuildLocals.eke;
+					global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.FontIcon() { IsParsing = true, Name = @"Arrow", HorizontalAlignment=global::Windows.UI.Xaml.HorizontalAlignment.Center, VerticalAlignment=global::Windows.UI.Xaml.VerticalAlignment.Center, FontSize=12, Glyph="\uE0E2", MirroredWhenRightToLeft=true, UseLayoutRounding=false }, __BuildLocals.ArrowApply)}, __BuildLocals.ApplyRoot);
+				r.Loading += __BuildLocals.OnLoading;
 				if (global::Windows.UI.Xaml.NameScope.GetNameScope(r) == null)
 				{
 					global::Windows.UI.Xaml.NameScope.SetNameScope(r, __nameScope);
@@ -41,12 +41,12 @@ namespace CalculatorApp
 				set => _ArrowSubject.ElementInstance = value;
 			}
 
-			internal sealed partial class oj
+			internal sealed partial class BuildLocals
 			{
 				public global::Windows.UI.Xaml.NameScope nameScope;
 				public _Calculator_260092c4bc314459b65effad8a90e729_CalculatorAppCalculatorSC11 template;
-				public global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler32 eix, eiz, ejb, eje, ejg, eji;
-				public global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler33 eiy, eja, ejc, ejf, ejh, ejj;
+				public global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler32 pointerOverBackgroundValueHandler, pointerOverBorderBrushValueHandler, pointerOverForegroundValueHandler, pressedBackgroundValueHandler, pressedBorderBrushValueHandler, pressedForegroundValueHandler;
+				public global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler33 pointerOverBackgroundTargetHandler, pointerOverBorderBrushTargetHandler, pointerOverForegroundTargetHandler, pressedBackgroundTargetHandler, pressedBorderBrushTargetHandler, pressedForegroundTargetHandler;
 
 				internal void ArrowApply(global::Windows.UI.Xaml.Controls.FontIcon arrow)
 				{
@@ -66,14 +66,14 @@ namespace CalculatorApp
 			public global::Windows.UI.Xaml.UIElement Build(object __ResourceOwner_192)
 			{
 				var __nameScope = new global::Windows.UI.Xaml.NameScope();
-				var __BuildLocals = new ow { nameScope = __nameScope, template = this };
+				var __BuildLocals = new BuildLocals { nameScope = __nameScope, template = this };
 				var translateTransform = new global::Windows.UI.Xaml.Media.TranslateTransform();
 				__nameScope.RegisterName("ContentPresenterTranslateTransform", translateTransform);
 				_ContentPresenterTranslateTransformSubject.ElementInstance = translateTransform;
 				var r = global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.Grid() { IsParsing = true, Name = @"Grid", Children = {
-					global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.ContentPresenter() { IsParsing = true, Name = @"ContentPresenter", RenderTransform = translateTransform }, __BuildLocals.eop),
-					global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle() { IsParsing = true, Name = @"SelectedPipe", Height = 2, VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Bottom, Visibility = global::Windows.UI.Xaml.Visibility.Collapsed }, __BuildLocals.eoq)
-				}}, __BuildLocals.eor);
+					global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.ContentPresenter() { IsParsing = true, Name = @"ContentPresenter", RenderTransform = translateTransform }, __BuildLocals.ApplyContentPresenter),
+					global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle() { IsParsing = true, Name = @"SelectedPipe", Height = 2, VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Bottom, Visibility = global::Windows.UI.Xaml.Visibility.Collapsed }, __BuildLocals.ApplySelectedPipe)
+				}}, __BuildLocals.ApplyGrid);
 				r.Loading += (sender, e) => global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_1);
 				if (global::Windows.UI.Xaml.NameScope.GetNameScope(r) == null)
 				{
@@ -112,28 +112,28 @@ namespace CalculatorApp
 				set => _GridSubject.ElementInstance = value;
 			}
 
-			internal sealed partial class ow
+			internal sealed partial class BuildLocals
 			{
 				public global::Windows.UI.Xaml.NameScope nameScope;
 				public _Calculator_260092c4bc314459b65effad8a90e729_CalculatorAppCalculatorSC13 template;
-				public global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler43 enx;
-				public global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler33 enz, eob, eod;
-				public global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler32 eoa, eoc;
+				public global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler43 lockedTranslationHandler;
+				public global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler33 selectedPipeVisibilityHandler, selectedForegroundTargetHandler, selectedBackgroundTargetHandler;
+				public global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler32 selectedForegroundValueHandler, selectedBackgroundValueHandler;
 
 				// The pressed and pointer-over states keep the look of the selection state they come from.
-				internal void epd(global::Windows.UI.Xaml.VisualState state) => RegisterState("SelectedPointerOver", template.SelectedPointerOver = state);
-				internal void epe(global::Windows.UI.Xaml.VisualState state) => RegisterState("UnselectedPressed", template.UnselectedPressed = state);
-				internal void epf(global::Windows.UI.Xaml.VisualState state) => RegisterState("SelectedPressed", template.SelectedPressed = state);
-				internal void epg(global::Windows.UI.Xaml.VisualStateGroup group) => nameScope.RegisterName("SelectionStates", template.SelectionStates = group);
-				internal void eph(global::Windows.UI.Xaml.VisualState state) => RegisterState("Focused", template.Focused = state);
-				internal void epi(global::Windows.UI.Xaml.VisualState state) => RegisterState("Unfocused", template.Unfocused = state);
-				internal void epj(global::Windows.UI.Xaml.VisualStateGroup group) => nameScope.RegisterName("FocusStates", template.FocusStates = group);
+				internal void ApplySelectedPointerOverState(global::Windows.UI.Xaml.VisualState state) => RegisterState("SelectedPointerOver", template.SelectedPointerOver = state);
+				internal void ApplyUnselectedPressedState(global::Windows.UI.Xaml.VisualState state) => RegisterState("UnselectedPressed", template.UnselectedPressed = state);
+				internal void ApplySelectedPressedState(global::Windows.UI.Xaml.VisualState state) => RegisterState("SelectedPressed", template.SelectedPressed = state);
+				internal void ApplySelectionStates(global::Windows.UI.Xaml.VisualStateGroup group) => nameScope.RegisterName("SelectionStates", template.SelectionStates = group);
+				internal void ApplyFocusedState(global::Windows.UI.Xaml.VisualState state) => RegisterState("Focused", template.Focused = state);
+				internal void ApplyUnfocusedState(global::Windows.UI.Xaml.VisualState state) => RegisterState("Unfocused", template.Unfocused = state);
+				internal void ApplyFocusStates(global::Windows.UI.Xaml.VisualStateGroup group) => nameScope.RegisterName("FocusStates", template.FocusStates = group);
 
 				void RegisterState(string name, global::Windows.UI.Xaml.VisualState state) => nameScope.RegisterName(name, state);
 			}
 		}
 
-		private sealed partial class bm
+		private sealed partial class DefaultLayoutStateBuilder
 		{
 			public global::Windows.UI.Xaml.VisualState state;
 			public InitializeComponent_BuildLocals locals;
@@ -143,7 +143,7 @@ namespace CalculatorApp
 		private sealed class InitializeComponent_BuildLocals
 		{
 			public Calculator calculator;
-			public global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler24 aer;
+			public global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler24 storyboardCompletedHandler;
 		}
 	}
 }

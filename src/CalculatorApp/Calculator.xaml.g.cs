@@ -113,7 +113,7 @@ namespace CalculatorApp
 		private global::Windows.UI.Xaml.VisualStateGroup CreateLayoutStates()
 		{
 			var defaultLayout = new global::Windows.UI.Xaml.VisualState { StateTriggers = { new global::Windows.UI.Xaml.AdaptiveTrigger { MinWindowWidth = 0 } } };
-			var builder = new bm { state = defaultLayout, locals = new InitializeComponent_BuildLocals { calculator = this } };
+			var builder = new DefaultLayoutStateBuilder { state = defaultLayout, locals = new InitializeComponent_BuildLocals { calculator = this } };
 			global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(defaultLayout, builder.ApplyDefaultLayoutState);
 			return new global::Windows.UI.Xaml.VisualStateGroup { Name = "LayoutVisualStates", States = { defaultLayout } };
 		}

@@ -443,175 +443,175 @@ namespace CalculatorApp
 			public global::Windows.UI.Xaml.NameScope nameScope;
 			public global::CalculatorApp.CalculatorStandardOperators owner;
 
-			internal void ApplyR0(global::Windows.UI.Xaml.Controls.RowDefinition c0)
+			internal void ApplyR0(global::Windows.UI.Xaml.Controls.RowDefinition row)
 			{
 				// The name is registered before the owner's property is assigned, so lookups by
 				// name and the field hold the same instance.
-				nameScope.RegisterName("R0", c0);
-				owner.R0 = c0;
+				nameScope.RegisterName("R0", row);
+				owner.R0 = row;
 			}
 
-			internal void ApplyR1(global::Windows.UI.Xaml.Controls.RowDefinition c1)
+			internal void ApplyR1(global::Windows.UI.Xaml.Controls.RowDefinition row)
 			{
-				nameScope.RegisterName("R1", c1);
-				owner.R1 = c1;
+				nameScope.RegisterName("R1", row);
+				owner.R1 = row;
 			}
 
-			internal void ApplyR2(global::Windows.UI.Xaml.Controls.RowDefinition c2)
+			internal void ApplyR2(global::Windows.UI.Xaml.Controls.RowDefinition row)
 			{
-				nameScope.RegisterName("R2", c2);
-				owner.R2 = c2;
+				nameScope.RegisterName("R2", row);
+				owner.R2 = row;
 			}
 
-			internal void ApplyR3(global::Windows.UI.Xaml.Controls.RowDefinition c3)
+			internal void ApplyR3(global::Windows.UI.Xaml.Controls.RowDefinition row)
 			{
-				nameScope.RegisterName("R3", c3);
-				owner.R3 = c3;
+				nameScope.RegisterName("R3", row);
+				owner.R3 = row;
 			}
 
-			internal void ApplyR4(global::Windows.UI.Xaml.Controls.RowDefinition c4)
+			internal void ApplyR4(global::Windows.UI.Xaml.Controls.RowDefinition row)
 			{
-				nameScope.RegisterName("R4", c4);
-				owner.R4 = c4;
+				nameScope.RegisterName("R4", row);
+				owner.R4 = row;
 			}
 
-			internal void ApplyR5(global::Windows.UI.Xaml.Controls.RowDefinition c5)
+			internal void ApplyR5(global::Windows.UI.Xaml.Controls.RowDefinition row)
 			{
-				nameScope.RegisterName("R5", c5);
-				owner.R5 = c5;
+				nameScope.RegisterName("R5", row);
+				owner.R5 = row;
 			}
 
-			internal void ApplyGutterLeft(global::Windows.UI.Xaml.Controls.ColumnDefinition c6)
+			internal void ApplyGutterLeft(global::Windows.UI.Xaml.Controls.ColumnDefinition column)
 			{
-				nameScope.RegisterName("GutterLeft", c6);
-				owner.GutterLeft = c6;
+				nameScope.RegisterName("GutterLeft", column);
+				owner.GutterLeft = column;
 			}
 
-			internal void ApplyC0(global::Windows.UI.Xaml.Controls.ColumnDefinition c7)
+			internal void ApplyC0(global::Windows.UI.Xaml.Controls.ColumnDefinition column)
 			{
-				nameScope.RegisterName("C0", c7);
-				owner.C0 = c7;
+				nameScope.RegisterName("C0", column);
+				owner.C0 = column;
 			}
 
-			internal void ApplyC1(global::Windows.UI.Xaml.Controls.ColumnDefinition c8)
+			internal void ApplyC1(global::Windows.UI.Xaml.Controls.ColumnDefinition column)
 			{
-				nameScope.RegisterName("C1", c8);
-				owner.C1 = c8;
+				nameScope.RegisterName("C1", column);
+				owner.C1 = column;
 			}
 
-			internal void ApplyC2(global::Windows.UI.Xaml.Controls.ColumnDefinition c9)
+			internal void ApplyC2(global::Windows.UI.Xaml.Controls.ColumnDefinition column)
 			{
-				nameScope.RegisterName("C2", c9);
-				owner.C2 = c9;
+				nameScope.RegisterName("C2", column);
+				owner.C2 = column;
 			}
 
-			internal void ApplyC3(global::Windows.UI.Xaml.Controls.ColumnDefinition c10)
+			internal void ApplyC3(global::Windows.UI.Xaml.Controls.ColumnDefinition column)
 			{
-				nameScope.RegisterName("C3", c10);
-				owner.C3 = c10;
+				nameScope.RegisterName("C3", column);
+				owner.C3 = column;
 			}
 
-			internal void ApplyC4(global::Windows.UI.Xaml.Controls.ColumnDefinition c11)
+			internal void ApplyC4(global::Windows.UI.Xaml.Controls.ColumnDefinition column)
 			{
-				nameScope.RegisterName("C4", c11);
-				owner.C4 = c11;
+				nameScope.RegisterName("C4", column);
+				owner.C4 = column;
 			}
 
-			internal void ApplyGutterRight(global::Windows.UI.Xaml.Controls.ColumnDefinition c12)
+			internal void ApplyGutterRight(global::Windows.UI.Xaml.Controls.ColumnDefinition column)
 			{
-				nameScope.RegisterName("GutterRight", c12);
-				owner.GutterRight = c12;
+				nameScope.RegisterName("GutterRight", column);
+				owner.GutterRight = column;
 			}
 
-			internal void ApplyFnR1(global::Windows.UI.Xaml.Controls.RowDefinition c14)
+			internal void ApplyFnR1(global::Windows.UI.Xaml.Controls.RowDefinition row)
 			{
-				nameScope.RegisterName("FnR1", c14);
-				owner.FnR1 = c14;
+				nameScope.RegisterName("FnR1", row);
+				owner.FnR1 = row;
 			}
 
-			internal void ApplyFnR2(global::Windows.UI.Xaml.Controls.RowDefinition c15)
+			internal void ApplyFnR2(global::Windows.UI.Xaml.Controls.RowDefinition row)
 			{
-				nameScope.RegisterName("FnR2", c15);
-				owner.FnR2 = c15;
+				nameScope.RegisterName("FnR2", row);
+				owner.FnR2 = row;
 			}
 
-			internal void ApplyFnR3(global::Windows.UI.Xaml.Controls.RowDefinition c16)
+			internal void ApplyFnR3(global::Windows.UI.Xaml.Controls.RowDefinition row)
 			{
-				nameScope.RegisterName("FnR3", c16);
-				owner.FnR3 = c16;
+				nameScope.RegisterName("FnR3", row);
+				owner.FnR3 = row;
 			}
 
-			internal void ApplyFnR4(global::Windows.UI.Xaml.Controls.RowDefinition c17)
+			internal void ApplyFnR4(global::Windows.UI.Xaml.Controls.RowDefinition row)
 			{
-				nameScope.RegisterName("FnR4", c17);
-				owner.FnR4 = c17;
+				nameScope.RegisterName("FnR4", row);
+				owner.FnR4 = row;
 			}
 
-			internal void ApplyFnC1(global::Windows.UI.Xaml.Controls.ColumnDefinition c19)
+			internal void ApplyFnC1(global::Windows.UI.Xaml.Controls.ColumnDefinition column)
 			{
-				nameScope.RegisterName("FnC1", c19);
-				owner.FnC1 = c19;
+				nameScope.RegisterName("FnC1", column);
+				owner.FnC1 = column;
 			}
 
-			internal void ApplyFnC2(global::Windows.UI.Xaml.Controls.ColumnDefinition c20)
+			internal void ApplyFnC2(global::Windows.UI.Xaml.Controls.ColumnDefinition column)
 			{
-				nameScope.RegisterName("FnC2", c20);
-				owner.FnC2 = c20;
+				nameScope.RegisterName("FnC2", column);
+				owner.FnC2 = column;
 			}
 
-			internal void ApplyFnC3(global::Windows.UI.Xaml.Controls.ColumnDefinition c21)
+			internal void ApplyFnC3(global::Windows.UI.Xaml.Controls.ColumnDefinition column)
 			{
-				nameScope.RegisterName("FnC3", c21);
-				owner.FnC3 = c21;
+				nameScope.RegisterName("FnC3", column);
+				owner.FnC3 = column;
 			}
 
-			internal void ApplyPercentButton(global::CalculatorApp.Controls.CalculatorButton c22)
+			internal void ApplyPercentButton(global::CalculatorApp.Controls.CalculatorButton button)
 			{
-				nameScope.RegisterName("percentButton", c22);
-				owner.percentButton = c22;
+				nameScope.RegisterName("percentButton", button);
+				owner.percentButton = button;
 				// The percent button goes in column 0. The square root, x² and reciprocal buttons
 				// take columns 1, 2 and 3 through their own delegates.
-				ApplySymbolOperatorButton(c22, "percentButton", () => global::Windows.UI.Xaml.Controls.Grid.SetColumn(c22, 0));
+				ApplySymbolOperatorButton(button, "percentButton", () => global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 0));
 				// The button is stored again in its component slot so that UpdateResources can
 				// refresh its resource bindings when resources change.
-				owner._component_0 = c22;
-				((global::Windows.UI.Xaml.FrameworkElement)c22).CreationComplete();
+				owner._component_0 = button;
+				((global::Windows.UI.Xaml.FrameworkElement)button).CreationComplete();
 			}
 
-			internal void ApplySquareRootButton(global::CalculatorApp.Controls.CalculatorButton c23)
+			internal void ApplySquareRootButton(global::CalculatorApp.Controls.CalculatorButton button)
 			{
-				nameScope.RegisterName("squareRootButton", c23);
-				owner.squareRootButton = c23;
-				ApplySymbolOperatorButton(c23, "squareRootButton", () => global::Windows.UI.Xaml.Controls.Grid.SetColumn(c23, 1));
-				owner._component_1 = c23;
-				((global::Windows.UI.Xaml.FrameworkElement)c23).CreationComplete();
+				nameScope.RegisterName("squareRootButton", button);
+				owner.squareRootButton = button;
+				ApplySymbolOperatorButton(button, "squareRootButton", () => global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 1));
+				owner._component_1 = button;
+				((global::Windows.UI.Xaml.FrameworkElement)button).CreationComplete();
 			}
 
-			internal void ApplyXpower2Button(global::CalculatorApp.Controls.CalculatorButton c24)
+			internal void ApplyXpower2Button(global::CalculatorApp.Controls.CalculatorButton button)
 			{
-				nameScope.RegisterName("xpower2Button", c24);
-				owner.xpower2Button = c24;
-				ApplySymbolOperatorButton(c24, "xpower2Button", () => global::Windows.UI.Xaml.Controls.Grid.SetColumn(c24, 2));
-				owner._component_2 = c24;
-				((global::Windows.UI.Xaml.FrameworkElement)c24).CreationComplete();
+				nameScope.RegisterName("xpower2Button", button);
+				owner.xpower2Button = button;
+				ApplySymbolOperatorButton(button, "xpower2Button", () => global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 2));
+				owner._component_2 = button;
+				((global::Windows.UI.Xaml.FrameworkElement)button).CreationComplete();
 			}
 
-			internal void ApplyXpower3Button(global::CalculatorApp.Controls.CalculatorButton c25)
+			internal void ApplyXpower3Button(global::CalculatorApp.Controls.CalculatorButton button)
 			{
-				nameScope.RegisterName("xpower3Button", c25);
-				owner.xpower3Button = c25;
-				ApplySymbolOperatorButton(c25, "xpower3Button", () => global::Windows.UI.Xaml.Controls.Grid.SetRow(c25, 3));
-				owner._component_3 = c25;
-				((global::Windows.UI.Xaml.FrameworkElement)c25).CreationComplete();
+				nameScope.RegisterName("xpower3Button", button);
+				owner.xpower3Button = button;
+				ApplySymbolOperatorButton(button, "xpower3Button", () => global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 3));
+				owner._component_3 = button;
+				((global::Windows.UI.Xaml.FrameworkElement)button).CreationComplete();
 			}
 
-			internal void ApplyInvertButton(global::CalculatorApp.Controls.CalculatorButton c26)
+			internal void ApplyInvertButton(global::CalculatorApp.Controls.CalculatorButton button)
 			{
-				nameScope.RegisterName("invertButton", c26);
-				owner.invertButton = c26;
-				ApplySymbolOperatorButton(c26, "invertButton", () => global::Windows.UI.Xaml.Controls.Grid.SetColumn(c26, 3));
-				owner._component_4 = c26;
-				((global::Windows.UI.Xaml.FrameworkElement)c26).CreationComplete();
+				nameScope.RegisterName("invertButton", button);
+				owner.invertButton = button;
+				ApplySymbolOperatorButton(button, "invertButton", () => global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 3));
+				owner._component_4 = button;
+				((global::Windows.UI.Xaml.FrameworkElement)button).CreationComplete();
 			}
 
 			/// <summary>
