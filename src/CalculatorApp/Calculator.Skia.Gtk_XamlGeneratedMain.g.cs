@@ -37,21 +37,21 @@ namespace CalculatorApp
 								new global::Windows.UI.Xaml.VisualState
 								{
 									Name = "Normal"
-								}.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(c144 => {
-									nameScope.RegisterName("Normal", c144);
-									@this.Normal = c144;
+								}.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(state => {
+									nameScope.RegisterName("Normal", state);
+									@this.Normal = state;
 								}),
 								new global::Windows.UI.Xaml.VisualState
 								{
 									Name = "PointerOver"
-								}.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(c145 => {
-									nameScope.RegisterName("PointerOver", c145);
-									@this.PointerOver = c145;
-									Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c145, () => PointerOver_SetValue());
+								}.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(state => {
+									nameScope.RegisterName("PointerOver", state);
+									@this.PointerOver = state;
+									Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () => PointerOver_SetValue());
 									void PointerOver_SetValue()
 									{
-										c145.Name = "PointerOver";
-										var c146 = new global::Windows.UI.Xaml.Media.Animation.Storyboard
+										state.Name = "PointerOver";
+										var storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard
 										{
 											Children = 
 											{
@@ -62,11 +62,11 @@ namespace CalculatorApp
 														new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame
 														{
 															KeyTime = global::System.TimeSpan.FromTicks(0)
-														}.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(c147 => {
+														}.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(keyFrame => {
 															#pragma warning disable 0168, 0219
-															var _2 = Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c147, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "PivotNextButtonBackgroundPointerOver", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+															var _2 = Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "PivotNextButtonBackgroundPointerOver", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 															#pragma warning restore 0168, 0219
-															@this._component_1 = c147;
+															@this._component_1 = keyFrame;
 															global::Windows.UI.Xaml.NameScope.SetNameScope(@this._component_1, nameScope);
 														})
 													}
@@ -82,11 +82,11 @@ namespace CalculatorApp
 														new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame
 														{
 															KeyTime = global::System.TimeSpan.FromTicks(0)
-														}.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(c148 => {
+														}.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(keyFrame => {
 															#pragma warning disable 0168, 0219
-															var _3 = Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c148, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "PivotNextButtonBorderBrushPointerOver", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+															var _3 = Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "PivotNextButtonBorderBrushPointerOver", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 															#pragma warning restore 0168, 0219
-															@this._component_2 = c148;
+															@this._component_2 = keyFrame;
 															global::Windows.UI.Xaml.NameScope.SetNameScope(@this._component_2, nameScope);
 														})
 													}
@@ -102,11 +102,11 @@ namespace CalculatorApp
 														new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame
 														{
 															KeyTime = global::System.TimeSpan.FromTicks(0)
-														}.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(c149 => {
+														}.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(keyFrame => {
 															#pragma warning disable 0168, 0219
-															var _4 = Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c149, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "PivotNextButtonForegroundPointerOver", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+															var _4 = Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "PivotNextButtonForegroundPointerOver", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 															#pragma warning restore 0168, 0219
-															@this._component_3 = c149;
+															@this._component_3 = keyFrame;
 															global::Windows.UI.Xaml.NameScope.SetNameScope(@this._component_3, nameScope);
 														})
 													}
@@ -117,20 +117,20 @@ namespace CalculatorApp
 												})
 											}
 										};
-										c145.Storyboard = c146;
+										state.Storyboard = storyboard;
 									}
 								}),
 								new global::Windows.UI.Xaml.VisualState
 								{
 									Name = "Pressed"
-								}.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(c150 => {
-									nameScope.RegisterName("Pressed", c150);
-									@this.Pressed = c150;
-									Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c150, () => Pressed_SetValue());
+								}.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(state => {
+									nameScope.RegisterName("Pressed", state);
+									@this.Pressed = state;
+									Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () => Pressed_SetValue());
 									void Pressed_SetValue()
 									{
-										c150.Name = "Pressed";
-										var c151 = new global::Windows.UI.Xaml.Media.Animation.Storyboard
+										state.Name = "Pressed";
+										var storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard
 										{
 											Children = 
 											{
@@ -141,11 +141,11 @@ namespace CalculatorApp
 														new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame
 														{
 															KeyTime = global::System.TimeSpan.FromTicks(0)
-														}.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(c152 => {
+														}.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(keyFrame => {
 															#pragma warning disable 0168, 0219
-															var _5 = Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c152, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "PivotNextButtonBackgroundPressed", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+															var _5 = Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "PivotNextButtonBackgroundPressed", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 															#pragma warning restore 0168, 0219
-															@this._component_4 = c152;
+															@this._component_4 = keyFrame;
 															global::Windows.UI.Xaml.NameScope.SetNameScope(@this._component_4, nameScope);
 														})
 													}
@@ -161,11 +161,11 @@ namespace CalculatorApp
 														new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame
 														{
 															KeyTime = global::System.TimeSpan.FromTicks(0)
-														}.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(c153 => {
+														}.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(keyFrame => {
 															#pragma warning disable 0168, 0219
-															var _6 = Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c153, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "PivotNextButtonBorderBrushPressed", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+															var _6 = Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "PivotNextButtonBorderBrushPressed", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 															#pragma warning restore 0168, 0219
-															@this._component_5 = c153;
+															@this._component_5 = keyFrame;
 															global::Windows.UI.Xaml.NameScope.SetNameScope(@this._component_5, nameScope);
 														})
 													}
@@ -181,11 +181,11 @@ namespace CalculatorApp
 														new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame
 														{
 															KeyTime = global::System.TimeSpan.FromTicks(0)
-														}.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(c154 => {
+														}.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(keyFrame => {
 															#pragma warning disable 0168, 0219
-															var _7 = Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c154, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "PivotNextButtonForegroundPressed", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+															var _7 = Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "PivotNextButtonForegroundPressed", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 															#pragma warning restore 0168, 0219
-															@this._component_6 = c154;
+															@this._component_6 = keyFrame;
 															global::Windows.UI.Xaml.NameScope.SetNameScope(@this._component_6, nameScope);
 														})
 													}
@@ -196,13 +196,13 @@ namespace CalculatorApp
 												})
 											}
 										};
-										c150.Storyboard = c151;
+										state.Storyboard = storyboard;
 									}
 								})
 							}
-						}.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(c155 => {
-							nameScope.RegisterName("CommonStates", c155);
-							@this.CommonStates = c155;
+						}.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(group => {
+							nameScope.RegisterName("CommonStates", group);
+							@this.CommonStates = group;
 						})
 					});
 					@this._component_7 = border;
@@ -210,7 +210,7 @@ namespace CalculatorApp
 				}
 
 				/// <summary>Looks the theme resources up again each time the root border loads.</summary>
-				internal void OnLoading(global::Windows.UI.Xaml.FrameworkElement element, object c157)
+				internal void OnLoading(global::Windows.UI.Xaml.FrameworkElement element, object args)
 				{
 					var @this = xamlTemplate;
 					{

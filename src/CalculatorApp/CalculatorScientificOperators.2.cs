@@ -370,7 +370,7 @@ state.Setters.Add(
 				global::Calculator.Skia.Gtk.CalculatorScientificOperators_4fd6f8914c8d0253096a1462e2c17615XamlApplyExtensions.XamlApplyHandler9 h = locals.bxl;
 				if(h == null)
 				{
-					h = locals.bxl = (Storyboard c96) =>
+					h = locals.bxl = (Storyboard storyboard) =>
 						{
 							// Holds the control through a weak reference, so the Completed
 							// subscription does not keep the control alive after it is released.
@@ -378,7 +378,7 @@ state.Setters.Add(
 							// If the control has been collected when Completed fires, Target is
 							// null and the conditional call skips WideLayout_Completed without
 							// throwing.
-							c96.Completed += (object WideLayout_Completed_sender, object WideLayout_Completed_e) =>
+							storyboard.Completed += (object WideLayout_Completed_sender, object WideLayout_Completed_e) =>
 							{
 								(Completed_WideLayout_Completed_That.Target as global::CalculatorApp.CalculatorScientificOperators)?.WideLayout_Completed(WideLayout_Completed_sender, WideLayout_Completed_e);
 							};
