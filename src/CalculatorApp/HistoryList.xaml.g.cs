@@ -40,11 +40,11 @@ namespace CalculatorApp
 			Content = new global::Windows.UI.Xaml.Controls.Grid{
 				Name = nameof(LayoutGrid),
 				Children = {
-					new global::Windows.UI.Xaml.Controls.Border{ Name = nameof(BackgroundShade) }.Apply(c1 => {
-						__nameScope.RegisterName(nameof(BackgroundShade), c1);
-						BackgroundShade = c1;
-						_BackgroundShadeSubject.ElementInstance = c1;
-						global::Windows.UI.Xaml.Controls.Grid.SetRow(c1, 1);
+					new global::Windows.UI.Xaml.Controls.Border{ Name = nameof(BackgroundShade) }.Apply(border => {
+						__nameScope.RegisterName(nameof(BackgroundShade), border);
+						BackgroundShade = border;
+						_BackgroundShadeSubject.ElementInstance = border;
+						global::Windows.UI.Xaml.Controls.Grid.SetRow(border, 1);
 					}),
 					new global::Windows.UI.Xaml.Controls.Grid{
 						Name = nameof(HistoryListRootGrid),
@@ -53,61 +53,61 @@ namespace CalculatorApp
 							new global::Windows.UI.Xaml.Controls.RowDefinition{ Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto) }
 						},
 						Children = {
-							new global::Windows.UI.Xaml.Controls.TextBlock{ Name = nameof(HistoryEmpty) }.Apply(c3 => {
-								__nameScope.RegisterName(nameof(HistoryEmpty), c3);
-								HistoryEmpty = c3;
-								global::Uno.UI.Helpers.MarkupHelper.SetXUid(c3, "HistoryEmpty");
-								c3.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "ItemSize", Converter = (global::Windows.UI.Xaml.Data.IValueConverter)Resources["ItemSizeToVisibilityConverter"] });
+							new global::Windows.UI.Xaml.Controls.TextBlock{ Name = nameof(HistoryEmpty) }.Apply(textBlock => {
+								__nameScope.RegisterName(nameof(HistoryEmpty), textBlock);
+								HistoryEmpty = textBlock;
+								global::Uno.UI.Helpers.MarkupHelper.SetXUid(textBlock, "HistoryEmpty");
+								textBlock.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "ItemSize", Converter = (global::Windows.UI.Xaml.Data.IValueConverter)Resources["ItemSizeToVisibilityConverter"] });
 							}),
-							new global::Windows.UI.Xaml.Controls.ListView{ Name = nameof(HistoryListView), IsItemClickEnabled = true, SelectionMode = global::Windows.UI.Xaml.Controls.ListViewSelectionMode.None, TabIndex = 0 }.Apply(c4 => {
-								__nameScope.RegisterName(nameof(HistoryListView), c4);
-								HistoryListView = c4;
-								global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(c4, "HistoryListView");
-								c4.ItemClick += ListView_ItemClick;
-								c4.ItemTemplate = (global::Windows.UI.Xaml.DataTemplate)Resources["HistoryItemTemplate"];
-								c4.SetBinding(global::Windows.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty, XBind("Items"));
-								c4.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, XBind("ItemSize", "ItemSizeToVisibilityNegationConverter"));
+							new global::Windows.UI.Xaml.Controls.ListView{ Name = nameof(HistoryListView), IsItemClickEnabled = true, SelectionMode = global::Windows.UI.Xaml.Controls.ListViewSelectionMode.None, TabIndex = 0 }.Apply(listView => {
+								__nameScope.RegisterName(nameof(HistoryListView), listView);
+								HistoryListView = listView;
+								global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(listView, "HistoryListView");
+								listView.ItemClick += ListView_ItemClick;
+								listView.ItemTemplate = (global::Windows.UI.Xaml.DataTemplate)Resources["HistoryItemTemplate"];
+								listView.SetBinding(global::Windows.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty, XBind("Items"));
+								listView.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, XBind("ItemSize", "ItemSizeToVisibilityNegationConverter"));
 							}),
-							new global::Windows.UI.Xaml.Controls.Button{ Name = nameof(ClearHistory), Content = "\uE74D" }.Apply(c5 => {
-								__nameScope.RegisterName(nameof(ClearHistory), c5);
-								ClearHistory = c5;
-								global::Uno.UI.Helpers.MarkupHelper.SetXUid(c5, "ClearHistory");
-								global::Windows.UI.Xaml.Controls.Grid.SetRow(c5, 1);
-								global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(c5, "ClearHistory");
-								c5.SetBinding(global::Windows.UI.Xaml.Controls.Primitives.ButtonBase.CommandProperty, XBind("ClearCommand"));
-								c5.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, XBind("ItemSize", "ItemSizeToVisibilityNegationConverter"));
+							new global::Windows.UI.Xaml.Controls.Button{ Name = nameof(ClearHistory), Content = "\uE74D" }.Apply(button => {
+								__nameScope.RegisterName(nameof(ClearHistory), button);
+								ClearHistory = button;
+								global::Uno.UI.Helpers.MarkupHelper.SetXUid(button, "ClearHistory");
+								global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 1);
+								global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(button, "ClearHistory");
+								button.SetBinding(global::Windows.UI.Xaml.Controls.Primitives.ButtonBase.CommandProperty, XBind("ClearCommand"));
+								button.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, XBind("ItemSize", "ItemSizeToVisibilityNegationConverter"));
 							})
 						}
-					}.Apply(c2 => {
-						__nameScope.RegisterName(nameof(HistoryListRootGrid), c2);
-						HistoryListRootGrid = c2;
-						_HistoryListRootGridSubject.ElementInstance = c2;
-						global::Windows.UI.Xaml.Controls.Grid.SetRow(c2, 1);
+					}.Apply(grid => {
+						__nameScope.RegisterName(nameof(HistoryListRootGrid), grid);
+						HistoryListRootGrid = grid;
+						_HistoryListRootGridSubject.ElementInstance = grid;
+						global::Windows.UI.Xaml.Controls.Grid.SetRow(grid, 1);
 					})
 				}
-			}.Apply(c0 => {
-				__nameScope.RegisterName(nameof(LayoutGrid), c0);
-				LayoutGrid = c0;
-				global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(c0, new global::Windows.UI.Xaml.VisualStateGroup[]{new global::Windows.UI.Xaml.VisualStateGroup{
+			}.Apply(grid => {
+				__nameScope.RegisterName(nameof(LayoutGrid), grid);
+				LayoutGrid = grid;
+				global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(grid, new global::Windows.UI.Xaml.VisualStateGroup[]{new global::Windows.UI.Xaml.VisualStateGroup{
 					States = {new global::Windows.UI.Xaml.VisualState{
 						Name = nameof(DockedLayout),
 						StateTriggers = { new global::Windows.UI.Xaml.AdaptiveTrigger{ MinWindowWidth = 560 } }
-					}.Apply(c6 => {
-						__nameScope.RegisterName(nameof(DockedLayout), c6);
-						DockedLayout = c6;
-						c6.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_HistoryListRootGridSubject, new global::Windows.UI.Xaml.PropertyPath("(Grid.Row)")), "0"));
-						c6.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_HistoryListRootGridSubject, new global::Windows.UI.Xaml.PropertyPath("(Grid.RowSpan)")), "2"));
-						c6.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_BackgroundShadeSubject, new global::Windows.UI.Xaml.PropertyPath("Visibility")), "Collapsed"));
+					}.Apply(state => {
+						__nameScope.RegisterName(nameof(DockedLayout), state);
+						DockedLayout = state;
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_HistoryListRootGridSubject, new global::Windows.UI.Xaml.PropertyPath("(Grid.Row)")), "0"));
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_HistoryListRootGridSubject, new global::Windows.UI.Xaml.PropertyPath("(Grid.RowSpan)")), "2"));
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_BackgroundShadeSubject, new global::Windows.UI.Xaml.PropertyPath("Visibility")), "Collapsed"));
 					}),
 					new global::Windows.UI.Xaml.VisualState{
 						Name = nameof(DefaultLayout),
 						StateTriggers = { new global::Windows.UI.Xaml.AdaptiveTrigger{ MinWindowWidth = 0 } }
-					}.Apply(c7 => {
-						__nameScope.RegisterName(nameof(DefaultLayout), c7);
-						DefaultLayout = c7;
+					}.Apply(state => {
+						__nameScope.RegisterName(nameof(DefaultLayout), state);
+						DefaultLayout = state;
 					})}
 				}});
-				c0.CreationComplete();
+				grid.CreationComplete();
 			});
 			global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId(this, "HistoryList");
 			FlowDirection = global::Windows.UI.Xaml.FlowDirection.LeftToRight;

@@ -56,29 +56,29 @@ namespace CalculatorApp
 						c.SetBinding(global::Windows.UI.Xaml.Controls.Control.IsEnabledProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "IsDecimalEnabled" });
 					})
 				}
-			}.Apply(c0 => {
-				__nameScope.RegisterName(nameof(Root), c0);
-				Root = c0;
-				global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(c0, new global::Windows.UI.Xaml.VisualStateGroup[]{new global::Windows.UI.Xaml.VisualStateGroup{
+			}.Apply(grid => {
+				__nameScope.RegisterName(nameof(Root), grid);
+				Root = grid;
+				global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(grid, new global::Windows.UI.Xaml.VisualStateGroup[]{new global::Windows.UI.Xaml.VisualStateGroup{
 					Name = "ErrorVisualStates",
 					States = {new global::Windows.UI.Xaml.VisualState{
 						Name = "NoErrorLayout"
-					}.Apply(c1 => {
-						__nameScope.RegisterName(nameof(NoErrorLayout), c1);
-						NoErrorLayout = c1;
+					}.Apply(state => {
+						__nameScope.RegisterName(nameof(NoErrorLayout), state);
+						NoErrorLayout = state;
 					}),
 					new global::Windows.UI.Xaml.VisualState{
 						Name = "ErrorLayout"
-					}.Apply(c2 => {
-						__nameScope.RegisterName(nameof(ErrorLayout), c2);
-						ErrorLayout = c2;
-						c2.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_decimalSeparatorButtonSubject, new global::Windows.UI.Xaml.PropertyPath("IsEnabled")), "False"));
+					}.Apply(state => {
+						__nameScope.RegisterName(nameof(ErrorLayout), state);
+						ErrorLayout = state;
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_decimalSeparatorButtonSubject, new global::Windows.UI.Xaml.PropertyPath("IsEnabled")), "False"));
 					})}
-				}.Apply(c3 => {
-					__nameScope.RegisterName(nameof(ErrorVisualStates), c3);
-					ErrorVisualStates = c3;
+				}.Apply(group => {
+					__nameScope.RegisterName(nameof(ErrorVisualStates), group);
+					ErrorVisualStates = group;
 				})});
-				c0.CreationComplete();
+				grid.CreationComplete();
 			});
 			__nameScope.RegisterName("ControlRoot", this);
 			Name = "ControlRoot";

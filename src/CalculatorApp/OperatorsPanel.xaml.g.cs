@@ -19,29 +19,29 @@ namespace CalculatorApp
 			global::Windows.UI.Xaml.NameScope.SetNameScope(this, __nameScope);
 			Content = new global::Windows.UI.Xaml.Controls.Grid{
 				Children = {
-					Deferred(__nameScope, "StandardOperators", () => new global::CalculatorApp.CalculatorStandardOperators{ Name = "StandardOperators", TabIndex = 17 }.Apply(c1 => {
-						__nameScope.RegisterName("StandardOperators", c1);
-						StandardOperators = c1;
-						c1.SetBinding(global::Windows.UI.Xaml.Controls.Control.IsEnabledProperty, XBind("Model.IsStandard"));
-						c1.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "IsStandard", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay });
+					Deferred(__nameScope, "StandardOperators", () => new global::CalculatorApp.CalculatorStandardOperators{ Name = "StandardOperators", TabIndex = 17 }.Apply(standardOperators => {
+						__nameScope.RegisterName("StandardOperators", standardOperators);
+						StandardOperators = standardOperators;
+						standardOperators.SetBinding(global::Windows.UI.Xaml.Controls.Control.IsEnabledProperty, XBind("Model.IsStandard"));
+						standardOperators.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "IsStandard", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay });
 					})),
-					Deferred(__nameScope, "ScientificOperators", () => new global::CalculatorApp.CalculatorScientificOperators{ Name = "ScientificOperators", TabIndex = 16 }.Apply(c2 => {
-						__nameScope.RegisterName("ScientificOperators", c2);
-						ScientificOperators = c2;
-						c2.SetBinding(global::Windows.UI.Xaml.Controls.Control.IsEnabledProperty, XBind("Model.IsScientific"));
-						c2.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, XBind("Model.IsScientific"));
+					Deferred(__nameScope, "ScientificOperators", () => new global::CalculatorApp.CalculatorScientificOperators{ Name = "ScientificOperators", TabIndex = 16 }.Apply(scientificOperators => {
+						__nameScope.RegisterName("ScientificOperators", scientificOperators);
+						ScientificOperators = scientificOperators;
+						scientificOperators.SetBinding(global::Windows.UI.Xaml.Controls.Control.IsEnabledProperty, XBind("Model.IsScientific"));
+						scientificOperators.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, XBind("Model.IsScientific"));
 					})),
-					Deferred(__nameScope, "BitFlipPanel", () => new global::CalculatorApp.CalculatorProgrammerBitFlipPanel{ Name = "BitFlipPanel" }.Apply(c3 => {
-						__nameScope.RegisterName("BitFlipPanel", c3);
-						BitFlipPanel = c3;
-						c3.SetBinding(global::Windows.UI.Xaml.Controls.Control.IsEnabledProperty, XBind("Model.IsBinaryBitFlippingEnabled"));
-						c3.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, XBind("IsBitFlipChecked"));
+					Deferred(__nameScope, "BitFlipPanel", () => new global::CalculatorApp.CalculatorProgrammerBitFlipPanel{ Name = "BitFlipPanel" }.Apply(bitFlipPanel => {
+						__nameScope.RegisterName("BitFlipPanel", bitFlipPanel);
+						BitFlipPanel = bitFlipPanel;
+						bitFlipPanel.SetBinding(global::Windows.UI.Xaml.Controls.Control.IsEnabledProperty, XBind("Model.IsBinaryBitFlippingEnabled"));
+						bitFlipPanel.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, XBind("IsBitFlipChecked"));
 					})),
-					Deferred(__nameScope, "ProgrammerRadixOperators", () => new global::CalculatorApp.CalculatorProgrammerRadixOperators{ Name = "ProgrammerRadixOperators", TabIndex = 16 }.Apply(c4 => {
-						__nameScope.RegisterName("ProgrammerRadixOperators", c4);
-						ProgrammerRadixOperators = c4;
-						c4.SetBinding(global::Windows.UI.Xaml.Controls.Control.IsEnabledProperty, XBind("Model.AreProgrammerRadixOperatorsEnabled"));
-						c4.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, XBind("Model.IsProgrammer"));
+					Deferred(__nameScope, "ProgrammerRadixOperators", () => new global::CalculatorApp.CalculatorProgrammerRadixOperators{ Name = "ProgrammerRadixOperators", TabIndex = 16 }.Apply(radixOperators => {
+						__nameScope.RegisterName("ProgrammerRadixOperators", radixOperators);
+						ProgrammerRadixOperators = radixOperators;
+						radixOperators.SetBinding(global::Windows.UI.Xaml.Controls.Control.IsEnabledProperty, XBind("Model.AreProgrammerRadixOperatorsEnabled"));
+						radixOperators.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, XBind("Model.IsProgrammer"));
 					}))
 				}
 			};

@@ -26,24 +26,24 @@ namespace CalculatorApp
     {
         private sealed partial class ii
         {
-            internal void ApplyConverterNegateButton(global::CalculatorApp.Controls.CalculatorButton c75)
+            internal void ApplyConverterNegateButton(global::CalculatorApp.Controls.CalculatorButton button)
             {
                 // The button is registered in the name scope and stored on the owner, so both name
                 // lookups and code-behind field access reach the same instance.
-                nameScope.RegisterName("ConverterNegateButton", c75);
-                converter.ConverterNegateButton = c75;
-                global::Uno.UI.Helpers.MarkupHelper.SetXUid(c75, "converterNegateButton");
-                global::Windows.UI.Xaml.Controls.Grid.SetRow(c75, 5);
-                global::Windows.UI.Xaml.Controls.Grid.SetColumn(c75, 1);
-                ResourceResolverSingleton.Instance.ApplyResource(c75, FrameworkElement.StyleProperty, "SymbolOperatorButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+                nameScope.RegisterName("ConverterNegateButton", button);
+                converter.ConverterNegateButton = button;
+                global::Uno.UI.Helpers.MarkupHelper.SetXUid(button, "converterNegateButton");
+                global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 5);
+                global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 1);
+                ResourceResolverSingleton.Instance.ApplyResource(button, FrameworkElement.StyleProperty, "SymbolOperatorButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
                 // Visibility follows the negate-visibility property of the current category, so
                 // the button only shows for categories that allow a sign change. OneWay means
                 // later category changes update it without a rebuild.
-                c75.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, czd ?? (czd = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindNegateVisibility))));
-                converter._component_21 = c75;
+                button.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, czd ?? (czd = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindNegateVisibility))));
+                converter._component_21 = button;
                 // CreationComplete comes last, after the style, grid placement and bindings are
                 // all applied.
-                c75.CreationComplete();
+                button.CreationComplete();
             }
 
             internal global::Windows.UI.Xaml.Data.Binding BindNegateVisibility(global::Windows.UI.Xaml.Data.Binding binding)
@@ -59,22 +59,22 @@ namespace CalculatorApp
                     new string[] { "Model.CurrentCategory.NegateVisibility" });
             }
 
-            internal void ApplyConverterNumPad(global::Windows.UI.Xaml.Controls.Grid c76)
+            internal void ApplyConverterNumPad(global::Windows.UI.Xaml.Controls.Grid grid)
             {
-                nameScope.RegisterName("ConverterNumPad", c76);
-                converter.ConverterNumPad = c76;
-                global::Windows.UI.Xaml.Controls.Grid.SetRow(c76, 6);
-                global::Windows.UI.Xaml.Controls.Grid.SetColumn(c76, 1);
-                c76.CreationComplete();
+                nameScope.RegisterName("ConverterNumPad", grid);
+                converter.ConverterNumPad = grid;
+                global::Windows.UI.Xaml.Controls.Grid.SetRow(grid, 6);
+                global::Windows.UI.Xaml.Controls.Grid.SetColumn(grid, 1);
+                grid.CreationComplete();
             }
 
-            internal void ApplyUnitConverterRootGrid(global::Windows.UI.Xaml.Controls.Grid c77)
+            internal void ApplyUnitConverterRootGrid(global::Windows.UI.Xaml.Controls.Grid grid)
             {
-                nameScope.RegisterName("UnitConverterRootGrid", c77);
-                converter.UnitConverterRootGrid = c77;
+                nameScope.RegisterName("UnitConverterRootGrid", grid);
+                converter.UnitConverterRootGrid = grid;
                 // These groups are attached to the root grid, which is the scope where the states
                 // and their setters are looked up.
-                global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(c77, new global::Windows.UI.Xaml.VisualStateGroup[]
+                global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(grid, new global::Windows.UI.Xaml.VisualStateGroup[]
                 {
                     XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::Windows.UI.Xaml.VisualStateGroup()
                     {
@@ -209,22 +209,22 @@ namespace CalculatorApp
                         }
                     }, new XamlApply.XamlApplyHandler21(ddm))
                 });
-                c77.CreationComplete();
+                grid.CreationComplete();
             }
 
-            internal void ApplyPortraitLayout(global::Windows.UI.Xaml.VisualState c78)
+            internal void ApplyPortraitLayout(global::Windows.UI.Xaml.VisualState state)
             {
-                nameScope.RegisterName("PortraitLayout", c78);
-                converter.PortraitLayout = c78;
+                nameScope.RegisterName("PortraitLayout", state);
+                converter.PortraitLayout = state;
             }
 
-            internal void ApplyLandscapeAspectTrigger(global::CalculatorApp.Views.StateTriggers.AspectRatioTrigger c79)
+            internal void ApplyLandscapeAspectTrigger(global::CalculatorApp.Views.StateTriggers.AspectRatioTrigger trigger)
             {
                 // The trigger's source is bound once to the UnitConverter itself, so the trigger
                 // measures this control's aspect rather than the window's. OneTime means the
                 // source is never re-resolved later.
-                c79.SetBinding(global::CalculatorApp.Views.StateTriggers.AspectRatioTrigger.SourceProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime }, czf ?? (czf = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAspectTriggerSource))));
-                converter._component_22 = c79;
+                trigger.SetBinding(global::CalculatorApp.Views.StateTriggers.AspectRatioTrigger.SourceProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime }, czf ?? (czf = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAspectTriggerSource))));
+                converter._component_22 = trigger;
             }
 
             internal global::Windows.UI.Xaml.Data.Binding BindAspectTriggerSource(global::Windows.UI.Xaml.Data.Binding binding)
@@ -238,80 +238,80 @@ namespace CalculatorApp
                     (string[])null);
             }
 
-            internal void ApplyLandscapeLayout(global::Windows.UI.Xaml.VisualState c80)
+            internal void ApplyLandscapeLayout(global::Windows.UI.Xaml.VisualState state)
             {
-                nameScope.RegisterName("LandscapeLayout", c80);
-                converter.LandscapeLayout = c80;
+                nameScope.RegisterName("LandscapeLayout", state);
+                converter.LandscapeLayout = state;
                 // The setters are built lazily, the first time the state is used, so they do not
                 // cost anything while the control starts up. The name is set again inside the
                 // lambda because the lazy body rebuilds the state's contents.
-                MarkupHelper.SetVisualStateLazy(c80, () => {
-                	c80.Name = "LandscapeLayout";
+                MarkupHelper.SetVisualStateLazy(state, () => {
+                	state.Name = "LandscapeLayout";
                 	// Equal star heights of 0.5 split the spare vertical space evenly between the
                 	// top and bottom gutters, which keeps the content vertically centered.
-                	c80.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._GutterTopSubject, new global::Windows.UI.Xaml.PropertyPath("Height")), "0.5*"));
-                	c80.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._GutterBottomSubject, new global::Windows.UI.Xaml.PropertyPath("Height")), "0.5*"));
-                	c80.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._GutterLeftSubject, new global::Windows.UI.Xaml.PropertyPath("Width")), "48"));
-                	c80.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._GutterRightSubject, new global::Windows.UI.Xaml.PropertyPath("Width")), "48"));
+                	state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._GutterTopSubject, new global::Windows.UI.Xaml.PropertyPath("Height")), "0.5*"));
+                	state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._GutterBottomSubject, new global::Windows.UI.Xaml.PropertyPath("Height")), "0.5*"));
+                	state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._GutterLeftSubject, new global::Windows.UI.Xaml.PropertyPath("Width")), "48"));
+                	state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._GutterRightSubject, new global::Windows.UI.Xaml.PropertyPath("Width")), "48"));
                 	// Two equal 1* columns give the displays and the number pad half of the width
                 	// each, once the 48 wide gutters are taken out.
-                	c80.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._ColumnLeftSubject, new global::Windows.UI.Xaml.PropertyPath("Width")), "1*"));
-                	c80.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._ColumnRightSubject, new global::Windows.UI.Xaml.PropertyPath("Width")), "1*"));
+                	state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._ColumnLeftSubject, new global::Windows.UI.Xaml.PropertyPath("Width")), "1*"));
+                	state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._ColumnRightSubject, new global::Windows.UI.Xaml.PropertyPath("Width")), "1*"));
                 	// The rows use a ratio of 4 for each display row and 2 for each unit row, so
                 	// the displays get twice the height of the unit pickers.
-                	c80.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._RowDisplay1Subject, new global::Windows.UI.Xaml.PropertyPath("Height")), "4*"));
-                	c80.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._RowUnit1Subject, new global::Windows.UI.Xaml.PropertyPath("Height")), "2*"));
-                	c80.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._RowDisplay2Subject, new global::Windows.UI.Xaml.PropertyPath("Height")), "4*"));
-                	c80.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._RowUnit2Subject, new global::Windows.UI.Xaml.PropertyPath("Height")), "2*"));
-                	c80.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._RowDltrUnitsSubject, new global::Windows.UI.Xaml.PropertyPath("Height")), "2*"));
+                	state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._RowDisplay1Subject, new global::Windows.UI.Xaml.PropertyPath("Height")), "4*"));
+                	state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._RowUnit1Subject, new global::Windows.UI.Xaml.PropertyPath("Height")), "2*"));
+                	state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._RowDisplay2Subject, new global::Windows.UI.Xaml.PropertyPath("Height")), "4*"));
+                	state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._RowUnit2Subject, new global::Windows.UI.Xaml.PropertyPath("Height")), "2*"));
+                	state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._RowDltrUnitsSubject, new global::Windows.UI.Xaml.PropertyPath("Height")), "2*"));
                 	// The currency loading grid spans two columns so that it stays over both
                 	// columns in the side-by-side layout.
-                	c80.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._CurrencyLoadingGridSubject, new global::Windows.UI.Xaml.PropertyPath("(Windows.UI.Xaml.Controls:Grid.ColumnSpan)")), "2"));
+                	state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._CurrencyLoadingGridSubject, new global::Windows.UI.Xaml.PropertyPath("(Windows.UI.Xaml.Controls:Grid.ColumnSpan)")), "2"));
                 	// The number pad moves to row 1 with a row span of 5 and to column 2 with a
                 	// column span of 2. This puts it beside the displays instead of below them.
-                	c80.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._ConverterNumPadSubject, new global::Windows.UI.Xaml.PropertyPath("(Windows.UI.Xaml.Controls:Grid.Row)")), "1"));
-                	c80.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._ConverterNumPadSubject, new global::Windows.UI.Xaml.PropertyPath("(Windows.UI.Xaml.Controls:Grid.RowSpan)")), "5"));
-                	c80.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._ConverterNumPadSubject, new global::Windows.UI.Xaml.PropertyPath("(Windows.UI.Xaml.Controls:Grid.Column)")), "2"));
-                	c80.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._ConverterNumPadSubject, new global::Windows.UI.Xaml.PropertyPath("(Windows.UI.Xaml.Controls:Grid.ColumnSpan)")), "2"));
-                	c80.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._SupplementaryResultsSubject, new global::Windows.UI.Xaml.PropertyPath("VerticalAlignment")), "Top"));
+                	state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._ConverterNumPadSubject, new global::Windows.UI.Xaml.PropertyPath("(Windows.UI.Xaml.Controls:Grid.Row)")), "1"));
+                	state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._ConverterNumPadSubject, new global::Windows.UI.Xaml.PropertyPath("(Windows.UI.Xaml.Controls:Grid.RowSpan)")), "5"));
+                	state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._ConverterNumPadSubject, new global::Windows.UI.Xaml.PropertyPath("(Windows.UI.Xaml.Controls:Grid.Column)")), "2"));
+                	state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._ConverterNumPadSubject, new global::Windows.UI.Xaml.PropertyPath("(Windows.UI.Xaml.Controls:Grid.ColumnSpan)")), "2"));
+                	state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._SupplementaryResultsSubject, new global::Windows.UI.Xaml.PropertyPath("VerticalAlignment")), "Top"));
                 	// The number-pad row is collapsed, with MinHeight and Height both set to 0,
                 	// because the pad no longer sits in it. Clearing only Height would leave any
                 	// minimum height in place.
-                	c80.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._RowNumPadSubject, new global::Windows.UI.Xaml.PropertyPath("MinHeight")), "0"));
-                	c80.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._RowNumPadSubject, new global::Windows.UI.Xaml.PropertyPath("Height")), "0"));
+                	state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._RowNumPadSubject, new global::Windows.UI.Xaml.PropertyPath("MinHeight")), "0"));
+                	state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._RowNumPadSubject, new global::Windows.UI.Xaml.PropertyPath("Height")), "0"));
                 });
             }
 
-            internal void ApplyLayoutGroup(global::Windows.UI.Xaml.VisualStateGroup c81)
+            internal void ApplyLayoutGroup(global::Windows.UI.Xaml.VisualStateGroup group)
             {
-                nameScope.RegisterName("Layout", c81);
-                converter.Layout = c81;
+                nameScope.RegisterName("Layout", group);
+                converter.Layout = group;
             }
 
-            internal void ApplyWide(global::Windows.UI.Xaml.VisualState c83)
+            internal void ApplyWide(global::Windows.UI.Xaml.VisualState state)
             {
-                nameScope.RegisterName("Wide", c83);
-                converter.Wide = c83;
-                MarkupHelper.SetVisualStateLazy(c83, () => {
-                	c83.Name = "Wide";
+                nameScope.RegisterName("Wide", state);
+                converter.Wide = state;
+                MarkupHelper.SetVisualStateLazy(state, () => {
+                	state.Name = "Wide";
                 	// These style setters resolve the resource once, but still register the
                 	// resource key so the style can be refreshed when the theme changes.
-                	c83.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._Value1Subject, new global::Windows.UI.Xaml.PropertyPath("Style")), ResourceResolverSingleton.Instance.ResolveResourceStatic("ValueLargeStyle", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "ValueLargeStyle", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false));
-                	c83.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._Value2Subject, new global::Windows.UI.Xaml.PropertyPath("Style")), ResourceResolverSingleton.Instance.ResolveResourceStatic("ValueLargeStyle", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "ValueLargeStyle", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false));
-                	c83.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._CurrencySymbol1BlockSubject, new global::Windows.UI.Xaml.PropertyPath("Style")), ResourceResolverSingleton.Instance.ResolveResourceStatic("CurrencySymbolLargeStyle", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "CurrencySymbolLargeStyle", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false));
-                	c83.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._CurrencySymbol2BlockSubject, new global::Windows.UI.Xaml.PropertyPath("Style")), ResourceResolverSingleton.Instance.ResolveResourceStatic("CurrencySymbolLargeStyle", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "CurrencySymbolLargeStyle", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false));
+                	state.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._Value1Subject, new global::Windows.UI.Xaml.PropertyPath("Style")), ResourceResolverSingleton.Instance.ResolveResourceStatic("ValueLargeStyle", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "ValueLargeStyle", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false));
+                	state.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._Value2Subject, new global::Windows.UI.Xaml.PropertyPath("Style")), ResourceResolverSingleton.Instance.ResolveResourceStatic("ValueLargeStyle", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "ValueLargeStyle", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false));
+                	state.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._CurrencySymbol1BlockSubject, new global::Windows.UI.Xaml.PropertyPath("Style")), ResourceResolverSingleton.Instance.ResolveResourceStatic("CurrencySymbolLargeStyle", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "CurrencySymbolLargeStyle", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false));
+                	state.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._CurrencySymbol2BlockSubject, new global::Windows.UI.Xaml.PropertyPath("Style")), ResourceResolverSingleton.Instance.ResolveResourceStatic("CurrencySymbolLargeStyle", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "CurrencySymbolLargeStyle", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false));
                 	// In the wide state the unit pickers get a fixed height of 44, instead of the
                 	// proportional star sizing used by the rows.
-                	c83.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._Units1Subject, new global::Windows.UI.Xaml.PropertyPath("Height")), "44"));
-                	c83.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._Units2Subject, new global::Windows.UI.Xaml.PropertyPath("Height")), "44"));
+                	state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._Units1Subject, new global::Windows.UI.Xaml.PropertyPath("Height")), "44"));
+                	state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._Units2Subject, new global::Windows.UI.Xaml.PropertyPath("Height")), "44"));
                 	// The negate, clear-entry and backspace buttons all move to font size 24
                 	// together, so their glyphs stay the same size in the wide layout.
-                	c83.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._ConverterNegateButtonSubject, new global::Windows.UI.Xaml.PropertyPath("FontSize")), "24"));
-                	c83.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._ClearEntryButtonPos0Subject, new global::Windows.UI.Xaml.PropertyPath("FontSize")), "24"));
-                	c83.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._BackSpaceButtonSmallSubject, new global::Windows.UI.Xaml.PropertyPath("FontSize")), "24"));
+                	state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._ConverterNegateButtonSubject, new global::Windows.UI.Xaml.PropertyPath("FontSize")), "24"));
+                	state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._ClearEntryButtonPos0Subject, new global::Windows.UI.Xaml.PropertyPath("FontSize")), "24"));
+                	state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._BackSpaceButtonSmallSubject, new global::Windows.UI.Xaml.PropertyPath("FontSize")), "24"));
                 	// The number pad swaps its button style for this resource instead of setting a
                 	// font size on each key.
-                	c83.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._NumberPadSubject, new global::Windows.UI.Xaml.PropertyPath("ButtonStyle")), ResourceResolverSingleton.Instance.ResolveResourceStatic("NumericButtonStyle46", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)));
+                	state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(converter._NumberPadSubject, new global::Windows.UI.Xaml.PropertyPath("ButtonStyle")), ResourceResolverSingleton.Instance.ResolveResourceStatic("NumericButtonStyle46", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)));
                 });
             }
         }
