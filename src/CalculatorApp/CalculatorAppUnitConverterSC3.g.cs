@@ -194,7 +194,7 @@ namespace CalculatorApp
 			}
 		}
 
-		private sealed partial class ii
+		private sealed partial class InitializeComponent_BuildLocals
 		{
 			public global::Windows.UI.Xaml.NameScope nameScope;
 			public UnitConverter converter;

@@ -13,7 +13,7 @@ namespace CalculatorApp
             var nameScope = new global::Windows.UI.Xaml.NameScope();
             global::Windows.UI.Xaml.NameScope.SetNameScope(this, nameScope);
             base.IsParsing = true;
-            var __initializer = new ii { nameScope = nameScope, converter = this };
+            var __initializer = new InitializeComponent_BuildLocals { nameScope = nameScope, converter = this };
             this.Resources["VisibilityNegationConverter"] = new global::CalculatorApp.Common.VisibilityNegationConverter();
             this.Resources["AlwaysSelectedConverter"] = new global::CalculatorApp.Common.AlwaysSelectedCollectionViewConverter();
             this.Resources["ValidSelectedItemConverter"] = new global::CalculatorApp.Common.ValidSelectedItemConverter();
@@ -212,66 +212,66 @@ namespace CalculatorApp
             rootGrid.Children.Add(value2Container);
 
             var units2 = new global::Windows.UI.Xaml.Controls.ComboBox(){IsParsing = true, Name = "Units2", TabIndex = 4};
-            __initializer.dbi(units2);
+            __initializer.ApplyUnits2(units2);
             rootGrid.Children.Add(units2);
 
             var supplementaryResultsPanelInGrid = new global::Windows.UI.Xaml.Controls.StackPanel(){IsParsing = true, Name = "SupplementaryResultsPanelInGrid", MinHeight = 48, Padding = new Thickness(12,0,6,0), VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Top};
             var supplementaryResults = new global::CalculatorApp.SupplementaryResults(){IsParsing = true, Name = "SupplementaryResults", HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Left, VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Center};
-            __initializer.dbm(supplementaryResults);
+            __initializer.ApplySupplementaryResults(supplementaryResults);
             supplementaryResultsPanelInGrid.Children.Add(supplementaryResults);
 
             var currencyStatusPanel = new global::Windows.UI.Xaml.Controls.StackPanel(){IsParsing = true};
             var currencyRatioEqualityBlock = new global::Windows.UI.Xaml.Controls.TextBlock(){IsParsing = true, Name = "CurrencyRatioEqualityBlock"};
-            __initializer.dbp(currencyRatioEqualityBlock);
+            __initializer.ApplyCurrencyRatioEqualityBlock(currencyRatioEqualityBlock);
             currencyStatusPanel.Children.Add(currencyRatioEqualityBlock);
             var currencyTimestampTextBlock = new global::Windows.UI.Xaml.Controls.TextBlock(){IsParsing = true, Name = "CurrencyTimestampTextBlock"};
-            __initializer.dbs(currencyTimestampTextBlock);
+            __initializer.ApplyCurrencyTimestampTextBlock(currencyTimestampTextBlock);
             currencyStatusPanel.Children.Add(currencyTimestampTextBlock);
 
             var currencyRefreshBlockControl = new global::Windows.UI.Xaml.Controls.ContentControl(){IsParsing = true, Name = "CurrencyRefreshBlockControl", IsTabStop = false, TabIndex = 5, Visibility = global::Windows.UI.Xaml.Visibility.Collapsed};
             var currencyRefreshPanel = new global::Windows.UI.Xaml.Controls.StackPanel(){IsParsing = true, Orientation = global::Windows.UI.Xaml.Controls.Orientation.Horizontal};
             var currencyRefreshBlock = new global::Windows.UI.Xaml.Controls.HyperlinkButton(){IsParsing = true, Name = "CurrencyRefreshBlock", Content = Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("RefreshButtonText/Content")};
-            __initializer.dbu(currencyRefreshBlock);
+            __initializer.ApplyCurrencyRefreshBlock(currencyRefreshBlock);
             currencyRefreshPanel.Children.Add(currencyRefreshBlock);
             var currencySecondaryStatusText = new global::Windows.UI.Xaml.Controls.TextBlock(){IsParsing = true, Margin = new Thickness(3,7,0,0)};
             var currencySecondaryStatus = new global::Windows.UI.Xaml.Documents.Run(){Name = "CurrencySecondaryStatus", FontWeight = global::Windows.UI.Text.FontWeights.SemiBold, Text = @""};
-            __initializer.dbv(currencySecondaryStatus);
+            __initializer.ApplyCurrencySecondaryStatus(currencySecondaryStatus);
             currencySecondaryStatusText.Inlines.Add(currencySecondaryStatus);
-            __initializer.dbw(currencySecondaryStatusText);
+            __initializer.ApplyCurrencySecondaryStatusText(currencySecondaryStatusText);
             currencyRefreshPanel.Children.Add(currencySecondaryStatusText);
             currencyRefreshPanel.CreationComplete();
             currencyRefreshBlockControl.Content = currencyRefreshPanel;
-            __initializer.dbx(currencyRefreshBlockControl);
+            __initializer.ApplyCurrencyRefreshBlockControl(currencyRefreshBlockControl);
             currencyStatusPanel.Children.Add(currencyRefreshBlockControl);
 
             var offlineBlock = new global::Windows.UI.Xaml.Controls.ContentControl(){IsParsing = true, Name = "OfflineBlock", IsTabStop = false, TabIndex = 5, Visibility = global::Windows.UI.Xaml.Visibility.Collapsed};
             var offlineText = new global::Windows.UI.Xaml.Controls.TextBlock(){IsParsing = true};
             var offlineRunBeforeLink = new global::Windows.UI.Xaml.Documents.Run(){Name = "OfflineRunBeforeLink"};
-            __initializer.dby(offlineRunBeforeLink);
+            __initializer.ApplyOfflineRunBeforeLink(offlineRunBeforeLink);
             offlineText.Inlines.Add(offlineRunBeforeLink);
             offlineText.Inlines.Add(new global::Windows.UI.Xaml.Documents.Run(){Text = " "});
             var networkStatusLink = new global::Windows.UI.Xaml.Documents.Hyperlink(){NavigateUri = new global::System.Uri("ms-settings:network-status", global::System.UriKind.RelativeOrAbsolute)};
             var offlineRunLink = new global::Windows.UI.Xaml.Documents.Run(){Name = "OfflineRunLink"};
-            __initializer.dbz(offlineRunLink);
+            __initializer.ApplyOfflineRunLink(offlineRunLink);
             networkStatusLink.Inlines.Add(offlineRunLink);
             offlineText.Inlines.Add(networkStatusLink);
             offlineText.Inlines.Add(new global::Windows.UI.Xaml.Documents.Run(){Text = " "});
             var offlineRunAfterLink = new global::Windows.UI.Xaml.Documents.Run(){Name = "OfflineRunAfterLink"};
-            __initializer.dca(offlineRunAfterLink);
+            __initializer.ApplyOfflineRunAfterLink(offlineRunAfterLink);
             offlineText.Inlines.Add(offlineRunAfterLink);
-            __initializer.dcb(offlineText);
+            __initializer.ApplyOfflineText(offlineText);
             offlineBlock.Content = offlineText;
-            __initializer.dcc(offlineBlock);
+            __initializer.ApplyOfflineBlock(offlineBlock);
             currencyStatusPanel.Children.Add(offlineBlock);
 
-            __initializer.dcd(currencyStatusPanel);
+            __initializer.ApplyCurrencyStatusPanel(currencyStatusPanel);
             supplementaryResultsPanelInGrid.Children.Add(currencyStatusPanel);
-            __initializer.dcf(supplementaryResultsPanelInGrid);
+            __initializer.ApplySupplementaryResultsPanelInGrid(supplementaryResultsPanelInGrid);
             rootGrid.Children.Add(supplementaryResultsPanelInGrid);
 
             var converterNumPad = new global::Windows.UI.Xaml.Controls.Grid(){IsParsing = true, Name = "ConverterNumPad", Margin = new Thickness(0,0,0,6), FlowDirection = global::Windows.UI.Xaml.FlowDirection.LeftToRight, RenderTransformOrigin = new global::Windows.Foundation.Point(0.5,0.5), RenderTransform = new global::Windows.UI.Xaml.Media.CompositeTransform()};
             var numPadTopRow = new global::Windows.UI.Xaml.Controls.RowDefinition(){Height = new global::Windows.UI.Xaml.GridLength(0, global::Windows.UI.Xaml.GridUnitType.Pixel)};
-            __initializer.dcj(numPadTopRow);
+            __initializer.ApplyGutterTop(numPadTopRow);
             converterNumPad.RowDefinitions.Add(numPadTopRow);
             converterNumPad.RowDefinitions.Add(new global::Windows.UI.Xaml.Controls.RowDefinition(){Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star)});
             converterNumPad.RowDefinitions.Add(new global::Windows.UI.Xaml.Controls.RowDefinition(){Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star)});
@@ -279,7 +279,7 @@ namespace CalculatorApp
             converterNumPad.RowDefinitions.Add(new global::Windows.UI.Xaml.Controls.RowDefinition(){Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star)});
             converterNumPad.RowDefinitions.Add(new global::Windows.UI.Xaml.Controls.RowDefinition(){Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star)});
             var numPadBottomRow = new global::Windows.UI.Xaml.Controls.RowDefinition(){Height = new global::Windows.UI.Xaml.GridLength(0, global::Windows.UI.Xaml.GridUnitType.Pixel)};
-            __initializer.dck(numPadBottomRow);
+            __initializer.ApplyGutterBottom(numPadBottomRow);
             converterNumPad.RowDefinitions.Add(numPadBottomRow);
             converterNumPad.ColumnDefinitions.Add(new global::Windows.UI.Xaml.Controls.ColumnDefinition(){Width = new global::Windows.UI.Xaml.GridLength(0.25, global::Windows.UI.Xaml.GridUnitType.Star)});
             converterNumPad.ColumnDefinitions.Add(new global::Windows.UI.Xaml.Controls.ColumnDefinition(){Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star)});
@@ -291,10 +291,10 @@ namespace CalculatorApp
             displayControls.ColumnDefinitions.Add(new global::Windows.UI.Xaml.Controls.ColumnDefinition());
             displayControls.ColumnDefinitions.Add(new global::Windows.UI.Xaml.Controls.ColumnDefinition());
             var clearEntryButtonPos0 = new global::CalculatorApp.Controls.CalculatorButton(){IsParsing = true, Name = "ClearEntryButtonPos0", HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch, FontSize = 16, ButtonId = global::CalculatorApp.NumbersAndOperatorsEnum.Clear, Content = "CE", TabIndex = 7};
-            __initializer.dcl(clearEntryButtonPos0);
+            __initializer.ApplyClearEntryButtonPos0(clearEntryButtonPos0);
             displayControls.Children.Add(clearEntryButtonPos0);
             var backSpaceButtonSmall = new global::CalculatorApp.Controls.CalculatorButton(){IsParsing = true, Name = "BackSpaceButtonSmall", FontSize = 16, ButtonId = global::CalculatorApp.NumbersAndOperatorsEnum.Backspace, Content = "\uE94F", TabIndex = 8};
-            __initializer.dcm(backSpaceButtonSmall);
+            __initializer.ApplyBackSpaceButtonSmall(backSpaceButtonSmall);
             displayControls.Children.Add(backSpaceButtonSmall);
             Uno.UI.Helpers.MarkupHelper.SetXUid(displayControls, "DisplayControls");
             global::Windows.UI.Xaml.Controls.Grid.SetRow(displayControls, 1);
@@ -305,7 +305,7 @@ namespace CalculatorApp
             converterNumPad.Children.Add(displayControls);
 
             var numberPad = new global::CalculatorApp.NumberPad(){IsParsing = true, Name = "NumberPad", VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Stretch, TabIndex = 10, TabNavigation = global::Windows.UI.Xaml.Input.KeyboardNavigationMode.Local};
-            __initializer.dcn(numberPad);
+            __initializer.ApplyNumberPad(numberPad);
             converterNumPad.Children.Add(numberPad);
             var converterNegateButton = new global::CalculatorApp.Controls.CalculatorButton(){IsParsing = true, Name = "ConverterNegateButton", FontSize = 16, ButtonId = global::CalculatorApp.NumbersAndOperatorsEnum.Negate, Content = "\uE94D", TabIndex = 6};
             __initializer.ApplyConverterNegateButton(converterNegateButton);

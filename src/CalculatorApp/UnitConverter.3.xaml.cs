@@ -24,7 +24,7 @@ namespace CalculatorApp
 {
 	public sealed partial class UnitConverter : UserControl
     {
-        private sealed partial class ii
+        private sealed partial class InitializeComponent_BuildLocals
         {
             internal void ApplyConverterNegateButton(global::CalculatorApp.Controls.CalculatorButton button)
             {
@@ -39,7 +39,7 @@ namespace CalculatorApp
                 // Visibility follows the negate-visibility property of the current category, so
                 // the button only shows for categories that allow a sign change. OneWay means
                 // later category changes update it without a rebuild.
-                button.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, czd ?? (czd = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindNegateVisibility))));
+                button.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, converterNegateButtonVisibilityHandler ?? (converterNegateButtonVisibilityHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindNegateVisibility))));
                 converter._component_21 = button;
                 // CreationComplete comes last, after the style, grid placement and bindings are
                 // all applied.
@@ -138,7 +138,7 @@ namespace CalculatorApp
                                         MinWindowHeight = 1024D
                                     }
                                 }
-                            }, new XamlApply.XamlApplyHandler19(dcy)),
+                            }, new XamlApply.XamlApplyHandler19(ApplyPortraitState)),
                             XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::Windows.UI.Xaml.VisualState()
                             {
                                 Name = "Wide640",
@@ -153,15 +153,15 @@ namespace CalculatorApp
                                         MinWindowHeight = 0D
                                     }
                                 }
-                            }, new XamlApply.XamlApplyHandler19(dcz)),
+                            }, new XamlApply.XamlApplyHandler19(ApplyWide640State)),
                             XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::Windows.UI.Xaml.VisualState()
                             {
                                 Name = "MinSizeLayout",
                                 StateTriggers =
                                 {
-                                    XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::Windows.UI.Xaml.AdaptiveTrigger(), new XamlApply.XamlApplyHandler22(dda))
+                                    XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::Windows.UI.Xaml.AdaptiveTrigger(), new XamlApply.XamlApplyHandler22(ApplyMinSizeTrigger))
                                 }
-                            }, new XamlApply.XamlApplyHandler19(ddb)),
+                            }, new XamlApply.XamlApplyHandler19(ApplyMinSizeLayoutState)),
                             XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::Windows.UI.Xaml.VisualState()
                             {
                                 Name = "DefaultLayout",
@@ -176,9 +176,9 @@ namespace CalculatorApp
                                         MinWindowHeight = 0D
                                     }
                                 }
-                            }, new XamlApply.XamlApplyHandler19(ddc))
+                            }, new XamlApply.XamlApplyHandler19(ApplyDefaultLayoutState))
                         }
-                    }, new XamlApply.XamlApplyHandler21(ddd)),
+                    }, new XamlApply.XamlApplyHandler21(ApplySizing)),
                     XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::Windows.UI.Xaml.VisualStateGroup()
                     {
                         // These groups have no triggers. Their states change only when code
@@ -186,28 +186,28 @@ namespace CalculatorApp
                         Name = "CurrencyTimestampStates",
                         States =
                         {
-                            XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = "DefaultTimestamp" }, new XamlApply.XamlApplyHandler19(dde)),
-                            XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = "WeekOldTimestamp" }, new XamlApply.XamlApplyHandler19(ddf))
+                            XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = "DefaultTimestamp" }, new XamlApply.XamlApplyHandler19(ApplyDefaultTimestampState)),
+                            XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = "WeekOldTimestamp" }, new XamlApply.XamlApplyHandler19(ApplyWeekOldTimestampState))
                         }
-                    }, new XamlApply.XamlApplyHandler21(ddg)),
+                    }, new XamlApply.XamlApplyHandler21(ApplyCurrencyTimestampStates)),
                     XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::Windows.UI.Xaml.VisualStateGroup()
                     {
                         Name = "CurrencySecondaryStatusStates",
                         States =
                         {
-                            XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = "ChargesMayApplyCurrencyStatus" }, new XamlApply.XamlApplyHandler19(ddh)),
-                            XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = "FailedCurrencyStatus" }, new XamlApply.XamlApplyHandler19(ddi))
+                            XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = "ChargesMayApplyCurrencyStatus" }, new XamlApply.XamlApplyHandler19(ApplyChargesMayApplyCurrencyStatusState)),
+                            XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = "FailedCurrencyStatus" }, new XamlApply.XamlApplyHandler19(ApplyFailedCurrencyStatusState))
                         }
-                    }, new XamlApply.XamlApplyHandler21(ddj)),
+                    }, new XamlApply.XamlApplyHandler21(ApplyCurrencySecondaryStatusStates)),
                     XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::Windows.UI.Xaml.VisualStateGroup()
                     {
                         Name = "CurrencySymbolStates",
                         States =
                         {
-                            XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = "CurrencySymbolLeftState" }, new XamlApply.XamlApplyHandler19(ddk)),
-                            XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = "CurrencySymbolRightState" }, new XamlApply.XamlApplyHandler19(ddl))
+                            XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = "CurrencySymbolLeftState" }, new XamlApply.XamlApplyHandler19(ApplyCurrencySymbolLeftState)),
+                            XamlApply.UnitConverter_4ffee84fdcf81f4f09d2ae9ba6285394_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = "CurrencySymbolRightState" }, new XamlApply.XamlApplyHandler19(ApplyCurrencySymbolRightState))
                         }
-                    }, new XamlApply.XamlApplyHandler21(ddm))
+                    }, new XamlApply.XamlApplyHandler21(ApplyCurrencySymbolStates))
                 });
                 grid.CreationComplete();
             }
@@ -223,7 +223,7 @@ namespace CalculatorApp
                 // The trigger's source is bound once to the UnitConverter itself, so the trigger
                 // measures this control's aspect rather than the window's. OneTime means the
                 // source is never re-resolved later.
-                trigger.SetBinding(global::CalculatorApp.Views.StateTriggers.AspectRatioTrigger.SourceProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime }, czf ?? (czf = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAspectTriggerSource))));
+                trigger.SetBinding(global::CalculatorApp.Views.StateTriggers.AspectRatioTrigger.SourceProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime }, landscapeAspectTriggerSourceHandler ?? (landscapeAspectTriggerSourceHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAspectTriggerSource))));
                 converter._component_22 = trigger;
             }
 

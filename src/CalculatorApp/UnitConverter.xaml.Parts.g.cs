@@ -2,96 +2,96 @@ namespace CalculatorApp
 {
 	public sealed partial class UnitConverter : global::Windows.UI.Xaml.Controls.UserControl
 	{
-		private sealed partial class ii
+		private sealed partial class InitializeComponent_BuildLocals
 		{
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler cyg, cyh, cyi, cyj, cyk, cyl, cym, cyn, cyo, cyp, cyq, cyr, cys, cyt, cyu, cyv, cyw, cyx, cyy, cyz, cza, czb, czc, czd, czf;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler value1DisplayValueHandler, value1FlowDirectionHandler, value1ContainerVisibilityHandler, units1HorizontalAlignmentHandler, units1FlowDirectionHandler, units1VisibilityHandler, currencySymbol2BlockTextHandler, currencySymbol2BlockVisibilityHandler, value2DisplayValueHandler, value2FlowDirectionHandler, value2ContainerVisibilityHandler, units2HorizontalAlignmentHandler, units2FlowDirectionHandler, units2VisibilityHandler, supplementaryResultsResultsHandler, supplementaryResultsVisibilityHandler, currencyRatioEqualityBlockNameHandler, currencyRatioEqualityBlockTextHandler, currencyTimestampTextBlockTextHandler, currencyStatusPanelVisibilityHandler, supplementaryResultsPanelInGridHorizontalAlignmentHandler, supplementaryResultsPanelInGridFlowDirectionHandler, supplementaryResultsPanelInGridVisibilityHandler, converterNegateButtonVisibilityHandler, landscapeAspectTriggerSourceHandler;
 
 			// The states of the sizing and currency groups: each is named, then filled as the code-behind says.
-			internal void dcy(global::Windows.UI.Xaml.VisualState element)
+			internal void ApplyPortraitState(global::Windows.UI.Xaml.VisualState element)
 			{
 				nameScope.RegisterName("Portrait", element);
 				converter.ConfigurePortraitState(element);
 			}
 
-			internal void dcz(global::Windows.UI.Xaml.VisualState element)
+			internal void ApplyWide640State(global::Windows.UI.Xaml.VisualState element)
 			{
 				nameScope.RegisterName("Wide640", element);
 				converter.ConfigureWide640State(element);
 			}
 
-			internal void dda(global::Windows.UI.Xaml.AdaptiveTrigger element)
+			internal void ApplyMinSizeTrigger(global::Windows.UI.Xaml.AdaptiveTrigger element)
 			{
 				converter.ConfigureMinSizeTrigger(element);
 				converter._component_23 = element;
 			}
 
-			internal void ddb(global::Windows.UI.Xaml.VisualState element)
+			internal void ApplyMinSizeLayoutState(global::Windows.UI.Xaml.VisualState element)
 			{
 				nameScope.RegisterName("MinSizeLayout", element);
 				converter.ConfigureMinSizeLayoutState(element);
 			}
 
-			internal void ddc(global::Windows.UI.Xaml.VisualState element)
+			internal void ApplyDefaultLayoutState(global::Windows.UI.Xaml.VisualState element)
 			{
 				nameScope.RegisterName("DefaultLayout", element);
 				converter.ConfigureDefaultLayoutState(element);
 			}
 
-			internal void ddd(global::Windows.UI.Xaml.VisualStateGroup element)
+			internal void ApplySizing(global::Windows.UI.Xaml.VisualStateGroup element)
 			{
 				nameScope.RegisterName("Sizing", element);
 				converter.ConfigureSizingGroup(element);
 			}
 
-			internal void dde(global::Windows.UI.Xaml.VisualState element)
+			internal void ApplyDefaultTimestampState(global::Windows.UI.Xaml.VisualState element)
 			{
 				nameScope.RegisterName("DefaultTimestamp", element);
 				converter.ConfigureDefaultTimestampState(element);
 			}
 
-			internal void ddf(global::Windows.UI.Xaml.VisualState element)
+			internal void ApplyWeekOldTimestampState(global::Windows.UI.Xaml.VisualState element)
 			{
 				nameScope.RegisterName("WeekOldTimestamp", element);
 				converter.ConfigureWeekOldTimestampState(element);
 			}
 
-			internal void ddg(global::Windows.UI.Xaml.VisualStateGroup element)
+			internal void ApplyCurrencyTimestampStates(global::Windows.UI.Xaml.VisualStateGroup element)
 			{
 				nameScope.RegisterName("CurrencyTimestampStates", element);
 				converter.ConfigureCurrencyTimestampStatesGroup(element);
 			}
 
-			internal void ddh(global::Windows.UI.Xaml.VisualState element)
+			internal void ApplyChargesMayApplyCurrencyStatusState(global::Windows.UI.Xaml.VisualState element)
 			{
 				nameScope.RegisterName("ChargesMayApplyCurrencyStatus", element);
 				converter.ConfigureChargesMayApplyCurrencyStatusState(element);
 			}
 
-			internal void ddi(global::Windows.UI.Xaml.VisualState element)
+			internal void ApplyFailedCurrencyStatusState(global::Windows.UI.Xaml.VisualState element)
 			{
 				nameScope.RegisterName("FailedCurrencyStatus", element);
 				converter.ConfigureFailedCurrencyStatusState(element);
 			}
 
-			internal void ddj(global::Windows.UI.Xaml.VisualStateGroup element)
+			internal void ApplyCurrencySecondaryStatusStates(global::Windows.UI.Xaml.VisualStateGroup element)
 			{
 				nameScope.RegisterName("CurrencySecondaryStatusStates", element);
 				converter.ConfigureCurrencySecondaryStatusStatesGroup(element);
 			}
 
-			internal void ddk(global::Windows.UI.Xaml.VisualState element)
+			internal void ApplyCurrencySymbolLeftState(global::Windows.UI.Xaml.VisualState element)
 			{
 				nameScope.RegisterName("CurrencySymbolLeftState", element);
 				converter.ConfigureCurrencySymbolLeftState(element);
 			}
 
-			internal void ddl(global::Windows.UI.Xaml.VisualState element)
+			internal void ApplyCurrencySymbolRightState(global::Windows.UI.Xaml.VisualState element)
 			{
 				nameScope.RegisterName("CurrencySymbolRightState", element);
 				converter.ConfigureCurrencySymbolRightState(element);
 			}
 
-			internal void ddm(global::Windows.UI.Xaml.VisualStateGroup element)
+			internal void ApplyCurrencySymbolStates(global::Windows.UI.Xaml.VisualStateGroup element)
 			{
 				nameScope.RegisterName("CurrencySymbolStates", element);
 				converter.ConfigureCurrencySymbolStatesGroup(element);
@@ -99,43 +99,43 @@ namespace CalculatorApp
 		}
 
 		// The event forwarders hold the converter weakly.
-		private sealed class ij
+		private sealed class Value1Handlers
 		{
 			public global::Uno.UI.DataBinding.ManagedWeakReference ContextCanceled_OnContextCanceled_That, ContextRequested_OnContextRequested_That, KeyDown_OnValueKeyDown_That, ValueSelected_OnValueSelected_That;
-			public void ddp(global::Windows.UI.Xaml.UIElement sender, global::Windows.UI.Xaml.RoutedEventArgs e) => (ContextCanceled_OnContextCanceled_That.Target as UnitConverter)?.OnContextCanceled(sender, e);
-			public void ddq(global::Windows.UI.Xaml.UIElement sender, global::Windows.UI.Xaml.Input.ContextRequestedEventArgs e) => (ContextRequested_OnContextRequested_That.Target as UnitConverter)?.OnContextRequested(sender, e);
-			public void ddr(object sender, global::Windows.UI.Xaml.Input.KeyRoutedEventArgs e) => (KeyDown_OnValueKeyDown_That.Target as UnitConverter)?.OnValueKeyDown(sender, e);
-			public void dds(object sender) => (ValueSelected_OnValueSelected_That.Target as UnitConverter)?.OnValueSelected(sender);
+			public void ContextCanceled_OnContextCanceled(global::Windows.UI.Xaml.UIElement sender, global::Windows.UI.Xaml.RoutedEventArgs e) => (ContextCanceled_OnContextCanceled_That.Target as UnitConverter)?.OnContextCanceled(sender, e);
+			public void ContextRequested_OnContextRequested(global::Windows.UI.Xaml.UIElement sender, global::Windows.UI.Xaml.Input.ContextRequestedEventArgs e) => (ContextRequested_OnContextRequested_That.Target as UnitConverter)?.OnContextRequested(sender, e);
+			public void KeyDown_OnValueKeyDown(object sender, global::Windows.UI.Xaml.Input.KeyRoutedEventArgs e) => (KeyDown_OnValueKeyDown_That.Target as UnitConverter)?.OnValueKeyDown(sender, e);
+			public void ValueSelected_OnValueSelected(object sender) => (ValueSelected_OnValueSelected_That.Target as UnitConverter)?.OnValueSelected(sender);
 		}
 
-		private sealed class il
+		private sealed class Value2Handlers
 		{
 			public global::Uno.UI.DataBinding.ManagedWeakReference ContextCanceled_OnContextCanceled_That, ContextRequested_OnContextRequested_That, KeyDown_OnValueKeyDown_That, ValueSelected_OnValueSelected_That;
-			public void ddw(global::Windows.UI.Xaml.UIElement sender, global::Windows.UI.Xaml.RoutedEventArgs e) => (ContextCanceled_OnContextCanceled_That.Target as UnitConverter)?.OnContextCanceled(sender, e);
-			public void ddx(global::Windows.UI.Xaml.UIElement sender, global::Windows.UI.Xaml.Input.ContextRequestedEventArgs e) => (ContextRequested_OnContextRequested_That.Target as UnitConverter)?.OnContextRequested(sender, e);
-			public void ddy(object sender, global::Windows.UI.Xaml.Input.KeyRoutedEventArgs e) => (KeyDown_OnValueKeyDown_That.Target as UnitConverter)?.OnValueKeyDown(sender, e);
-			public void ddz(object sender) => (ValueSelected_OnValueSelected_That.Target as UnitConverter)?.OnValueSelected(sender);
+			public void ContextCanceled_OnContextCanceled(global::Windows.UI.Xaml.UIElement sender, global::Windows.UI.Xaml.RoutedEventArgs e) => (ContextCanceled_OnContextCanceled_That.Target as UnitConverter)?.OnContextCanceled(sender, e);
+			public void ContextRequested_OnContextRequested(global::Windows.UI.Xaml.UIElement sender, global::Windows.UI.Xaml.Input.ContextRequestedEventArgs e) => (ContextRequested_OnContextRequested_That.Target as UnitConverter)?.OnContextRequested(sender, e);
+			public void KeyDown_OnValueKeyDown(object sender, global::Windows.UI.Xaml.Input.KeyRoutedEventArgs e) => (KeyDown_OnValueKeyDown_That.Target as UnitConverter)?.OnValueKeyDown(sender, e);
+			public void ValueSelected_OnValueSelected(object sender) => (ValueSelected_OnValueSelected_That.Target as UnitConverter)?.OnValueSelected(sender);
 		}
 
-		private sealed class ik
+		private sealed class Units1Handlers
 		{
 			public global::Uno.UI.DataBinding.ManagedWeakReference DropDownClosed_UpdateDropDownState_That, DropDownOpened_UpdateDropDownState_That, IsEnabledChanged_Units1_IsEnabledChanged_That;
-			public void ddt(object sender, object e) => (DropDownClosed_UpdateDropDownState_That.Target as UnitConverter)?.UpdateDropDownState(sender, e);
-			public void ddu(object sender, object e) => (DropDownOpened_UpdateDropDownState_That.Target as UnitConverter)?.UpdateDropDownState(sender, e);
-			public void ddv(object sender, global::Windows.UI.Xaml.DependencyPropertyChangedEventArgs e) => (IsEnabledChanged_Units1_IsEnabledChanged_That.Target as UnitConverter)?.Units1_IsEnabledChanged(sender, e);
+			public void DropDownClosed_UpdateDropDownState(object sender, object e) => (DropDownClosed_UpdateDropDownState_That.Target as UnitConverter)?.UpdateDropDownState(sender, e);
+			public void DropDownOpened_UpdateDropDownState(object sender, object e) => (DropDownOpened_UpdateDropDownState_That.Target as UnitConverter)?.UpdateDropDownState(sender, e);
+			public void IsEnabledChanged_Units1_IsEnabledChanged(object sender, global::Windows.UI.Xaml.DependencyPropertyChangedEventArgs e) => (IsEnabledChanged_Units1_IsEnabledChanged_That.Target as UnitConverter)?.Units1_IsEnabledChanged(sender, e);
 		}
 
-		private sealed class im
+		private sealed class Units2Handlers
 		{
 			public global::Uno.UI.DataBinding.ManagedWeakReference DropDownClosed_UpdateDropDownState_That, DropDownOpened_UpdateDropDownState_That;
-			public void dea(object sender, object e) => (DropDownClosed_UpdateDropDownState_That.Target as UnitConverter)?.UpdateDropDownState(sender, e);
-			public void deb(object sender, object e) => (DropDownOpened_UpdateDropDownState_That.Target as UnitConverter)?.UpdateDropDownState(sender, e);
+			public void DropDownClosed_UpdateDropDownState(object sender, object e) => (DropDownClosed_UpdateDropDownState_That.Target as UnitConverter)?.UpdateDropDownState(sender, e);
+			public void DropDownOpened_UpdateDropDownState(object sender, object e) => (DropDownOpened_UpdateDropDownState_That.Target as UnitConverter)?.UpdateDropDownState(sender, e);
 		}
 
-		private sealed class ip
+		private sealed class SupplementaryResultsPanelInGridHandlers
 		{
 			public global::Uno.UI.DataBinding.ManagedWeakReference SizeChanged_SupplementaryResultsPanelInGrid_SizeChanged_That;
-			public void ded(object sender, global::Windows.UI.Xaml.SizeChangedEventArgs e) => (SizeChanged_SupplementaryResultsPanelInGrid_SizeChanged_That.Target as UnitConverter)?.SupplementaryResultsPanelInGrid_SizeChanged(sender, e);
+			public void SizeChanged_SupplementaryResultsPanelInGrid_SizeChanged(object sender, global::Windows.UI.Xaml.SizeChangedEventArgs e) => (SizeChanged_SupplementaryResultsPanelInGrid_SizeChanged_That.Target as UnitConverter)?.SupplementaryResultsPanelInGrid_SizeChanged(sender, e);
 		}
 
 		/// <summary>A unit in the unit lists: its name.</summary>

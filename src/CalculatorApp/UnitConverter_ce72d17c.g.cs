@@ -3,11 +3,11 @@ namespace CalculatorApp
 {
 	public sealed partial class UnitConverter : global::Windows.UI.Xaml.Controls.UserControl
 	{
-		private sealed partial class ii
+		private sealed partial class InitializeComponent_BuildLocals
 		{
-			internal void dbi(global::Windows.UI.Xaml.Controls.ComboBox comboBox)
+			internal void ApplyUnits2(global::Windows.UI.Xaml.Controls.ComboBox comboBox)
 			{
-				global::CalculatorApp.UnitConverter.im _ = new global::CalculatorApp.UnitConverter.im();
+				global::CalculatorApp.UnitConverter.Units2Handlers _ = new global::CalculatorApp.UnitConverter.Units2Handlers();
 				nameScope.RegisterName(@"Units2", comboBox); 
 				converter.Units2 = comboBox;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(comboBox, 4);
@@ -15,16 +15,16 @@ namespace CalculatorApp
 				((global::Windows.UI.Xaml.UIElement)comboBox).SetBinding(global::Windows.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
 					{
 						Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
-					}, cyr ?? (cyr = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(dbj))));
+					}, units2HorizontalAlignmentHandler ?? (units2HorizontalAlignmentHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Units2HorizontalAlignmentBinding))));
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(comboBox), global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "ComboStyle", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				_.DropDownClosed_UpdateDropDownState_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)converter).WeakReference; // Register events that require an instance reference using a declared variable
-				comboBox.DropDownClosed += _.dea;
+				comboBox.DropDownClosed += _.DropDownClosed_UpdateDropDownState;
 				_.DropDownOpened_UpdateDropDownState_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)converter).WeakReference; // Register events that require an instance reference using a declared variable
-				comboBox.DropDownOpened += _.deb;
+				comboBox.DropDownOpened += _.DropDownOpened_UpdateDropDownState;
 				((global::Windows.UI.Xaml.UIElement)comboBox).SetBinding(global::Windows.UI.Xaml.FrameworkElement.FlowDirectionProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
 					{
 						Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
-					}, cys ?? (cys = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(dbk))));
+					}, units2FlowDirectionHandler ?? (units2FlowDirectionHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Units2FlowDirectionBinding))));
 				((global::Windows.UI.Xaml.UIElement)comboBox).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, new global::Windows.UI.Xaml.Data.Binding{Path=(global::Windows.UI.Xaml.PropertyPath)"IsDropDownEnabled"});
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(comboBox), global::Windows.UI.Xaml.Controls.ItemsControl.ItemTemplateProperty, "UnitTemplate", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				((global::Windows.UI.Xaml.UIElement)comboBox).SetBinding(global::Windows.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty, new global::Windows.UI.Xaml.Data.Binding{Path=(global::Windows.UI.Xaml.PropertyPath)"Units"});
@@ -33,31 +33,31 @@ namespace CalculatorApp
 					{
 						Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime,
 						Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object) "BooleanToVisibilityNegationConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
-					}, cyt ?? (cyt = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(dbl))));
+					}, units2VisibilityHandler ?? (units2VisibilityHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Units2VisibilityBinding))));
 				converter._component_9 = comboBox; // set partial member for named element
 				comboBox.CreationComplete();
 			}
-			internal global::Windows.UI.Xaml.Data.Binding dbj(global::Windows.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => ___ctx is global::CalculatorApp.UnitConverter _c31 ? (object)_c31.FlowDirectionHorizontalAlignment : null, (string[])null);
-			internal global::Windows.UI.Xaml.Data.Binding dbk(global::Windows.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => ___ctx is global::CalculatorApp.UnitConverter _c32 ? (object)_c32.LayoutDirection : null, (string[])null);
-			internal global::Windows.UI.Xaml.Data.Binding dbl(global::Windows.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => ___ctx is global::CalculatorApp.UnitConverter _c33 ? (object)_c33.Model.IsCurrencyLoadingVisible : null, null, new[] { "Model.IsCurrencyLoadingVisible" });
-			internal void dbm(global::CalculatorApp.SupplementaryResults results)
+			internal global::Windows.UI.Xaml.Data.Binding Units2HorizontalAlignmentBinding(global::Windows.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => ___ctx is global::CalculatorApp.UnitConverter view ? (object)view.FlowDirectionHorizontalAlignment : null, (string[])null);
+			internal global::Windows.UI.Xaml.Data.Binding Units2FlowDirectionBinding(global::Windows.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => ___ctx is global::CalculatorApp.UnitConverter view ? (object)view.LayoutDirection : null, (string[])null);
+			internal global::Windows.UI.Xaml.Data.Binding Units2VisibilityBinding(global::Windows.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => ___ctx is global::CalculatorApp.UnitConverter view ? (object)view.Model.IsCurrencyLoadingVisible : null, null, new[] { "Model.IsCurrencyLoadingVisible" });
+			internal void ApplySupplementaryResults(global::CalculatorApp.SupplementaryResults results)
 			{
 				nameScope.RegisterName(@"SupplementaryResults", results); 
 				converter.SupplementaryResults = results;
 				((global::Windows.UI.Xaml.UIElement)results).SetBinding("Results", global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
 					{
 						Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime
-					}, cyu ?? (cyu = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(dbn))));
+					}, supplementaryResultsResultsHandler ?? (supplementaryResultsResultsHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(SupplementaryResultsResultsBinding))));
 				((global::Windows.UI.Xaml.UIElement)results).SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
 					{
 						Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime
-					}, cyv ?? (cyv = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(dbo))));
+					}, supplementaryResultsVisibilityHandler ?? (supplementaryResultsVisibilityHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(SupplementaryResultsVisibilityBinding))));
 				converter._component_10 = results; // set partial member for named element
 				results.CreationComplete();
 			}
-			internal global::Windows.UI.Xaml.Data.Binding dbn(global::Windows.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => ___ctx is global::CalculatorApp.UnitConverter _c34 ? _c34.Model.SupplementaryResults: default, null, new[] { "Model.SupplementaryResults" });
-			internal global::Windows.UI.Xaml.Data.Binding dbo(global::Windows.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => ___ctx is global::CalculatorApp.UnitConverter _c35 ? (object)_c35.Model.SupplementaryVisibility : null, null, new[] { "Model.SupplementaryVisibility" });
-			internal void dbp(global::Windows.UI.Xaml.Controls.TextBlock textBlock)
+			internal global::Windows.UI.Xaml.Data.Binding SupplementaryResultsResultsBinding(global::Windows.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => ___ctx is global::CalculatorApp.UnitConverter view ? view.Model.SupplementaryResults: default, null, new[] { "Model.SupplementaryResults" });
+			internal global::Windows.UI.Xaml.Data.Binding SupplementaryResultsVisibilityBinding(global::Windows.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => ___ctx is global::CalculatorApp.UnitConverter view ? (object)view.Model.SupplementaryVisibility : null, null, new[] { "Model.SupplementaryVisibility" });
+			internal void ApplyCurrencyRatioEqualityBlock(global::Windows.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				nameScope.RegisterName(@"CurrencyRatioEqualityBlock", textBlock); 
 				converter.CurrencyRatioEqualityBlock = textBlock;
@@ -66,17 +66,17 @@ namespace CalculatorApp
 				((global::Windows.UI.Xaml.UIElement)textBlock).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
 					{
 						Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime
-					}, cyw ?? (cyw = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(dbq))));
+					}, currencyRatioEqualityBlockNameHandler ?? (currencyRatioEqualityBlockNameHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(CurrencyRatioEqualityBlockNameBinding))));
 				((global::Windows.UI.Xaml.UIElement)textBlock).SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
 					{
 						Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime
-					}, cyx ?? (cyx = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(dbr))));
+					}, currencyRatioEqualityBlockTextHandler ?? (currencyRatioEqualityBlockTextHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(CurrencyRatioEqualityBlockTextBinding))));
 				converter._component_11 = textBlock; // set partial member for named element
 				textBlock.CreationComplete();
 			}
-			internal global::Windows.UI.Xaml.Data.Binding dbq(global::Windows.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => ___ctx is global::CalculatorApp.UnitConverter _c36 ? _c36.Model.CurrencyRatioEqualityAutomationName: default, null, new[] { "Model.CurrencyRatioEqualityAutomationName" });
-			internal global::Windows.UI.Xaml.Data.Binding dbr(global::Windows.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => ___ctx is global::CalculatorApp.UnitConverter _c37 ? _c37.Model.CurrencyRatioEquality: default, null, new[] { "Model.CurrencyRatioEquality" });
-			internal void dbs(global::Windows.UI.Xaml.Controls.TextBlock textBlock)
+			internal global::Windows.UI.Xaml.Data.Binding CurrencyRatioEqualityBlockNameBinding(global::Windows.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => ___ctx is global::CalculatorApp.UnitConverter view ? view.Model.CurrencyRatioEqualityAutomationName: default, null, new[] { "Model.CurrencyRatioEqualityAutomationName" });
+			internal global::Windows.UI.Xaml.Data.Binding CurrencyRatioEqualityBlockTextBinding(global::Windows.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => ___ctx is global::CalculatorApp.UnitConverter view ? view.Model.CurrencyRatioEquality: default, null, new[] { "Model.CurrencyRatioEquality" });
+			internal void ApplyCurrencyTimestampTextBlock(global::Windows.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				nameScope.RegisterName(@"CurrencyTimestampTextBlock", textBlock); 
 				converter.CurrencyTimestampTextBlock = textBlock;
@@ -84,12 +84,12 @@ namespace CalculatorApp
 				((global::Windows.UI.Xaml.UIElement)textBlock).SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
 					{
 						Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime
-					}, cyy ?? (cyy = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(dbt))));
+					}, currencyTimestampTextBlockTextHandler ?? (currencyTimestampTextBlockTextHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(CurrencyTimestampTextBlockTextBinding))));
 				converter._component_12 = textBlock; // set partial member for named element
 				textBlock.CreationComplete();
 			}
-			internal global::Windows.UI.Xaml.Data.Binding dbt(global::Windows.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => ___ctx is global::CalculatorApp.UnitConverter _c38 ? _c38.Model.CurrencyTimestamp: default, null, new[] { "Model.CurrencyTimestamp" });
-			internal void dbu(global::Windows.UI.Xaml.Controls.HyperlinkButton link)
+			internal global::Windows.UI.Xaml.Data.Binding CurrencyTimestampTextBlockTextBinding(global::Windows.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => ___ctx is global::CalculatorApp.UnitConverter view ? view.Model.CurrencyTimestamp: default, null, new[] { "Model.CurrencyTimestamp" });
+			internal void ApplyCurrencyRefreshBlock(global::Windows.UI.Xaml.Controls.HyperlinkButton link)
 			{
 				nameScope.RegisterName(@"CurrencyRefreshBlock", link); 
 				converter.CurrencyRefreshBlock = link;
@@ -100,39 +100,39 @@ namespace CalculatorApp
 				converter._component_13 = link; // set partial member for named element
 				link.CreationComplete();
 			}
-			internal void dbv(global::Windows.UI.Xaml.Documents.Run run)
+			internal void ApplyCurrencySecondaryStatus(global::Windows.UI.Xaml.Documents.Run run)
 			{
 				nameScope.RegisterName(@"CurrencySecondaryStatus", run); 
 				converter.CurrencySecondaryStatus = run;
 			}
-			internal void dbw(global::Windows.UI.Xaml.Controls.TextBlock textBlock)
+			internal void ApplyCurrencySecondaryStatusText(global::Windows.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(textBlock), global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "CaptionTextBlockStyle", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				converter._component_14 = textBlock; // set partial member for named element
 				textBlock.CreationComplete();
 			}
-			internal void dbx(global::Windows.UI.Xaml.Controls.ContentControl control)
+			internal void ApplyCurrencyRefreshBlockControl(global::Windows.UI.Xaml.Controls.ContentControl control)
 			{
 				nameScope.RegisterName(@"CurrencyRefreshBlockControl", control); 
 				converter.CurrencyRefreshBlockControl = control;
 				control.CreationComplete();
 			}
-			internal void dby(global::Windows.UI.Xaml.Documents.Run run)
+			internal void ApplyOfflineRunBeforeLink(global::Windows.UI.Xaml.Documents.Run run)
 			{
 				nameScope.RegisterName(@"OfflineRunBeforeLink", run); 
 				converter.OfflineRunBeforeLink = run;
 			}
-			internal void dbz(global::Windows.UI.Xaml.Documents.Run run)
+			internal void ApplyOfflineRunLink(global::Windows.UI.Xaml.Documents.Run run)
 			{
 				nameScope.RegisterName(@"OfflineRunLink", run); 
 				converter.OfflineRunLink = run;
 			}
-			internal void dca(global::Windows.UI.Xaml.Documents.Run run)
+			internal void ApplyOfflineRunAfterLink(global::Windows.UI.Xaml.Documents.Run run)
 			{
 				nameScope.RegisterName(@"OfflineRunAfterLink", run); 
 				converter.OfflineRunAfterLink = run;
 			}
-			internal void dcb(global::Windows.UI.Xaml.Controls.TextBlock textBlock)
+			internal void ApplyOfflineText(global::Windows.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(textBlock), global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "CaptionTextBlockStyle", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(textBlock), global::Windows.UI.Xaml.Controls.TextBlock.ForegroundProperty, "SystemControlPageTextBaseHighBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
@@ -140,26 +140,26 @@ namespace CalculatorApp
 				converter._component_15 = textBlock; // set partial member for named element
 				textBlock.CreationComplete();
 			}
-			internal void dcc(global::Windows.UI.Xaml.Controls.ContentControl control)
+			internal void ApplyOfflineBlock(global::Windows.UI.Xaml.Controls.ContentControl control)
 			{
 				nameScope.RegisterName(@"OfflineBlock", control); 
 				converter.OfflineBlock = control;
 				control.CreationComplete();
 			}
-			internal void dcd(global::Windows.UI.Xaml.Controls.StackPanel panel)
+			internal void ApplyCurrencyStatusPanel(global::Windows.UI.Xaml.Controls.StackPanel panel)
 			{
 				((global::Windows.UI.Xaml.UIElement)panel).SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
 					{
 						Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime,
 						Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object) "BooleanToVisibilityConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
-					}, cyz ?? (cyz = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(dce))));
+					}, currencyStatusPanelVisibilityHandler ?? (currencyStatusPanelVisibilityHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(CurrencyStatusPanelVisibilityBinding))));
 				converter._component_16 = panel; // set partial member for named element
 				panel.CreationComplete();
 			}
-			internal global::Windows.UI.Xaml.Data.Binding dce(global::Windows.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => ___ctx is global::CalculatorApp.UnitConverter _c39 ? (object)_c39.Model.IsCurrencyCurrentCategory : null, null, new[] { "Model.IsCurrencyCurrentCategory" });
-			internal void dcf(global::Windows.UI.Xaml.Controls.StackPanel panel)
+			internal global::Windows.UI.Xaml.Data.Binding CurrencyStatusPanelVisibilityBinding(global::Windows.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => ___ctx is global::CalculatorApp.UnitConverter view ? (object)view.Model.IsCurrencyCurrentCategory : null, null, new[] { "Model.IsCurrencyCurrentCategory" });
+			internal void ApplySupplementaryResultsPanelInGrid(global::Windows.UI.Xaml.Controls.StackPanel panel)
 			{
-				global::CalculatorApp.UnitConverter.ip _ = new global::CalculatorApp.UnitConverter.ip();
+				global::CalculatorApp.UnitConverter.SupplementaryResultsPanelInGridHandlers _ = new global::CalculatorApp.UnitConverter.SupplementaryResultsPanelInGridHandlers();
 				nameScope.RegisterName(@"SupplementaryResultsPanelInGrid", panel); 
 				converter.SupplementaryResultsPanelInGrid = panel;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(panel, 5);
@@ -167,35 +167,35 @@ namespace CalculatorApp
 				((global::Windows.UI.Xaml.UIElement)panel).SetBinding(global::Windows.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
 					{
 						Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
-					}, cza ?? (cza = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(dcg))));
+					}, supplementaryResultsPanelInGridHorizontalAlignmentHandler ?? (supplementaryResultsPanelInGridHorizontalAlignmentHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(SupplementaryResultsPanelInGridHorizontalAlignmentBinding))));
 				((global::Windows.UI.Xaml.UIElement)panel).SetBinding(global::Windows.UI.Xaml.FrameworkElement.FlowDirectionProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
 					{
 						Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
-					}, czb ?? (czb = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(dch))));
+					}, supplementaryResultsPanelInGridFlowDirectionHandler ?? (supplementaryResultsPanelInGridFlowDirectionHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(SupplementaryResultsPanelInGridFlowDirectionBinding))));
 				_.SizeChanged_SupplementaryResultsPanelInGrid_SizeChanged_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)converter).WeakReference; // Register events that require an instance reference using a declared variable
-				((global::Windows.UI.Xaml.FrameworkElement)panel).SizeChanged += _.ded;
+				((global::Windows.UI.Xaml.FrameworkElement)panel).SizeChanged += _.SizeChanged_SupplementaryResultsPanelInGrid_SizeChanged;
 				((global::Windows.UI.Xaml.UIElement)panel).SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
 					{
 						Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime,
 						Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object) "BooleanToVisibilityNegationConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
-					}, czc ?? (czc = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(dci))));
+					}, supplementaryResultsPanelInGridVisibilityHandler ?? (supplementaryResultsPanelInGridVisibilityHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(SupplementaryResultsPanelInGridVisibilityBinding))));
 				converter._component_17 = panel; // set partial member for named element
 				panel.CreationComplete();
 			}
-			internal global::Windows.UI.Xaml.Data.Binding dcg(global::Windows.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => ___ctx is global::CalculatorApp.UnitConverter _c52 ? (object)_c52.FlowDirectionHorizontalAlignment : null, (string[])null);
-			internal global::Windows.UI.Xaml.Data.Binding dch(global::Windows.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => ___ctx is global::CalculatorApp.UnitConverter _c53 ? (object)_c53.LayoutDirection : null, (string[])null);
-			internal global::Windows.UI.Xaml.Data.Binding dci(global::Windows.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => ___ctx is global::CalculatorApp.UnitConverter _c54 ? (object)_c54.Model.IsCurrencyLoadingVisible : null, null, new[] { "Model.IsCurrencyLoadingVisible" });
-			internal void dcj(global::Windows.UI.Xaml.Controls.RowDefinition row)
+			internal global::Windows.UI.Xaml.Data.Binding SupplementaryResultsPanelInGridHorizontalAlignmentBinding(global::Windows.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => ___ctx is global::CalculatorApp.UnitConverter view ? (object)view.FlowDirectionHorizontalAlignment : null, (string[])null);
+			internal global::Windows.UI.Xaml.Data.Binding SupplementaryResultsPanelInGridFlowDirectionBinding(global::Windows.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => ___ctx is global::CalculatorApp.UnitConverter view ? (object)view.LayoutDirection : null, (string[])null);
+			internal global::Windows.UI.Xaml.Data.Binding SupplementaryResultsPanelInGridVisibilityBinding(global::Windows.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => ___ctx is global::CalculatorApp.UnitConverter view ? (object)view.Model.IsCurrencyLoadingVisible : null, null, new[] { "Model.IsCurrencyLoadingVisible" });
+			internal void ApplyGutterTop(global::Windows.UI.Xaml.Controls.RowDefinition row)
 			{
 				nameScope.RegisterName(@"GutterTop", row); 
 				converter.GutterTop = row;
 			}
-			internal void dck(global::Windows.UI.Xaml.Controls.RowDefinition row)
+			internal void ApplyGutterBottom(global::Windows.UI.Xaml.Controls.RowDefinition row)
 			{
 				nameScope.RegisterName(@"GutterBottom", row); 
 				converter.GutterBottom = row;
 			}
-			internal void dcl(global::CalculatorApp.Controls.CalculatorButton button)
+			internal void ApplyClearEntryButtonPos0(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				nameScope.RegisterName(@"ClearEntryButtonPos0", button); 
 				converter.ClearEntryButtonPos0 = button;
@@ -204,7 +204,7 @@ namespace CalculatorApp
 				converter._component_18 = button; // set partial member for named element
 				button.CreationComplete();
 			}
-			internal void dcm(global::CalculatorApp.Controls.CalculatorButton button)
+			internal void ApplyBackSpaceButtonSmall(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				nameScope.RegisterName(@"BackSpaceButtonSmall", button); 
 				converter.BackSpaceButtonSmall = button;
@@ -214,7 +214,7 @@ namespace CalculatorApp
 				converter._component_19 = button; // set partial member for named element
 				button.CreationComplete();
 			}
-			internal void dcn(global::CalculatorApp.NumberPad numberPad)
+			internal void ApplyNumberPad(global::CalculatorApp.NumberPad numberPad)
 			{
 				nameScope.RegisterName(@"NumberPad", numberPad); 
 				converter.NumberPad = numberPad;
