@@ -15,14 +15,14 @@ namespace CalculatorApp
 	public sealed partial class CalculatorScientificOperators : global::Windows.UI.Xaml.Controls.UserControl
 	{
 		
-		private sealed partial class fp
+		private sealed partial class PortraitStateBuilder
 		{
 			/// <summary>
-			/// Fills visual state state with the portrait layout setters and attaches a storyboard
+			/// Fills the portrait visual state with its layout setters and attaches a storyboard
 			/// whose completion calls WideLayout_Completed on the owning control. Setters are
 			/// applied in insertion order when the state activates.
 			/// </summary>
-			internal void ccc()
+			internal void Build()
 			{
 				// State name used by the visual state manager; GoToState calls must use "Portrait"
 				// exactly or this state is never entered.
@@ -359,18 +359,16 @@ state.Setters.Add(
 				value: global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("NumericButtonStyle12", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 								).ApplyThemeResourceUpdateValues("NumericButtonStyle12", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false)
 		);
-				// Alias so the storyboard assignment below targets the same VisualState instance.
-				VisualState c=state;
 				// Empty storyboard: it changes nothing visually and is present so Completed fires
 				// after the state change, which notifies the control.
-				Storyboard d= new global::Windows.UI.Xaml.Media.Animation.Storyboard(){
+				Storyboard portraitStoryboard= new global::Windows.UI.Xaml.Media.Animation.Storyboard(){
 				};
-				// The handler is cached on locals.bxl and built only once, so every use shares one
+				// The handler is cached on locals.portraitCompletedHandler and built only once, so every use shares one
 				// delegate instance rather than allocating a new lambda.
-				global::Calculator.Skia.Gtk.CalculatorScientificOperators_4fd6f8914c8d0253096a1462e2c17615XamlApplyExtensions.XamlApplyHandler9 h = locals.bxl;
-				if(h == null)
+				global::Calculator.Skia.Gtk.CalculatorScientificOperators_4fd6f8914c8d0253096a1462e2c17615XamlApplyExtensions.XamlApplyHandler9 completedHandler = locals.portraitCompletedHandler;
+				if(completedHandler == null)
 				{
-					h = locals.bxl = (Storyboard storyboard) =>
+					completedHandler = locals.portraitCompletedHandler = (Storyboard storyboard) =>
 						{
 							// Holds the control through a weak reference, so the Completed
 							// subscription does not keep the control alive after it is released.
@@ -385,9 +383,9 @@ state.Setters.Add(
 						}
 					;
 				}
-				// XamlApply runs h on storyboard d, which subscribes Completed, and returns d so
+				// XamlApply runs completedHandler on portraitStoryboard, which subscribes Completed, and returns it so
 				// it can be assigned as this state's storyboard in one step.
-				c.Storyboard=global::Calculator.Skia.Gtk.CalculatorScientificOperators_4fd6f8914c8d0253096a1462e2c17615XamlApplyExtensions.CalculatorScientificOperators_4fd6f8914c8d0253096a1462e2c17615_XamlApply(d,@h);
+				state.Storyboard=global::Calculator.Skia.Gtk.CalculatorScientificOperators_4fd6f8914c8d0253096a1462e2c17615XamlApplyExtensions.CalculatorScientificOperators_4fd6f8914c8d0253096a1462e2c17615_XamlApply(portraitStoryboard,completedHandler);
 			}
 		}
 	}

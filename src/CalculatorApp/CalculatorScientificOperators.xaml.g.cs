@@ -216,7 +216,7 @@ namespace CalculatorApp
 			var wideLayout = CreateWideLayoutState();
 			wideLayout.StateTriggers.Add(new global::Windows.UI.Xaml.AdaptiveTrigger { MinWindowWidth = 1024, MinWindowHeight = 900 });
 			var portrait = new global::Windows.UI.Xaml.VisualState { StateTriggers = { new global::Windows.UI.Xaml.AdaptiveTrigger { MinWindowHeight = 1024 } } };
-			global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(portrait, new fp { state = portrait, locals = new InitializeComponent_BuildLocals { operators = this } }.ccc);
+			global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(portrait, new PortraitStateBuilder { state = portrait, locals = new InitializeComponent_BuildLocals { operators = this } }.Build);
 			var defaultLayout = new global::Windows.UI.Xaml.VisualState { StateTriggers = { new global::Windows.UI.Xaml.AdaptiveTrigger() } };
 			InitializeDefaultLayoutState(defaultLayout);
 			global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(root, new[] {
@@ -247,7 +247,7 @@ namespace CalculatorApp
 			parent.Children.Add(key);
 		}
 
-		private sealed partial class fp
+		private sealed partial class PortraitStateBuilder
 		{
 			public global::Windows.UI.Xaml.VisualState state;
 			public InitializeComponent_BuildLocals locals;
@@ -257,7 +257,7 @@ namespace CalculatorApp
 		private sealed class InitializeComponent_BuildLocals
 		{
 			public CalculatorScientificOperators operators;
-			public global::Calculator.Skia.Gtk.CalculatorScientificOperators_4fd6f8914c8d0253096a1462e2c17615XamlApplyExtensions.XamlApplyHandler9 bxl;
+			public global::Calculator.Skia.Gtk.CalculatorScientificOperators_4fd6f8914c8d0253096a1462e2c17615XamlApplyExtensions.XamlApplyHandler9 portraitCompletedHandler;
 		}
 	}
 }

@@ -77,7 +77,7 @@ namespace CalculatorApp
         private Windows.UI.Xaml.Markup.ComponentHolder _component_14_Holder = new Windows.UI.Xaml.Markup.ComponentHolder(isWeak: true);
         private Windows.UI.Xaml.Markup.ComponentHolder _component_15_Holder = new Windows.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
-        private sealed partial class gg
+        private sealed partial class InitializeComponent_BuildLocals
         {
             internal Windows.UI.Xaml.NameScope nameScope;
             internal CalculatorStandardOperators operators;

@@ -32,7 +32,7 @@ namespace CalculatorApp
 			var __nameScope = new global::Windows.UI.Xaml.NameScope();
 			global::Windows.UI.Xaml.NameScope.SetNameScope(this, __nameScope);
 			var __setup = new ElementSetup { nameScope = __nameScope, owner = this };
-			var __states = new gg { nameScope = __nameScope, operators = this };
+			var __states = new InitializeComponent_BuildLocals { nameScope = __nameScope, operators = this };
 			Content = new global::Windows.UI.Xaml.Controls.Grid{
 				Name = nameof(Root),
 				RowDefinitions = {

@@ -12,13 +12,13 @@ namespace CalculatorApp
 {
 	public sealed partial class DateCalculator : global::Windows.UI.Xaml.Controls.UserControl
 	{
-		private sealed partial class gp
+		private sealed partial class InitializeComponent_BuildLocals
 		{
 		/// <summary>
 		/// The add-or-subtract option has no binding of its own. Its IsSelected is the negation of
 		/// IsDateDiffMode, so selecting it writes false back to the view model.
 		/// </summary>
-		internal void chm(global::Windows.UI.Xaml.Controls.ComboBoxItem item)
+		internal void ApplyDate_AddSubtractOption(global::Windows.UI.Xaml.Controls.ComboBoxItem item)
 		{			global::Uno.UI.Helpers.MarkupHelper.SetXUid(item, "Date_AddSubtractOption");
 			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(item, global::Windows.UI.Xaml.Controls.ComboBoxItem.ContentTemplateProperty, "ComboBoxItemContentTemplate", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 			// The binding is TwoWay and goes through BooleanNegationConverter, so the converter
@@ -42,7 +42,7 @@ namespace CalculatorApp
 		/// stores the same instance on the page, so a lookup by name and the field refer to one
 		/// control.
 		/// </summary>
-		internal void chn(global::Windows.UI.Xaml.Controls.ComboBox comboBox)
+		internal void ApplyDateCalculationOption(global::Windows.UI.Xaml.Controls.ComboBox comboBox)
 		{			nameScope.RegisterName("DateCalculationOption", comboBox);
 			calculator.DateCalculationOption = comboBox;
 			global::Uno.UI.Helpers.MarkupHelper.SetXUid(comboBox, "DateCalculationOption");
@@ -52,10 +52,10 @@ namespace CalculatorApp
 			comboBox.CreationComplete();
 		}
 		/// <summary>
-		/// Registers the "from" label by name and stores it on the page, which lets chp's LabeledBy
+		/// Registers the "from" label by name and stores it on the page, which lets ApplyDateDiff_FromDate's LabeledBy
 		/// binding find it. Rows count from the top of the containing grid.
 		/// </summary>
-		internal void cho(global::Windows.UI.Xaml.Controls.TextBlock label)
+		internal void ApplyDate_FromLabel(global::Windows.UI.Xaml.Controls.TextBlock label)
 		{			nameScope.RegisterName("Date_FromLabel", label);
 			calculator.Date_FromLabel = label;
 			global::Uno.UI.Helpers.MarkupHelper.SetXUid(label, "Date_FromLabel");
@@ -69,15 +69,15 @@ namespace CalculatorApp
 		/// than the page itself, so subscribing to Closed and DateChanged does not keep the page
 		/// alive through the picker.
 		/// </summary>
-		internal void chp(global::Windows.UI.Xaml.Controls.CalendarDatePicker picker)
-		{			var handlers = new global::CalculatorApp.DateCalculator.gq();
+		internal void ApplyDateDiff_FromDate(global::Windows.UI.Xaml.Controls.CalendarDatePicker picker)
+		{			var handlers = new global::CalculatorApp.DateCalculator.DateDiff_FromDateHandlers();
 			nameScope.RegisterName("DateDiff_FromDate", picker);
 			calculator.DateDiff_FromDate = picker;
 			global::Windows.UI.Xaml.Controls.Grid.SetRow(picker, 2);
 			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(picker, global::Windows.UI.Xaml.Controls.CalendarDatePicker.StyleProperty, "DateCalculation_CalendarPickerStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 			// LabeledBy is a OneTime binding resolved through ApplyFromLabelBinding against the
 			// page, not the data context. Date_FromLabel must already be assigned when the binding
-			// is evaluated, which holds because cho runs before this and stores the label on the
+			// is evaluated, which holds because ApplyDate_FromLabel runs before this and stores the label on the
 			// page.
 			picker.SetBinding(
 				global::Windows.UI.Xaml.Automation.AutomationProperties.LabeledByProperty, 
@@ -86,16 +86,16 @@ namespace CalculatorApp
 					{
 						Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime
 					}, 
-					cgp ?? (cgp = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyFromLabelBinding))
+					fromLabelHandler ?? (fromLabelHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyFromLabelBinding))
 				)
 			);
 			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(picker, global::Windows.UI.Xaml.Controls.CalendarDatePicker.CalendarViewStyleProperty, "DateCalculation_CalendarViewStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 			// Each weak reference is stored before its event is subscribed, so the handler has its
 			// target whenever the event fires.
 			handlers.Closed_CalendarFlyoutClosed_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)calculator).WeakReference;
-			picker.Closed += new global::System.EventHandler<global::System.Object>(handlers.ciu);
+			picker.Closed += new global::System.EventHandler<global::System.Object>(handlers.Closed_CalendarFlyoutClosed);
 			handlers.DateChanged_FromDate_DateChanged_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)calculator).WeakReference;
-			picker.DateChanged += new global::Windows.Foundation.TypedEventHandler<global::Windows.UI.Xaml.Controls.CalendarDatePicker, global::Windows.UI.Xaml.Controls.CalendarDatePickerDateChangedEventArgs>(handlers.civ);
+			picker.DateChanged += new global::Windows.Foundation.TypedEventHandler<global::Windows.UI.Xaml.Controls.CalendarDatePicker, global::Windows.UI.Xaml.Controls.CalendarDatePickerDateChangedEventArgs>(handlers.DateChanged_FromDate_DateChanged);
 			calculator._component_5 = picker;
 			picker.CreationComplete();
 		}
@@ -109,7 +109,7 @@ namespace CalculatorApp
 		/// Row 4 places the "to" label between the "from" picker in row 2 and the "to" picker in
 		/// row 5.
 		/// </summary>
-		internal void chr(global::Windows.UI.Xaml.Controls.TextBlock label)
+		internal void ApplyDate_ToLabel(global::Windows.UI.Xaml.Controls.TextBlock label)
 		{			nameScope.RegisterName("Date_ToLabel", label);
 			calculator.Date_ToLabel = label;
 			global::Uno.UI.Helpers.MarkupHelper.SetXUid(label, "Date_ToLabel");
@@ -119,16 +119,16 @@ namespace CalculatorApp
 			label.CreationComplete();
 		}
 		/// <summary>
-		/// Mirrors chp for the "to" picker, using the second handler holder gr and its own cached
-		/// delegate cgq.
+		/// Mirrors ApplyDateDiff_FromDate for the "to" picker, using the second handler holder DateDiff_ToDateHandlers and its own cached
+		/// delegate toLabelHandler.
 		/// </summary>
-		internal void chs(global::Windows.UI.Xaml.Controls.CalendarDatePicker picker)
-		{			var handlers = new global::CalculatorApp.DateCalculator.gr();
+		internal void ApplyDateDiff_ToDate(global::Windows.UI.Xaml.Controls.CalendarDatePicker picker)
+		{			var handlers = new global::CalculatorApp.DateCalculator.DateDiff_ToDateHandlers();
 			nameScope.RegisterName("DateDiff_ToDate", picker);
 			calculator.DateDiff_ToDate = picker;
 			global::Windows.UI.Xaml.Controls.Grid.SetRow(picker, 5);
 			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(picker, global::Windows.UI.Xaml.Controls.CalendarDatePicker.StyleProperty, "DateCalculation_CalendarPickerStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-			// Same as chp: Date_ToLabel is assigned in chr, so chr must run before this binding is
+			// Same as ApplyDateDiff_FromDate: Date_ToLabel is assigned in ApplyDate_ToLabel, so ApplyDate_ToLabel must run before this binding is
 			// applied.
 			picker.SetBinding(
 				global::Windows.UI.Xaml.Automation.AutomationProperties.LabeledByProperty, 
@@ -137,14 +137,14 @@ namespace CalculatorApp
 					{
 						Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime
 					}, 
-					cgq ?? (cgq = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyToLabelBinding))
+					toLabelHandler ?? (toLabelHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyToLabelBinding))
 				)
 			);
 			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(picker, global::Windows.UI.Xaml.Controls.CalendarDatePicker.CalendarViewStyleProperty, "DateCalculation_CalendarViewStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 			handlers.Closed_CalendarFlyoutClosed_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)calculator).WeakReference;
-			picker.Closed += new global::System.EventHandler<global::System.Object>(handlers.ciw);
+			picker.Closed += new global::System.EventHandler<global::System.Object>(handlers.Closed_CalendarFlyoutClosed);
 			handlers.DateChanged_ToDate_DateChanged_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)calculator).WeakReference;
-			picker.DateChanged += new global::Windows.Foundation.TypedEventHandler<global::Windows.UI.Xaml.Controls.CalendarDatePicker, global::Windows.UI.Xaml.Controls.CalendarDatePickerDateChangedEventArgs>(handlers.cix);
+			picker.DateChanged += new global::Windows.Foundation.TypedEventHandler<global::Windows.UI.Xaml.Controls.CalendarDatePicker, global::Windows.UI.Xaml.Controls.CalendarDatePickerDateChangedEventArgs>(handlers.DateChanged_ToDate_DateChanged);
 			calculator._component_7 = picker;
 			picker.CreationComplete();
 		}
@@ -156,7 +156,7 @@ namespace CalculatorApp
 		/// The difference caption is not registered in the name scope and has no field on the page.
 		/// It is reachable only through _component_8.
 		/// </summary>
-		internal void chu(global::Windows.UI.Xaml.Controls.TextBlock label)
+		internal void ApplyDate_DifferenceLabel(global::Windows.UI.Xaml.Controls.TextBlock label)
 		{			global::Uno.UI.Helpers.MarkupHelper.SetXUid(label, "Date_DifferenceLabel");
 			global::Windows.UI.Xaml.Controls.Grid.SetRow(label, 7);
 			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(label, global::Windows.UI.Xaml.Controls.TextBlock.ForegroundProperty, "SystemControlPageTextBaseHighBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
@@ -167,7 +167,7 @@ namespace CalculatorApp
 		/// The overall result label is a polite live region. Screen readers announce changes to its
 		/// automation name, which is bound separately from its text, after the current speech ends.
 		/// </summary>
-		internal void chv(global::Windows.UI.Xaml.Controls.TextBlock label)
+		internal void ApplyDateDiffAllUnitsResultLabel(global::Windows.UI.Xaml.Controls.TextBlock label)
 		{			nameScope.RegisterName("DateDiffAllUnitsResultLabel", label);
 			calculator.DateDiffAllUnitsResultLabel = label;
 			global::Windows.UI.Xaml.Controls.Grid.SetRow(label, 8);
@@ -197,7 +197,7 @@ namespace CalculatorApp
 		/// visibility converter. When the difference is already in days, this label is hidden so
 		/// the same figure is not repeated.
 		/// </summary>
-		internal void chw(global::Windows.UI.Xaml.Controls.TextBlock label)
+		internal void ApplyDateDiffInDaysResultLabel(global::Windows.UI.Xaml.Controls.TextBlock label)
 		{			global::Windows.UI.Xaml.Controls.Grid.SetRow(label, 10);
 			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(label, global::Windows.UI.Xaml.Controls.TextBlock.StyleProperty, "BaseTextBlockStyle", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(label, global::Windows.UI.Xaml.Controls.TextBlock.ForegroundProperty, "SystemControlPageTextBaseMediumBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
@@ -226,7 +226,7 @@ namespace CalculatorApp
 		/// inverse of the condition that selects the add-or-subtract option, so exactly one mode's
 		/// controls appear.
 		/// </summary>
-		internal void chx(global::Windows.UI.Xaml.Controls.Grid grid)
+		internal void ApplyDateDiffGrid(global::Windows.UI.Xaml.Controls.Grid grid)
 		{			nameScope.RegisterName("DateDiffGrid", grid);
 			calculator.DateDiffGrid = grid;
 			global::Windows.UI.Xaml.Controls.Grid.SetRow(grid, 2);

@@ -17,7 +17,7 @@ namespace CalculatorApp
 		private global::Windows.UI.Xaml.Controls.TextBlock _component_4, _component_6, _component_8, _component_9, _component_10;
 		private global::Windows.UI.Xaml.Controls.CalendarDatePicker _component_5, _component_7;
 		private IDateCalculator_Bindings Bindings;
-		private gp xamlHandlers;
+		private InitializeComponent_BuildLocals xamlHandlers;
 
 		public global::Uno.UI.DataBinding.ManagedWeakReference WeakReference { get; }
 
@@ -28,44 +28,44 @@ namespace CalculatorApp
 		/// </summary>
 		internal void ApplyXamlElement(object element, global::Windows.UI.Xaml.NameScope nameScope)
 		{
-			var handlers = xamlHandlers ??= new gp { calculator = this, nameScope = nameScope };
+			var handlers = xamlHandlers ??= new InitializeComponent_BuildLocals { calculator = this, nameScope = nameScope };
 			switch (element)
 			{
 				case global::Windows.UI.Xaml.Controls.ComboBoxItem item:
 					if ((string)item.Content == global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("Date_AddSubtractOption/Content"))
 					{
-						handlers.chm(item);
+						handlers.ApplyDate_AddSubtractOption(item);
 					}
 					else
 					{
-						handlers.chl(item);
+						handlers.ApplyDate_DifferenceOption(item);
 					}
 					break;
 				case global::Windows.UI.Xaml.Controls.ComboBox comboBox:
-					handlers.chn(comboBox);
+					handlers.ApplyDateCalculationOption(comboBox);
 					break;
 				case global::Windows.UI.Xaml.Controls.CalendarDatePicker picker:
-					(picker.Name == "DateDiff_FromDate" ? (System.Action<global::Windows.UI.Xaml.Controls.CalendarDatePicker>)handlers.chp : handlers.chs)(picker);
+					(picker.Name == "DateDiff_FromDate" ? (System.Action<global::Windows.UI.Xaml.Controls.CalendarDatePicker>)handlers.ApplyDateDiff_FromDate : handlers.ApplyDateDiff_ToDate)(picker);
 					break;
 				case global::Windows.UI.Xaml.Controls.TextBlock { Name: "Date_FromLabel" } label:
-					handlers.cho(label);
+					handlers.ApplyDate_FromLabel(label);
 					break;
 				case global::Windows.UI.Xaml.Controls.TextBlock { Name: "Date_ToLabel" } label:
-					handlers.chr(label);
+					handlers.ApplyDate_ToLabel(label);
 					break;
 				case global::Windows.UI.Xaml.Controls.TextBlock { Name: "DateDiffAllUnitsResultLabel" } label:
-					handlers.chv(label);
+					handlers.ApplyDateDiffAllUnitsResultLabel(label);
 					break;
 				case global::Windows.UI.Xaml.Controls.TextBlock label when DateDiffAllUnitsResultLabel == null:
 					// The caption comes before the result, the days line after it.
-					handlers.chu(label);
+					handlers.ApplyDate_DifferenceLabel(label);
 					break;
 				case global::Windows.UI.Xaml.Controls.TextBlock label:
 					label.Name = "DateDiffInDaysResultLabel";
-					handlers.chw(label);
+					handlers.ApplyDateDiffInDaysResultLabel(label);
 					break;
 				case global::Windows.UI.Xaml.Controls.Grid { Name: "DateDiffGrid" } grid:
-					handlers.chx(grid);
+					handlers.ApplyDateDiffGrid(grid);
 					break;
 				case global::Windows.UI.Xaml.Controls.Grid { Name: "DateCalculatorGrid" } grid:
 					nameScope.RegisterName("DateCalculatorGrid", grid);
@@ -144,14 +144,14 @@ namespace CalculatorApp
 			}
 		}
 
-		private sealed partial class gp
+		private sealed partial class InitializeComponent_BuildLocals
 		{
 			public DateCalculator calculator;
 			public global::Windows.UI.Xaml.NameScope nameScope;
-			public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler cgp, cgq;
+			public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler fromLabelHandler, toLabelHandler;
 
 			/// <summary>The first mode item, the difference between dates: selected while the view model is in that mode.</summary>
-			internal void chl(global::Windows.UI.Xaml.Controls.ComboBoxItem item)
+			internal void ApplyDate_DifferenceOption(global::Windows.UI.Xaml.Controls.ComboBoxItem item)
 			{
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(item, "Date_DifferenceOption");
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(item, global::Windows.UI.Xaml.Controls.ComboBoxItem.ContentTemplateProperty, "ComboBoxItemContentTemplate", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
@@ -162,18 +162,18 @@ namespace CalculatorApp
 		}
 
 		// The pickers' flyout and date handlers hold the page weakly.
-		private sealed class gq
+		private sealed class DateDiff_FromDateHandlers
 		{
 			public global::Uno.UI.DataBinding.ManagedWeakReference Closed_CalendarFlyoutClosed_That, DateChanged_FromDate_DateChanged_That;
-			public void ciu(object sender, object e) => (Closed_CalendarFlyoutClosed_That.Target as DateCalculator)?.CalendarFlyoutClosed(sender, e);
-			public void civ(global::Windows.UI.Xaml.Controls.CalendarDatePicker sender, global::Windows.UI.Xaml.Controls.CalendarDatePickerDateChangedEventArgs e) => (DateChanged_FromDate_DateChanged_That.Target as DateCalculator)?.FromDate_DateChanged(sender, e);
+			public void Closed_CalendarFlyoutClosed(object sender, object e) => (Closed_CalendarFlyoutClosed_That.Target as DateCalculator)?.CalendarFlyoutClosed(sender, e);
+			public void DateChanged_FromDate_DateChanged(global::Windows.UI.Xaml.Controls.CalendarDatePicker sender, global::Windows.UI.Xaml.Controls.CalendarDatePickerDateChangedEventArgs e) => (DateChanged_FromDate_DateChanged_That.Target as DateCalculator)?.FromDate_DateChanged(sender, e);
 		}
 
-		private sealed class gr
+		private sealed class DateDiff_ToDateHandlers
 		{
 			public global::Uno.UI.DataBinding.ManagedWeakReference Closed_CalendarFlyoutClosed_That, DateChanged_ToDate_DateChanged_That;
-			public void ciw(object sender, object e) => (Closed_CalendarFlyoutClosed_That.Target as DateCalculator)?.CalendarFlyoutClosed(sender, e);
-			public void cix(global::Windows.UI.Xaml.Controls.CalendarDatePicker sender, global::Windows.UI.Xaml.Controls.CalendarDatePickerDateChangedEventArgs e) => (DateChanged_ToDate_DateChanged_That.Target as DateCalculator)?.ToDate_DateChanged(sender, e);
+			public void Closed_CalendarFlyoutClosed(object sender, object e) => (Closed_CalendarFlyoutClosed_That.Target as DateCalculator)?.CalendarFlyoutClosed(sender, e);
+			public void DateChanged_ToDate_DateChanged(global::Windows.UI.Xaml.Controls.CalendarDatePicker sender, global::Windows.UI.Xaml.Controls.CalendarDatePickerDateChangedEventArgs e) => (DateChanged_ToDate_DateChanged_That.Target as DateCalculator)?.ToDate_DateChanged(sender, e);
 		}
 
 		private interface IDateCalculator_Bindings
