@@ -206,7 +206,7 @@ namespace CalculatorApp
 						})
 					});
 					@this._component_7 = border;
-					((FrameworkElement)@this._component_7).CreationComplete();
+					@this._component_7.CreationComplete();
 				}
 
 				/// <summary>Looks the theme resources up again each time the root border loads.</summary>

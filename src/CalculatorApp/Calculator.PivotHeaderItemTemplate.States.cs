@@ -14,19 +14,19 @@ namespace CalculatorApp
 				{
 					nameScope.RegisterName("ContentPresenter", presenter);
 					template.ContentPresenter = presenter;
-					presenter.SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding{Path = (global::Windows.UI.Xaml.PropertyPath)"HorizontalContentAlignment", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), }
+					presenter.SetBinding(global::Windows.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding{Path = "HorizontalContentAlignment", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), }
 );
-					presenter.SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.FrameworkElement.VerticalAlignmentProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding{Path = (global::Windows.UI.Xaml.PropertyPath)"VerticalContentAlignment", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), }
+					presenter.SetBinding(global::Windows.UI.Xaml.FrameworkElement.VerticalAlignmentProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding{Path = "VerticalContentAlignment", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), }
 );
-					presenter.SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.Controls.ContentPresenter.FontFamilyProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding{Path = (global::Windows.UI.Xaml.PropertyPath)"FontFamily", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), }
+					presenter.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.FontFamilyProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding{Path = "FontFamily", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), }
 );
-					presenter.SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.Controls.ContentPresenter.FontSizeProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding{Path = (global::Windows.UI.Xaml.PropertyPath)"FontSize", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), }
+					presenter.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.FontSizeProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding{Path = "FontSize", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), }
 );
-					presenter.SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.Controls.ContentPresenter.FontWeightProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding{Path = (global::Windows.UI.Xaml.PropertyPath)"FontWeight", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), }
+					presenter.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.FontWeightProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding{Path = "FontWeight", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), }
 );
-					presenter.SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.Controls.ContentPresenter.ContentProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding{Path = (global::Windows.UI.Xaml.PropertyPath)"Content", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), }
+					presenter.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.ContentProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding{Path = "Content", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), }
 );
-					presenter.SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding{Path = (global::Windows.UI.Xaml.PropertyPath)"ContentTemplate", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), }
+					presenter.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding{Path = "ContentTemplate", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), }
 );
 					#if __WASM__
 					presenter.SetXamlOwner(this);
@@ -37,7 +37,7 @@ namespace CalculatorApp
 				{
 					nameScope.RegisterName("SelectedPipe", rectangle);
 					template.SelectedPipe = rectangle;
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(rectangle, (global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.Shapes.Shape.FillProperty, (object)"AppControlTransparentAccentColorBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(rectangle, global::Windows.UI.Xaml.Shapes.Shape.FillProperty, "AppControlTransparentAccentColorBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 					template._component_1 = rectangle;
 					#if __WASM__
 					rectangle.SetXamlOwner(this);
@@ -48,9 +48,9 @@ namespace CalculatorApp
 				{
 					nameScope.RegisterName("Grid", grid);
 					template.Grid = grid;
-					grid.SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.Controls.Grid.PaddingProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding{Path = (global::Windows.UI.Xaml.PropertyPath)"Padding", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), }
+					grid.SetBinding(global::Windows.UI.Xaml.Controls.Grid.PaddingProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding{Path = "Padding", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), }
 );
-					grid.SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding{Path = (global::Windows.UI.Xaml.PropertyPath)"Background", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), }
+					grid.SetBinding(global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding{Path = "Background", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), }
 );
 					global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(grid, new global::Windows.UI.Xaml.VisualStateGroup[]{Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualStateGroup{Name = "SelectionStates", Transitions = {new global::Windows.UI.Xaml.VisualTransition{From = "Unselected", GeneratedDuration = new global::Windows.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(3300000)), To = "UnselectedLocked"}
 , new global::Windows.UI.Xaml.VisualTransition{From = "UnselectedLocked", GeneratedDuration = new global::Windows.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(3300000)), To = "Unselected"}
@@ -95,9 +95,9 @@ namespace CalculatorApp
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
 					{
 						state.Name = "Disabled";
-						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(template._SelectedPipeSubject, (global::Windows.UI.Xaml.PropertyPath)"Visibility"), "Collapsed"));
-						state.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(template._ContentPresenterSubject, (global::Windows.UI.Xaml.PropertyPath)"Foreground"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("PivotHeaderItemForegroundDisabled", typeof (object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "PivotHeaderItemForegroundDisabled", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, isThemeResourceExtension: true, isHotReloadSupported: false));
-						state.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(template._GridSubject, (global::Windows.UI.Xaml.PropertyPath)"Background"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("PivotHeaderItemBackgroundDisabled", typeof (object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "PivotHeaderItemBackgroundDisabled", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, isThemeResourceExtension: true, isHotReloadSupported: false));
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(template._SelectedPipeSubject, "Visibility"), "Collapsed"));
+						state.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(template._ContentPresenterSubject, "Foreground"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("PivotHeaderItemForegroundDisabled", typeof (object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "PivotHeaderItemForegroundDisabled", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, isThemeResourceExtension: true, isHotReloadSupported: false));
+						state.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(template._GridSubject, "Background"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("PivotHeaderItemBackgroundDisabled", typeof (object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "PivotHeaderItemBackgroundDisabled", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, isThemeResourceExtension: true, isHotReloadSupported: false));
 					}
 					);
 					#if __WASM__
@@ -119,8 +119,8 @@ namespace CalculatorApp
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
 					{
 						state.Name = "UnselectedLocked";
-						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(template._SelectedPipeSubject, (global::Windows.UI.Xaml.PropertyPath)"Visibility"), "Collapsed"));
-						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(template._ContentPresenterSubject, (global::Windows.UI.Xaml.PropertyPath)"(Windows.UI.Xaml:UIElement.Opacity)"), "0"));
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(template._SelectedPipeSubject, "Visibility"), "Collapsed"));
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(template._ContentPresenterSubject, "(Windows.UI.Xaml:UIElement.Opacity)"), "0"));
 						state.Storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard{Children = {Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Media.Animation.DoubleAnimation{Duration = new global::Windows.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0))}
 , lockedTranslationHandler ?? (lockedTranslationHandler = new global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler43(ApplyLockedTranslationAnimation)))}
 }
@@ -135,7 +135,7 @@ namespace CalculatorApp
 					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(doubleAnimation, "ContentPresenterTranslateTransform");
 					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(doubleAnimation, template._ContentPresenterTranslateTransformSubject);
 					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(doubleAnimation, "X");
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(doubleAnimation, (global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, (object)"PivotHeaderItemLockedTranslation", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(doubleAnimation, global::Windows.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, "PivotHeaderItemLockedTranslation", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 					template._component_2 = doubleAnimation;
 					global::Windows.UI.Xaml.NameScope.SetNameScope(template._component_2, nameScope);
 					#if __WASM__
@@ -177,7 +177,7 @@ namespace CalculatorApp
 				}
 				internal void ApplySelectedForegroundValue(global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame keyFrame)
 				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, (global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, (object)"PivotHeaderItemForegroundSelected", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "PivotHeaderItemForegroundSelected", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 					template._component_3 = keyFrame;
 					global::Windows.UI.Xaml.NameScope.SetNameScope(template._component_3, nameScope);
 					#if __WASM__
@@ -195,7 +195,7 @@ namespace CalculatorApp
 				}
 				internal void ApplySelectedBackgroundValue(global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame keyFrame)
 				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, (global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, (object)"PivotHeaderItemBackgroundSelected", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "PivotHeaderItemBackgroundSelected", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 					template._component_4 = keyFrame;
 					global::Windows.UI.Xaml.NameScope.SetNameScope(template._component_4, nameScope);
 					#if __WASM__
@@ -218,9 +218,9 @@ namespace CalculatorApp
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
 					{
 						state.Name = "UnselectedPointerOver";
-						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(template._SelectedPipeSubject, (global::Windows.UI.Xaml.PropertyPath)"Visibility"), "Collapsed"));
-						state.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(template._ContentPresenterSubject, (global::Windows.UI.Xaml.PropertyPath)"Foreground"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("PivotHeaderItemForegroundUnselectedPointerOver", typeof (object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "PivotHeaderItemForegroundUnselectedPointerOver", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, isThemeResourceExtension: true, isHotReloadSupported: false));
-						state.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(template._GridSubject, (global::Windows.UI.Xaml.PropertyPath)"Background"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("PivotHeaderItemBackgroundUnselectedPointerOver", typeof (object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "PivotHeaderItemBackgroundUnselectedPointerOver", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, isThemeResourceExtension: true, isHotReloadSupported: false));
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(template._SelectedPipeSubject, "Visibility"), "Collapsed"));
+						state.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(template._ContentPresenterSubject, "Foreground"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("PivotHeaderItemForegroundUnselectedPointerOver", typeof (object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "PivotHeaderItemForegroundUnselectedPointerOver", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, isThemeResourceExtension: true, isHotReloadSupported: false));
+						state.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(template._GridSubject, "Background"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("PivotHeaderItemBackgroundUnselectedPointerOver", typeof (object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "PivotHeaderItemBackgroundUnselectedPointerOver", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, isThemeResourceExtension: true, isHotReloadSupported: false));
 					}
 					);
 					#if __WASM__

@@ -19,33 +19,33 @@ namespace CalculatorApp
 					template.BinaryZero = textBlock;
 					// The x:Uid lets localised resources apply values to this element by its uid.
 					global::Uno.UI.Helpers.MarkupHelper.SetXUid((object)textBlock, "BinaryZero");
-					((global::Windows.UI.Xaml.UIElement)textBlock).SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.FrameworkElement.MarginProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
+					textBlock.SetBinding(global::Windows.UI.Xaml.FrameworkElement.MarginProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
 					{
 						// The text block's Margin is bound to the templated parent's Padding, so
 						// the parent's padding insets the digit.
 						Path = "Padding",
 						RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
 					});
-					((global::Windows.UI.Xaml.UIElement)textBlock).SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
+					textBlock.SetBinding(global::Windows.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
 					{
 						// Alignment comes from the parent's content alignment properties, so the
 						// parent can place both digits the same way.
 						Path = "HorizontalContentAlignment",
 						RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
 					});
-					((global::Windows.UI.Xaml.UIElement)textBlock).SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.FrameworkElement.VerticalAlignmentProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
+					textBlock.SetBinding(global::Windows.UI.Xaml.FrameworkElement.VerticalAlignmentProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
 					{
 						Path = "VerticalContentAlignment",
 						RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
 					});
-					((global::Windows.UI.Xaml.UIElement)textBlock).SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.Controls.TextBlock.ForegroundProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
+					textBlock.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.ForegroundProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
 					{
 						// Only the 0 takes the parent's Foreground. The 1 uses the accent resource
 						// set further down.
 						Path = "Foreground",
 						RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
 					});
-					((global::Windows.UI.Xaml.UIElement)textBlock).SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.Controls.TextBlock.FontSizeProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
+					textBlock.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.FontSizeProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
 					{
 						Path = "FontSize",
 						RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
@@ -54,7 +54,7 @@ namespace CalculatorApp
 					// content views of the automation tree. Assistive tools then read the control
 					// itself rather than a separate "0".
 					global::Windows.UI.Xaml.Automation.AutomationProperties.SetAccessibilityView((global::Windows.UI.Xaml.DependencyObject)textBlock, global::Windows.UI.Xaml.Automation.Peers.AccessibilityView.Raw);
-					((global::Windows.UI.Xaml.FrameworkElement)textBlock).CreationComplete();
+					textBlock.CreationComplete();
 				}
 				internal void ApplyBinaryOne(global::Windows.UI.Xaml.Controls.TextBlock textBlock)
 				{
@@ -63,17 +63,17 @@ namespace CalculatorApp
 					nameScope.RegisterName("BinaryOne", (object)textBlock);
 					template.BinaryOne = textBlock;
 					global::Uno.UI.Helpers.MarkupHelper.SetXUid((object)textBlock, "BinaryOne");
-					((global::Windows.UI.Xaml.UIElement)textBlock).SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.FrameworkElement.MarginProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
+					textBlock.SetBinding(global::Windows.UI.Xaml.FrameworkElement.MarginProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
 					{
 						Path = "Padding",
 						RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
 					});
-					((global::Windows.UI.Xaml.UIElement)textBlock).SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
+					textBlock.SetBinding(global::Windows.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
 					{
 						Path = "HorizontalContentAlignment",
 						RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
 					});
-					((global::Windows.UI.Xaml.UIElement)textBlock).SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.FrameworkElement.VerticalAlignmentProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
+					textBlock.SetBinding(global::Windows.UI.Xaml.FrameworkElement.VerticalAlignmentProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
 					{
 						Path = "VerticalContentAlignment",
 						RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
@@ -81,8 +81,8 @@ namespace CalculatorApp
 					// BinaryOne takes its foreground from the accent brush resource instead of the
 					// templated parent. The state setters only recolour BinaryZero, so the 1 keeps
 					// the accent colour in every state, including disabled.
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)textBlock, (global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.Controls.TextBlock.ForegroundProperty, @"SystemControlForegroundAccentBrush", true, false, global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-					((global::Windows.UI.Xaml.UIElement)textBlock).SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.Controls.TextBlock.FontSizeProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)textBlock, global::Windows.UI.Xaml.Controls.TextBlock.ForegroundProperty, @"SystemControlForegroundAccentBrush", true, false, global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+					textBlock.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.FontSizeProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
 					{
 						Path = "FontSize",
 						RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
@@ -91,7 +91,7 @@ namespace CalculatorApp
 					// automation views.
 					global::Windows.UI.Xaml.Automation.AutomationProperties.SetAccessibilityView((global::Windows.UI.Xaml.DependencyObject)textBlock, global::Windows.UI.Xaml.Automation.Peers.AccessibilityView.Raw);
 					template._component_1 = textBlock;
-					((global::Windows.UI.Xaml.FrameworkElement)textBlock).CreationComplete();
+					textBlock.CreationComplete();
 				}
 				internal void ApplyContentPanel(global::Windows.UI.Xaml.Controls.Grid grid)
 				{
@@ -99,14 +99,14 @@ namespace CalculatorApp
 					// by that name.
 					nameScope.RegisterName("ContentPanel", (object)grid);
 					template.ContentPanel = grid;
-					((global::Windows.UI.Xaml.UIElement)grid).SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
+					grid.SetBinding(global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
 					{
 						// The panel's background follows the templated parent's Background. The
 						// hover and press setters replace it only while those states are active.
 						Path = "Background",
 						RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
 					});
-					((global::Windows.UI.Xaml.FrameworkElement)grid).CreationComplete();
+					grid.CreationComplete();
 				}
 				internal void ApplyContentPanelVisualStates(global::Windows.UI.Xaml.Controls.Grid grid)
 				{
@@ -133,7 +133,7 @@ namespace CalculatorApp
 					{
 						global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2_XamlApply(commonStates, commonStatesHandler ?? (commonStatesHandler = new global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler7(ApplyCommonStates)))
 					});
-					((global::Windows.UI.Xaml.FrameworkElement)grid).CreationComplete();
+					grid.CreationComplete();
 				}
 				/// <summary>
 				/// Normal has no setters or storyboard. Going back to it removes the other states'
@@ -303,7 +303,7 @@ namespace CalculatorApp
 				}
 				internal void ApplyCheckedKeyFrame(global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame keyFrame)
 				{
-					((global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame)keyFrame).SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
+					((global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame)keyFrame).SetBinding(global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, (global::Windows.UI.Xaml.Data.BindingBase)new global::Windows.UI.Xaml.Data.Binding()
 					{
 						// The key frame's Value follows BinaryOne's Text one way, so the content
 						// shown when checked is always the 1's text, even if that text changes

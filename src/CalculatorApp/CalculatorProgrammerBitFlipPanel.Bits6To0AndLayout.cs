@@ -49,7 +49,7 @@ namespace CalculatorApp
 				// The button is also kept in a numbered component slot, which holds a reference to
 				// it for the life of the panel.
 				owner._component_73 = button;
-				((global::CalculatorApp.Controls.FlipButtons)button).CreationComplete();
+				button.CreationComplete();
 			}
 			#endregion
 
@@ -69,7 +69,7 @@ namespace CalculatorApp
 				var _uncheckedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) owner).WeakReference;
 				button.Unchecked += (s, data) => (_uncheckedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
 				owner._component_74 = button;
-				((global::CalculatorApp.Controls.FlipButtons)button).CreationComplete();
+				button.CreationComplete();
 			}
 			#endregion
 
@@ -89,7 +89,7 @@ namespace CalculatorApp
 				var _uncheckedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) owner).WeakReference;
 				button.Unchecked += (s, data) => (_uncheckedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
 				owner._component_75 = button;
-				((global::CalculatorApp.Controls.FlipButtons)button).CreationComplete();
+				button.CreationComplete();
 			}
 			#endregion
 
@@ -110,7 +110,7 @@ namespace CalculatorApp
 				var _uncheckedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) owner).WeakReference;
 				button.Unchecked += (s, data) => (_uncheckedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
 				owner._component_76 = button;
-				((global::CalculatorApp.Controls.FlipButtons)button).CreationComplete();
+				button.CreationComplete();
 			}
 			#endregion
 
@@ -130,7 +130,7 @@ namespace CalculatorApp
 				var _uncheckedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) owner).WeakReference;
 				button.Unchecked += (s, data) => (_uncheckedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
 				owner._component_77 = button;
-				((global::CalculatorApp.Controls.FlipButtons)button).CreationComplete();
+				button.CreationComplete();
 			}
 			#endregion
 
@@ -150,7 +150,7 @@ namespace CalculatorApp
 				var _uncheckedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) owner).WeakReference;
 				button.Unchecked += (s, data) => (_uncheckedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
 				owner._component_78 = button;
-				((global::CalculatorApp.Controls.FlipButtons)button).CreationComplete();
+				button.CreationComplete();
 			}
 			#endregion
 
@@ -174,7 +174,7 @@ namespace CalculatorApp
 				var _uncheckedOwner = ((Uno.UI.DataBinding.IWeakReferenceProvider) owner).WeakReference;
 				button.Unchecked += (s, data) => (_uncheckedOwner.Target as global::CalculatorApp.CalculatorProgrammerBitFlipPanel)?.OnBitToggled(s, data);
 				owner._component_79 = button;
-				((global::CalculatorApp.Controls.FlipButtons)button).CreationComplete();
+				button.CreationComplete();
 			}
 			#endregion
 

@@ -575,7 +575,7 @@ namespace CalculatorApp
 				// The button is stored again in its component slot so that UpdateResources can
 				// refresh its resource bindings when resources change.
 				owner._component_0 = button;
-				((global::Windows.UI.Xaml.FrameworkElement)button).CreationComplete();
+				button.CreationComplete();
 			}
 
 			internal void ApplySquareRootButton(global::CalculatorApp.Controls.CalculatorButton button)
@@ -584,7 +584,7 @@ namespace CalculatorApp
 				owner.squareRootButton = button;
 				ApplySymbolOperatorButton(button, "squareRootButton", () => global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 1));
 				owner._component_1 = button;
-				((global::Windows.UI.Xaml.FrameworkElement)button).CreationComplete();
+				button.CreationComplete();
 			}
 
 			internal void ApplyXpower2Button(global::CalculatorApp.Controls.CalculatorButton button)
@@ -593,7 +593,7 @@ namespace CalculatorApp
 				owner.xpower2Button = button;
 				ApplySymbolOperatorButton(button, "xpower2Button", () => global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 2));
 				owner._component_2 = button;
-				((global::Windows.UI.Xaml.FrameworkElement)button).CreationComplete();
+				button.CreationComplete();
 			}
 
 			internal void ApplyXpower3Button(global::CalculatorApp.Controls.CalculatorButton button)
@@ -602,7 +602,7 @@ namespace CalculatorApp
 				owner.xpower3Button = button;
 				ApplySymbolOperatorButton(button, "xpower3Button", () => global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 3));
 				owner._component_3 = button;
-				((global::Windows.UI.Xaml.FrameworkElement)button).CreationComplete();
+				button.CreationComplete();
 			}
 
 			internal void ApplyInvertButton(global::CalculatorApp.Controls.CalculatorButton button)
@@ -611,7 +611,7 @@ namespace CalculatorApp
 				owner.invertButton = button;
 				ApplySymbolOperatorButton(button, "invertButton", () => global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 3));
 				owner._component_4 = button;
-				((global::Windows.UI.Xaml.FrameworkElement)button).CreationComplete();
+				button.CreationComplete();
 			}
 
 			/// <summary>

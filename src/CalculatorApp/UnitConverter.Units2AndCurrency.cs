@@ -12,27 +12,27 @@ namespace CalculatorApp
 				converter.Units2 = comboBox;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(comboBox, 4);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(comboBox, 1);
-				((global::Windows.UI.Xaml.UIElement)comboBox).SetBinding(global::Windows.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
+				comboBox.SetBinding(global::Windows.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
 					{
 						Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
 					}, units2HorizontalAlignmentHandler ?? (units2HorizontalAlignmentHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Units2HorizontalAlignmentBinding))));
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(comboBox), global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "ComboStyle", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(comboBox, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "ComboStyle", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				_.DropDownClosed_UpdateDropDownState_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)converter).WeakReference; // Register events that require an instance reference using a declared variable
 				comboBox.DropDownClosed += _.DropDownClosed_UpdateDropDownState;
 				_.DropDownOpened_UpdateDropDownState_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)converter).WeakReference; // Register events that require an instance reference using a declared variable
 				comboBox.DropDownOpened += _.DropDownOpened_UpdateDropDownState;
-				((global::Windows.UI.Xaml.UIElement)comboBox).SetBinding(global::Windows.UI.Xaml.FrameworkElement.FlowDirectionProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
+				comboBox.SetBinding(global::Windows.UI.Xaml.FrameworkElement.FlowDirectionProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
 					{
 						Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
 					}, units2FlowDirectionHandler ?? (units2FlowDirectionHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Units2FlowDirectionBinding))));
-				((global::Windows.UI.Xaml.UIElement)comboBox).SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, new global::Windows.UI.Xaml.Data.Binding{Path=(global::Windows.UI.Xaml.PropertyPath)"IsDropDownEnabled"});
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(comboBox), global::Windows.UI.Xaml.Controls.ItemsControl.ItemTemplateProperty, "UnitTemplate", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				((global::Windows.UI.Xaml.UIElement)comboBox).SetBinding(global::Windows.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty, new global::Windows.UI.Xaml.Data.Binding{Path=(global::Windows.UI.Xaml.PropertyPath)"Units"});
-				((global::Windows.UI.Xaml.UIElement)comboBox).SetBinding(global::Windows.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty, new global::Windows.UI.Xaml.Data.Binding{Path=(global::Windows.UI.Xaml.PropertyPath)"Unit2", Mode = global::Windows.UI.Xaml.Data.BindingMode.TwoWay});
-				((global::Windows.UI.Xaml.UIElement)comboBox).SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
+				comboBox.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, new global::Windows.UI.Xaml.Data.Binding{Path="IsDropDownEnabled"});
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(comboBox, global::Windows.UI.Xaml.Controls.ItemsControl.ItemTemplateProperty, "UnitTemplate", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				comboBox.SetBinding(global::Windows.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty, new global::Windows.UI.Xaml.Data.Binding{Path="Units"});
+				comboBox.SetBinding(global::Windows.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty, new global::Windows.UI.Xaml.Data.Binding{Path="Unit2", Mode = global::Windows.UI.Xaml.Data.BindingMode.TwoWay});
+				comboBox.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
 					{
 						Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime,
-						Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object) "BooleanToVisibilityNegationConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
+						Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BooleanToVisibilityNegationConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 					}, units2VisibilityHandler ?? (units2VisibilityHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(Units2VisibilityBinding))));
 				converter._component_9 = comboBox; // set partial member for named element
 				comboBox.CreationComplete();
@@ -44,11 +44,11 @@ namespace CalculatorApp
 			{
 				nameScope.RegisterName(@"SupplementaryResults", results); 
 				converter.SupplementaryResults = results;
-				((global::Windows.UI.Xaml.UIElement)results).SetBinding("Results", global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
+				results.SetBinding("Results", global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
 					{
 						Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime
 					}, supplementaryResultsResultsHandler ?? (supplementaryResultsResultsHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(SupplementaryResultsResultsBinding))));
-				((global::Windows.UI.Xaml.UIElement)results).SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
+				results.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
 					{
 						Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime
 					}, supplementaryResultsVisibilityHandler ?? (supplementaryResultsVisibilityHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(SupplementaryResultsVisibilityBinding))));
@@ -61,13 +61,13 @@ namespace CalculatorApp
 			{
 				nameScope.RegisterName(@"CurrencyRatioEqualityBlock", textBlock); 
 				converter.CurrencyRatioEqualityBlock = textBlock;
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(textBlock), global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "CaptionTextBlockStyle", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(textBlock), global::Windows.UI.Xaml.Controls.TextBlock.ForegroundProperty, "SystemControlPageTextBaseHighBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				((global::Windows.UI.Xaml.UIElement)textBlock).SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(textBlock, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "CaptionTextBlockStyle", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(textBlock, global::Windows.UI.Xaml.Controls.TextBlock.ForegroundProperty, "SystemControlPageTextBaseHighBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				textBlock.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
 					{
 						Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime
 					}, currencyRatioEqualityBlockNameHandler ?? (currencyRatioEqualityBlockNameHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(CurrencyRatioEqualityBlockNameBinding))));
-				((global::Windows.UI.Xaml.UIElement)textBlock).SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
+				textBlock.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
 					{
 						Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime
 					}, currencyRatioEqualityBlockTextHandler ?? (currencyRatioEqualityBlockTextHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(CurrencyRatioEqualityBlockTextBinding))));
@@ -80,8 +80,8 @@ namespace CalculatorApp
 			{
 				nameScope.RegisterName(@"CurrencyTimestampTextBlock", textBlock); 
 				converter.CurrencyTimestampTextBlock = textBlock;
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(textBlock), global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "CaptionTextBlockStyle", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				((global::Windows.UI.Xaml.UIElement)textBlock).SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(textBlock, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "CaptionTextBlockStyle", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				textBlock.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
 					{
 						Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime
 					}, currencyTimestampTextBlockTextHandler ?? (currencyTimestampTextBlockTextHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(CurrencyTimestampTextBlockTextBinding))));
@@ -94,7 +94,7 @@ namespace CalculatorApp
 				nameScope.RegisterName(@"CurrencyRefreshBlock", link); 
 				converter.CurrencyRefreshBlock = link;
 				Uno.UI.Helpers.MarkupHelper.SetXUid(link, "RefreshButtonText");
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(link), global::Windows.UI.Xaml.Controls.Control.ForegroundProperty, "SystemControlHyperlinkBaseHighBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(link, global::Windows.UI.Xaml.Controls.Control.ForegroundProperty, "SystemControlHyperlinkBaseHighBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				var Click_CurrencyRefreshButton_Click_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)converter).WeakReference; // Register events that require an instance reference using a declared variable
 				((global::Windows.UI.Xaml.Controls.Primitives.ButtonBase)link).Click += (Click_CurrencyRefreshButton_Click_sender, Click_CurrencyRefreshButton_Click_e) => (Click_CurrencyRefreshButton_Click_That.Target as global::CalculatorApp.UnitConverter)?.CurrencyRefreshButton_Click(Click_CurrencyRefreshButton_Click_sender, Click_CurrencyRefreshButton_Click_e);
 				converter._component_13 = link; // set partial member for named element
@@ -107,7 +107,7 @@ namespace CalculatorApp
 			}
 			internal void ApplyCurrencySecondaryStatusText(global::Windows.UI.Xaml.Controls.TextBlock textBlock)
 			{
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(textBlock), global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "CaptionTextBlockStyle", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(textBlock, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "CaptionTextBlockStyle", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				converter._component_14 = textBlock; // set partial member for named element
 				textBlock.CreationComplete();
 			}
@@ -134,8 +134,8 @@ namespace CalculatorApp
 			}
 			internal void ApplyOfflineText(global::Windows.UI.Xaml.Controls.TextBlock textBlock)
 			{
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(textBlock), global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "CaptionTextBlockStyle", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(textBlock), global::Windows.UI.Xaml.Controls.TextBlock.ForegroundProperty, "SystemControlPageTextBaseHighBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(textBlock, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "CaptionTextBlockStyle", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(textBlock, global::Windows.UI.Xaml.Controls.TextBlock.ForegroundProperty, "SystemControlPageTextBaseHighBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAccessibilityView(textBlock, global::Windows.UI.Xaml.Automation.Peers.AccessibilityView.Raw);
 				converter._component_15 = textBlock; // set partial member for named element
 				textBlock.CreationComplete();
@@ -148,10 +148,10 @@ namespace CalculatorApp
 			}
 			internal void ApplyCurrencyStatusPanel(global::Windows.UI.Xaml.Controls.StackPanel panel)
 			{
-				((global::Windows.UI.Xaml.UIElement)panel).SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
+				panel.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
 					{
 						Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime,
-						Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object) "BooleanToVisibilityConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
+						Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BooleanToVisibilityConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 					}, currencyStatusPanelVisibilityHandler ?? (currencyStatusPanelVisibilityHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(CurrencyStatusPanelVisibilityBinding))));
 				converter._component_16 = panel; // set partial member for named element
 				panel.CreationComplete();
@@ -164,20 +164,20 @@ namespace CalculatorApp
 				converter.SupplementaryResultsPanelInGrid = panel;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(panel, 5);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(panel, 1);
-				((global::Windows.UI.Xaml.UIElement)panel).SetBinding(global::Windows.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
+				panel.SetBinding(global::Windows.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
 					{
 						Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
 					}, supplementaryResultsPanelInGridHorizontalAlignmentHandler ?? (supplementaryResultsPanelInGridHorizontalAlignmentHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(SupplementaryResultsPanelInGridHorizontalAlignmentBinding))));
-				((global::Windows.UI.Xaml.UIElement)panel).SetBinding(global::Windows.UI.Xaml.FrameworkElement.FlowDirectionProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
+				panel.SetBinding(global::Windows.UI.Xaml.FrameworkElement.FlowDirectionProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
 					{
 						Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
 					}, supplementaryResultsPanelInGridFlowDirectionHandler ?? (supplementaryResultsPanelInGridFlowDirectionHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(SupplementaryResultsPanelInGridFlowDirectionBinding))));
 				_.SizeChanged_SupplementaryResultsPanelInGrid_SizeChanged_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)converter).WeakReference; // Register events that require an instance reference using a declared variable
 				((global::Windows.UI.Xaml.FrameworkElement)panel).SizeChanged += _.SizeChanged_SupplementaryResultsPanelInGrid_SizeChanged;
-				((global::Windows.UI.Xaml.UIElement)panel).SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
+				panel.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding()
 					{
 						Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime,
-						Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object) "BooleanToVisibilityNegationConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
+						Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BooleanToVisibilityNegationConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)
 					}, supplementaryResultsPanelInGridVisibilityHandler ?? (supplementaryResultsPanelInGridVisibilityHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(SupplementaryResultsPanelInGridVisibilityBinding))));
 				converter._component_17 = panel; // set partial member for named element
 				panel.CreationComplete();
@@ -200,7 +200,7 @@ namespace CalculatorApp
 				nameScope.RegisterName(@"ClearEntryButtonPos0", button); 
 				converter.ClearEntryButtonPos0 = button;
 				Uno.UI.Helpers.MarkupHelper.SetXUid(button, "clearEntryButton");
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(button), global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "OperatorButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "OperatorButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				converter._component_18 = button; // set partial member for named element
 				button.CreationComplete();
 			}
@@ -210,7 +210,7 @@ namespace CalculatorApp
 				converter.BackSpaceButtonSmall = button;
 				Uno.UI.Helpers.MarkupHelper.SetXUid(button, "backSpaceButton");
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 1);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(button), global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "SymbolOperatorButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "SymbolOperatorButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				converter._component_19 = button; // set partial member for named element
 				button.CreationComplete();
 			}
@@ -224,8 +224,8 @@ namespace CalculatorApp
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(numberPad, 1);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumnSpan(numberPad, 3);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetHeadingLevel(numberPad, global::Windows.UI.Xaml.Automation.Peers.AutomationHeadingLevel.Level1);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(numberPad), global::CalculatorApp.NumberPad.ButtonStyleProperty, "NumericButtonStyle24", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource((global::Windows.UI.Xaml.DependencyObject)(numberPad), global::CalculatorApp.NumberPad.DecimalButtonStyleProperty, "DecimalButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(numberPad, global::CalculatorApp.NumberPad.ButtonStyleProperty, "NumericButtonStyle24", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(numberPad, global::CalculatorApp.NumberPad.DecimalButtonStyleProperty, "DecimalButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				converter._component_20 = numberPad; // set partial member for named element
 				numberPad.CreationComplete();
 			}

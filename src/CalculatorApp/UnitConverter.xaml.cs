@@ -17,7 +17,7 @@ namespace CalculatorApp
 					IsParsing = true,
 				}.XamlApply((Windows.UI.Xaml.Controls.Primitives.CarouselPanel _c106_) =>
 				{
-					((global::Windows.UI.Xaml.FrameworkElement)_c106_).CreationComplete();
+					_c106_.CreationComplete();
 				}
 				);
 				if ((ctx2) is global::Windows.UI.Xaml.DependencyObject DependencyObject)
