@@ -32,25 +32,22 @@ namespace CalculatorApp
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
 				{
 					state.Name = "NextButtonVisible";
-					global::Windows.UI.Xaml.VisualState parentobject0 = state;
-					global::Windows.UI.Xaml.Media.Animation.Storyboard nextButtonVisibleStoryboard1 = new global::Windows.UI.Xaml.Media.Animation.Storyboard();
-					global::Windows.UI.Xaml.Media.Animation.TimelineCollection __timelines_3 = nextButtonVisibleStoryboard1.Children;
-					global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames objectanimationusingkeyframes4 = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
-					((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>)objectanimationusingkeyframes4.KeyFrames).Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() { KeyTime = global::Windows.UI.Xaml.Media.Animation.KeyTime.FromTimeSpan(global::System.TimeSpan.FromTicks(0L)), Value = "1" });
-					__timelines_3.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(objectanimationusingkeyframes4, animation => {
+					global::Windows.UI.Xaml.Media.Animation.Storyboard nextButtonVisibleStoryboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard();
+					global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames nextButtonOpacity = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+					nextButtonOpacity.KeyFrames.Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() { KeyTime = global::Windows.UI.Xaml.Media.Animation.KeyTime.FromTimeSpan(global::System.TimeSpan.FromTicks(0L)), Value = "1" });
+					nextButtonVisibleStoryboard.Children.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(nextButtonOpacity, animation => {
 						/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "NextButton");
 						/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _NextButtonSubject);/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Opacity");
 						;return ;}
 					));
-					global::Windows.UI.Xaml.Media.Animation.TimelineCollection __timelines_8 = nextButtonVisibleStoryboard1.Children;
-					global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames objectanimationusingkeyframes9 = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
-					((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>)objectanimationusingkeyframes9.KeyFrames).Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() { KeyTime = global::Windows.UI.Xaml.Media.Animation.KeyTime.FromTimeSpan(global::System.TimeSpan.FromTicks(0L)), Value = "True" });
-					__timelines_8.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(objectanimationusingkeyframes9, animation => {
+					global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames nextButtonIsEnabled = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+					nextButtonIsEnabled.KeyFrames.Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() { KeyTime = global::Windows.UI.Xaml.Media.Animation.KeyTime.FromTimeSpan(global::System.TimeSpan.FromTicks(0L)), Value = "True" });
+					nextButtonVisibleStoryboard.Children.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(nextButtonIsEnabled, animation => {
 						/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "NextButton");
 						/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _NextButtonSubject);/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "IsEnabled");
 						;return ;}
 					));
-					parentobject0.Storyboard = nextButtonVisibleStoryboard1;
+					state.Storyboard = nextButtonVisibleStoryboard;
 				});
 			}
 
@@ -80,32 +77,29 @@ namespace CalculatorApp
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
 				{
 					state.Name = "HeaderStatic";
-					global::Windows.UI.Xaml.VisualState parentobject10 = state;
-					global::Windows.UI.Xaml.Media.Animation.Storyboard headerStaticStoryboard11 = new global::Windows.UI.Xaml.Media.Animation.Storyboard();
-					global::Windows.UI.Xaml.Media.Animation.TimelineCollection __timelines_13 = headerStaticStoryboard11.Children;
+					global::Windows.UI.Xaml.Media.Animation.Storyboard headerStaticStoryboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard();
 					// A KeyTime of zero ticks makes each discrete key frame apply at once, so
 					// entering the state switches values instantly and never tweens them.
-					global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames objectanimationusingkeyframes14 = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
-					((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>)objectanimationusingkeyframes14.KeyFrames).Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() { KeyTime = global::Windows.UI.Xaml.Media.Animation.KeyTime.FromTimeSpan(global::System.TimeSpan.FromTicks(0L)), Value = "Collapsed" });
+					global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames headerVisibility = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+					headerVisibility.KeyFrames.Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() { KeyTime = global::Windows.UI.Xaml.Media.Animation.KeyTime.FromTimeSpan(global::System.TimeSpan.FromTicks(0L)), Value = "Collapsed" });
 					// Header and StaticHeader are toggled as a pair in this one storyboard: Header
 					// goes to Collapsed while StaticHeader goes to Visible, so only one header
 					// shows at a time while this state is active.
-					__timelines_13.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(objectanimationusingkeyframes14, animation => {
+					headerStaticStoryboard.Children.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(headerVisibility, animation => {
 						/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "Header");
 						/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _HeaderSubject);/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Visibility");
 						;return ;}
 					));
-					global::Windows.UI.Xaml.Media.Animation.TimelineCollection __timelines_18 = headerStaticStoryboard11.Children;
-					global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames objectanimationusingkeyframes19 = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
-					((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame>)objectanimationusingkeyframes19.KeyFrames).Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() { KeyTime = global::Windows.UI.Xaml.Media.Animation.KeyTime.FromTimeSpan(global::System.TimeSpan.FromTicks(0L)), Value = "Visible" });
-					__timelines_18.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(objectanimationusingkeyframes19, animation => {
+					global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames staticHeaderVisibility = new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+					staticHeaderVisibility.KeyFrames.Add(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() { KeyTime = global::Windows.UI.Xaml.Media.Animation.KeyTime.FromTimeSpan(global::System.TimeSpan.FromTicks(0L)), Value = "Visible" });
+					headerStaticStoryboard.Children.Add(global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(staticHeaderVisibility, animation => {
 						/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "StaticHeader");
 						/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _StaticHeaderSubject);/* ApplyXamlMember */global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Visibility");
 						;return ;}
 					));
 					// Assigning the storyboard last means the state holds a fully populated
 					// timeline collection whenever it is read.
-					parentobject10.Storyboard = headerStaticStoryboard11;
+					state.Storyboard = headerStaticStoryboard;
 				});
 			}
 

@@ -24,7 +24,6 @@ namespace CalculatorApp
 			{
 				global::Windows.UI.Xaml.NameScope nameScope = new global::Windows.UI.Xaml.NameScope();
 				global::Windows.UI.Xaml.Controls.TextBlock __rootInstance;
-				global::System.Object __this = this;
 				// Builds the single-token template: one TextBlock named MainText showing Token one
 				// way, so edits never flow back into the data. Text scaling is off, so its size
 				// does not follow the system text scale.
@@ -39,19 +38,18 @@ namespace CalculatorApp
 				}
 				);
 
-				global::Windows.UI.Xaml.DependencyObject nameScopeOwner = __rootInstance;
-				if (nameScopeOwner != null)
+				if (__rootInstance != null)
 				{
-					if (global::Windows.UI.Xaml.NameScope.GetNameScope(nameScopeOwner) == null)
+					if (global::Windows.UI.Xaml.NameScope.GetNameScope(__rootInstance) == null)
 					{
 						// The scope is only attached if the TextBlock has none, so an existing
 						// scope keeps precedence.
-						Windows.UI.Xaml.NameScope.SetNameScope(nameScopeOwner, nameScope);
-						nameScope.Owner = nameScopeOwner;
+						Windows.UI.Xaml.NameScope.SetNameScope(__rootInstance, nameScope);
+						nameScope.Owner = __rootInstance;
 					}
 					// Keeps this builder alive with the TextBlock, because MainText lives in a
 					// subject owned by the builder.
-					global::Uno.UI.FrameworkElementHelper.AddObjectReference(nameScopeOwner, __this);
+					global::Uno.UI.FrameworkElementHelper.AddObjectReference(__rootInstance, this);
 				}
 				return __rootInstance;
 
@@ -84,7 +82,6 @@ namespace CalculatorApp
 			{
 				global::Windows.UI.Xaml.NameScope nameScope = new global::Windows.UI.Xaml.NameScope();
 				global::Windows.UI.Xaml.Controls.Grid __rootInstance;
-				global::System.Object __this = this;
 				// Builds the text area template: a grid named BackgroundElement holding a
 				// vertically centred ScrollViewer named ContentElement, plus a CommonStates group
 				// whose states recolour them on hover and focus. Each call creates a fresh tree
@@ -200,20 +197,19 @@ namespace CalculatorApp
 				// the tree.
 				frmkelt.Loading += (s, e) => global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_0);
 			}
-			global::Windows.UI.Xaml.DependencyObject nameScopeOwner = __rootInstance;
-			if (nameScopeOwner != null)
+			if (__rootInstance != null)
 			{
 				// A name scope is attached only when the root has none yet, so an existing scope
 				// is never replaced and the names registered above stay unreachable in that case.
-				if (global::Windows.UI.Xaml.NameScope.GetNameScope(nameScopeOwner) == null)
+				if (global::Windows.UI.Xaml.NameScope.GetNameScope(__rootInstance) == null)
 				{
-					Windows.UI.Xaml.NameScope.SetNameScope(nameScopeOwner, nameScope);
-					nameScope.Owner = nameScopeOwner;
+					Windows.UI.Xaml.NameScope.SetNameScope(__rootInstance, nameScope);
+					nameScope.Owner = __rootInstance;
 				}
 				// Ties this builder to the root element's lifetime. The state setters point at the
 				// element subjects stored in these fields, so the builder must stay alive as long
 				// as the tree does or those setters lose their targets.
-				global::Uno.UI.FrameworkElementHelper.AddObjectReference(nameScopeOwner, __this);
+				global::Uno.UI.FrameworkElementHelper.AddObjectReference(__rootInstance, this);
 			}
 			return __rootInstance;
 
@@ -282,7 +278,6 @@ namespace CalculatorApp
 			{
 				global::Windows.UI.Xaml.NameScope nameScope = new global::Windows.UI.Xaml.NameScope();
 				global::Windows.UI.Xaml.Controls.Grid __rootInstance;
-				global::System.Object __this = this;
 				// Builds the centred token label template: a grid named BackgroundElement with one
 				// TextBlock named textElement and the same CommonStates names as the text area,
 				// differing in the brushes used.
@@ -370,15 +365,14 @@ namespace CalculatorApp
 				// refreshed on each load so the background follows theme changes.
 				frmkelt.Loading += (s, e) => global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_0);
 			}
-			global::Windows.UI.Xaml.DependencyObject nameScopeOwner = __rootInstance;
-			if (nameScopeOwner != null)
+			if (__rootInstance != null)
 			{
-				if (global::Windows.UI.Xaml.NameScope.GetNameScope(nameScopeOwner) == null)
+				if (global::Windows.UI.Xaml.NameScope.GetNameScope(__rootInstance) == null)
 				{
-					Windows.UI.Xaml.NameScope.SetNameScope(nameScopeOwner, nameScope);
-					nameScope.Owner = nameScopeOwner;
+					Windows.UI.Xaml.NameScope.SetNameScope(__rootInstance, nameScope);
+					nameScope.Owner = __rootInstance;
 				}
-				global::Uno.UI.FrameworkElementHelper.AddObjectReference(nameScopeOwner, __this);
+				global::Uno.UI.FrameworkElementHelper.AddObjectReference(__rootInstance, this);
 			}
 			return __rootInstance;
 

@@ -33,7 +33,6 @@ state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml
 state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(locals.calculator._MemoryButtonSubject, "MinHeight"), "0"));
 // The storyboard has no animations; it exists only so that its Completed event can report the
 // layout change to the control.
-global::Windows.UI.Xaml.VisualState defaultState = state;
 global::Windows.UI.Xaml.Media.Animation.Storyboard defaultStoryboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard();
 // The handler is built once and cached, so every later call reuses the same delegate instead of
 // building a new one.
@@ -55,7 +54,7 @@ return;
 }
 // The state takes the storyboard returned from applying the handler, so the Completed subscription
 // comes with it.
-defaultState.Storyboard = global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(defaultStoryboard, applyHandler);
+state.Storyboard = global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(defaultStoryboard, applyHandler);
 }
 }
 /// <summary>

@@ -19,9 +19,8 @@ namespace CalculatorApp
 				/// <summary>Sets up the root border Build creates: its name, theme resources and common states.</summary>
 				internal void ApplyRoot(global::Windows.UI.Xaml.Controls.Border border)
 				{
-					var @this = xamlTemplate;
 					nameScope.RegisterName("Root", border);
-					@this.Root = border;
+					xamlTemplate.Root = border;
 					#pragma warning disable 0168, 0219
 					var _ = Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(border, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "PivotNextButtonBackground", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 					var _0 = Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(border, global::Windows.UI.Xaml.Controls.Border.BorderBrushProperty, "PivotNextButtonBorderBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
@@ -39,14 +38,14 @@ namespace CalculatorApp
 									Name = "Normal"
 								}.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(state => {
 									nameScope.RegisterName("Normal", state);
-									@this.Normal = state;
+									xamlTemplate.Normal = state;
 								}),
 								new global::Windows.UI.Xaml.VisualState
 								{
 									Name = "PointerOver"
 								}.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(state => {
 									nameScope.RegisterName("PointerOver", state);
-									@this.PointerOver = state;
+									xamlTemplate.PointerOver = state;
 									Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () => PointerOver_SetValue());
 									void PointerOver_SetValue()
 									{
@@ -66,13 +65,13 @@ namespace CalculatorApp
 															#pragma warning disable 0168, 0219
 															var _2 = Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "PivotNextButtonBackgroundPointerOver", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 															#pragma warning restore 0168, 0219
-															@this._component_1 = keyFrame;
-															global::Windows.UI.Xaml.NameScope.SetNameScope(@this._component_1, nameScope);
+															xamlTemplate._component_1 = keyFrame;
+															global::Windows.UI.Xaml.NameScope.SetNameScope(xamlTemplate._component_1, nameScope);
 														})
 													}
 												}.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(__CommonStates_PointerOver_Storyboard_Children_0_KeyFrames => {
 														global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__CommonStates_PointerOver_Storyboard_Children_0_KeyFrames, "Root");
-														global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(__CommonStates_PointerOver_Storyboard_Children_0_KeyFrames, @this._RootSubject);
+														global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(__CommonStates_PointerOver_Storyboard_Children_0_KeyFrames, xamlTemplate._RootSubject);
 														global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__CommonStates_PointerOver_Storyboard_Children_0_KeyFrames, "Background");
 												}),
 												new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames
@@ -86,13 +85,13 @@ namespace CalculatorApp
 															#pragma warning disable 0168, 0219
 															var _3 = Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "PivotNextButtonBorderBrushPointerOver", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 															#pragma warning restore 0168, 0219
-															@this._component_2 = keyFrame;
-															global::Windows.UI.Xaml.NameScope.SetNameScope(@this._component_2, nameScope);
+															xamlTemplate._component_2 = keyFrame;
+															global::Windows.UI.Xaml.NameScope.SetNameScope(xamlTemplate._component_2, nameScope);
 														})
 													}
 												}.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(__CommonStates_PointerOver_Storyboard_Children_1_KeyFrames => {
 														global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__CommonStates_PointerOver_Storyboard_Children_1_KeyFrames, "Root");
-														global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(__CommonStates_PointerOver_Storyboard_Children_1_KeyFrames, @this._RootSubject);
+														global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(__CommonStates_PointerOver_Storyboard_Children_1_KeyFrames, xamlTemplate._RootSubject);
 														global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__CommonStates_PointerOver_Storyboard_Children_1_KeyFrames, "BorderBrush");
 												}),
 												new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames
@@ -106,13 +105,13 @@ namespace CalculatorApp
 															#pragma warning disable 0168, 0219
 															var _4 = Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "PivotNextButtonForegroundPointerOver", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 															#pragma warning restore 0168, 0219
-															@this._component_3 = keyFrame;
-															global::Windows.UI.Xaml.NameScope.SetNameScope(@this._component_3, nameScope);
+															xamlTemplate._component_3 = keyFrame;
+															global::Windows.UI.Xaml.NameScope.SetNameScope(xamlTemplate._component_3, nameScope);
 														})
 													}
 												}.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(__CommonStates_PointerOver_Storyboard_Children_2_KeyFrames => {
 														global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__CommonStates_PointerOver_Storyboard_Children_2_KeyFrames, "Arrow");
-														global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(__CommonStates_PointerOver_Storyboard_Children_2_KeyFrames, @this._ArrowSubject);
+														global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(__CommonStates_PointerOver_Storyboard_Children_2_KeyFrames, xamlTemplate._ArrowSubject);
 														global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__CommonStates_PointerOver_Storyboard_Children_2_KeyFrames, "Foreground");
 												})
 											}
@@ -125,7 +124,7 @@ namespace CalculatorApp
 									Name = "Pressed"
 								}.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(state => {
 									nameScope.RegisterName("Pressed", state);
-									@this.Pressed = state;
+									xamlTemplate.Pressed = state;
 									Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () => Pressed_SetValue());
 									void Pressed_SetValue()
 									{
@@ -145,13 +144,13 @@ namespace CalculatorApp
 															#pragma warning disable 0168, 0219
 															var _5 = Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "PivotNextButtonBackgroundPressed", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 															#pragma warning restore 0168, 0219
-															@this._component_4 = keyFrame;
-															global::Windows.UI.Xaml.NameScope.SetNameScope(@this._component_4, nameScope);
+															xamlTemplate._component_4 = keyFrame;
+															global::Windows.UI.Xaml.NameScope.SetNameScope(xamlTemplate._component_4, nameScope);
 														})
 													}
 												}.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(__CommonStates_Pressed_Storyboard_Children_0_KeyFrames => {
 														global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__CommonStates_Pressed_Storyboard_Children_0_KeyFrames, "Root");
-														global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(__CommonStates_Pressed_Storyboard_Children_0_KeyFrames, @this._RootSubject);
+														global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(__CommonStates_Pressed_Storyboard_Children_0_KeyFrames, xamlTemplate._RootSubject);
 														global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__CommonStates_Pressed_Storyboard_Children_0_KeyFrames, "Background");
 												}),
 												new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames
@@ -165,13 +164,13 @@ namespace CalculatorApp
 															#pragma warning disable 0168, 0219
 															var _6 = Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "PivotNextButtonBorderBrushPressed", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 															#pragma warning restore 0168, 0219
-															@this._component_5 = keyFrame;
-															global::Windows.UI.Xaml.NameScope.SetNameScope(@this._component_5, nameScope);
+															xamlTemplate._component_5 = keyFrame;
+															global::Windows.UI.Xaml.NameScope.SetNameScope(xamlTemplate._component_5, nameScope);
 														})
 													}
 												}.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(__CommonStates_Pressed_Storyboard_Children_1_KeyFrames => {
 														global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__CommonStates_Pressed_Storyboard_Children_1_KeyFrames, "Root");
-														global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(__CommonStates_Pressed_Storyboard_Children_1_KeyFrames, @this._RootSubject);
+														global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(__CommonStates_Pressed_Storyboard_Children_1_KeyFrames, xamlTemplate._RootSubject);
 														global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__CommonStates_Pressed_Storyboard_Children_1_KeyFrames, "BorderBrush");
 												}),
 												new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames
@@ -185,13 +184,13 @@ namespace CalculatorApp
 															#pragma warning disable 0168, 0219
 															var _7 = Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "PivotNextButtonForegroundPressed", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 															#pragma warning restore 0168, 0219
-															@this._component_6 = keyFrame;
-															global::Windows.UI.Xaml.NameScope.SetNameScope(@this._component_6, nameScope);
+															xamlTemplate._component_6 = keyFrame;
+															global::Windows.UI.Xaml.NameScope.SetNameScope(xamlTemplate._component_6, nameScope);
 														})
 													}
 												}.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(__CommonStates_Pressed_Storyboard_Children_2_KeyFrames => {
 														global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__CommonStates_Pressed_Storyboard_Children_2_KeyFrames, "Arrow");
-														global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(__CommonStates_Pressed_Storyboard_Children_2_KeyFrames, @this._ArrowSubject);
+														global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(__CommonStates_Pressed_Storyboard_Children_2_KeyFrames, xamlTemplate._ArrowSubject);
 														global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__CommonStates_Pressed_Storyboard_Children_2_KeyFrames, "Foreground");
 												})
 											}
@@ -202,26 +201,25 @@ namespace CalculatorApp
 							}
 						}.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(group => {
 							nameScope.RegisterName("CommonStates", group);
-							@this.CommonStates = group;
+							xamlTemplate.CommonStates = group;
 						})
 					});
-					@this._component_7 = border;
-					@this._component_7.CreationComplete();
+					xamlTemplate._component_7 = border;
+					xamlTemplate._component_7.CreationComplete();
 				}
 
 				/// <summary>Looks the theme resources up again each time the root border loads.</summary>
 				internal void OnLoading(global::Windows.UI.Xaml.FrameworkElement element, object args)
 				{
-					var @this = xamlTemplate;
 					{
-						Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(@this._component_0);
-						Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(@this._component_1);
-						Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(@this._component_2);
-						Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(@this._component_3);
-						Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(@this._component_4);
-						Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(@this._component_5);
-						Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(@this._component_6);
-						Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(@this._component_7);
+						Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(xamlTemplate._component_0);
+						Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(xamlTemplate._component_1);
+						Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(xamlTemplate._component_2);
+						Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(xamlTemplate._component_3);
+						Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(xamlTemplate._component_4);
+						Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(xamlTemplate._component_5);
+						Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(xamlTemplate._component_6);
+						Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(xamlTemplate._component_7);
 					};
 				}
 			}

@@ -37,7 +37,6 @@ namespace CalculatorApp
 						state.Setters.Add(SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(template._BinaryOneSubject, "Foreground"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightAltBaseHighBrush", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "SystemControlHighlightAltBaseHighBrush", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false));
 						state.Setters.Add(SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(template._ContentPanelSubject, "Background"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightTransparentBrush", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "SystemControlHighlightTransparentBrush", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false));
 
-						var visualState = state;
 						var storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard
 						{
 							Children =
@@ -56,7 +55,7 @@ namespace CalculatorApp
 								}, checkedPointerOverContentAnimationHandler ?? (checkedPointerOverContentAnimationHandler = new global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler11(ApplyCheckedPointerOverContentAnimation)))
 							}
 						};
-						visualState.Storyboard = storyboard;
+						state.Storyboard = storyboard;
 					});
 				}
 				/// <summary>
@@ -108,7 +107,6 @@ namespace CalculatorApp
 						state.Setters.Add(SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(template._BinaryOneSubject, "Foreground"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightAltBaseMediumLowBrush", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "SystemControlHighlightAltBaseMediumLowBrush", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false));
 						state.Setters.Add(SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(template._ContentPanelSubject, "Background"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightTransparentBrush", typeof(object), global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "SystemControlHighlightTransparentBrush", global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_, true, false));
 
-						var visualState = state;
 						var storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard
 						{
 							Children =
@@ -128,7 +126,7 @@ namespace CalculatorApp
 								global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2_XamlApply(new global::Windows.UI.Xaml.Media.Animation.PointerDownThemeAnimation(), checkedPressedPanelAnimationHandler ?? (checkedPressedPanelAnimationHandler = new global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler9(ApplyCheckedPressedPanelAnimation)))
 							}
 						};
-						visualState.Storyboard = storyboard;
+						state.Storyboard = storyboard;
 					});
 				}
 				/// <summary>

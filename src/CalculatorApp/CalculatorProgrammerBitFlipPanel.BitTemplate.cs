@@ -110,7 +110,6 @@ namespace CalculatorApp
 				}
 				internal void ApplyContentPanelVisualStates(global::Windows.UI.Xaml.Controls.Grid grid)
 				{
-					var contentPanel = grid;
 					// States are found by name through the VisualStateManager, so renaming the
 					// group or a state breaks any transition that asks for the old name.
 					var commonStates = new global::Windows.UI.Xaml.VisualStateGroup() { Name = @"CommonStates" };
@@ -129,7 +128,7 @@ namespace CalculatorApp
 					commonStates.States.Add(global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2_XamlApply(new global::Windows.UI.Xaml.VisualState() { Name = @"CheckedDisabled" }, checkedDisabledStateHandler ?? (checkedDisabledStateHandler = new global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler6(ApplyCheckedDisabledState))));
 					// The groups are attached only after every state has been added, so the
 					// manager sees the full set at once.
-					global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups((global::Windows.UI.Xaml.FrameworkElement)contentPanel, new global::Windows.UI.Xaml.VisualStateGroup[]
+					global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups((global::Windows.UI.Xaml.FrameworkElement)grid, new global::Windows.UI.Xaml.VisualStateGroup[]
 					{
 						global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2_XamlApply(commonStates, commonStatesHandler ?? (commonStatesHandler = new global::Calculator.Skia.Gtk.CalculatorProgrammerBitFlipPanel_bb9280570278ff6800a7bd631928d8c2XamlApplyExtensions.XamlApplyHandler7(ApplyCommonStates)))
 					});

@@ -25,7 +25,6 @@ namespace CalculatorApp
 		#endif
 		void InitializeComponent()
 		{
-			var __that = this;
 			var __nameScope = new Windows.UI.Xaml.NameScope();
 			Windows.UI.Xaml.NameScope.SetNameScope(this, __nameScope);
 			IsParsing = true;
@@ -139,16 +138,16 @@ namespace CalculatorApp
 			__Grid_804.ColumnDefinitions.Add(global::Calculator.Skia.Gtk.DateCalculator_f34e8c268a8139a84c4af89cbc540234XamlApplyExtensions.DateCalculator_f34e8c268a8139a84c4af89cbc540234_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition()
 			{
 				Width = new global::Windows.UI.Xaml.GridLength(1.0, Windows.UI.Xaml.GridUnitType.Star),
-			}, __that, __nameScope, __that));
+			}, this, __nameScope, this));
 			__Grid_804.ColumnDefinitions.Add(global::Calculator.Skia.Gtk.DateCalculator_f34e8c268a8139a84c4af89cbc540234XamlApplyExtensions.DateCalculator_f34e8c268a8139a84c4af89cbc540234_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition()
 			{
 				Width = new global::Windows.UI.Xaml.GridLength(0.0, Windows.UI.Xaml.GridUnitType.Pixel),
-			}, __that, __nameScope, __that));
+			}, this, __nameScope, this));
 			__Grid_804.RowDefinitions.Add(global::Calculator.Skia.Gtk.DateCalculator_f34e8c268a8139a84c4af89cbc540234XamlApplyExtensions.DateCalculator_f34e8c268a8139a84c4af89cbc540234_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition()
 			{
 				Height = new global::Windows.UI.Xaml.GridLength(1.0, Windows.UI.Xaml.GridUnitType.Star),
 				MaxHeight = 52.0,
-			}, __that, __nameScope, __that));
+			}, this, __nameScope, this));
 			__Grid_804.RowDefinitions.Add(new global::Windows.UI.Xaml.Controls.RowDefinition()
 			{
 				Height = new global::Windows.UI.Xaml.GridLength(1.0, Windows.UI.Xaml.GridUnitType.Auto),
@@ -167,14 +166,14 @@ namespace CalculatorApp
 				IsParsing = true,
 				MinWidth = 276.0,
 				Content = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("Date_DifferenceOption/Content"),
-			}, __that, __nameScope, __that));
+			}, this, __nameScope, this));
 			__ComboBox_805.Items.Add(global::Calculator.Skia.Gtk.DateCalculator_f34e8c268a8139a84c4af89cbc540234XamlApplyExtensions.DateCalculator_f34e8c268a8139a84c4af89cbc540234_XamlApply(new global::Windows.UI.Xaml.Controls.ComboBoxItem()
 			{
 				IsParsing = true,
 				MinWidth = 276.0,
 				Content = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("Date_AddSubtractOption/Content"),
-			}, __that, __nameScope, __that));
-			__Grid_804.Children.Add(global::Calculator.Skia.Gtk.DateCalculator_f34e8c268a8139a84c4af89cbc540234XamlApplyExtensions.DateCalculator_f34e8c268a8139a84c4af89cbc540234_XamlApply(__ComboBox_805, __that, __nameScope, __that));
+			}, this, __nameScope, this));
+			__Grid_804.Children.Add(global::Calculator.Skia.Gtk.DateCalculator_f34e8c268a8139a84c4af89cbc540234XamlApplyExtensions.DateCalculator_f34e8c268a8139a84c4af89cbc540234_XamlApply(__ComboBox_805, this, __nameScope, this));
 
 			var __Grid_806 = new global::Windows.UI.Xaml.Controls.Grid()
 			{
@@ -239,14 +238,14 @@ namespace CalculatorApp
 				Margin = new global::Windows.UI.Xaml.Thickness(0.0, 0.0, 0.0, 2.0),
 				TextWrapping = global::Windows.UI.Xaml.TextWrapping.NoWrap,
 				Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("Date_FromLabel/Text"),
-			}, __that, __nameScope, __that);
+			}, this, __nameScope, this);
 			__Grid_806.Children.Add(__TextBlock_807);
 
 			var __CalendarDatePicker_808 = global::Calculator.Skia.Gtk.DateCalculator_f34e8c268a8139a84c4af89cbc540234XamlApplyExtensions.DateCalculator_f34e8c268a8139a84c4af89cbc540234_XamlApply(new global::Windows.UI.Xaml.Controls.CalendarDatePicker()
 			{
 				IsParsing = true,
 				Name = @"DateDiff_FromDate",
-			}, __that, __nameScope, __that);
+			}, this, __nameScope, this);
 			__Grid_806.Children.Add(__CalendarDatePicker_808);
 
 			var __TextBlock_809 = global::Calculator.Skia.Gtk.DateCalculator_f34e8c268a8139a84c4af89cbc540234XamlApplyExtensions.DateCalculator_f34e8c268a8139a84c4af89cbc540234_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock()
@@ -256,7 +255,7 @@ namespace CalculatorApp
 				Margin = new global::Windows.UI.Xaml.Thickness(0.0, 0.0, 0.0, 2.0),
 				TextWrapping = global::Windows.UI.Xaml.TextWrapping.NoWrap,
 				Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("Date_ToLabel/Text"),
-			}, __that, __nameScope, __that);
+			}, this, __nameScope, this);
 			__Grid_806.Children.Add(__TextBlock_809);
 
 			var __CalendarDatePicker_810 = global::Calculator.Skia.Gtk.DateCalculator_f34e8c268a8139a84c4af89cbc540234XamlApplyExtensions.DateCalculator_f34e8c268a8139a84c4af89cbc540234_XamlApply(new global::Windows.UI.Xaml.Controls.CalendarDatePicker()
@@ -264,7 +263,7 @@ namespace CalculatorApp
 				IsParsing = true,
 				Name = @"DateDiff_ToDate",
 				Margin = new global::Windows.UI.Xaml.Thickness(0.0, 0.0, 0.0, 0.0),
-			}, __that, __nameScope, __that);
+			}, this, __nameScope, this);
 			__Grid_806.Children.Add(__CalendarDatePicker_810);
 
 			var __TextBlock_811 = global::Calculator.Skia.Gtk.DateCalculator_f34e8c268a8139a84c4af89cbc540234XamlApplyExtensions.DateCalculator_f34e8c268a8139a84c4af89cbc540234_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock()
@@ -272,7 +271,7 @@ namespace CalculatorApp
 				IsParsing = true,
 				Margin = new global::Windows.UI.Xaml.Thickness(0.0, 0.0, 0.0, 0.0),
 				Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("Date_DifferenceLabel/Text"),
-			}, __that, __nameScope, __that);
+			}, this, __nameScope, this);
 			__Grid_806.Children.Add(__TextBlock_811);
 
 			var __TextBlock_812 = global::Calculator.Skia.Gtk.DateCalculator_f34e8c268a8139a84c4af89cbc540234XamlApplyExtensions.DateCalculator_f34e8c268a8139a84c4af89cbc540234_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock()
@@ -280,39 +279,39 @@ namespace CalculatorApp
 				IsParsing = true,
 				Name = @"DateDiffAllUnitsResultLabel",
 				FontWeight = Windows.UI.Text.FontWeights.SemiBold,
-			}, __that, __nameScope, __that);
+			}, this, __nameScope, this);
 			__Grid_806.Children.Add(__TextBlock_812);
 
 			var __TextBlock_813 = global::Calculator.Skia.Gtk.DateCalculator_f34e8c268a8139a84c4af89cbc540234XamlApplyExtensions.DateCalculator_f34e8c268a8139a84c4af89cbc540234_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock()
 			{
 				IsParsing = true,
-			}, __that, __nameScope, __that);
+			}, this, __nameScope, this);
 			__Grid_806.Children.Add(__TextBlock_813);
-			__Grid_804.Children.Add(global::Calculator.Skia.Gtk.DateCalculator_f34e8c268a8139a84c4af89cbc540234XamlApplyExtensions.DateCalculator_f34e8c268a8139a84c4af89cbc540234_XamlApply(__Grid_806, __that, __nameScope, __that));
+			__Grid_804.Children.Add(global::Calculator.Skia.Gtk.DateCalculator_f34e8c268a8139a84c4af89cbc540234XamlApplyExtensions.DateCalculator_f34e8c268a8139a84c4af89cbc540234_XamlApply(__Grid_806, this, __nameScope, this));
 
 			var __ElementStub_814 = global::Calculator.Skia.Gtk.DateCalculator_f34e8c268a8139a84c4af89cbc540234XamlApplyExtensions.DateCalculator_f34e8c268a8139a84c4af89cbc540234_XamlApply(new global::Windows.UI.Xaml.ElementStub(() =>
 			{
 				var __Grid_815 = global::Calculator.Skia.Gtk.DateCalculator_f34e8c268a8139a84c4af89cbc540234XamlApplyExtensions.DateCalculator_f34e8c268a8139a84c4af89cbc540234_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
 				{
 					Margin = new global::Windows.UI.Xaml.Thickness(0.0, 12.0, 0.0, 0.0),
-				}, __that, __nameScope, __that);
+				}, this, __nameScope, this);
 				__Grid_815.ColumnDefinitions.Add(global::Calculator.Skia.Gtk.DateCalculator_f34e8c268a8139a84c4af89cbc540234XamlApplyExtensions.DateCalculator_f34e8c268a8139a84c4af89cbc540234_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition()
 				{
 					Width = new global::Windows.UI.Xaml.GridLength(1.0, Windows.UI.Xaml.GridUnitType.Star),
-				}, __that, __nameScope, __that));
+				}, this, __nameScope, this));
 				__Grid_815.RowDefinitions.Add(global::Calculator.Skia.Gtk.DateCalculator_f34e8c268a8139a84c4af89cbc540234XamlApplyExtensions.DateCalculator_f34e8c268a8139a84c4af89cbc540234_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition()
 				{
 					Height = new global::Windows.UI.Xaml.GridLength(1.0, Windows.UI.Xaml.GridUnitType.Auto),
-				}, __that, __nameScope, __that));
+				}, this, __nameScope, this));
 				__Grid_815.RowDefinitions.Add(global::Calculator.Skia.Gtk.DateCalculator_f34e8c268a8139a84c4af89cbc540234XamlApplyExtensions.DateCalculator_f34e8c268a8139a84c4af89cbc540234_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition()
 				{
 					Height = new global::Windows.UI.Xaml.GridLength(1.0, Windows.UI.Xaml.GridUnitType.Auto),
-				}, __that, __nameScope, __that));
+				}, this, __nameScope, this));
 
 				return __Grid_815;
-			}), __that, __nameScope, __that);
+			}), this, __nameScope, this);
 			__Grid_804.Children.Add(__ElementStub_814);
-			this.Content = global::Calculator.Skia.Gtk.DateCalculator_f34e8c268a8139a84c4af89cbc540234XamlApplyExtensions.DateCalculator_f34e8c268a8139a84c4af89cbc540234_XamlApply(__Grid_804, __that, __nameScope, __that);
+			this.Content = global::Calculator.Skia.Gtk.DateCalculator_f34e8c268a8139a84c4af89cbc540234XamlApplyExtensions.DateCalculator_f34e8c268a8139a84c4af89cbc540234_XamlApply(__Grid_804, this, __nameScope, this);
 			global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply<DateCalculator>(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply<DateCalculator>(this, __control => { }), __That =>
 			{
 			});
