@@ -27,14 +27,14 @@ namespace CalculatorApp
 				// Builds the single-token template: one TextBlock named MainText showing Token one
 				// way, so edits never flow back into the data. Text scaling is off, so its size
 				// does not follow the system text scale.
-				__rootInstance = global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock { IsParsing = true, Name = @"MainText", IsTextScaleFactorEnabled = false }, local_c109 => 
+				__rootInstance = global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock { IsParsing = true, Name = @"MainText", IsTextScaleFactorEnabled = false }, textBlock => 
 				{
-					nameScope.RegisterName(@"MainText", local_c109);
-					MainText = local_c109;
+					nameScope.RegisterName(@"MainText", textBlock);
+					MainText = textBlock;
 					// With no source set, Token is read from the data context the template item
 					// inherits.
-					local_c109.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = @"Token", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay });
-					local_c109.CreationComplete();
+					textBlock.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = @"Token", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay });
+					textBlock.CreationComplete();
 				}
 				);
 
@@ -94,99 +94,99 @@ namespace CalculatorApp
 					// one build step.
 					IsParsing = true,
 					Name = @"BackgroundElement",
-					Children = {global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.ScrollViewer { IsParsing = true, Name = @"ContentElement", VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Center, IsTabStop = false }, local_c110 => 
+					Children = {global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.ScrollViewer { IsParsing = true, Name = @"ContentElement", VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Center, IsTabStop = false }, scrollViewer => 
 					{
-						nameScope.RegisterName(@"ContentElement", local_c110);
-						ContentElement = local_c110;
+						nameScope.RegisterName(@"ContentElement", scrollViewer);
+						ContentElement = scrollViewer;
 						// Padding comes from the templated control, so callers set spacing on the
 						// control rather than on this inner scroller.
-						local_c110.SetBinding(global::Windows.UI.Xaml.Controls.Control.PaddingProperty, new global::Windows.UI.Xaml.Data.Binding { Path = @"Padding", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+						scrollViewer.SetBinding(global::Windows.UI.Xaml.Controls.Control.PaddingProperty, new global::Windows.UI.Xaml.Data.Binding { Path = @"Padding", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 						// Raw view keeps the scroller out of the automation tree, so screen
 						// readers see the control itself, not its inner parts.
-						global::Windows.UI.Xaml.Automation.AutomationProperties.SetAccessibilityView(local_c110, global::Windows.UI.Xaml.Automation.Peers.AccessibilityView.Raw);
-						global::Windows.UI.Xaml.Controls.ScrollViewer.SetHorizontalScrollBarVisibility(local_c110, global::Windows.UI.Xaml.Controls.ScrollBarVisibility.Hidden);
+						global::Windows.UI.Xaml.Automation.AutomationProperties.SetAccessibilityView(scrollViewer, global::Windows.UI.Xaml.Automation.Peers.AccessibilityView.Raw);
+						global::Windows.UI.Xaml.Controls.ScrollViewer.SetHorizontalScrollBarVisibility(scrollViewer, global::Windows.UI.Xaml.Controls.ScrollBarVisibility.Hidden);
 						// Both scroll modes are disabled, so the user cannot pan the content; the
 						// vertical bar is still set to Auto, so it can appear without scrolling
 						// being possible.
-						global::Windows.UI.Xaml.Controls.ScrollViewer.SetHorizontalScrollMode(local_c110, global::Windows.UI.Xaml.Controls.ScrollMode.Disabled);
-						global::Windows.UI.Xaml.Controls.ScrollViewer.SetIsDeferredScrollingEnabled(local_c110, false);
-						global::Windows.UI.Xaml.Controls.ScrollViewer.SetIsHorizontalRailEnabled(local_c110, true);
-						global::Windows.UI.Xaml.Controls.ScrollViewer.SetIsVerticalRailEnabled(local_c110, false);
-						global::Windows.UI.Xaml.Controls.ScrollViewer.SetVerticalScrollBarVisibility(local_c110, global::Windows.UI.Xaml.Controls.ScrollBarVisibility.Auto);
-						global::Windows.UI.Xaml.Controls.ScrollViewer.SetVerticalScrollMode(local_c110, global::Windows.UI.Xaml.Controls.ScrollMode.Disabled);
-						global::Windows.UI.Xaml.Controls.ScrollViewer.SetZoomMode(local_c110, global::Windows.UI.Xaml.Controls.ZoomMode.Disabled);
-						local_c110.CreationComplete();
+						global::Windows.UI.Xaml.Controls.ScrollViewer.SetHorizontalScrollMode(scrollViewer, global::Windows.UI.Xaml.Controls.ScrollMode.Disabled);
+						global::Windows.UI.Xaml.Controls.ScrollViewer.SetIsDeferredScrollingEnabled(scrollViewer, false);
+						global::Windows.UI.Xaml.Controls.ScrollViewer.SetIsHorizontalRailEnabled(scrollViewer, true);
+						global::Windows.UI.Xaml.Controls.ScrollViewer.SetIsVerticalRailEnabled(scrollViewer, false);
+						global::Windows.UI.Xaml.Controls.ScrollViewer.SetVerticalScrollBarVisibility(scrollViewer, global::Windows.UI.Xaml.Controls.ScrollBarVisibility.Auto);
+						global::Windows.UI.Xaml.Controls.ScrollViewer.SetVerticalScrollMode(scrollViewer, global::Windows.UI.Xaml.Controls.ScrollMode.Disabled);
+						global::Windows.UI.Xaml.Controls.ScrollViewer.SetZoomMode(scrollViewer, global::Windows.UI.Xaml.Controls.ZoomMode.Disabled);
+						scrollViewer.CreationComplete();
 					}
 					)}
-				}, local_c111 => 
+				}, grid => 
 				{
-					nameScope.RegisterName(@"BackgroundElement", local_c111);
-					BackgroundElement = local_c111;
-					Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(local_c111, global::Windows.UI.Xaml.Controls.Grid.BackgroundProperty, "SystemControlBackgroundAltHighBrush", isThemeResourceExtension: true, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+					nameScope.RegisterName(@"BackgroundElement", grid);
+					BackgroundElement = grid;
+					Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(grid, global::Windows.UI.Xaml.Controls.Grid.BackgroundProperty, "SystemControlBackgroundAltHighBrush", isThemeResourceExtension: true, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 					// State order within the group carries no meaning, but the names must match
 					// what the control asks the visual state manager for; a renamed state is
 					// silently never entered.
-					global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(local_c111, new global::Windows.UI.Xaml.VisualStateGroup[] { global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualStateGroup { Name = @"CommonStates", States = { global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualState { Name = @"Disabled" }, local_c112 => 
+					global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(grid, new global::Windows.UI.Xaml.VisualStateGroup[] { global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualStateGroup { Name = @"CommonStates", States = { global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualState { Name = @"Disabled" }, state => 
 					{
-						nameScope.RegisterName(@"Disabled", local_c112);
+						nameScope.RegisterName(@"Disabled", state);
 						// Disabled has no setters, so entering it drops the hover or focus colours
 						// and leaves the base brush set on the grid.
-						Disabled = local_c112;
+						Disabled = state;
 					}
-					), global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualState { Name = @"Normal" }, local_c113 => 
+					), global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualState { Name = @"Normal" }, state => 
 					{
-						nameScope.RegisterName(@"Normal", local_c113);
-						Normal = local_c113;
+						nameScope.RegisterName(@"Normal", state);
+						Normal = state;
 						// The setters are created only the first time the state is used, and the
 						// brush is resolved at that moment rather than when the template is built.
-						Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(local_c113, () => 
+						Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () => 
 						{
-							local_c113.Name = @"Normal";
+							state.Name = @"Normal";
 							// The setter targets the ContentElement subject, not the element
 							// itself, so it resolves to whatever element the subject holds when
 							// the state is applied. ApplyThemeResourceUpdateValues lets the brush
 							// be re-resolved under a new theme.
-							local_c113.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_ContentElementSubject, "Foreground"), Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlForegroundAccentBrush", typeof(object), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "SystemControlForegroundAccentBrush", context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_));
+							state.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_ContentElementSubject, "Foreground"), Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlForegroundAccentBrush", typeof(object), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "SystemControlForegroundAccentBrush", context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_));
 						}
 						);
 					}
-					), global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualState { Name = @"PointerOver" }, local_c114 => 
+					), global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualState { Name = @"PointerOver" }, state => 
 					{
-						nameScope.RegisterName(@"PointerOver", local_c114);
-						PointerOver = local_c114;
-						Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(local_c114, () => 
+						nameScope.RegisterName(@"PointerOver", state);
+						PointerOver = state;
+						Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () => 
 						{
-							local_c114.Name = @"PointerOver";
-							local_c114.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_BackgroundElementSubject, "Background"), Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightListAccentLowBrush", typeof(object), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "SystemControlHighlightListAccentLowBrush", context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_));
+							state.Name = @"PointerOver";
+							state.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_BackgroundElementSubject, "Background"), Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightListAccentLowBrush", typeof(object), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "SystemControlHighlightListAccentLowBrush", context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_));
 						}
 						);
 					}
-					), global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualState { Name = @"Focused" }, local_c115 => 
+					), global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualState { Name = @"Focused" }, state => 
 					{
-						nameScope.RegisterName(@"Focused", local_c115);
-						Focused = local_c115;
-						Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(local_c115, () => 
+						nameScope.RegisterName(@"Focused", state);
+						Focused = state;
+						Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () => 
 						{
-							local_c115.Name = @"Focused";
+							state.Name = @"Focused";
 							// Focused changes background and foreground together so the text
 							// colour is paired with the focus background; changing only one of
 							// them can leave text matching its background.
-							local_c115.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_BackgroundElementSubject, "Background"), Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlForegroundChromeWhiteBrush", typeof(object), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "SystemControlForegroundChromeWhiteBrush", context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_));
-							local_c115.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_ContentElementSubject, "Foreground"), Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlBackgroundChromeBlackHighBrush", typeof(object), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "SystemControlBackgroundChromeBlackHighBrush", context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_));
+							state.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_BackgroundElementSubject, "Background"), Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlForegroundChromeWhiteBrush", typeof(object), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "SystemControlForegroundChromeWhiteBrush", context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_));
+							state.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_ContentElementSubject, "Foreground"), Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlBackgroundChromeBlackHighBrush", typeof(object), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "SystemControlBackgroundChromeBlackHighBrush", context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_));
 						}
 						);
 					}
 					)}
-				}, local_c116 => 
+				}, group => 
 				{
-					nameScope.RegisterName(@"CommonStates", local_c116);
-					CommonStates = local_c116;
+					nameScope.RegisterName(@"CommonStates", group);
+					CommonStates = group;
 				}
 				) });
 				// Stored through the weak holder so that the loading handler below can reach the
 				// grid without this builder keeping it alive on its own.
-				_component_0 = local_c111;
-				local_c111.CreationComplete();
+				_component_0 = grid;
+				grid.CreationComplete();
 			}
 			);
 			if (__rootInstance is global::Windows.UI.Xaml.FrameworkElement frmkelt)
@@ -285,78 +285,78 @@ namespace CalculatorApp
 				{
 					IsParsing = true,
 					Name = @"BackgroundElement",
-					Children = {global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock { IsParsing = true, Name = @"textElement", Margin = new global::Windows.UI.Xaml.Thickness(0,-2,0,2), HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Center, VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Center, FontSize = 16, IsHitTestVisible = true, IsTextScaleFactorEnabled = false, TextAlignment = global::Windows.UI.Xaml.TextAlignment.Center }, local_c117 => 
+					Children = {global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock { IsParsing = true, Name = @"textElement", Margin = new global::Windows.UI.Xaml.Thickness(0,-2,0,2), HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Center, VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Center, FontSize = 16, IsHitTestVisible = true, IsTextScaleFactorEnabled = false, TextAlignment = global::Windows.UI.Xaml.TextAlignment.Center }, textBlock => 
 					{
-						nameScope.RegisterName(@"textElement", local_c117);
-						textElement = local_c117;
+						nameScope.RegisterName(@"textElement", textBlock);
+						textElement = textBlock;
 						// Foreground follows the templated control, but a state setter on
 						// textElement's Foreground takes priority while that state is active.
-						local_c117.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.ForegroundProperty, new global::Windows.UI.Xaml.Data.Binding { Path = @"Foreground", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+						textBlock.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.ForegroundProperty, new global::Windows.UI.Xaml.Data.Binding { Path = @"Foreground", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 						// The binding uses no explicit mode and no source, so Token is read from
 						// the inherited data context.
-						local_c117.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = @"Token" });
-						local_c117.CreationComplete();
+						textBlock.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = @"Token" });
+						textBlock.CreationComplete();
 					}
 					)}
-				}, local_c118 => 
+				}, grid => 
 				{
-					nameScope.RegisterName(@"BackgroundElement", local_c118);
-					BackgroundElement = local_c118;
-					Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(local_c118, global::Windows.UI.Xaml.Controls.Grid.BackgroundProperty, "SystemControlBackgroundAltHighBrush", isThemeResourceExtension: true, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
-					global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(local_c118, new global::Windows.UI.Xaml.VisualStateGroup[] { global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualStateGroup { Name = @"CommonStates", States = { global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualState { Name = @"Disabled" }, local_c119 => 
+					nameScope.RegisterName(@"BackgroundElement", grid);
+					BackgroundElement = grid;
+					Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(grid, global::Windows.UI.Xaml.Controls.Grid.BackgroundProperty, "SystemControlBackgroundAltHighBrush", isThemeResourceExtension: true, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+					global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(grid, new global::Windows.UI.Xaml.VisualStateGroup[] { global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualStateGroup { Name = @"CommonStates", States = { global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualState { Name = @"Disabled" }, state => 
 					{
-						nameScope.RegisterName(@"Disabled", local_c119);
-						Disabled = local_c119;
+						nameScope.RegisterName(@"Disabled", state);
+						Disabled = state;
 					}
-					), global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualState { Name = @"Normal" }, local_c120 => 
+					), global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualState { Name = @"Normal" }, state => 
 					{
-						nameScope.RegisterName(@"Normal", local_c120);
-						Normal = local_c120;
-						Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(local_c120, () => 
+						nameScope.RegisterName(@"Normal", state);
+						Normal = state;
+						Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () => 
 						{
-							local_c120.Name = @"Normal";
+							state.Name = @"Normal";
 							// Normal sets the text colour explicitly, so leaving a focused state
 							// restores this brush rather than keeping the focus colour.
-							local_c120.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_textElementSubject, "Foreground"), Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlPageTextBaseMediumBrush", typeof(object), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "SystemControlPageTextBaseMediumBrush", context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_));
+							state.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_textElementSubject, "Foreground"), Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlPageTextBaseMediumBrush", typeof(object), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "SystemControlPageTextBaseMediumBrush", context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_));
 						}
 						);
 					}
-					), global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualState { Name = @"PointerOver" }, local_c121 => 
+					), global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualState { Name = @"PointerOver" }, state => 
 					{
-						nameScope.RegisterName(@"PointerOver", local_c121);
-						PointerOver = local_c121;
-						Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(local_c121, () => 
+						nameScope.RegisterName(@"PointerOver", state);
+						PointerOver = state;
+						Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () => 
 						{
-							local_c121.Name = @"PointerOver";
+							state.Name = @"PointerOver";
 							// Hover changes only the background, so text keeps the colour from
 							// Normal or from the templated control.
-							local_c121.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_BackgroundElementSubject, "Background"), Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightListAccentLowBrush", typeof(object), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "SystemControlHighlightListAccentLowBrush", context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_));
+							state.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_BackgroundElementSubject, "Background"), Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlHighlightListAccentLowBrush", typeof(object), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "SystemControlHighlightListAccentLowBrush", context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_));
 						}
 						);
 					}
-					), global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualState { Name = @"Focused" }, local_c122 => 
+					), global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.VisualState { Name = @"Focused" }, state => 
 					{
-						nameScope.RegisterName(@"Focused", local_c122);
-						Focused = local_c122;
-						Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(local_c122, () => 
+						nameScope.RegisterName(@"Focused", state);
+						Focused = state;
+						Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () => 
 						{
-							local_c122.Name = @"Focused";
+							state.Name = @"Focused";
 							// Focus puts an accent background behind light text, which is why both
 							// setters have to change together.
-							local_c122.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_BackgroundElementSubject, "Background"), Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlBackgroundAccentBrush", typeof(object), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "SystemControlBackgroundAccentBrush", context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_));
-							local_c122.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_textElementSubject, "Foreground"), Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlForegroundChromeWhiteBrush", typeof(object), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "SystemControlForegroundChromeWhiteBrush", context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_));
+							state.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_BackgroundElementSubject, "Background"), Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlBackgroundAccentBrush", typeof(object), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "SystemControlBackgroundAccentBrush", context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_));
+							state.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_textElementSubject, "Foreground"), Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlForegroundChromeWhiteBrush", typeof(object), context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_)), "SystemControlForegroundChromeWhiteBrush", context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_));
 						}
 						);
 					}
 					)}
-				}, local_c123 => 
+				}, group => 
 				{
-					nameScope.RegisterName(@"CommonStates", local_c123);
-					CommonStates = local_c123;
+					nameScope.RegisterName(@"CommonStates", group);
+					CommonStates = group;
 				}
 				) });
-				_component_0 = local_c118;
-				local_c118.CreationComplete();
+				_component_0 = grid;
+				grid.CreationComplete();
 			}
 			);
 			if (__rootInstance is global::Windows.UI.Xaml.FrameworkElement frmkelt)
