@@ -15,17 +15,17 @@ namespace CalculatorApp
 				global::Windows.UI.Xaml.Controls.Grid __rootInstance = null;
 				global::Windows.UI.Xaml.Controls.Grid __rootInstance_frame_0 = global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.Grid() { IsParsing = true, Margin=new global::Windows.UI.Xaml.Thickness(0,0,0,0), Background=(global::Windows.UI.Xaml.Media.Brush)global::Windows.UI.Xaml.SolidColorBrushHelper.Transparent, Children =
 			{
-				global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.ContentPresenter() { IsParsing = true, HorizontalAlignment=global::Windows.UI.Xaml.HorizontalAlignment.Stretch, VerticalAlignment=global::Windows.UI.Xaml.VerticalAlignment.Stretch }	, _c136 =>
+				global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.ContentPresenter() { IsParsing = true, HorizontalAlignment=global::Windows.UI.Xaml.HorizontalAlignment.Stretch, VerticalAlignment=global::Windows.UI.Xaml.VerticalAlignment.Stretch }	, presenter =>
 				{
 				// Content, template and transitions all come from the templated parent. Setting
 				// them here directly would stop the presenter from following the parent.
-				_c136.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.ContentProperty, (global::Windows.UI.Xaml.Data.BindingBase) new global::Windows.UI.Xaml.Data.Binding { Path = "Content", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource{Mode=global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
-				_c136.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, (global::Windows.UI.Xaml.Data.BindingBase) new global::Windows.UI.Xaml.Data.Binding { Path = "ContentTemplate", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource{Mode=global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
-				_c136.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.ContentTransitionsProperty, (global::Windows.UI.Xaml.Data.BindingBase) new global::Windows.UI.Xaml.Data.Binding { Path = "ContentTransitions", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource{Mode=global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
+				presenter.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.ContentProperty, (global::Windows.UI.Xaml.Data.BindingBase) new global::Windows.UI.Xaml.Data.Binding { Path = "Content", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource{Mode=global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
+				presenter.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, (global::Windows.UI.Xaml.Data.BindingBase) new global::Windows.UI.Xaml.Data.Binding { Path = "ContentTemplate", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource{Mode=global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
+				presenter.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.ContentTransitionsProperty, (global::Windows.UI.Xaml.Data.BindingBase) new global::Windows.UI.Xaml.Data.Binding { Path = "ContentTransitions", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource{Mode=global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
 				// Property changes made before this call are treated as part of construction.
-				_c136.CreationComplete();
+				presenter.CreationComplete();
 				}
-)}} , _c137 =>
+)}} , grid =>
 				{
 				// This is resolved once per Build call. Every instance of this template shares the
 				// same owner captured here.
@@ -35,8 +35,8 @@ namespace CalculatorApp
 				// null-conditional call turns the tap into a no-op. The owner must implement
 				// IWeakReferenceProvider. If it does not, the `as` cast yields null and reading
 				// WeakReference throws while the template is built.
-				_c137.Tapped += (object OnMemoryFlyOutTapped_sender, global::Windows.UI.Xaml.Input.TappedRoutedEventArgs OnMemoryFlyOutTapped_e) => (__weakReference_that.Target as Calculator)?.OnMemoryFlyOutTapped(OnMemoryFlyOutTapped_sender, OnMemoryFlyOutTapped_e);;
-				_c137.CreationComplete();
+				grid.Tapped += (object OnMemoryFlyOutTapped_sender, global::Windows.UI.Xaml.Input.TappedRoutedEventArgs OnMemoryFlyOutTapped_e) => (__weakReference_that.Target as Calculator)?.OnMemoryFlyOutTapped(OnMemoryFlyOutTapped_sender, OnMemoryFlyOutTapped_e);;
+				grid.CreationComplete();
 				}
 );
 				var r = __rootInstance = __rootInstance_frame_0;
@@ -68,28 +68,28 @@ namespace CalculatorApp
 				global::Windows.UI.Xaml.Controls.Grid __rootInstance = null;
 				global::Windows.UI.Xaml.Controls.Grid __rootInstance_frame_0 = global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.Grid() { IsParsing = true, Margin=new global::Windows.UI.Xaml.Thickness(0,0,0,0), Background=(global::Windows.UI.Xaml.Media.Brush)global::Windows.UI.Xaml.SolidColorBrushHelper.Transparent, Children =
 			{
-				global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.ContentPresenter() { IsParsing = true, HorizontalAlignment=global::Windows.UI.Xaml.HorizontalAlignment.Stretch, VerticalAlignment=global::Windows.UI.Xaml.VerticalAlignment.Stretch }	, _c138 =>
+				global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.ContentPresenter() { IsParsing = true, HorizontalAlignment=global::Windows.UI.Xaml.HorizontalAlignment.Stretch, VerticalAlignment=global::Windows.UI.Xaml.VerticalAlignment.Stretch }	, presenter =>
 				{
-				_c138.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.ContentProperty, (global::Windows.UI.Xaml.Data.BindingBase) new global::Windows.UI.Xaml.Data.Binding { Path = "Content", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource{Mode=global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
-				_c138.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, (global::Windows.UI.Xaml.Data.BindingBase) new global::Windows.UI.Xaml.Data.Binding { Path = "ContentTemplate", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource{Mode=global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
-				_c138.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.ContentTransitionsProperty, (global::Windows.UI.Xaml.Data.BindingBase) new global::Windows.UI.Xaml.Data.Binding { Path = "ContentTransitions", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource{Mode=global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
-				_c138.CreationComplete();
+				presenter.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.ContentProperty, (global::Windows.UI.Xaml.Data.BindingBase) new global::Windows.UI.Xaml.Data.Binding { Path = "Content", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource{Mode=global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
+				presenter.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, (global::Windows.UI.Xaml.Data.BindingBase) new global::Windows.UI.Xaml.Data.Binding { Path = "ContentTemplate", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource{Mode=global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
+				presenter.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.ContentTransitionsProperty, (global::Windows.UI.Xaml.Data.BindingBase) new global::Windows.UI.Xaml.Data.Binding { Path = "ContentTransitions", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource{Mode=global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
+				presenter.CreationComplete();
 				}
-),global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.Border() { IsParsing = true, Name = @"CustomTitleBar", Height=32,HorizontalAlignment=global::Windows.UI.Xaml.HorizontalAlignment.Stretch }	, _c139 =>
+),global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.Border() { IsParsing = true, Name = @"CustomTitleBar", Height=32,HorizontalAlignment=global::Windows.UI.Xaml.HorizontalAlignment.Stretch }	, border =>
 				{
 				// The name is registered in this template's own scope, so lookups of
 				// "CustomTitleBar" resolve within each instance separately.
-				__nameScope.RegisterName(@"CustomTitleBar", _c139);
-				CustomTitleBar = _c139 ;
+				__nameScope.RegisterName(@"CustomTitleBar", border);
+				CustomTitleBar = border ;
 				// The background comes from a theme resource rather than a fixed brush, so it
 				// follows light, dark and high-contrast switches.
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_c139, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "TitleBarBackgroundTransparentBrush", isThemeResourceExtension: true, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(border, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "TitleBarBackgroundTransparentBrush", isThemeResourceExtension: true, context: global::Calculator.Skia.Gtk.GlobalStaticResources.__ParseContext_);
 				// The holder keeps this border reachable for the Loading handler attached after
 				// the tree is built.
-				_component_0 = _c139;
-				_c139.CreationComplete();
+				_component_0 = border;
+				border.CreationComplete();
 				}
-)}} , _c140 =>
+)}} , grid =>
 				{
 				// Build throws here if the resource owner is null or does not implement
 				// IWeakReferenceProvider.
@@ -97,8 +97,8 @@ namespace CalculatorApp
 				// The history area uses the same weak-reference pattern as the memory area. A tap
 				// after the Calculator is gone does nothing, and no strong link from the visual
 				// tree back to the page is created.
-				_c140.Tapped += (object OnHistoryFlyOutTapped_sender, global::Windows.UI.Xaml.Input.TappedRoutedEventArgs OnHistoryFlyOutTapped_e) => (__weakReference_that.Target as Calculator)?.OnHistoryFlyOutTapped(OnHistoryFlyOutTapped_sender, OnHistoryFlyOutTapped_e);;
-				_c140.CreationComplete();
+				grid.Tapped += (object OnHistoryFlyOutTapped_sender, global::Windows.UI.Xaml.Input.TappedRoutedEventArgs OnHistoryFlyOutTapped_e) => (__weakReference_that.Target as Calculator)?.OnHistoryFlyOutTapped(OnHistoryFlyOutTapped_sender, OnHistoryFlyOutTapped_e);;
+				grid.CreationComplete();
 				}
 );
 				var r = __rootInstance = __rootInstance_frame_0;
@@ -161,15 +161,15 @@ namespace CalculatorApp
 				global::Windows.UI.Xaml.Controls.ContentPresenter __rootInstance = null;
 				// TrimSideBearings removes the glyph side bearings, so text lines up with the
 				// padding edge.
-				global::Windows.UI.Xaml.Controls.ContentPresenter __rootInstance_frame_0 = global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.ContentPresenter() { IsParsing = true, OpticalMarginAlignment = global::Windows.UI.Xaml.OpticalMarginAlignment.TrimSideBearings }	, _c141 =>
+				global::Windows.UI.Xaml.Controls.ContentPresenter __rootInstance_frame_0 = global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.ContentPresenter() { IsParsing = true, OpticalMarginAlignment = global::Windows.UI.Xaml.OpticalMarginAlignment.TrimSideBearings }	, presenter =>
 				{
-				_c141.SetBinding(global::Windows.UI.Xaml.FrameworkElement.MarginProperty, (global::Windows.UI.Xaml.Data.BindingBase) new global::Windows.UI.Xaml.Data.Binding { Path = "Padding", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource{Mode=global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
-				_c141.SetBinding(global::Windows.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, (global::Windows.UI.Xaml.Data.BindingBase) new global::Windows.UI.Xaml.Data.Binding { Path = "HorizontalContentAlignment", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource{Mode=global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
-				_c141.SetBinding(global::Windows.UI.Xaml.FrameworkElement.VerticalAlignmentProperty, (global::Windows.UI.Xaml.Data.BindingBase) new global::Windows.UI.Xaml.Data.Binding { Path = "VerticalContentAlignment", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource{Mode=global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
-				_c141.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.ContentProperty, (global::Windows.UI.Xaml.Data.BindingBase) new global::Windows.UI.Xaml.Data.Binding { Path = "Content", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource{Mode=global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
-				_c141.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, (global::Windows.UI.Xaml.Data.BindingBase) new global::Windows.UI.Xaml.Data.Binding { Path = "ContentTemplate", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource{Mode=global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
-				_c141.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.ContentTransitionsProperty, (global::Windows.UI.Xaml.Data.BindingBase) new global::Windows.UI.Xaml.Data.Binding { Path = "ContentTransitions", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource{Mode=global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
-				_c141.CreationComplete();
+				presenter.SetBinding(global::Windows.UI.Xaml.FrameworkElement.MarginProperty, (global::Windows.UI.Xaml.Data.BindingBase) new global::Windows.UI.Xaml.Data.Binding { Path = "Padding", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource{Mode=global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
+				presenter.SetBinding(global::Windows.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, (global::Windows.UI.Xaml.Data.BindingBase) new global::Windows.UI.Xaml.Data.Binding { Path = "HorizontalContentAlignment", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource{Mode=global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
+				presenter.SetBinding(global::Windows.UI.Xaml.FrameworkElement.VerticalAlignmentProperty, (global::Windows.UI.Xaml.Data.BindingBase) new global::Windows.UI.Xaml.Data.Binding { Path = "VerticalContentAlignment", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource{Mode=global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
+				presenter.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.ContentProperty, (global::Windows.UI.Xaml.Data.BindingBase) new global::Windows.UI.Xaml.Data.Binding { Path = "Content", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource{Mode=global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
+				presenter.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, (global::Windows.UI.Xaml.Data.BindingBase) new global::Windows.UI.Xaml.Data.Binding { Path = "ContentTemplate", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource{Mode=global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
+				presenter.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.ContentTransitionsProperty, (global::Windows.UI.Xaml.Data.BindingBase) new global::Windows.UI.Xaml.Data.Binding { Path = "ContentTransitions", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource{Mode=global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
+				presenter.CreationComplete();
 				}
 );
 				var r = __rootInstance = __rootInstance_frame_0;
