@@ -12,8 +12,7 @@ namespace CalculatorApp
 			public global::Windows.UI.Xaml.UIElement Build(object __ResourceOwner_122)
 			{
 				var __nameScope = new global::Windows.UI.Xaml.NameScope();
-				global::Windows.UI.Xaml.Controls.Grid __rootInstance = null;
-				global::Windows.UI.Xaml.Controls.Grid __rootInstance_frame_0 = global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.Grid() { IsParsing = true, Margin=new global::Windows.UI.Xaml.Thickness(0,0,0,0), Background=(global::Windows.UI.Xaml.Media.Brush)global::Windows.UI.Xaml.SolidColorBrushHelper.Transparent, Children =
+				global::Windows.UI.Xaml.Controls.Grid root = global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.Grid() { IsParsing = true, Margin=new global::Windows.UI.Xaml.Thickness(0,0,0,0), Background=(global::Windows.UI.Xaml.Media.Brush)global::Windows.UI.Xaml.SolidColorBrushHelper.Transparent, Children =
 			{
 				global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.ContentPresenter() { IsParsing = true, HorizontalAlignment=global::Windows.UI.Xaml.HorizontalAlignment.Stretch, VerticalAlignment=global::Windows.UI.Xaml.VerticalAlignment.Stretch }	, presenter =>
 				{
@@ -39,8 +38,7 @@ namespace CalculatorApp
 				grid.CreationComplete();
 				}
 );
-				var r = __rootInstance = __rootInstance_frame_0;
-				if(r is global::Windows.UI.Xaml.DependencyObject dependencyObject)
+				if(root is global::Windows.UI.Xaml.DependencyObject dependencyObject)
 				{
 					// An existing name scope on the root is left in place. This template's scope
 					// is attached only when none is present, and it then owns the root.
@@ -53,7 +51,7 @@ namespace CalculatorApp
 					// holder and subject fields stay reachable for as long as the built tree does.
 					global::Uno.UI.FrameworkElementHelper.AddObjectReference(dependencyObject, this);
 				}
-				return r;
+				return root;
 			}
 		}
 		private class _Calculator_260092c4bc314459b65effad8a90e729_CalculatorAppCalculatorSC8
@@ -65,8 +63,7 @@ namespace CalculatorApp
 			public global::Windows.UI.Xaml.UIElement Build(object __ResourceOwner_183)
 			{
 				var __nameScope = new global::Windows.UI.Xaml.NameScope();
-				global::Windows.UI.Xaml.Controls.Grid __rootInstance = null;
-				global::Windows.UI.Xaml.Controls.Grid __rootInstance_frame_0 = global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.Grid() { IsParsing = true, Margin=new global::Windows.UI.Xaml.Thickness(0,0,0,0), Background=(global::Windows.UI.Xaml.Media.Brush)global::Windows.UI.Xaml.SolidColorBrushHelper.Transparent, Children =
+				global::Windows.UI.Xaml.Controls.Grid root = global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.Grid() { IsParsing = true, Margin=new global::Windows.UI.Xaml.Thickness(0,0,0,0), Background=(global::Windows.UI.Xaml.Media.Brush)global::Windows.UI.Xaml.SolidColorBrushHelper.Transparent, Children =
 			{
 				global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.ContentPresenter() { IsParsing = true, HorizontalAlignment=global::Windows.UI.Xaml.HorizontalAlignment.Stretch, VerticalAlignment=global::Windows.UI.Xaml.VerticalAlignment.Stretch }	, presenter =>
 				{
@@ -101,8 +98,7 @@ namespace CalculatorApp
 				grid.CreationComplete();
 				}
 );
-				var r = __rootInstance = __rootInstance_frame_0;
-				if (__rootInstance_frame_0 is global::Windows.UI.Xaml.FrameworkElement rootElement)
+				if (root is global::Windows.UI.Xaml.FrameworkElement rootElement)
 				{
 				// Theme resources on the title bar are re-resolved each time the root starts
 				// loading. A theme change made while the template was detached is then picked up
@@ -110,7 +106,7 @@ namespace CalculatorApp
 				// border during construction above.
 				rootElement.Loading += (global::Windows.UI.Xaml.FrameworkElement sender, object args) => global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_0);
 				};
-				if(r is global::Windows.UI.Xaml.DependencyObject dependencyObject)
+				if(root is global::Windows.UI.Xaml.DependencyObject dependencyObject)
 				{
 					if(global::Windows.UI.Xaml.NameScope.GetNameScope(dependencyObject) == null)
 					{
@@ -121,7 +117,7 @@ namespace CalculatorApp
 					// Loading handler, alive as long as the root.
 					global::Uno.UI.FrameworkElementHelper.AddObjectReference(dependencyObject, this);
 				}
-				return r;
+				return root;
 			}
 			private global::Windows.UI.Xaml.Controls.Border _component_0
 			{
@@ -158,10 +154,9 @@ namespace CalculatorApp
 			public global::Windows.UI.Xaml.UIElement Build(object __ResourceOwner_185)
 			{
 				var __nameScope = new global::Windows.UI.Xaml.NameScope();
-				global::Windows.UI.Xaml.Controls.ContentPresenter __rootInstance = null;
 				// TrimSideBearings removes the glyph side bearings, so text lines up with the
 				// padding edge.
-				global::Windows.UI.Xaml.Controls.ContentPresenter __rootInstance_frame_0 = global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.ContentPresenter() { IsParsing = true, OpticalMarginAlignment = global::Windows.UI.Xaml.OpticalMarginAlignment.TrimSideBearings }	, presenter =>
+				global::Windows.UI.Xaml.Controls.ContentPresenter root = global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.ContentPresenter() { IsParsing = true, OpticalMarginAlignment = global::Windows.UI.Xaml.OpticalMarginAlignment.TrimSideBearings }	, presenter =>
 				{
 				presenter.SetBinding(global::Windows.UI.Xaml.FrameworkElement.MarginProperty, (global::Windows.UI.Xaml.Data.BindingBase) new global::Windows.UI.Xaml.Data.Binding { Path = "Padding", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource{Mode=global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
 				presenter.SetBinding(global::Windows.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, (global::Windows.UI.Xaml.Data.BindingBase) new global::Windows.UI.Xaml.Data.Binding { Path = "HorizontalContentAlignment", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource{Mode=global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
@@ -172,8 +167,7 @@ namespace CalculatorApp
 				presenter.CreationComplete();
 				}
 );
-				var r = __rootInstance = __rootInstance_frame_0;
-				if(r is global::Windows.UI.Xaml.DependencyObject dependencyObject)
+				if(root is global::Windows.UI.Xaml.DependencyObject dependencyObject)
 				{
 					if(global::Windows.UI.Xaml.NameScope.GetNameScope(dependencyObject) == null)
 					{
@@ -182,7 +176,7 @@ namespace CalculatorApp
 					}
 					global::Uno.UI.FrameworkElementHelper.AddObjectReference(dependencyObject, this);
 				}
-				return r;
+				return root;
 			}
 		}
 		private partial class _Calculator_260092c4bc314459b65effad8a90e729_CalculatorAppCalculatorSC10
@@ -198,19 +192,17 @@ namespace CalculatorApp
 				// handler set. Several arrow buttons can exist at once without sharing
 				// registrations.
 				var __BuildLocals = new BuildLocals { nameScope = __nameScope, xamlTemplate = this };
-				global::Windows.UI.Xaml.Controls.Border __rootInstance = null;
 				// The arrow icon is centred at size 12 with layout rounding off.
 				// MirroredWhenRightToLeft flips the glyph in right-to-left layouts, so it always
 				// points toward the next item.
-				global::Windows.UI.Xaml.Controls.Border __rootInstance_frame_0 = global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.Border() { IsParsing = true, Name = @"Root", Child = 
+				global::Windows.UI.Xaml.Controls.Border root = global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.Border() { IsParsing = true, Name = @"Root", Child = 
 					global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.FontIcon() { IsParsing = true, Name = @"Arrow", HorizontalAlignment=global::Windows.UI.Xaml.HorizontalAlignment.Center, VerticalAlignment=global::Windows.UI.Xaml.VerticalAlignment.Center, FontSize=12, Glyph="\uE0E3", MirroredWhenRightToLeft=true, UseLayoutRounding=false }	, __BuildLocals.ArrowApply)}, __BuildLocals.ApplyRoot);
-				var r = __rootInstance = __rootInstance_frame_0;
-				if (__rootInstance_frame_0 is global::Windows.UI.Xaml.FrameworkElement rootElement)
+				if (root is global::Windows.UI.Xaml.FrameworkElement rootElement)
 				{
 				// The handler stored in the build locals runs on every Loading of the root.
 				rootElement.Loading += __BuildLocals.OnLoading;
 				};
-				if(r is global::Windows.UI.Xaml.DependencyObject dependencyObject)
+				if(root is global::Windows.UI.Xaml.DependencyObject dependencyObject)
 				{
 					if(global::Windows.UI.Xaml.NameScope.GetNameScope(dependencyObject) == null)
 					{
@@ -221,7 +213,7 @@ namespace CalculatorApp
 					// the root border.
 					global::Uno.UI.FrameworkElementHelper.AddObjectReference(dependencyObject, this);
 				}
-				return r;
+				return root;
 			}
 			private global::Windows.UI.Xaml.Controls.FontIcon _component_0
 			{
