@@ -9,16 +9,16 @@ namespace CalculatorApp
 			{
 				var __nameScope = new global::Windows.UI.Xaml.NameScope();
 				var __BuildLocals = new BuildLocals { nameScope = __nameScope, template = this };
-				var r = global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.Border() { IsParsing = true, Name = @"Root", Child =
+				var root = global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.Border() { IsParsing = true, Name = @"Root", Child =
 					global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.FontIcon() { IsParsing = true, Name = @"Arrow", HorizontalAlignment=global::Windows.UI.Xaml.HorizontalAlignment.Center, VerticalAlignment=global::Windows.UI.Xaml.VerticalAlignment.Center, FontSize=12, Glyph="\uE0E2", MirroredWhenRightToLeft=true, UseLayoutRounding=false }, __BuildLocals.ArrowApply)}, __BuildLocals.ApplyRoot);
-				r.Loading += __BuildLocals.OnLoading;
-				if (global::Windows.UI.Xaml.NameScope.GetNameScope(r) == null)
+				root.Loading += __BuildLocals.OnLoading;
+				if (global::Windows.UI.Xaml.NameScope.GetNameScope(root) == null)
 				{
-					global::Windows.UI.Xaml.NameScope.SetNameScope(r, __nameScope);
-					__nameScope.Owner = r;
+					global::Windows.UI.Xaml.NameScope.SetNameScope(root, __nameScope);
+					__nameScope.Owner = root;
 				}
-				global::Uno.UI.FrameworkElementHelper.AddObjectReference(r, this);
-				return r;
+				global::Uno.UI.FrameworkElementHelper.AddObjectReference(root, this);
+				return root;
 			}
 
 			private global::Windows.UI.Xaml.Controls.FontIcon _component_0;
@@ -70,18 +70,18 @@ namespace CalculatorApp
 				var translateTransform = new global::Windows.UI.Xaml.Media.TranslateTransform();
 				__nameScope.RegisterName("ContentPresenterTranslateTransform", translateTransform);
 				_ContentPresenterTranslateTransformSubject.ElementInstance = translateTransform;
-				var r = global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.Grid() { IsParsing = true, Name = @"Grid", Children = {
+				var root = global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.Grid() { IsParsing = true, Name = @"Grid", Children = {
 					global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.ContentPresenter() { IsParsing = true, Name = @"ContentPresenter", RenderTransform = translateTransform }, __BuildLocals.ApplyContentPresenter),
 					global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle() { IsParsing = true, Name = @"SelectedPipe", Height = 2, VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Bottom, Visibility = global::Windows.UI.Xaml.Visibility.Collapsed }, __BuildLocals.ApplySelectedPipe)
 				}}, __BuildLocals.ApplyGrid);
-				r.Loading += (sender, e) => global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_1);
-				if (global::Windows.UI.Xaml.NameScope.GetNameScope(r) == null)
+				root.Loading += (sender, e) => global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_1);
+				if (global::Windows.UI.Xaml.NameScope.GetNameScope(root) == null)
 				{
-					global::Windows.UI.Xaml.NameScope.SetNameScope(r, __nameScope);
-					__nameScope.Owner = r;
+					global::Windows.UI.Xaml.NameScope.SetNameScope(root, __nameScope);
+					__nameScope.Owner = root;
 				}
-				global::Uno.UI.FrameworkElementHelper.AddObjectReference(r, this);
-				return r;
+				global::Uno.UI.FrameworkElementHelper.AddObjectReference(root, this);
+				return root;
 			}
 
 			private global::Windows.UI.Xaml.Shapes.Rectangle _component_1;
