@@ -30,7 +30,7 @@ namespace CalculatorApp
 	{
 		private sealed partial class InitializeComponent_BuildLocals
 		{
-			internal global::Windows.UI.Xaml.Data.Binding ApplyBit50NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding Bit50NameBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				// Bit 50's spoken name is re-evaluated from Model.BinaryDisplayValue. The string
 				// array names that path so the name updates when it raises a change. The lambda
@@ -39,7 +39,7 @@ namespace CalculatorApp
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, owner, ___ctx => ___ctx is global::CalculatorApp.CalculatorProgrammerBitFlipPanel __that ? (object)__that.Model.BinaryDisplayValue : null, null, new string[] { "Model.BinaryDisplayValue" });
 			}
 
-			internal global::Windows.UI.Xaml.Data.Binding ApplyBit50IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding Bit50IsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				// Bit 50's enabled state follows Model.IsQwordEnabled alone, with the same null
 				// fallback for a context that is not this panel.

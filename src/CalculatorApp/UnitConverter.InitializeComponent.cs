@@ -189,13 +189,13 @@ namespace CalculatorApp
             __initializer.ApplyCurrencySymbol1Block(currencySymbol1Block);
             value1Container.Children.Add(currencySymbol1Block);
             var value1 = new global::CalculatorApp.Controls.CalculationResult(){IsParsing = true, Name = "Value1", ExpressionVisibility = global::Windows.UI.Xaml.Visibility.Collapsed, TabIndex = 1};
-            __initializer.SetupValue1(value1);
+            __initializer.ApplyValue1(value1);
             value1Container.Children.Add(value1);
-            __initializer.SetupValue1Container(value1Container);
+            __initializer.ApplyValue1Container(value1Container);
             rootGrid.Children.Add(value1Container);
 
             var units1 = new global::Windows.UI.Xaml.Controls.ComboBox(){IsParsing = true, Name = "Units1", TabIndex = 2};
-            __initializer.SetupUnits1(units1);
+            __initializer.ApplyUnits1(units1);
             rootGrid.Children.Add(units1);
 
             var value2Container = new global::Windows.UI.Xaml.Controls.Grid(){IsParsing = true, Name = "Value2Container", HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch};
@@ -203,12 +203,12 @@ namespace CalculatorApp
             value2Container.ColumnDefinitions.Add(new global::Windows.UI.Xaml.Controls.ColumnDefinition(){Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star)});
             value2Container.ColumnDefinitions.Add(new global::Windows.UI.Xaml.Controls.ColumnDefinition(){Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto)});
             var currencySymbol2Block = new global::Windows.UI.Xaml.Controls.TextBlock(){IsParsing = true, Name = "CurrencySymbol2Block", Padding = new Thickness(12,0,0,0)};
-            __initializer.SetupCurrencySymbol2Block(currencySymbol2Block);
+            __initializer.ApplyCurrencySymbol2Block(currencySymbol2Block);
             value2Container.Children.Add(currencySymbol2Block);
             var value2 = new global::CalculatorApp.Controls.CalculationResult(){IsParsing = true, Name = "Value2", ExpressionVisibility = global::Windows.UI.Xaml.Visibility.Collapsed, TabIndex = 3};
-            __initializer.SetupValue2(value2);
+            __initializer.ApplyValue2(value2);
             value2Container.Children.Add(value2);
-            __initializer.SetupValue2Container(value2Container);
+            __initializer.ApplyValue2Container(value2Container);
             rootGrid.Children.Add(value2Container);
 
             var units2 = new global::Windows.UI.Xaml.Controls.ComboBox(){IsParsing = true, Name = "Units2", TabIndex = 4};

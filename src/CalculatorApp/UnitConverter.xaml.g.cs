@@ -22,7 +22,7 @@ namespace CalculatorApp
 		private sealed partial class InitializeComponent_BuildLocals
 		{
 			// Methods
-			internal void SetupValue1(global::CalculatorApp.Controls.CalculationResult value1)
+			internal void ApplyValue1(global::CalculatorApp.Controls.CalculationResult value1)
 			{
 				var handlers = new UnitConverter.Value1Handlers();
 				nameScope.RegisterName(@"Value1", value1);
@@ -49,7 +49,7 @@ namespace CalculatorApp
 				=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => (___ctx as global::CalculatorApp.UnitConverter)?.Model.Value1, (global::System.Action<object, object>)null, new string[] { "Model.Value1" });
 			private global::Windows.UI.Xaml.Data.Binding ApplyValue1FlowDirectionBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 				=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => (___ctx as global::CalculatorApp.UnitConverter)?.LayoutDirection, (string[])null);
-			internal void SetupValue1Container(global::Windows.UI.Xaml.Controls.Grid value1Container)
+			internal void ApplyValue1Container(global::Windows.UI.Xaml.Controls.Grid value1Container)
 			{
 				nameScope.RegisterName(@"Value1Container", value1Container);
 				converter.Value1Container = value1Container;
@@ -63,7 +63,7 @@ namespace CalculatorApp
 
 			private global::Windows.UI.Xaml.Data.Binding ApplyValue1ContainerVisibilityBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 				=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => (___ctx as global::CalculatorApp.UnitConverter)?.Model.IsCurrencyLoadingVisible, (global::System.Action<object, object>)null, new string[] { "Model.IsCurrencyLoadingVisible" });
-			internal void SetupUnits1(global::Windows.UI.Xaml.Controls.ComboBox units1)
+			internal void ApplyUnits1(global::Windows.UI.Xaml.Controls.ComboBox units1)
 			{
 				var handlers = new UnitConverter.Units1Handlers();
 				nameScope.RegisterName(@"Units1", units1);
@@ -94,7 +94,7 @@ namespace CalculatorApp
 				=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => (___ctx as global::CalculatorApp.UnitConverter)?.LayoutDirection, (string[])null);
 			private global::Windows.UI.Xaml.Data.Binding ApplyUnits1VisibilityBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 				=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => (___ctx as global::CalculatorApp.UnitConverter)?.Model.IsCurrencyLoadingVisible, (global::System.Action<object, object>)null, new string[] { "Model.IsCurrencyLoadingVisible" });
-			internal void SetupCurrencySymbol2Block(global::Windows.UI.Xaml.Controls.TextBlock currencySymbol2Block)
+			internal void ApplyCurrencySymbol2Block(global::Windows.UI.Xaml.Controls.TextBlock currencySymbol2Block)
 			{
 				nameScope.RegisterName(@"CurrencySymbol2Block", currencySymbol2Block);
 				converter.CurrencySymbol2Block = currencySymbol2Block;
@@ -110,7 +110,7 @@ namespace CalculatorApp
 				=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => (___ctx as global::CalculatorApp.UnitConverter)?.Model.CurrencySymbol2, (global::System.Action<object, object>)null, new string[] { "Model.CurrencySymbol2" });
 			private global::Windows.UI.Xaml.Data.Binding ApplyCurrencySymbol2VisibilityBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 				=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => (___ctx as global::CalculatorApp.UnitConverter)?.Model.CurrencySymbolVisibility, (global::System.Action<object, object>)null, new string[] { "Model.CurrencySymbolVisibility" });
-			internal void SetupValue2(global::CalculatorApp.Controls.CalculationResult value2)
+			internal void ApplyValue2(global::CalculatorApp.Controls.CalculationResult value2)
 			{
 				var handlers = new UnitConverter.Value2Handlers();
 				nameScope.RegisterName(@"Value2", value2);
@@ -137,7 +137,7 @@ namespace CalculatorApp
 				=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => (___ctx as global::CalculatorApp.UnitConverter)?.Model.Value2, (global::System.Action<object, object>)null, new string[] { "Model.Value2" });
 			private global::Windows.UI.Xaml.Data.Binding ApplyValue2FlowDirectionBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 				=> Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, converter, ___ctx => (___ctx as global::CalculatorApp.UnitConverter)?.LayoutDirection, (string[])null);
-			internal void SetupValue2Container(global::Windows.UI.Xaml.Controls.Grid value2Container)
+			internal void ApplyValue2Container(global::Windows.UI.Xaml.Controls.Grid value2Container)
 			{
 				nameScope.RegisterName(@"Value2Container", value2Container);
 				converter.Value2Container = value2Container;
