@@ -179,7 +179,7 @@ namespace CalculatorApp
 			#endregion
 
 			#region BitFlipPanel components
-			internal void ConfigureBitFlipPanel(global::Windows.UI.Xaml.Controls.Grid grid)
+			internal void ApplyBitFlipPanel(global::Windows.UI.Xaml.Controls.Grid grid)
 			{
 				nameScope.RegisterName("BitFlipPanel", grid);
 				owner.BitFlipPanel = grid;
@@ -193,21 +193,21 @@ namespace CalculatorApp
 				// The trigger is configured before it goes into StateTriggers so its thresholds
 				// are resolved from resources before the group can evaluate it.
 				var minSizeTrigger = new global::Windows.UI.Xaml.AdaptiveTrigger();
-				ConfigureMinSizeTrigger(minSizeTrigger);
+				ApplyMinSizeTrigger(minSizeTrigger);
 				var minSizeLayout = new global::Windows.UI.Xaml.VisualState() { Name = "MinSizeLayout", StateTriggers = { minSizeTrigger } };
-				RegisterMinSizeLayout(minSizeLayout);
+				ApplyMinSizeLayoutState(minSizeLayout);
 
 				// A trigger with zero minimum height and width is always satisfied, so
 				// DefaultLayout acts as the fallback state whenever the window is smaller than the
 				// app minimum size.
 				var defaultLayout = new global::Windows.UI.Xaml.VisualState() { Name = "DefaultLayout", StateTriggers = { new global::Windows.UI.Xaml.AdaptiveTrigger() { MinWindowHeight = 0d, MinWindowWidth = 0d } } };
-				RegisterDefaultLayout(defaultLayout);
+				ApplyDefaultLayoutState(defaultLayout);
 
 				// MinSizeLayout is listed before DefaultLayout; both triggers can hold at once on
 				// a large window, and the group must resolve to MinSizeLayout there so the labels
 				// keep their full size.
 				var sizing = new global::Windows.UI.Xaml.VisualStateGroup() { Name = "Sizing", States = { minSizeLayout, defaultLayout } };
-				RegisterSizing(sizing);
+				ApplySizing(sizing);
 
 				// The group is attached only after both states and their triggers are fully built,
 				// so the first evaluation sees the complete set.
@@ -217,7 +217,7 @@ namespace CalculatorApp
 			#endregion
 
 			#region MinSizeLayout.(global::Windows.UI.Xaml.VisualState.StateTriggers)[0] = new global::Windows.UI.Xaml.AdaptiveTrigger()
-			internal void ConfigureMinSizeTrigger(global::Windows.UI.Xaml.AdaptiveTrigger trigger)
+			internal void ApplyMinSizeTrigger(global::Windows.UI.Xaml.AdaptiveTrigger trigger)
 			{
 				// Both thresholds come from the shared app minimum window size resources, so this
 				// state switches at exactly the size the app treats as its smallest full layout;
@@ -228,13 +228,13 @@ namespace CalculatorApp
 			}
 			#endregion
 
-			internal void RegisterMinSizeLayout(global::Windows.UI.Xaml.VisualState state)
+			internal void ApplyMinSizeLayoutState(global::Windows.UI.Xaml.VisualState state)
 			{
 				nameScope.RegisterName("MinSizeLayout", state);
 				owner.MinSizeLayout = state;
 			}
 
-			internal void RegisterDefaultLayout(global::Windows.UI.Xaml.VisualState state)
+			internal void ApplyDefaultLayoutState(global::Windows.UI.Xaml.VisualState state)
 			{
 				nameScope.RegisterName("DefaultLayout", state);
 				owner.DefaultLayout = state;
@@ -267,7 +267,7 @@ namespace CalculatorApp
 				});
 			}
 
-			internal void RegisterSizing(global::Windows.UI.Xaml.VisualStateGroup group)
+			internal void ApplySizing(global::Windows.UI.Xaml.VisualStateGroup group)
 			{
 				nameScope.RegisterName("Sizing", group);
 				owner.Sizing = group;

@@ -204,7 +204,7 @@ namespace CalculatorApp
 			grid.Children.Add(new FlipButtons { Name = "Bit2" }.Apply(builder.ApplyBit2));
 			grid.Children.Add(new FlipButtons { Name = "Bit1" }.Apply(builder.ApplyBit1));
 			grid.Children.Add(new FlipButtons { Name = "Bit0" }.Apply(builder.ApplyBit0));
-			builder.ConfigureBitFlipPanel(grid);
+			builder.ApplyBitFlipPanel(grid);
 			grid.Loading += builder.OnLoading;
 			Content = grid;
 		}
