@@ -196,7 +196,7 @@ namespace CalculatorApp
 				// MirroredWhenRightToLeft flips the glyph in right-to-left layouts, so it always
 				// points toward the next item.
 				global::Windows.UI.Xaml.Controls.Border root = global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.Border() { IsParsing = true, Name = @"Root", Child = 
-					global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.FontIcon() { IsParsing = true, Name = @"Arrow", HorizontalAlignment=global::Windows.UI.Xaml.HorizontalAlignment.Center, VerticalAlignment=global::Windows.UI.Xaml.VerticalAlignment.Center, FontSize=12, Glyph="\uE0E3", MirroredWhenRightToLeft=true, UseLayoutRounding=false }	, __BuildLocals.ArrowApply)}, __BuildLocals.ApplyRoot);
+					global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.FontIcon() { IsParsing = true, Name = @"Arrow", HorizontalAlignment=global::Windows.UI.Xaml.HorizontalAlignment.Center, VerticalAlignment=global::Windows.UI.Xaml.VerticalAlignment.Center, FontSize=12, Glyph="\uE0E3", MirroredWhenRightToLeft=true, UseLayoutRounding=false }	, __BuildLocals.ApplyArrow)}, __BuildLocals.ApplyRoot);
 				if (root is global::Windows.UI.Xaml.FrameworkElement rootElement)
 				{
 				// The handler stored in the build locals runs on every Loading of the root.
@@ -403,7 +403,7 @@ namespace CalculatorApp
 				public global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler33 applyHandler14;
 				public global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler23 applyHandler15;
 				public global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler25 applyHandler16;
-				internal void ArrowApply(global::Windows.UI.Xaml.Controls.FontIcon icon)
+				internal void ApplyArrow(global::Windows.UI.Xaml.Controls.FontIcon icon)
 				{
 					// The name is registered before the theme resources are applied, so "Arrow" is
 					// already resolvable while those resources are applied.

@@ -10,7 +10,7 @@ namespace CalculatorApp
 				var __nameScope = new global::Windows.UI.Xaml.NameScope();
 				var __BuildLocals = new BuildLocals { nameScope = __nameScope, template = this };
 				var root = global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.Border() { IsParsing = true, Name = @"Root", Child =
-					global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.FontIcon() { IsParsing = true, Name = @"Arrow", HorizontalAlignment=global::Windows.UI.Xaml.HorizontalAlignment.Center, VerticalAlignment=global::Windows.UI.Xaml.VerticalAlignment.Center, FontSize=12, Glyph="\uE0E2", MirroredWhenRightToLeft=true, UseLayoutRounding=false }, __BuildLocals.ArrowApply)}, __BuildLocals.ApplyRoot);
+					global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.Calculator_260092c4bc314459b65effad8a90e729_XamlApply(new global::Windows.UI.Xaml.Controls.FontIcon() { IsParsing = true, Name = @"Arrow", HorizontalAlignment=global::Windows.UI.Xaml.HorizontalAlignment.Center, VerticalAlignment=global::Windows.UI.Xaml.VerticalAlignment.Center, FontSize=12, Glyph="\uE0E2", MirroredWhenRightToLeft=true, UseLayoutRounding=false }, __BuildLocals.ApplyArrow)}, __BuildLocals.ApplyRoot);
 				root.Loading += __BuildLocals.OnLoading;
 				if (global::Windows.UI.Xaml.NameScope.GetNameScope(root) == null)
 				{
@@ -48,7 +48,7 @@ namespace CalculatorApp
 				public global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler32 pointerOverBackgroundValueHandler, pointerOverBorderBrushValueHandler, pointerOverForegroundValueHandler, pressedBackgroundValueHandler, pressedBorderBrushValueHandler, pressedForegroundValueHandler;
 				public global::Calculator.Skia.Gtk.Calculator_260092c4bc314459b65effad8a90e729XamlApplyExtensions.XamlApplyHandler33 pointerOverBackgroundTargetHandler, pointerOverBorderBrushTargetHandler, pointerOverForegroundTargetHandler, pressedBackgroundTargetHandler, pressedBorderBrushTargetHandler, pressedForegroundTargetHandler;
 
-				internal void ArrowApply(global::Windows.UI.Xaml.Controls.FontIcon arrow)
+				internal void ApplyArrow(global::Windows.UI.Xaml.Controls.FontIcon arrow)
 				{
 					nameScope.RegisterName(@"Arrow", arrow);
 					template.Arrow = arrow;
